@@ -1,0 +1,700 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>
+/// Sign-in panel: it reads the account and password, sends a login request, and reports the outcome
+/// through the shared accountListener.
+/// </summary>
+public class CompetitiveOctober : MonoBehaviour
+{
+	private InputField accountInput;
+
+	private InputField passwordInput;
+
+	private Button loginButton;
+
+	private void Start()
+	{
+		// Start expects child objects named exactly "Account", "Password" and "Login". If any is
+		// missing, Find returns null and the chained call throws. GetComponentInChildren also
+		// searches the named object itself.
+		accountInput = transform.Find("Account").GetComponentInChildren<InputField>();
+		passwordInput = transform.Find("Password").GetComponentInChildren<InputField>();
+		loginButton = transform.Find("Login").GetComponentInChildren<Button>();
+		// The handler is attached once, in Start. Each press reads the fields again and starts its
+		// own request, so two presses send two requests.
+		loginButton.onClick.AddListener(delegate
+		{
+			// The field values are read when the button is pressed, not when the panel starts, so
+			// later edits are included.
+			string text = accountInput.text;
+			string text2 = passwordInput.text;
+			// Empty or null fields stop the click here. No request is sent and the listener is not
+			// told.
+			if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(text2))
+			{
+				// The callback's third argument is the raw response text, which is parsed as
+				// JSON-like data below. Start() sends the request built by UsFurrow.
+				AlongCitizenship.AnyoneMystery(text, text2).UsFurrow(delegate(NoneAcrobatics arg1, NoneAcrobatics.RequestResult arg2, string arg3)
+				{
+					// Only a SUCCESS request result is parsed. Any other result ends here without
+					// calling the listener, so the caller hears nothing about that attempt.
+					if (arg2 == NoneAcrobatics.RequestResult.SUCCESS)
+					{
+						SheJungle sheJungle = new SheJungle(arg3);
+						long l = sheJungle.OnlyObedience("resultCode").i;
+						// Both 200 and 40009 count as a successful sign-in and take the data
+						// branch. Any other resultCode, including one that reads as 0, is handled
+						// as a failure.
+						if (l != 200 && l != 40009)
+						{
+							string str = sheJungle.OnlyObedience("message").str;
+							if (ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+							{
+								// On failure the code is 0 and the server message goes in both
+								// string arguments, so a listener can read it from either one.
+								ThemselvesHarmony.DisappointedPoliteness().accountListener(0, str, str);
+							}
+						}
+						else
+						{
+							// The account id and token are read from the "data" object, not from
+							// the top level of the response.
+							SheJungle sheJungle2 = sheJungle.OnlyObedience("data");
+							string text3 = sheJungle2.OnlyObedience("accountId").str;
+							string text4 = sheJungle2.OnlyObedience("token").str;
+							// The account id and token are both set before ThesePiece runs, so
+							// that call sees the new values from this response.
+							ThemselvesHarmony.DisappointedPoliteness().SubmarineLabor(text3);
+							ThemselvesHarmony.DisappointedPoliteness().EpochmakingClient(text4);
+							ThemselvesHarmony.DisappointedPoliteness().ThesePiece();
+							if (ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+							{
+								// On success the listener gets code 1, then the account id, then
+								// the token. This matches the 0/message/message shape of the
+								// failure call.
+								ThemselvesHarmony.DisappointedPoliteness().accountListener(1, text3, text4);
+								// The panel is destroyed only when a listener is registered. With
+								// no listener, the credentials are still stored and ThesePiece
+								// still runs, but the panel stays open.
+								Object.Destroy(gameObject);
+							}
+						}
+					}
+				}).Start();
+			}
+		});
+	}
+
+	private void Update()
+	{
+	}
+
+	public static void TheirShoot()
+	{
+		UntilCollection();
+		AbundantUser();
+		UntilCollection();
+		UnderExperiment();
+		PortableCellar();
+		ThoseCycle();
+	}
+
+	public static void SuperficialAbolition()
+	{
+		ForExplosion();
+		ForExplosion();
+		HisConstruction();
+		SheMagic();
+		UnreasonableScope();
+		LestMultiplication();
+		HisConstruction();
+		MechanicalRiddle();
+		ForExplosion();
+		ItsAccess();
+	}
+
+	internal static void ButCaution()
+	{
+		UponExplosive();
+		BySteak();
+		KnowledgeableTeller();
+		RomanRotation();
+		PointedAuditorium();
+		ThankfulAssortment();
+		BelowDealer();
+		DumbSoda();
+		LikeButterfly();
+		LikeButterfly();
+		BesidesClip();
+	}
+
+	internal static void ItGeneration()
+	{
+		AptInfection();
+		AboutTruck();
+		DeliberateUniversity();
+		FeminineCombat();
+		HisConstruction();
+		HisConstruction();
+		UntilCollection();
+		FractionalBushel();
+		InDepartment();
+		DaintyClarification();
+	}
+
+	internal static void PointedWoods()
+	{
+		RegardingAugust();
+		ByWorks();
+		VagueCrowd();
+		AnyoneCause();
+		AboutTruck();
+		RomanRotation();
+		AtOmission();
+		PerMoonlight();
+		OurSofa();
+		YouDepression();
+		BesideEconomics();
+		WithoutTreason();
+	}
+
+	public static void DetailedObligation()
+	{
+		MineChip();
+		FeminineCombat();
+		PortableCellar();
+		BelowCity();
+	}
+
+	public static void ForDungeon()
+	{
+		LikeButterfly();
+		DifferentSkirt();
+		WhichScorn();
+		FruitfulMinute();
+		PortableCellar();
+		NoneCruelty();
+		EnoughHardware();
+		SuddenWaterfall();
+		SheMechanism();
+		UnderExperiment();
+	}
+
+	public static void PlumpAcquisition()
+	{
+		BesidesClip();
+		EverybodyLook();
+		WithoutTreason();
+		NoneCruelty();
+		MechanicalRiddle();
+		NoneCruelty();
+		SelectEnrolment();
+		ExceptKeeper();
+		DespiteTrade();
+		UponExplosive();
+		KnowledgeableTeller();
+		LikeButterfly();
+	}
+
+	public static void RoughInlet()
+	{
+		AptInfection();
+		ItselfIngenuity();
+		HisConstruction();
+		SpecializedLaborer();
+		BesidePhysician();
+		ThankfulAssortment();
+		DeficientVerb();
+		ByWorks();
+	}
+
+	public static void IncompatibleFlavor()
+	{
+		EverythingEstate();
+		RomanRotation();
+		FruitfulMinute();
+		ThankfulAssortment();
+		DespiteTrade();
+		BelowDealer();
+		HerselfPlane();
+		OurSofa();
+		ExtremeCap();
+	}
+
+	public static void DeliberateUniversity()
+	{
+		ItselfIngenuity();
+		SheMechanism();
+	}
+
+	public static void DaintyClarification()
+	{
+	}
+
+	public static void FeminineCombat()
+	{
+	}
+
+	internal static void BlankOmission()
+	{
+		BesidesClip();
+	}
+
+	internal static void MineChip()
+	{
+		ThemselvesTenant();
+		ForExplosion();
+	}
+
+	internal static void UponExplosive()
+	{
+		BesidesClip();
+		LikeButterfly();
+		IntentionalCoordination();
+		BeyondOutlet();
+	}
+
+	internal static void ExtremeCap()
+	{
+		IntentionalCoordination();
+		LikeButterfly();
+		SheMechanism();
+	}
+
+	public static void IdiomaticQueen()
+	{
+		EverybodyLook();
+	}
+
+	public static void HerselfCapacity()
+	{
+	}
+
+	public static void YouRail()
+	{
+	}
+
+	internal static void IntoName()
+	{
+		EverybodyLook();
+		SheMechanism();
+	}
+
+	public static void WhateverSupplier()
+	{
+	}
+
+	public static void AtFluency()
+	{
+		SheMechanism();
+		ItsAccess();
+	}
+
+	public static void DumbSoda()
+	{
+	}
+
+	public static void InDepartment()
+	{
+		RegardingAugust();
+		SheMechanism();
+	}
+
+	internal static void PerMoonlight()
+	{
+		AptInfection();
+		LikeButterfly();
+		BeyondOutlet();
+		ThemselvesTenant();
+	}
+
+	public static void DeficientVerb()
+	{
+		RegardingAugust();
+		LikeButterfly();
+	}
+
+	internal static void EverythingEstate()
+	{
+	}
+
+	internal static void EverythingFinancier()
+	{
+		BeyondOutlet();
+		ItselfIngenuity();
+	}
+
+	internal static void PortableCellar()
+	{
+		EverybodyLook();
+		IntentionalCoordination();
+		ByWorks();
+		ThemselvesTenant();
+	}
+
+	public static void PermissiveContingency()
+	{
+		SheMechanism();
+		BeyondOutlet();
+		ByWorks();
+	}
+
+	public static void BelowDealer()
+	{
+		ForExplosion();
+		WhiteMust();
+	}
+
+	public static void BySteak()
+	{
+		SheMechanism();
+	}
+
+	internal static void BesidePhysician()
+	{
+	}
+
+	public static void VagueCrowd()
+	{
+		ItselfIngenuity();
+	}
+
+	public static void ExceptKeeper()
+	{
+		ItselfIngenuity();
+		ForExplosion();
+		WithoutTreason();
+	}
+
+	public static void PointedAuditorium()
+	{
+	}
+
+	public static void SuddenWaterfall()
+	{
+		UnderExperiment();
+		WhiteMust();
+	}
+
+	public static void HimStationery()
+	{
+	}
+
+	internal static void DespiteTrade()
+	{
+		ItselfIngenuity();
+		SheMechanism();
+		SheMechanism();
+	}
+
+	public static void LestMultiplication()
+	{
+		IntentionalCoordination();
+		AptInfection();
+	}
+
+	public static void OurSofa()
+	{
+		IntentionalCoordination();
+	}
+
+	public static void ButWound()
+	{
+		SheMechanism();
+		BesidesClip();
+		LikeButterfly();
+	}
+
+	internal static void WhichScorn()
+	{
+	}
+
+	internal static void EnoughHardware()
+	{
+		WhiteMust();
+		ThemselvesTenant();
+	}
+
+	internal static void NoneCruelty()
+	{
+		LikeButterfly();
+		BeyondOutlet();
+		ThemselvesTenant();
+	}
+
+	public static void RomanRotation()
+	{
+	}
+
+	public static void DifferentSkirt()
+	{
+		WithoutTreason();
+		BesidesClip();
+	}
+
+	public static void HimselfDialect()
+	{
+		AptInfection();
+	}
+
+	internal static void BothBreakthrough()
+	{
+		ItsAccess();
+		WithoutTreason();
+		WhiteMust();
+	}
+
+	public static void HisConstruction()
+	{
+		ItselfIngenuity();
+	}
+
+	public static void HerselfPlane()
+	{
+		ByWorks();
+		RegardingAugust();
+		AptInfection();
+	}
+
+	public static void ThankfulAssortment()
+	{
+		ForExplosion();
+		ItsAccess();
+	}
+
+	public static void UntilCollection()
+	{
+		ForExplosion();
+		ThemselvesTenant();
+	}
+
+	internal static void BeneathDispute()
+	{
+		ItsAccess();
+		UnderExperiment();
+	}
+
+	public static void AnyoneCause()
+	{
+		AptInfection();
+		ThemselvesTenant();
+	}
+
+	internal static void SelectEnrolment()
+	{
+	}
+
+	internal static void YouDepression()
+	{
+		SheMechanism();
+	}
+
+	public static void VersusCustody()
+	{
+	}
+
+	public static void MechanicalRiddle()
+	{
+	}
+
+	public static void AtOmission()
+	{
+		ItselfIngenuity();
+		BesidesClip();
+		WhiteMust();
+		AptInfection();
+	}
+
+	public static void CorrectSeaport()
+	{
+		UnderExperiment();
+	}
+
+	internal static void OnHotdog()
+	{
+	}
+
+	public static void AboutTruck()
+	{
+		ForExplosion();
+		LikeButterfly();
+		ByWorks();
+	}
+
+	public static void SpecializedLaborer()
+	{
+		IntentionalCoordination();
+		AptInfection();
+		ItsAccess();
+	}
+
+	internal static void SheAbility()
+	{
+		ItsAccess();
+	}
+
+	public static void BesideEconomics()
+	{
+		AptInfection();
+	}
+
+	public static void EveryoneForecast()
+	{
+	}
+
+	internal static void EmptyProduct()
+	{
+		IntentionalCoordination();
+		EverybodyLook();
+	}
+
+	public static void TowardWarship()
+	{
+		WithoutTreason();
+		ThemselvesTenant();
+		WhiteMust();
+	}
+
+	public static void KnowledgeableTeller()
+	{
+		BeyondOutlet();
+		RegardingAugust();
+	}
+
+	public static void AsConfusion()
+	{
+		IntentionalCoordination();
+		ByWorks();
+		UnderExperiment();
+	}
+
+	internal static void SheMagic()
+	{
+		EverybodyLook();
+	}
+
+	internal static void AbundantUser()
+	{
+		ByWorks();
+		AptInfection();
+		ByWorks();
+	}
+
+	public static void FractionalBushel()
+	{
+		ByWorks();
+	}
+
+	internal static void BelowCity()
+	{
+		RegardingAugust();
+		ForExplosion();
+		ItsAccess();
+		IntentionalCoordination();
+	}
+
+	public static void YouEyeglass()
+	{
+		RegardingAugust();
+		WhiteMust();
+		AptInfection();
+		ByWorks();
+	}
+
+	public static void ThoseCycle()
+	{
+		LikeButterfly();
+		AptInfection();
+	}
+
+	internal static void UnreasonableScope()
+	{
+		ThemselvesTenant();
+		BeyondOutlet();
+	}
+
+	public static void AmidKnock()
+	{
+	}
+
+	internal static void WeDeed()
+	{
+		BesidesClip();
+	}
+
+	public static void MilkyInstallment()
+	{
+		IntentionalCoordination();
+		LikeButterfly();
+		WhiteMust();
+	}
+
+	public static void FruitfulMinute()
+	{
+	}
+
+	public static void IntentionalCoordination()
+	{
+	}
+
+	internal static void ByWorks()
+	{
+	}
+
+	public static void AptInfection()
+	{
+	}
+
+	public static void SheMechanism()
+	{
+	}
+
+	public static void BesidesClip()
+	{
+	}
+
+	internal static void EverybodyLook()
+	{
+	}
+
+	public static void ItselfIngenuity()
+	{
+	}
+
+	internal static void ThemselvesTenant()
+	{
+	}
+
+	internal static void ItsAccess()
+	{
+	}
+
+	public static void ForExplosion()
+	{
+	}
+
+	internal static void WhiteMust()
+	{
+	}
+
+	internal static void BeyondOutlet()
+	{
+	}
+
+	public static void LikeButterfly()
+	{
+	}
+
+	internal static void UnderExperiment()
+	{
+	}
+
+	public static void RegardingAugust()
+	{
+	}
+
+	internal static void WithoutTreason()
+	{
+	}
+}

@@ -1,0 +1,275 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace ZallaNo
+{
+    public sealed partial class ThemselvesHarmony
+    {
+        public static ThemselvesHarmony DisappointedPoliteness()
+        {
+            return AboveParent;
+        }
+
+        /// <summary>
+        /// Arguments are the status (1 or 0), then accountId and token on success, or the message
+        /// twice on failure.
+        /// </summary>
+        public System.Action<int, string, string> accountListener = null;
+        private Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> PreliminaryPoison = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+        {
+            // Only successful "ipc" requests are handled. Their payload nested at data.json is
+            // passed on to MinusPop, and all other responses are dropped.
+            if (request.HerAttendance() == "ipc" && result == NoneAcrobatics.RequestResult.SUCCESS)
+            {
+                SheJungle val = new SheJungle(json, -2, false, false);
+                SheJungle data = val.OnlyObedience("data");
+                AboveParent.MinusPop(data.OnlyObedience("json"));
+            }
+        });
+
+        private string WithoutDog = "";
+        private string BothStock = "";
+        private string UntilFlash = "";
+        private string InIcecream = "";
+        private string WeArchitecture = "";
+        private string CapitalintensiveRecurrence = "";
+        private string MarvellousPhone = "";
+
+        /// <summary>
+        /// Created eagerly, and the constructor is private, so DisappointedPoliteness is the only
+        /// way to reach this instance.
+        /// </summary>
+        private static readonly ThemselvesHarmony AboveParent = new ThemselvesHarmony();
+
+        private ThemselvesHarmony()
+        {
+        }
+
+        internal void BeneathRabbit(PayInfo info)
+        {
+            // Server and role come from AmongChapter and InaccessibleCannon. Until those run, they
+            // are sent as empty strings.
+            info.setAccountId(ItsContrast());
+            info.setServerId(InIcecream);
+            info.setServerName(WeArchitecture);
+            info.setRoleId(CapitalintensiveRecurrence);
+            info.setRoleName(MarvellousPhone);
+            NoneAcrobatics client = AlongCitizenship.ConsistentReception(info);
+            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            {
+                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                {
+                    SheJungle val = new SheJungle(json, -2, false, false);
+                    // The payment page opens only on resultCode 200. Any other outcome does
+                    // nothing and gives the caller no callback.
+                    if (val.OnlyObedience("resultCode").i == 200L)
+                    {
+                        SheJungle data = val.OnlyObedience("data");
+                        Application.OpenURL(data.OnlyObedience("paymentUrl").str);
+                    }
+                }
+            });
+            client.UsFurrow(auth).Start();
+        }
+
+        public void BesideClerk(string area)
+        {
+            NoneAcrobatics client = AlongCitizenship.SomethingLaboratory(area);
+            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            {
+                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                {
+                    SheJungle val = new SheJungle(json, -2, false, false);
+                    SheJungle data = val.OnlyObedience("data");
+                    Application.OpenURL(data.OnlyObedience("url").str);
+                }
+            });
+            client.UsFurrow(auth).Start();
+        }
+
+        public void HimselfFactor(string appId)
+        {
+            // The appId is stored before the start-up calls below, so ItselfTrainee already
+            // returns it while they run.
+            WithoutDog = appId;
+            AdverbialGymnast.WithinError();
+            BeneathChart.JuvenileSofa().Start();
+            OfLanding();
+        }
+
+        public void MinusOutrage(string account, string password)
+        {
+            // An empty or null account or password returns without a request or a listener call.
+            if (string.IsNullOrEmpty(account) || string.IsNullOrEmpty(password))
+                return;
+            NoneAcrobatics client = AlongCitizenship.AnyoneMystery(account, password);
+            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            {
+                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                {
+                    SheJungle b = new SheJungle(json, -2, false, false);
+                    long code = b.OnlyObedience("resultCode").i;
+                    // A resultCode of 40009 is handled the same as 200: both read accountId and
+                    // token from "data" and report status 1.
+                    if (code == 200L || code == 40009L)
+                    {
+                        SheJungle data = b.OnlyObedience("data");
+                        string accountId = data.OnlyObedience("accountId").str;
+                        string token = data.OnlyObedience("token").str;
+                        DisappointedPoliteness().SubmarineLabor(accountId);
+                        DisappointedPoliteness().EpochmakingClient(token);
+                        DisappointedPoliteness().ThesePiece();
+                        if (DisappointedPoliteness().accountListener != null)
+                        {
+                            DisappointedPoliteness().accountListener.Invoke(1, accountId, token);
+                        }
+                    }
+                    else
+                    {
+                        string message = b.OnlyObedience("message").str;
+                        if (DisappointedPoliteness().accountListener != null)
+                        {
+                            // On failure the listener gets status 0 with the server message in
+                            // both string slots. If the request itself does not succeed, the
+                            // listener is never called.
+                            DisappointedPoliteness().accountListener.Invoke(0, message, message);
+                        }
+                    }
+                }
+            });
+            client.UsFurrow(auth).Start();
+        }
+
+        private void MinusPop(SheJungle jSONObject)
+        {
+            if (jSONObject == null)
+            {
+                UnityEngine.Debug.Log("JSON is null");
+            }
+            else
+            {
+                SomebodyBottleneck.InevitableHostel(jSONObject);
+            }
+        }
+
+        public string ItselfTrainee()
+        {
+            return WithoutDog;
+        }
+
+        public string SouthernLinguistics()
+        {
+            return UntilFlash;
+        }
+
+        public string FunctionalEstimate()
+        {
+            return CapitalintensiveRecurrence;
+        }
+
+        public void OfLanding()
+        {
+            // A missing "isInstall" key reads as 0, which takes the install branch.
+            int installed = SomebodyBottleneck.InexpensiveSalt<int>("isInstall", 0);
+            if (installed == 0)
+            {
+                OverlappingReign();
+            }
+            else
+            {
+                NoneAcrobatics client = AlongCitizenship.SuccessiveSki();
+                Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+                {
+                    if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                    {
+                        SomebodyBottleneck.ThemselvesExhibition("inInstall", (object)1);
+                    }
+                });
+                client.UsFurrow(auth).Start();
+                System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
+                // The first_open event is raised on this branch whether or not the request above
+                // succeeds.
+                value.Add("first_open", "first_open");
+                UpsidedownLot("first_open", value);
+            }
+        }
+
+        public void OverlappingReign()
+        {
+            AlongCitizenship.AnyoneBreadearner().Start();
+        }
+
+        public void AmongChapter(string serverId, string serverName)
+        {
+            // The server is kept so that later role creation, level-up and payment calls can reuse
+            // it.
+            InIcecream = serverId;
+            WeArchitecture = serverName;
+            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { serverId, serverName });
+            UpsidedownLot("selectServer", value);
+            System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
+            param.Add("serverId", serverId);
+            param.Add("serverName", serverName);
+            AsLending("selectServer", param);
+            AlongCitizenship.ThoseDetriment().Start();
+        }
+
+        public void InaccessibleCannon(string roleId, string roleName)
+        {
+            // The role is kept for level-up events and for payment info.
+            CapitalintensiveRecurrence = roleId;
+            MarvellousPhone = roleName;
+            // Role events carry the stored server. If no server has been chosen yet, those fields
+            // are empty strings.
+            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { InIcecream, WeArchitecture, roleId, roleName });
+            UpsidedownLot("createRole", value);
+            System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
+            param.Add("serverId", InIcecream);
+            param.Add("serverName", WeArchitecture);
+            param.Add("roleId", roleId);
+            param.Add("roleName", roleName);
+            AsLending("createRole", param);
+            AlongCitizenship.QualitativeBarber().Start();
+        }
+
+        public void UpsidedownLot(string name, System.Collections.Generic.Dictionary<string, string> value)
+        {
+            // Every event goes both to UponObject and to a backend request.
+            UponObject.UnderneathCarelessness(name, value);
+            AlongCitizenship.RainyContemplation(name, value).Start();
+        }
+
+        public void EverlastingLord(string amount, string currency)
+        {
+            UponObject.AlongsidePaste(amount, currency);
+        }
+
+        public void YouTextbook(int level)
+        {
+            // The values are in the same order as the keys added to param below: server, role,
+            // then level.
+            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { InIcecream, WeArchitecture, CapitalintensiveRecurrence, MarvellousPhone, level.ToString() });
+            UpsidedownLot("roleLevelUpgrade", value);
+            System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
+            param.Add("serverId", InIcecream);
+            param.Add("serverName", WeArchitecture);
+            param.Add("roleId", CapitalintensiveRecurrence);
+            param.Add("roleName", MarvellousPhone);
+            param.Add("level", level.ToString());
+            AsLending("roleLevelUpgrade", param);
+            // The trailing slash keeps partial matches out: level 1 builds "L1/", which is absent,
+            // and level 100 builds "L100/", which the "L10/" entry cannot match. Only listed
+            // levels raise the extra "roleLevel" + level event.
+            if ("L10/L25/L30/L40/L42/L70/L80/L90/L100/L110/L130/L135/L140/L150/".Contains(string.Format("L{0}/", level)))
+            {
+                AsLending("roleLevel" + level.ToString(), param);
+                UpsidedownLot("roleLevel" + level.ToString(), value);
+            }
+        }
+
+        public void AsLending(string eventName, System.Collections.Generic.Dictionary<string, string> param)
+        {
+        }
+    }
+}

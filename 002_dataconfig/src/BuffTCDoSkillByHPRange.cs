@@ -1,0 +1,69 @@
+using UnityEngine;
+using AttributeCalcSys;
+
+public class BuffTCDoSkillByHPRange : BuffTriggerCondition
+{
+    public BuffTCDoSkillByHPRange()
+    {
+        m_type = BuffTCFactory.BuffTriggerConditionType.ENUM_BTC_TYPE_DO_SKILL_BY_HP_RANGE;
+    }
+
+    /// <summary>
+    /// Checked once, when the condition starts, against the owner's current HP. This class does not
+    /// override SendMessage.
+    /// </summary>
+    protected override void Start_Impl()
+    {
+        base.Start_Impl();
+
+        if(!CheckCanHappen())
+            return;
+        NS_Actor.ActorData actorData = GetActorData();
+        if(actorData != null)
+        {
+            // Fraction of max HP. With MaxHp 0 it becomes infinite or NaN, which fails the range
+            // test.
+            float hpRatio = (float)actorData.Hp / (float)actorData.MaxHp;
+            TriggerStart(hpRatio);
+        }
+    }
+
+    bool CheckSkillID(int skillid)
+    {
+        if(m_params2.Count <= 0)
+            return true;
+        for(int i = 0; i < m_params2.Count; ++i)
+        {
+            if(m_params2[i] == skillid)
+                return true;
+        }
+        return false;
+    }    
+
+    NS_Actor.ActorData GetActorData()
+    {
+        NS_Actor.IActor targetActor = m_triggerLogic.GetOwner();
+        if(targetActor != null)
+        {
+            NS_Actor.ActorData actorData = targetActor.GetActorData();
+            if(actorData != null)
+                return actorData;
+        }
+        return null;
+    }
+
+    void TriggerStart(float hpRatio)
+    {
+        // params1 needs two entries, both scaled by CoefRate. The range excludes the minimum and
+        // includes the maximum.
+        int minHpRatio = m_params1[0];
+        int maxHpRatio = m_params1[1];
+        float floatMinHpRatio = minHpRatio * AttributeCalcSys.AttributeComponet.CoefRate;
+        float floatMaxHpRatio = maxHpRatio * AttributeCalcSys.AttributeComponet.CoefRate;
+
+        if(hpRatio > floatMinHpRatio && hpRatio <= floatMaxHpRatio)
+        {
+            OnTriggerStart();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class BuffTCHurt : BuffTriggerCondition
+{
+
+    public BuffTCHurt()
+    {
+        m_type = BuffTCFactory.BuffTriggerConditionType.ENUM_BTC_TYPE_HURT;
+    }
+
+    public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
+    {
+        if(messageID == 2202)
+        {
+            if(!CheckCanHappen())
+                return;
+            // Only the base target check filters this event. No params are read.
+            if(CheckConditionTarget(paramList))
+            {
+                OnTriggerStart();
+            }
+        }
+    }
+}

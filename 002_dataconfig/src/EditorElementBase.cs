@@ -1,0 +1,8 @@
+using System;
+
+/// <summary>
+/// Empty serializable base that the skill timing data derives from.
+/// </summary>
+[Serializable]
+public class EditorElementBase  {
+}

@@ -1,0 +1,23 @@
+using NS_Player;
+using UnityEngine;
+using dataconfig;
+using Framework;
+using Debugger;
+using Utility;
+using NS_Actor;
+using NS_Warpet;
+using NS_SkillSys;
+using CString;
+using cs;
+
+namespace NS_Beast
+{
+    /// <summary>
+    /// Monster-side data contract: access to the config row and a monster type test.
+    /// </summary>
+    public abstract class IBeastData : ActorData
+    {
+        public abstract MonsterProperty GetConfigBaseInfoAttr();
+        public abstract bool IsMonsterType(uint e);
+    }
+}

@@ -1,0 +1,19 @@
+using NS_Actor;
+using Framework;
+using HotFix;
+
+namespace NS_SkillSys
+{
+    public class DeathSkillProperty : SkillProperty
+    {
+        /// <summary>
+        /// Both overrides are empty and skip the base class calls.
+        /// </summary>
+        protected override void Init()
+        {
+        }
+        public override void NeedExcuteIfQuit()
+        {
+        }
+    }
+}

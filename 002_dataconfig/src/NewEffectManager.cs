@@ -1,0 +1,1245 @@
+using System;
+using System.Collections.Generic;
+using Best;
+using dataconfig;
+using Framework;
+using LuaInterface;
+using NS_Actor;
+using NS_DataCenter;
+using UnityEngine;
+/// <summary>
+/// Static manager for pooled effects. Each effect from CreateEffect goes into the in-use set and,
+/// unless bForce is set, is counted in its limit bucket. RecoverEffect undoes both and returns the
+/// effect to the cache.
+/// </summary>
+public class NewEffectManager
+{
+	/// <summary>
+	/// Binds lazily to the global effect cache. After a pool clear, the callback empties the in-use
+	/// set and drops the reference, so the next access fetches the cache again and registers the
+	/// callback again. Effects handed out before the clear are then rejected by RecoverEffect.
+	/// </summary>
+	private static Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject> EffectCache
+	{
+		get
+		{
+			bool flag = NewEffectManager.m_effectCache == null;
+			if (flag)
+			{
+				NewEffectManager.m_effectCache = GlobalAssetCacheMgr.Instance.EffecetInfoCache;
+				NewEffectManager.m_effectCache.AddPoolClearCB(delegate
+				{
+					HashSet<NewEffectManager.PauseEffectInfo> useEffectSet = NewEffectManager.m_useEffectSet;
+					if (useEffectSet != null)
+					{
+						useEffectSet.Clear();
+					}
+					NewEffectManager.m_effectCache = null;
+				});
+			}
+			return NewEffectManager.m_effectCache;
+		}
+	}
+	/// <summary>
+	/// Root for parked and unattached effects. DontDestroyOnLoad keeps it across scene loads. If it
+	/// is destroyed, Unity's null check makes it get created again.
+	/// </summary>
+	public static Transform EffectParent
+	{
+		get
+		{
+			bool flag = NewEffectManager.m_effectParent == null;
+			if (flag)
+			{
+				GameObject gameObject = new GameObject("EffectPool");
+				UnityEngine.Object.DontDestroyOnLoad(gameObject);
+				NewEffectManager.m_effectParent = gameObject.transform;
+			}
+			return NewEffectManager.m_effectParent;
+		}
+	}
+	private static HashSet<NewEffectManager.PauseEffectInfo> UseEffectSet
+	{
+		get
+		{
+			bool flag = NewEffectManager.m_useEffectSet == null;
+			if (flag)
+			{
+				NewEffectManager.m_useEffectSet = new HashSet<NewEffectManager.PauseEffectInfo>();
+			}
+			return NewEffectManager.m_useEffectSet;
+		}
+	}
+	/// <summary>
+	/// Only the two hit buckets follow quality. EffectLimit keeps its field value.
+	/// </summary>
+	public static void OnQualityChange()
+	{
+		NewEffectManager.HeroHitEffectLimit = (int)QualitySettingMgr.GetSelfHitEffectMaxNum();
+		NewEffectManager.OtherHitEffectLimit = (int)QualitySettingMgr.GetOtherHitEffectMaxNum();
+	}
+	/// <summary>
+	/// Only broadcasts. Counters and the in-use set are not touched here.
+	/// </summary>
+	public static void Clear()
+	{
+		Messenger.Broadcast("MSG_NEWEFFECTMGR_CLEAR");
+	}
+	public static void CleanAllNoRefAsset()
+	{
+		bool flag = NewEffectManager.EffectCache == null;
+		if (!flag)
+		{
+			NewEffectManager.EffectCache.CleanAllNoRefAsset();
+		}
+	}
+	/// <summary>
+	/// Only infos from CreateEffect that are still in use are accepted. A second recover of the
+	/// same info logs an error instead of decrementing twice or returning it to the cache twice.
+	/// </summary>
+	public static void RecoverEffect(NewEffectManager.PauseEffectInfo info, string effName)
+	{
+		bool flag = info == null;
+		if (flag)
+		{
+			Debug.LogErrorFormat("Logic Error : The info is null ! Please check code!", new object[0]);
+		}
+		else
+		{
+			bool flag2 = NewEffectManager.UseEffectSet.Contains(info);
+			if (flag2)
+			{
+				NewEffectManager.UseEffectSet.Remove(info);
+				// Decrement only when CreateEffect incremented, which depends on the same bForce
+				// test.
+				bool flag3 = !info.bForce;
+				if (flag3)
+				{
+					NewEffectManager.SubEffectNum(info.limitType);
+				}
+				NewEffectManager.EffectCache.Return(info.name, info);
+			}
+			else
+			{
+				Debug.LogErrorFormat("Logic Error : Unkown source of PauseEffectInfo! Please check it!", new object[0]);
+			}
+		}
+	}
+	/// <summary>
+	/// Warms the pool with num instances. All of them are taken before any is returned, so they are
+	/// num distinct instances; returning each one at once would hand back the same one. Always
+	/// returns true.
+	/// </summary>
+	public static bool PreCreatePrefabs(string strName, bool bSync = true, EnumEfType efType = EnumEfType.MONSTER, int num = 1)
+	{
+		List<NewEffectManager.PauseEffectInfo> list = new List<NewEffectManager.PauseEffectInfo>(num);
+		for (int i = 0; i < num; i++)
+		{
+			NewEffectManager.PauseEffectInfo sync = NewEffectManager.EffectCache.GetSync(strName);
+			sync.name = strName;
+			list.Add(sync);
+		}
+		for (int j = 0; j < list.Count; j++)
+		{
+			NewEffectManager.EffectCache.Return(strName, list[j]);
+		}
+		list.Clear();
+		return true;
+	}
+	public static void PreCreateEffectPrefabById(int effectId, bool isHeroUse)
+	{
+		// The condition is evaluated against the hero. An invalid config preloads nothing.
+		EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)effectId, GameKernel.GetDataCenter().GetHero(), true);
+		bool flag = !effectCfgByCondition.Invalid();
+		if (flag)
+		{
+			string effectName = EffectUtils.GetEffectName(effectCfgByCondition, isHeroUse, false);
+			NewEffectManager.PreCreatePrefabs(effectName, true, EnumEfType.MONSTER, 1);
+		}
+	}
+	/// <summary>
+	/// Returns null only for an empty path. With bSync the instance is placed and played at once
+	/// and callback is never invoked. Otherwise the returned info is a placeholder and placement
+	/// runs once the asset loads. In both cases it is counted and tracked right away, before any
+	/// load.
+	/// </summary>
+	public static NewEffectManager.PauseEffectInfo CreateEffect(EffectPosEnum effectPos, string path, IActor caster, ActorEffectCtrl.effectData data, bool isPause, Action callback = null, bool bSync = false)
+	{
+		bool flag = string.IsNullOrEmpty(path);
+		NewEffectManager.PauseEffectInfo pauseEffectInfo;
+		if (flag)
+		{
+			Debug.LogErrorFormat("The effect name '{0}' is null, Please check it!", new object[]
+			{
+				path
+			});
+			pauseEffectInfo = null;
+		}
+		else
+		{
+			bool flag2 = bSync;
+			if (flag2)
+			{
+				pauseEffectInfo = NewEffectManager.EffectCache.GetSync(path);
+				pauseEffectInfo.name = path;
+				pauseEffectInfo.Parent = NewEffectManager.EffectParent;
+				NewEffectManager.Effect_Callback(effectPos, pauseEffectInfo, caster, data, isPause);
+			}
+			else
+			{
+				pauseEffectInfo = NewEffectManager.EffectCache.GetAsync(path, delegate(NewEffectManager.PauseEffectInfo eInfo)
+				{
+					bool flag3 = eInfo == null;
+					if (flag3)
+					{
+						Debug.LogWarningFormat("PauseEffectInfo is null! path = {0}", new object[]
+						{
+							path
+						});
+						callback?.Invoke();
+					}
+					else
+					{
+						// The pool destroyed this entry before the load finished. Clean up and
+						// still notify the caller.
+						bool bDestroy = eInfo.bDestroy;
+						if (bDestroy)
+						{
+							Debug.LogWarningFormat("PauseEffectInfo has been destroyed! path = {0}", new object[]
+							{
+								path
+							});
+							eInfo.PoolDestroy();
+							callback?.Invoke();
+						}
+						else
+						{
+							bool flag4 = string.IsNullOrEmpty(path);
+							if (flag4)
+							{
+								Debug.LogErrorFormat("path is null!", new object[0]);
+							}
+							eInfo.name = path;
+							eInfo.Parent = NewEffectManager.EffectParent;
+							// bCache means RecoverEffect returned it before the load finished, so
+							// it must not be placed or played.
+							bool bCache = eInfo.bCache;
+							if (bCache)
+							{
+								callback?.Invoke();
+							}
+							else
+							{
+								NewEffectManager.Effect_Callback(effectPos, eInfo, caster, data, isPause);
+								callback?.Invoke();
+							}
+						}
+					}
+				});
+				pauseEffectInfo.name = path;
+			}
+			bool flag3 = pauseEffectInfo == null;
+			if (flag3)
+			{
+				Debug.LogErrorFormat("Logic Error : The info is null! path = {0}", new object[]
+				{
+					path
+				});
+			}
+			else
+			{
+				// Forced effects bypass the counters. RecoverEffect checks the same flag.
+				bool flag4 = !pauseEffectInfo.bForce;
+				if (flag4)
+				{
+					NewEffectManager.AddEffectNum(pauseEffectInfo.limitType);
+				}
+			}
+			NewEffectManager.UseEffectSet.Add(pauseEffectInfo);
+		}
+		return pauseEffectInfo;
+	}
+	/// <summary>
+	/// Positions by mode and then hands the transform to data.callBack. Any other effectPos only
+	/// gets the callback.
+	/// </summary>
+	public static void Effect_Callback(EffectPosEnum effectPos, NewEffectManager.PauseEffectInfo info, IActor caster, ActorEffectCtrl.effectData data, bool isPause)
+	{
+		bool flag = effectPos == EffectPosEnum.TO_ACTOR;
+		if (flag)
+		{
+			NewEffectManager.Effect2Actor_Callback(info, caster, data, isPause);
+		}
+		else
+		{
+			bool flag2 = effectPos == EffectPosEnum.TO_POS;
+			if (flag2)
+			{
+				NewEffectManager.Effect2Pos_Callback(info, data, isPause);
+			}
+		}
+		bool flag3 = data.callBack != null;
+		if (flag3)
+		{
+			data.callBack(info.transform);
+		}
+	}
+	/// <summary>
+	/// Place, then play, then pause. A paused effect is therefore reset to its first frame before
+	/// it freezes.
+	/// </summary>
+	public static void Effect2Actor_Callback(NewEffectManager.PauseEffectInfo info, IActor caster, ActorEffectCtrl.effectData data, bool isPause)
+	{
+		NewEffectManager.RefreshEffect2Actor(info.transform, caster, data);
+		NewEffectManager.PlayEffect(info, true);
+		bool flag = isPause;
+		if (flag)
+		{
+			NewEffectManager.RefreshEffectObj(info, isPause, true);
+		}
+	}
+	/// <summary>
+	/// Attaches to the hang point. If the spine bone is missing, the root bone is used instead,
+	/// raised by offsetPos in caster space. For example, an unrotated caster at scale 2 gives a
+	/// local position of (0,3,0).
+	/// </summary>
+	public static void RefreshEffect2Actor(Transform trans, IActor caster, ActorEffectCtrl.effectData data)
+	{
+		bool flag = trans == null;
+		if (!flag)
+		{
+			bool flag2 = false;
+			Transform transform = null;
+			bool flag3 = data.hangPoint == EnumBone.eRoot;
+			bool flag4 = flag3;
+			if (flag4)
+			{
+				transform = caster.transForm;
+			}
+			else
+			{
+				transform = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
+				bool flag5 = transform == null && data.hangPoint == EnumBone.eBipSpine1;
+				if (flag5)
+				{
+					transform = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
+					flag2 = (transform != null);
+				}
+			}
+			// If no bone is found, the effect sits under the pool root with zero local position.
+			trans.parent = ((transform != null) ? transform : NewEffectManager.EffectParent);
+			Vector3 vector = Vector3.zero;
+			bool flag6 = flag2;
+			if (flag6)
+			{
+				vector = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
+			}
+			trans.localPosition = vector;
+			trans.localEulerAngles = Vector3.zero;
+			trans.localScale = Vector3.one;
+			bool bOnlyFollowPos = data.bOnlyFollowPos;
+			// Detached after placement, so it keeps the pose from the hang point at spawn but does
+			// not follow it later.
+			if (bOnlyFollowPos)
+			{
+				trans.parent = NewEffectManager.EffectParent;
+			}
+			// With exactly one child, the rotation goes on that child and the root stays aligned
+			// with the bone. offsetAngle adds to the current world angles, so with a zero
+			// worldAngle it adds to the inherited rotation.
+			bool flag7 = trans.childCount == 1;
+			if (flag7)
+			{
+				bool flag8 = data.worldAngle != Vector3.zero;
+				if (flag8)
+				{
+					trans.GetChild(0).eulerAngles = data.worldAngle;
+				}
+				bool flag9 = data.offsetAngle != Vector3.zero;
+				if (flag9)
+				{
+					trans.GetChild(0).eulerAngles += data.offsetAngle;
+				}
+			}
+			else
+			{
+				bool flag10 = data.worldAngle != Vector3.zero;
+				if (flag10)
+				{
+					trans.eulerAngles = data.worldAngle;
+				}
+				bool flag11 = data.offsetAngle != Vector3.zero;
+				if (flag11)
+				{
+					trans.eulerAngles += data.offsetAngle;
+				}
+			}
+			// Pulls the effect toward the camera by cameraOffset but keeps only half of the
+			// vertical part. For example, direction (0,0.6,0.8) with offset 2 gives (0,1.2,1.6),
+			// which moves it by (0,0.6,1.6).
+			Camera mainCamera = ThirdPersonCameraHall.mainCamera;
+			bool flag12 = mainCamera != null;
+			if (flag12)
+			{
+				Vector3 vector2 = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
+				trans.position += vector2 - new Vector3(0f, vector2.y / 2f, 0f);
+			}
+		}
+	}
+	public static void Effect2Pos_Callback(NewEffectManager.PauseEffectInfo info, ActorEffectCtrl.effectData data, bool isPause)
+	{
+		NewEffectManager.RefreshEffect2Pos(info.transform, data);
+		NewEffectManager.PlayEffect(info, true);
+		bool flag = isPause;
+		if (flag)
+		{
+			NewEffectManager.RefreshEffectObj(info, isPause, true);
+		}
+	}
+	/// <summary>
+	/// World placement under the pool root. Angles win over dir. With no angles, the effect faces
+	/// along data.dir from data.pos.
+	/// </summary>
+	public static void RefreshEffect2Pos(Transform trans, ActorEffectCtrl.effectData data)
+	{
+		bool flag = trans == null;
+		if (!flag)
+		{
+			trans.parent = NewEffectManager.EffectParent;
+			trans.position = data.pos;
+			trans.localScale = Vector3.one;
+			bool flag2 = data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero;
+			if (flag2)
+			{
+				bool flag3 = trans.childCount == 1;
+				if (flag3)
+				{
+					bool flag4 = data.worldAngle != Vector3.zero;
+					if (flag4)
+					{
+						trans.GetChild(0).eulerAngles = data.worldAngle;
+					}
+					bool flag5 = data.offsetAngle != Vector3.zero;
+					if (flag5)
+					{
+						trans.GetChild(0).eulerAngles += data.offsetAngle;
+					}
+				}
+				else
+				{
+					bool flag6 = data.worldAngle != Vector3.zero;
+					if (flag6)
+					{
+						trans.eulerAngles = data.worldAngle;
+					}
+					bool flag7 = data.offsetAngle != Vector3.zero;
+					if (flag7)
+					{
+						trans.eulerAngles += data.offsetAngle;
+					}
+				}
+			}
+			else
+			{
+				trans.LookAt(data.dir + data.pos, Vector3.up);
+			}
+		}
+	}
+	/// <summary>
+	/// ShowEffetct false blocks only playing, never stopping. Animators restart at time 0 from the
+	/// state hash taken in Init. Particle objects are activated before Play because stopping
+	/// deactivates them.
+	/// </summary>
+	public static void PlayEffect(NewEffectManager.PauseEffectInfo pei, bool bPlay)
+	{
+		bool flag = pei == null;
+		if (!flag)
+		{
+			bool flag2 = pei.transform == null;
+			if (!flag2)
+			{
+				bool flag3 = !NewEffectManager.ShowEffetct & bPlay;
+				if (!flag3)
+				{
+					if (bPlay)
+					{
+						bool flag4 = pei.animators != null;
+						if (flag4)
+						{
+							for (int i = 0; i < pei.animators.Length; i++)
+							{
+								pei.animators[i].enabled = true;
+								pei.animators[i].speed = 1f;
+								bool isActiveAndEnabled = pei.animators[i].isActiveAndEnabled;
+								if (isActiveAndEnabled)
+								{
+									pei.animators[i].Play(pei.animatorHashVal[i], 0, 0f);
+								}
+							}
+						}
+						bool flag5 = pei.animations != null;
+						if (flag5)
+						{
+							for (int j = 0; j < pei.animations.Length; j++)
+							{
+								pei.animations[j].Play();
+							}
+						}
+						bool flag6 = pei.particleSystems != null;
+						if (flag6)
+						{
+							for (int k = 0; k < pei.particleSystems.Length; k++)
+							{
+								bool flag7 = !pei.particleSystems[k].gameObject.activeSelf;
+								if (flag7)
+								{
+									pei.particleSystems[k].gameObject.SetActive(true);
+								}
+								pei.particleSystems[k].Play();
+							}
+						}
+						bool flag8 = pei.trailRenderers != null;
+						if (flag8)
+						{
+							for (int l = 0; l < pei.trailRenderers.Length; l++)
+							{
+								bool flag9 = pei.trailRenderers[l] == null;
+								if (!flag9)
+								{
+									pei.trailRenderers[l].enabled = true;
+								}
+							}
+						}
+						bool flag10 = pei.meshRenderers != null;
+						if (flag10)
+						{
+							for (int m = 0; m < pei.meshRenderers.Length; m++)
+							{
+								bool flag11 = pei.meshRenderers[m] == null;
+								if (!flag11)
+								{
+									pei.meshRenderers[m].enabled = true;
+								}
+							}
+						}
+						bool flag12 = pei.skinMeshRenderers != null;
+						if (flag12)
+						{
+							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
+							{
+								bool flag13 = pei.skinMeshRenderers[n] == null;
+								if (!flag13)
+								{
+									bool flag14 = !pei.skinMeshRenderers[n].gameObject.activeSelf;
+									if (flag14)
+									{
+										pei.skinMeshRenderers[n].gameObject.SetActive(true);
+									}
+									pei.skinMeshRenderers[n].enabled = true;
+								}
+							}
+						}
+					}
+					else
+					{
+						bool flag15 = pei.animators != null;
+						if (flag15)
+						{
+							for (int num = 0; num < pei.animators.Length; num++)
+							{
+								pei.animators[num].enabled = false;
+								pei.animators[num].speed = 0f;
+							}
+						}
+						bool flag16 = pei.animations != null;
+						if (flag16)
+						{
+							for (int num2 = 0; num2 < pei.animations.Length; num2++)
+							{
+								pei.animations[num2].Stop();
+							}
+						}
+						bool flag17 = pei.particleSystems != null;
+						if (flag17)
+						{
+							for (int num3 = 0; num3 < pei.particleSystems.Length; num3++)
+							{
+								pei.particleSystems[num3].Stop();
+								pei.particleSystems[num3].gameObject.SetActive(false);
+							}
+						}
+						bool flag18 = pei.trailRenderers != null;
+						if (flag18)
+						{
+							for (int num4 = 0; num4 < pei.trailRenderers.Length; num4++)
+							{
+								bool flag19 = pei.trailRenderers[num4] == null;
+								if (!flag19)
+								{
+									pei.trailRenderers[num4].enabled = false;
+								}
+							}
+						}
+						bool flag20 = pei.meshRenderers != null;
+						if (flag20)
+						{
+							for (int num5 = 0; num5 < pei.meshRenderers.Length; num5++)
+							{
+								bool flag21 = pei.meshRenderers[num5] == null;
+								if (!flag21)
+								{
+									pei.meshRenderers[num5].enabled = false;
+								}
+							}
+						}
+						bool flag22 = pei.skinMeshRenderers != null;
+						if (flag22)
+						{
+							for (int num6 = 0; num6 < pei.skinMeshRenderers.Length; num6++)
+							{
+								bool flag23 = pei.skinMeshRenderers[num6] == null;
+								if (!flag23)
+								{
+									pei.skinMeshRenderers[num6].enabled = false;
+								}
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// state true pauses: animator speed 0, particle objects inactive, trails off. False resumes.
+	/// With ShowEffetct false, resuming is skipped but pausing still runs. Mesh renderers change
+	/// only when isNeedMesh is set.
+	/// </summary>
+	public static void RefreshEffectObj(NewEffectManager.PauseEffectInfo pei, bool state, bool isNeedMesh = false)
+	{
+		bool flag = pei == null;
+		if (!flag)
+		{
+			bool flag2 = pei == null;
+			if (!flag2)
+			{
+				bool flag3 = !state && !NewEffectManager.ShowEffetct;
+				if (!flag3)
+				{
+					bool flag4 = pei != null;
+					if (flag4)
+					{
+						bool flag5 = pei.animators != null;
+						if (flag5)
+						{
+							for (int i = 0; i < pei.animators.Length; i++)
+							{
+								pei.animators[i].speed = (state ? 0f : 1f);
+							}
+						}
+						bool flag6 = pei.particleSystems != null;
+						if (flag6)
+						{
+							for (int j = 0; j < pei.particleSystems.Length; j++)
+							{
+								bool flag7 = state;
+								if (flag7)
+								{
+									pei.particleSystems[j].gameObject.SetActive(false);
+								}
+								else
+								{
+									pei.particleSystems[j].gameObject.SetActive(true);
+								}
+							}
+						}
+						bool flag8 = pei.trailRenderers != null;
+						if (flag8)
+						{
+							for (int k = 0; k < pei.trailRenderers.Length; k++)
+							{
+								pei.trailRenderers[k].enabled = !state;
+							}
+						}
+						bool flag9 = isNeedMesh && pei.meshRenderers != null;
+						if (flag9)
+						{
+							for (int l = 0; l < pei.meshRenderers.Length; l++)
+							{
+								pei.meshRenderers[l].enabled = !state;
+							}
+							for (int l = 0; l < pei.skinMeshRenderers.Length; l++)
+							{
+								pei.skinMeshRenderers[l].enabled = !state;
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// Non-hit effects always use the Normal bucket. A hit effect with no owner counts as OtherHit.
+	/// </summary>
+	public static EffectLimitType GetEffectLimitType(EffectExtraData extraData = null, IActor actorOwner = null)
+	{
+		bool flag = extraData == null || !extraData.bHitEffect;
+		EffectLimitType result;
+		if (flag)
+		{
+			result = EffectLimitType.Normal;
+		}
+		else
+		{
+			bool flag2 = actorOwner == null;
+			if (flag2)
+			{
+				result = EffectLimitType.OtherHit;
+			}
+			else
+			{
+				bool isHero = actorOwner.IsHero;
+				if (isHero)
+				{
+					result = EffectLimitType.HeroHit;
+				}
+				else
+				{
+					result = EffectLimitType.OtherHit;
+				}
+			}
+		}
+		return result;
+	}
+	public static bool IsOutEffectNum(EffectExtraData extraData = null, IActor actorOwner = null)
+	{
+		return NewEffectManager.IsOutEffectNum(NewEffectManager.GetEffectLimitType(extraData, actorOwner));
+	}
+	/// <summary>
+	/// A bucket is full when its count reaches its limit. Unknown types always count as full.
+	/// </summary>
+	public static bool IsOutEffectNum(EffectLimitType type)
+	{
+		EffectLimitType effectLimitType = type;
+		bool result;
+		if (effectLimitType != EffectLimitType.Normal)
+		{
+			if (effectLimitType != EffectLimitType.HeroHit)
+			{
+				if (effectLimitType != EffectLimitType.OtherHit)
+				{
+					result = true;
+				}
+				else
+				{
+					result = (NewEffectManager.OtherHitEffectNum >= NewEffectManager.OtherHitEffectLimit);
+				}
+			}
+			else
+			{
+				result = (NewEffectManager.HeroHitEffectNum >= NewEffectManager.HeroHitEffectLimit);
+			}
+		}
+		else
+		{
+			result = (NewEffectManager.EffectNum >= NewEffectManager.EffectLimit);
+		}
+		return result;
+	}
+	/// <summary>
+	/// The count is clamped to the limit. For example, with limit 3, five creates leave 3, and five
+	/// recovers then bring it down to 0.
+	/// </summary>
+	public static void AddEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
+	{
+		EffectLimitType effectLimitType = limitType;
+		if (effectLimitType != EffectLimitType.Normal)
+		{
+			if (effectLimitType != EffectLimitType.HeroHit)
+			{
+				if (effectLimitType == EffectLimitType.OtherHit)
+				{
+					NewEffectManager.OtherHitEffectNum++;
+					bool flag = NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit;
+					if (flag)
+					{
+						NewEffectManager.OtherHitEffectNum = NewEffectManager.OtherHitEffectLimit;
+					}
+				}
+			}
+			else
+			{
+				NewEffectManager.HeroHitEffectNum++;
+				bool flag2 = NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit;
+				if (flag2)
+				{
+					NewEffectManager.HeroHitEffectNum = NewEffectManager.HeroHitEffectLimit;
+				}
+			}
+		}
+		else
+		{
+			NewEffectManager.EffectNum++;
+			bool flag3 = NewEffectManager.EffectNum > NewEffectManager.EffectLimit;
+			if (flag3)
+			{
+				NewEffectManager.EffectNum = NewEffectManager.EffectLimit;
+			}
+		}
+	}
+	/// <summary>
+	/// Floors at 0 so extra recovers cannot go negative.
+	/// </summary>
+	public static void SubEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
+	{
+		EffectLimitType effectLimitType = limitType;
+		if (effectLimitType != EffectLimitType.Normal)
+		{
+			if (effectLimitType != EffectLimitType.HeroHit)
+			{
+				if (effectLimitType == EffectLimitType.OtherHit)
+				{
+					NewEffectManager.OtherHitEffectNum--;
+					bool flag = NewEffectManager.OtherHitEffectNum < 0;
+					if (flag)
+					{
+						NewEffectManager.OtherHitEffectNum = 0;
+					}
+				}
+			}
+			else
+			{
+				NewEffectManager.HeroHitEffectNum--;
+				bool flag2 = NewEffectManager.HeroHitEffectNum < 0;
+				if (flag2)
+				{
+					NewEffectManager.HeroHitEffectNum = 0;
+				}
+			}
+		}
+		else
+		{
+			NewEffectManager.EffectNum--;
+			bool flag3 = NewEffectManager.EffectNum < 0;
+			if (flag3)
+			{
+				NewEffectManager.EffectNum = 0;
+			}
+		}
+	}
+	/// <summary>
+	/// Tints shared materials, which are assets. Every object using the same material changes, not
+	/// just this instance. Only material names listed in m_modifyColorEffectCfgDict are tinted, and
+	/// only IsGreenChannel fills that dictionary.
+	/// </summary>
+	public static void ChangeEffectColorByChannel(UnityEngine.Object inst)
+	{
+		bool flag = inst != null;
+		if (flag)
+		{
+			GameObject gameObject = inst as GameObject;
+			bool flag2 = gameObject != null;
+			if (flag2)
+			{
+				Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
+				foreach (Renderer renderer in componentsInChildren)
+				{
+					Material[] sharedMaterials = renderer.sharedMaterials;
+					for (int j = 0; j < sharedMaterials.Length; j++)
+					{
+						bool flag3 = sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name);
+						if (flag3)
+						{
+							sharedMaterials[j].SetColor("_TintColor", new Color(0f, 1f, 0f, 0.5f));
+						}
+					}
+				}
+			}
+		}
+	}
+	/// <summary>
+	/// Checked once and cached. On the two listed package identifiers, it loads the names of
+	/// materials to tint and skips duplicate names.
+	/// </summary>
+	public static bool IsGreenChannel()
+	{
+		bool flag = !NewEffectManager.greenChannelCheckedFlag;
+		if (flag)
+		{
+			NewEffectManager.greenChannelCheckedFlag = true;
+			bool flag2 = Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames";
+			if (flag2)
+			{
+				NewEffectManager.isGreenChannel = true;
+				ModifyColorEffectConfigArray modifyColorEftArray = ResBinData.Instance.GetModifyColorEftArray();
+				for (int i = 0; i < modifyColorEftArray.items.Count; i++)
+				{
+					bool flag3 = !NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info);
+					if (flag3)
+					{
+						NewEffectManager.m_modifyColorEffectCfgDict.Add(modifyColorEftArray.items[i].info, true);
+					}
+				}
+			}
+		}
+		return NewEffectManager.isGreenChannel;
+	}
+	/// <summary>
+	/// Decides whether an effect bypasses the limits. A null owner never does. A hit effect is
+	/// forced only when it lands on a non-hero and its caster is the hero or belongs to the hero. A
+	/// non-hit effect is forced for owners that are the hero or belong to the hero, and for
+	/// monsters of type 7 or bosses.
+	/// </summary>
+	public static bool IsForceCreateEffect(IActor actorOwner, EffectExtraData extraData = null)
+	{
+		bool flag = actorOwner == null;
+		bool result;
+		if (flag)
+		{
+			result = false;
+		}
+		else
+		{
+			bool flag2 = extraData != null && extraData.bHitEffect;
+			if (flag2)
+			{
+				bool isHero = actorOwner.IsHero;
+				if (isHero)
+				{
+					result = false;
+				}
+				else
+				{
+					IActor actor = LevelActorMgr.Instance.GetActor(extraData.casterID);
+					bool flag3 = LevelActorMgr.Instance.IsHeroOrBelongHero(actor);
+					if (flag3)
+					{
+						result = true;
+					}
+					else
+					{
+						result = false;
+					}
+				}
+			}
+			else
+			{
+				bool flag4 = LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner);
+				if (flag4)
+				{
+					result = true;
+				}
+				else
+				{
+					bool isMonster = actorOwner.IsMonster;
+					if (isMonster)
+					{
+						NS_Monster.Monster monster = actorOwner as NS_Monster.Monster;
+						bool flag6 = monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss();
+						if (flag6)
+						{
+							return true;
+						}
+					}
+					result = false;
+				}
+			}
+		}
+		return result;
+	}
+	[NoToLua]
+	public static bool IsCanShowEffect(IActor actorOwner)
+	{
+		// actorOwner must not be null because it is dereferenced directly. Effects show only when
+		// the owner wants them and its avatar exists and is visible.
+		bool flag = !actorOwner.IsNeedShowEffect();
+		bool result;
+		if (flag)
+		{
+			result = false;
+		}
+		else
+		{
+			bool flag2 = actorOwner.AvatarDataCtrl == null;
+			if (flag2)
+			{
+				result = false;
+			}
+			else
+			{
+				bool flag3 = !actorOwner.AvatarDataCtrl.IsVisilbe();
+				result = (!flag3 && true);
+			}
+		}
+		return result;
+	}
+	/// <summary>
+	/// Hero is checked before player. Null and all other actors map to MONSTER.
+	/// </summary>
+	public static EnumEfType GetEfType(IActor mActor)
+	{
+		bool flag = mActor == null;
+		EnumEfType result;
+		if (flag)
+		{
+			result = EnumEfType.MONSTER;
+		}
+		else
+		{
+			bool isHero = mActor.IsHero;
+			if (isHero)
+			{
+				result = EnumEfType.HERO;
+			}
+			else
+			{
+				bool isPlayer = mActor.IsPlayer;
+				if (isPlayer)
+				{
+					result = EnumEfType.PLAYER;
+				}
+				else
+				{
+					result = EnumEfType.MONSTER;
+				}
+			}
+		}
+		return result;
+	}
+	/// <summary>
+	/// False blocks playing and resuming but not stopping or pausing.
+	/// </summary>
+	public static bool ShowEffetct = true;
+	public static int EffectNum = 0;
+	/// <summary>
+	/// Starting caps. The two hit limits are overwritten by OnQualityChange.
+	/// </summary>
+	public static int EffectLimit = 4;
+	public static int OtherHitEffectNum = 0;
+	public static int OtherHitEffectLimit = 3;
+	public static int HeroHitEffectNum = 0;
+	public static int HeroHitEffectLimit = 3;
+	private static Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject> m_effectCache;
+	private static Transform m_effectParent;
+	private static HashSet<NewEffectManager.PauseEffectInfo> m_useEffectSet;
+	/// <summary>
+	/// Used only for the spine-to-root fallback.
+	/// </summary>
+	private static Vector3 offsetPos = new Vector3(0f, 1.5f, 0f);
+	private const string channelString_4399 = "com.ixrinia.mrd.yjcq.m4399";
+	private const string channelString_uc = "com.ixrinia.mrd.yjcq.aligames";
+	private static bool isGreenChannel = false;
+	private static bool greenChannelCheckedFlag = false;
+	private static Dictionary<string, bool> m_modifyColorEffectCfgDict = new Dictionary<string, bool>();
+	/// <summary>
+	/// One pooled effect instance. Play, pause, mesh and parent settings are stored even before the
+	/// asset arrives, and Init replays them, so calls made during loading take effect once it
+	/// loads.
+	/// </summary>
+	public class PauseEffectInfo : ObjectCache<NewEffectManager.PauseEffectInfo, GameObject>.ITOjectCache, Best_Pool.IPoolSpawn, Best_Pool.IPoolDestroy
+	{
+		/// <summary>
+		/// The setter reparents at once if the instance exists. Otherwise the value is kept until
+		/// Init.
+		/// </summary>
+		public Transform Parent
+		{
+			get
+			{
+				return this.parent;
+			}
+			set
+			{
+				this.parent = value;
+				bool flag = this.transform == null;
+				if (!flag)
+				{
+					this.transform.parent = this.parent;
+				}
+			}
+		}
+		public Vector3 LocalPosition
+		{
+			get
+			{
+				bool flag = this.transform == null;
+				Vector3 result;
+				if (flag)
+				{
+					result = UtilTool.VECTOR3_DEFALUT;
+				}
+				else
+				{
+					result = this.transform.localPosition;
+				}
+				return result;
+			}
+			set
+			{
+				bool flag = this.transform == null;
+				if (!flag)
+				{
+					this.transform.localPosition = value;
+				}
+			}
+		}
+		public Vector3 Position
+		{
+			get
+			{
+				bool flag = this.transform == null;
+				Vector3 result;
+				if (flag)
+				{
+					result = UtilTool.VECTOR3_DEFALUT;
+				}
+				else
+				{
+					result = this.transform.position;
+				}
+				return result;
+			}
+			set
+			{
+				bool flag = this.transform == null;
+				if (!flag)
+				{
+					this.transform.position = value;
+				}
+			}
+		}
+		/// <summary>
+		/// Runs when the asset arrives. The root is activated first so animators can report their
+		/// state. State hashes are taken only for active animators, and inactive ones keep 0.
+		/// Components are collected including inactive ones.
+		/// </summary>
+		public void Init()
+		{
+			bool flag = !this.transform.gameObject.activeSelf;
+			if (flag)
+			{
+				this.transform.gameObject.SetActive(true);
+			}
+			this.animators = this.transform.GetComponentsInChildren<Animator>(true);
+			this.animatorHashVal = new int[this.animators.Length];
+			for (int i = 0; i < this.animators.Length; i++)
+			{
+				bool activeSelf = this.animators[i].gameObject.activeSelf;
+				if (activeSelf)
+				{
+					this.animatorHashVal[i] = this.animators[i].GetCurrentAnimatorStateInfo(0).fullPathHash;
+				}
+			}
+			this.animations = this.transform.GetComponentsInChildren<Animation>(true);
+			this.particleSystems = this.transform.GetComponentsInChildren<ParticleSystem>(true);
+			this.trailRenderers = this.transform.GetComponentsInChildren<TrailRenderer>(true);
+			this.meshRenderers = this.transform.GetComponentsInChildren<MeshRenderer>(true);
+			this.skinMeshRenderers = this.transform.GetComponentsInChildren<SkinnedMeshRenderer>(true);
+			bool flag2 = NewEffectManager.IsGreenChannel();
+			if (flag2)
+			{
+				NewEffectManager.ChangeEffectColorByChannel(this.transform.gameObject);
+			}
+			// Self-assignment applies the stored parent to the new transform.
+			this.Parent = this.Parent;
+			this.LocalPosition = UtilTool.VECTOR3_DEFALUT;
+			// Play runs before RefreshEffectObj so that a stored pause wins over play.
+			this.PlayEffect(this.bPlay);
+			this.RefreshEffectObj(this.bState, this.bMesh);
+		}
+		/// <summary>
+		/// Reset on reuse so a reissued instance is not treated as parked or destroyed.
+		/// </summary>
+		public void PoolSpawn()
+		{
+			this.bCache = false;
+			this.bDestroy = false;
+		}
+		/// <summary>
+		/// bDestroy makes a later AssignAsset destroy the arriving object, and makes CreateEffect's
+		/// load callback skip placement.
+		/// </summary>
+		public void PoolDestroy()
+		{
+			bool flag = this.transform != null;
+			if (flag)
+			{
+				UnityEngine.Object.Destroy(this.transform.gameObject);
+			}
+			this.bDestroy = true;
+			this.transform = null;
+		}
+		public void AssignAsset(GameObject o)
+		{
+			bool flag = o == null;
+			if (!flag)
+			{
+				bool flag2 = this.bDestroy;
+				if (flag2)
+				{
+					UnityEngine.Object.Destroy(o);
+				}
+				else
+				{
+					this.transform = o.transform;
+					this.Init();
+				}
+			}
+		}
+		public bool HasAssign()
+		{
+			return this.transform != null;
+		}
+		/// <summary>
+		/// Parks the instance far away under the pool root, stopped. bCache tells a pending load
+		/// callback not to place it.
+		/// </summary>
+		public void ReturnCache()
+		{
+			this.bCache = true;
+			this.Parent = NewEffectManager.EffectParent;
+			this.LocalPosition = UtilTool.VECTOR3_FARAWAY;
+			this.PlayEffect(false);
+		}
+		public void RefreshEffectObj(bool state, bool isNeedMesh = false)
+		{
+			this.bState = state;
+			this.bMesh = isNeedMesh;
+			bool flag = this.transform == null;
+			if (!flag)
+			{
+				NewEffectManager.RefreshEffectObj(this, state, isNeedMesh);
+			}
+		}
+		public void PlayEffect(bool bPlay)
+		{
+			this.bPlay = bPlay;
+			bool flag = this.transform == null;
+			if (!flag)
+			{
+				NewEffectManager.PlayEffect(this, bPlay);
+			}
+		}
+		public string name = "";
+		public EnumEfType mParrentType = EnumEfType.MONSTER;
+		/// <summary>
+		/// Creating an info reads EffectParent, which creates the pool root if needed.
+		/// </summary>
+		private Transform parent = NewEffectManager.EffectParent;
+		public bool bCache;
+		public bool bPlay;
+		public bool bState;
+		public bool bMesh;
+		public bool bDestroy;
+		public bool bForce;
+		public EffectExtraData extraData;
+		public EffectLimitType limitType;
+		public Transform transform;
+		public Animator[] animators;
+		public Animation[] animations;
+		public int[] animatorHashVal;
+		public ParticleSystem[] particleSystems;
+		public TrailRenderer[] trailRenderers;
+		public MeshRenderer[] meshRenderers;
+		public SkinnedMeshRenderer[] skinMeshRenderers;
+	}
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+using LuaInterface;
+using Anima2D;
+using UnityEngine.Serialization;
+
+public class TakePhotoTrigger : MonoBehaviour
+{
+    private bool sendFlag;
+
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+
+    void OnTriggerEnter(Collider other)
+    {
+        // Only colliders tagged "Player" tell Lua about entering or leaving the photo zone.
+        if ("Player".Equals(other.tag))
+        {
+            LuaNotifier.Instance.dispatchCmd(LuaNotiFunction.MSG_TAKEPHOTO_TRIGGER);
+        }
+    }
+
+    void OnTriggerExit(Collider other)
+    {
+        if ("Player".Equals(other.tag))
+        {
+            LuaNotifier.Instance.dispatchCmd(LuaNotiFunction.MSG_TAKEPHOTO_TRIGGER_EXIT);
+        }
+    }
+
+}

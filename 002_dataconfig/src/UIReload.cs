@@ -1,0 +1,285 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Timed loading bar for a content reload, shown on its own UI root that survives scene loads, with
+/// background and hint pictures that rotate over time.
+/// </summary>
+[RequireComponent(typeof(UISlider))]
+public class UIReload : MonoBehaviour
+{
+	private UISlider mSlider;
+
+	[SerializeField]
+	private float mTotalTime = 10f;
+
+	private float mCurrentTime;
+
+	private float mProgressTotalDeltaTime;
+
+	private bool bEnd;
+
+	private string mStrResReLoad = "uiroot_res_reload";
+
+	private GameObject mNewRootGo;
+
+	private string[] m_bg_list = new string[]
+	{
+		"Texture/loading/bg_loading_29",
+		"Texture/loading/bg_loading_26",
+		"Texture/loading/bg_loading_27",
+		"Texture/loading/bg_loading_28",
+		"Texture/loading/bg_loading_32"
+	};
+
+	private string[] m_tips_list = new string[]
+	{
+		"Texture/tips/text_loding_shuangqiang",
+		"Texture/tips/text_loding_san",
+		"Texture/tips/text_loding_jian",
+		"Texture/tips/text_loding_changqiang",
+		"Texture/tips/text_loding_qitian"
+	};
+
+	private int mCurrBgIndex;
+
+	private Transform mLoadingTransform;
+
+	private UITexture mLoadingBg;
+
+	private BoxCollider mLoadingCollider;
+
+	private UIWidget mLoadingWidget;
+
+	private UITexture mTipsRightg;
+
+	private UITexture mTipsLeft;
+
+	private float mBgRefreshTime = 5f;
+
+	private static uint[] percents = new uint[]
+	{
+		20u,
+		40u,
+		60u,
+		80u,
+		99u
+	};
+
+	private static uint[] times = new uint[]
+	{
+		2u,
+		2u,
+		2u,
+		2u,
+		2u
+	};
+
+	private void Awake()
+	{
+		// The regular UI root is hidden while this one is up.
+		GameObject gameObject = GameObject.Find("uiroot_wl");
+		if (gameObject != null)
+		{
+			gameObject.SetActive(false);
+		}
+		UnityEngine.Object original = Resources.Load("RootUIPrefab/" + this.mStrResReLoad);
+		this.mNewRootGo = (UnityEngine.Object.Instantiate(original) as GameObject);
+		this.mNewRootGo.name = this.mStrResReLoad;
+		this.mNewRootGo.transform.position = Vector3.zero;
+		// A high panel depth keeps this root drawn above the other NGUI panels.
+		this.mNewRootGo.GetComponent<UIPanel>().depth = 21000;
+		UnityEngine.Object.DontDestroyOnLoad(this.mNewRootGo);
+		this.UpdateBgAndTips(this.mCurrBgIndex);
+		// These override the serialized defaults: the bar fills in 3 s and the pictures change
+		// every 3 s.
+		this.SetTotalTime(3f);
+		this.SetRefreshTime(3f);
+	}
+
+	private void Start()
+	{
+		this.mSlider = this.mNewRootGo.transform.Find("Camera/process_bar").GetComponent<UISlider>();
+		this.mSlider.value = 0f;
+		this.bEnd = false;
+		// Refresh is driven both by Update and by this message; bEnd stops both.
+		Messenger.AddListener("MSG_ZERO_PATCH_REFRESH_LOADING", new Callback(this.RefreshLoading));
+		this.mCurrentTime = Time.realtimeSinceStartup;
+	}
+
+	private void Update()
+	{
+		this.RefreshLoading();
+	}
+
+	private void RefreshLoading()
+	{
+		if (this.bEnd)
+		{
+			return;
+		}
+		this.RefreshLoadingProgress();
+		this.RefreshLoadingBg();
+	}
+
+	private void RefreshLoadingBg()
+	{
+		float num = Time.realtimeSinceStartup - this.mCurrentTime;
+		// Index 0 passes as soon as any time has elapsed, so the first picture is swapped on the
+		// first refresh. After that it moves one step each mBgRefreshTime seconds (with 3 s: at 3,
+		// 6, 9). Only one step is taken per call.
+		if ((float)this.mCurrBgIndex * this.mBgRefreshTime < num)
+		{
+			this.mCurrBgIndex++;
+			this.UpdateBgAndTips(this.mCurrBgIndex);
+		}
+	}
+
+	private void RefreshLoadingProgress()
+	{
+		if (this.mSlider.value >= 1f)
+		{
+			return;
+		}
+		// This uses scaled frame time, unlike the real time used for the pictures. With mTotalTime
+		// 3, 1.5 s gives a value of 0.5.
+		this.mProgressTotalDeltaTime += Time.deltaTime;
+		if (this.mProgressTotalDeltaTime >= this.mTotalTime)
+		{
+			this.mSlider.value = 1f;
+			return;
+		}
+		this.mSlider.value = Mathf.Lerp(0f, 1f, this.mProgressTotalDeltaTime / this.mTotalTime);
+	}
+
+	public void ReStart()
+	{
+		this.mCurrentTime = 0f;
+		this.mSlider.value = 0f;
+		this.bEnd = false;
+	}
+
+	public void SetProgressEnd()
+	{
+		Messenger.RemoveListener("MSG_ZERO_PATCH_REFRESH_LOADING", new Callback(this.RefreshLoading));
+		ReleaseLogger.Log(" ZeroPatchLoading", 3, "LoaderDev", string.Format("Zero Patch cost time = {0}", Time.realtimeSinceStartup - this.mCurrentTime));
+		this.mSlider.value = 1f;
+		this.bEnd = true;
+		Resources.UnloadUnusedAssets();
+	}
+
+	public void SetTotalTime(float totalTIme)
+	{
+		this.mTotalTime = totalTIme;
+	}
+
+	public void SetRefreshTime(float refreshTime)
+	{
+		this.mBgRefreshTime = refreshTime;
+	}
+
+	private void UpdateBgAndTips(int index)
+	{
+		if (this.mLoadingTransform == null)
+		{
+			GameObject gameObject = new GameObject("bg_loading");
+			Transform transform = GameObject.Find(this.mStrResReLoad + "/Camera/bg").transform;
+			gameObject.transform.SetParent(transform);
+			gameObject.layer = LayerMask.NameToLayer("UI");
+			gameObject.transform.localScale = Vector3.one;
+			this.mLoadingTransform = gameObject.transform;
+			this.mLoadingBg = gameObject.AddComponent<UITexture>();
+		}
+		// The index wraps, so 7 % 5 picks the third entry.
+		Texture2D mainTexture = Resources.Load<Texture2D>(this.m_bg_list[index % this.m_bg_list.Length]);
+		this.mLoadingBg.mainTexture = mainTexture;
+		this.mLoadingBg.MakePixelPerfect();
+		this.mLoadingWidget = (this.mLoadingWidget ?? this.mLoadingTransform.GetComponent<UIWidget>());
+		if (this.mLoadingCollider == null)
+		{
+			// The collider and the fitting are made once, from the first texture. Later pictures
+			// are reset to that size.
+			this.mLoadingCollider = this.mLoadingTransform.gameObject.AddComponent<BoxCollider>();
+			this.AdjustBg();
+		}
+		this.mLoadingWidget.width = (int)this.mLoadingCollider.size.x;
+		this.mLoadingWidget.height = (int)this.mLoadingCollider.size.y;
+		if (this.mTipsRightg == null)
+		{
+			GameObject gameObject2 = new GameObject("tips_right");
+			this.mTipsRightg = gameObject2.AddComponent<UITexture>();
+			gameObject2.transform.parent = this.mLoadingTransform;
+			gameObject2.transform.localScale = Vector3.one;
+			gameObject2.transform.localPosition = new Vector3(863f, -1f, 0f);
+		}
+		if (this.mTipsLeft == null)
+		{
+			GameObject gameObject3 = new GameObject("tips_left");
+			this.mTipsLeft = gameObject3.AddComponent<UITexture>();
+			gameObject3.transform.parent = this.mLoadingTransform;
+			gameObject3.transform.localScale = Vector3.one;
+			gameObject3.transform.localPosition = new Vector3(-640f, -215f, 0f);
+		}
+		// Each hint has two textures: suffix 2 for the right image and 1 for the left.
+		Texture2D mainTexture2 = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "2");
+		this.mTipsRightg.mainTexture = mainTexture2;
+		this.mTipsRightg.MakePixelPerfect();
+		Texture2D mainTexture3 = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "1");
+		this.mTipsLeft.mainTexture = mainTexture3;
+		this.mTipsLeft.MakePixelPerfect();
+	}
+
+	private void AdjustBg()
+	{
+		UIRoot component = this.mNewRootGo.GetComponent<UIRoot>();
+		UIWidget component2 = this.mLoadingTransform.gameObject.GetComponent<UIWidget>();
+		float num = (float)component.manualWidth / (float)component.manualHeight;
+		float num2 = (float)Screen.width / (float)Screen.height;
+		float num3 = (float)component2.width / (float)component2.height;
+		UnityEngine.Debug.Log(" uireload uiWidget.width = " + component2.width);
+		UnityEngine.Debug.Log(" uireload uiWidget.height = " + component2.height);
+		float num4 = 0f;
+		float num5 = 0f;
+		// This finds the visible area in root units. The side that matches the design aspect is
+		// kept and the other follows the screen, so 1280x720 on 2340x1080 gives 1560x720.
+		if (num > num2)
+		{
+			num4 = (float)component.manualWidth;
+			num5 = num4 * (float)Screen.height / (float)Screen.width;
+		}
+		else
+		{
+			num5 = (float)component.manualHeight;
+			num4 = num5 * (float)Screen.width / (float)Screen.height;
+		}
+		float num6 = num4;
+		float num7 = num5;
+		float num8 = (float)component2.width / num4;
+		float num9 = (float)component2.height / num5;
+		// The picture is scaled to cover that area at its own aspect, so a 1280x720 picture
+		// becomes 1560x877.
+		if (num8 < num9)
+		{
+			num7 = num6 / num3;
+		}
+		else
+		{
+			num6 = num7 * num3;
+		}
+		component2.width = (int)num6;
+		component2.height = (int)num7;
+		this.mLoadingCollider.size = new Vector3(num6, num7, 1f);
+		// The bar spans the visible width.
+		GameObject.Find(this.mStrResReLoad + "/Camera/process_bar").GetComponent<UIWidget>().width = (int)num4;
+	}
+
+	private void OnDestroy()
+	{
+		Messenger.RemoveListener("MSG_ZERO_PATCH_REFRESH_LOADING", new Callback(this.RefreshLoading));
+	}
+
+	public int NewUIReload()
+	{
+		return 1;
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for UnityEngine.LayerMask (Unity engine): a bit mask of layers, named Layer0..31
+// unless the layer names of the project are set.
+namespace UnityEngine
+{
+    public struct LayerMask
+    {
+        int m_Mask;
+        static readonly string[] s_Names = new string[32];
+        static LayerMask()
+        {
+            string[] builtIn = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+            for (int i = 0; i < builtIn.Length; i++) s_Names[i] = builtIn[i];
+        }
+        public int value { get { return m_Mask; } set { m_Mask = value; } }
+        public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
+        public static implicit operator LayerMask(int intVal) { return new LayerMask { m_Mask = intVal }; }
+        public static string LayerToName(int layer) { return layer >= 0 && layer < 32 ? s_Names[layer] ?? "" : ""; }
+        public static int NameToLayer(string layerName)
+        {
+            for (int i = 0; i < 32; i++) if (s_Names[i] == layerName && !string.IsNullOrEmpty(layerName)) return i;
+            return -1;
+        }
+        public static int GetMask(params string[] layerNames)
+        {
+            int mask = 0;
+            foreach (string n in layerNames) { int l = NameToLayer(n); if (l >= 0) mask |= 1 << l; }
+            return mask;
+        }
+        /// <summary>Not part of Unity: names a layer, as the project's tag manager would.</summary>
+        public static void SetLayerName(int layer, string name) { s_Names[layer] = name; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.RaycastHit (Unity engine): real arithmetic, no engine behind it.
+namespace UnityEngine
+{
+    public struct RaycastHit
+    {
+        public Vector3 point;
+        public Vector3 normal;
+        public float distance;
+    }
+}

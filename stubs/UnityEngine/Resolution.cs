@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.Resolution (Unity engine).
+namespace UnityEngine
+{
+    public struct Resolution
+    {
+        public int width { get; set; }
+        public int height { get; set; }
+        public int refreshRate { get; set; }
+        public override string ToString() { return width + " x " + height + " @ " + refreshRate + "Hz"; }
+    }
+}

@@ -1,0 +1,71 @@
+// Stand-in for UnityEngine.Resources (Unity engine). Art is missing: a load gives a blank
+// placeholder of the asked type. A data file that exists under Application.dataPath/Resources
+// (with any extension) is loaded as a TextAsset with its bytes.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
+
+        public static string Root { get { return Path.Combine(Application.dataPath, "Resources"); } }
+
+        public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
+        public static Object Load(string path) { return Load(path, typeof(Object)); }
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            string key = path + "|" + systemTypeInstance.FullName;
+            if (s_Loaded.TryGetValue(key, out Object o) && o) return o;
+            o = Placeholder(path, systemTypeInstance);
+            if (o != null) s_Loaded[key] = o;
+            return o;
+        }
+
+        /// <summary>Not part of Unity: the blank asset a load of missing art gives.</summary>
+        public static Object Placeholder(string path, Type type)
+        {
+            string name = Path.GetFileName(path);
+            if (type == typeof(Object) || type == typeof(TextAsset))
+            {
+                string dir = Path.GetDirectoryName(Path.Combine(Root, path));
+                string file = Directory.Exists(dir) ? Directory.GetFiles(dir, name + ".*").FirstOrDefault() : null;
+                if (file != null) return new TextAsset(File.ReadAllBytes(file)) { name = name };
+                if (type == typeof(TextAsset)) return null;
+            }
+            if (type == typeof(Object) || type == typeof(GameObject)) return new GameObject(name, true);
+            if (typeof(Component).IsAssignableFrom(type)) return new GameObject(name, true).AddComponent(type);
+            if (typeof(ScriptableObject).IsAssignableFrom(type)) { var so = ScriptableObject.CreateInstance(type); so.name = name; return so; }
+            if (type.IsAbstract) return null;
+            var asset = (Object)Activator.CreateInstance(type, true);
+            asset.name = name;
+            return asset;
+        }
+
+        public static T[] LoadAll<T>(string path) where T : Object { return LoadAll(path, typeof(T)).Cast<T>().ToArray(); }
+        public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
+        public static Object[] LoadAll(string path, Type systemTypeInstance)
+        {
+            string dir = Path.Combine(Root, path);
+            if (!Directory.Exists(dir)) return new Object[0];
+            return Directory.GetFiles(dir).Select(f => Load(Path.Combine(path, Path.GetFileNameWithoutExtension(f)), systemTypeInstance)).Where(o => o != null).ToArray();
+        }
+        public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
+        public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
+        public static ResourceRequest LoadAsync(string path, Type type) { return new ResourceRequest(Load(path, type)); }
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object { return FindObjectsOfTypeAll(typeof(T)).Cast<T>().ToArray(); }
+        public static Object[] FindObjectsOfTypeAll(Type type)
+        {
+            var all = GameObject.s_All.Where(g => !g.m_Destroyed).SelectMany(g => new Object[] { g }.Concat(g.m_Components));
+            return all.Concat(s_Loaded.Values).Where(o => o && type.IsInstanceOfType(o)).Distinct().ToArray();
+        }
+        public static void UnloadAsset(Object assetToUnload)
+        {
+            foreach (var kv in s_Loaded.Where(kv => ReferenceEquals(kv.Value, assetToUnload)).ToList()) s_Loaded.Remove(kv.Key);
+        }
+        public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(true); }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for UnityEngine.TextAsset (Unity engine): text or bytes of a data file.
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        readonly byte[] m_Bytes;
+        public TextAsset() : this(new byte[0]) { }
+        public TextAsset(string text) : this(System.Text.Encoding.UTF8.GetBytes(text ?? "")) { }
+        internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
+        public byte[] bytes { get { return m_Bytes; } }
+        public string text { get { return System.Text.Encoding.UTF8.GetString(m_Bytes); } }
+        public override string ToString() { return text; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.WaitForSeconds (Unity engine): waits in game time.
+namespace UnityEngine
+{
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float m_Seconds;
+        public WaitForSeconds(float seconds) { m_Seconds = seconds; }
+    }
+}

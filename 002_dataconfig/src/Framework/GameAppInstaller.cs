@@ -8,8 +8,6 @@ using System.Globalization;
 using UnityEngine;
 using Best;
 using NS_GAMELOGIC;
-using NS;
-using Common;
 
 namespace Framework
 {

@@ -15,6 +15,189 @@ namespace Framework
     {
         private static readonly Dictionary<Type, object> s_Systems = new Dictionary<Type, object>();
 
+        /// <summary>How the kernel was created: the entry point that created it.</summary>
+        public enum CreateMode
+        {
+            None,
+            VisionUpdate,
+            Game,
+            InitData,
+            SkillDesigner,
+        }
+
+        private static CreateMode s_CreateMode = CreateMode.None;
+        private static bool s_ResourceReload;
+        private static bool s_RemoteDebugServer;
+        private static readonly List<KeyValuePair<string, long>> s_MemorySnapshots = new List<KeyValuePair<string, long>>();
+
+        /// <summary>Set by Lua once the player has entered the game.</summary>
+        public static bool isStartGame = false;
+
+        /// <summary>Whether payment through the SDK is open in this build.</summary>
+        public static bool IsSDKPayOpen = false;
+
+        public static CreateMode Mode
+        {
+            get { return s_CreateMode; }
+        }
+
+        public static bool IsResourceReload
+        {
+            get { return s_ResourceReload; }
+        }
+
+        public static bool IsRemoteDebugServerOpen
+        {
+            get { return s_RemoteDebugServer; }
+        }
+
+        /// <summary>
+        /// Creates the kernel for the version update stage: the kernel object (kept across scene
+        /// loads) is up, the game's systems are created when first asked for.
+        /// </summary>
+        public static void CreateForVisionUpdate()
+        {
+            CreateKernel(CreateMode.VisionUpdate);
+        }
+
+        /// <summary>Creates the kernel for the game (or switches an existing one to it).</summary>
+        public static void Create()
+        {
+            CreateKernel(CreateMode.Game);
+        }
+
+        /// <summary>Creates the kernel only to load and check the config data.</summary>
+        public static void CreateForInitData()
+        {
+            CreateKernel(CreateMode.InitData);
+        }
+
+        /// <summary>Creates the kernel for the skill designer.</summary>
+        public static void CreateForSkillDesigner()
+        {
+            CreateKernel(CreateMode.SkillDesigner);
+        }
+
+        private static void CreateKernel(CreateMode mode)
+        {
+            s_CreateMode = mode;
+            if (Kernel != null)
+            {
+                return;
+            }
+            GameObject go = new GameObject("GameKernel");
+            go.AddComponent<GameKernel>();
+            DontDestroyOnLoad(go);
+        }
+
+        /// <summary>Stops every system, empties the registry and destroys the kernel object.</summary>
+        public static void Shutdown()
+        {
+            foreach (object system in DistinctSystems())
+            {
+                IInitializeable init = system as IInitializeable;
+                if (init != null)
+                {
+                    init.UnInitialize();
+                }
+            }
+            s_Systems.Clear();
+            s_CreateMode = CreateMode.None;
+            GameKernel kernel = Kernel;
+            if (kernel != null)
+            {
+                Destroy(kernel.gameObject);
+            }
+        }
+
+        /// <summary>Each registered system once (the registry holds a system under several types).</summary>
+        private static List<object> DistinctSystems()
+        {
+            List<object> systems = new List<object>();
+            foreach (object system in s_Systems.Values)
+            {
+                if (!systems.Contains(system))
+                {
+                    systems.Add(system);
+                }
+            }
+            return systems;
+        }
+
+        /// <summary>Drives the logic world: every registered system that updates, once a frame.</summary>
+        protected virtual void Update()
+        {
+            foreach (object system in DistinctSystems())
+            {
+                IUpdateable updateable = system as IUpdateable;
+                if (updateable != null)
+                {
+                    updateable.Update();
+                }
+            }
+        }
+
+        /// <summary>Runs a coroutine on the kernel object, for code that is not a MonoBehaviour.</summary>
+        public static Coroutine StartMonoCoroutine(IEnumerator routine)
+        {
+            return Kernel.StartCoroutine(routine);
+        }
+
+        public static void StopMonoCoroutine(Coroutine coroutine)
+        {
+            if (coroutine != null && Kernel != null)
+            {
+                Kernel.StopCoroutine(coroutine);
+            }
+        }
+
+        /// <summary>Whether the app keeps running while in the background.</summary>
+        public static void SetAppRunMode(bool b)
+        {
+            Application.runInBackground = b;
+        }
+
+        /// <summary>Marks that the resources are to be reloaded (after an update was applied).</summary>
+        public static void SetResourceReload()
+        {
+            s_ResourceReload = true;
+        }
+
+        /// <summary>Turns the remote debug server on or off for the named UI root.</summary>
+        public static void LoadRemoteDebugServer(bool isDebug, string baseFileName)
+        {
+            s_RemoteDebugServer = isDebug;
+            if (isDebug)
+            {
+                Debug.Log("RemoteDebugServer on " + baseFileName);
+            }
+        }
+
+        /// <summary>Logs the managed heap size now.</summary>
+        public static void TraceMemoryInfo()
+        {
+            Debug.Log(string.Format("Mono memory: {0:F2} MB", GC.GetTotalMemory(false) / (1024f * 1024f)));
+        }
+
+        /// <summary>Records the managed heap size under a name, for TraceMemoryPointsInfo.</summary>
+        public static void AddMemoryInfoSnapshot(string content)
+        {
+            s_MemorySnapshots.Add(new KeyValuePair<string, long>(content, GC.GetTotalMemory(false)));
+        }
+
+        /// <summary>Logs every recorded snapshot with its change from the one before, then forgets them.</summary>
+        public static void TraceMemoryPointsInfo()
+        {
+            long last = 0;
+            for (int i = 0; i < s_MemorySnapshots.Count; i++)
+            {
+                long bytes = s_MemorySnapshots[i].Value;
+                Debug.Log(string.Format("{0}: {1:F2} MB ({2:+0.00;-0.00} MB)", s_MemorySnapshots[i].Key, bytes / (1024f * 1024f), i == 0 ? 0f : (bytes - last) / (1024f * 1024f)));
+                last = bytes;
+            }
+            s_MemorySnapshots.Clear();
+        }
+
         public static GameKernel Kernel
         {
             get { return Instance as GameKernel; }

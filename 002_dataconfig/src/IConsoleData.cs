@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks a text store a console or label shows (ConsoleData, FastLabelData).
+/// </summary>
+public interface IConsoleData
+{
+}

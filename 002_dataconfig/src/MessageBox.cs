@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The startup message box (prefab RootUIPrefab/MessageBox under the UI root): a title, a text
+/// and up to two buttons. A click on a button runs its event; the event decides whether the box
+/// hides.
+/// </summary>
+public class MessageBox : MonoBehaviour
+{
+    private string m_Title;
+    private string m_Content;
+    private List<ButtonEvent> m_Buttons = new List<ButtonEvent>();
+
+    public string Title
+    {
+        get { return m_Title; }
+    }
+
+    public string Content
+    {
+        get { return m_Content; }
+    }
+
+    public List<ButtonEvent> Buttons
+    {
+        get { return m_Buttons; }
+    }
+
+    public static MessageBox CreateMessageBox()
+    {
+        GameObject go = Object.Instantiate(Resources.Load("RootUIPrefab/MessageBox")) as GameObject;
+        go.name = "MessageBox";
+        GameObject root = Framework.GameAppInstaller.m_UIRoot;
+        if (root != null)
+        {
+            go.transform.parent = root.transform;
+            go.transform.localScale = Vector3.one;
+        }
+        MessageBox box = go.GetComponent<MessageBox>();
+        if (box == null)
+        {
+            box = go.AddComponent<MessageBox>();
+        }
+        return box;
+    }
+
+    public void ShowMessageBox(string title, string content, List<ButtonEvent> btnEventList)
+    {
+        m_Title = title;
+        m_Content = content;
+        m_Buttons = btnEventList ?? new List<ButtonEvent>();
+        gameObject.SetActive(true);
+        Debug.Log(string.Format("[MessageBox] {0}: {1}", title, content));
+    }
+
+    /// <summary>What the button with this index does when clicked.</summary>
+    public void OnButtonClick(int index)
+    {
+        if (index >= 0 && index < m_Buttons.Count && m_Buttons[index].btnEvent != null)
+        {
+            m_Buttons[index].btnEvent();
+        }
+    }
+}

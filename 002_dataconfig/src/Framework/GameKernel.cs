@@ -124,9 +124,13 @@ namespace Framework
             return systems;
         }
 
-        /// <summary>Drives the logic world: every registered system that updates, once a frame.</summary>
+        /// <summary>
+        /// Drives the logic world once a frame: the queued asynchronous events, then every
+        /// registered system that updates.
+        /// </summary>
         protected virtual void Update()
         {
+            Messenger.DispatchAsync();
             foreach (object system in DistinctSystems())
             {
                 IUpdateable updateable = system as IUpdateable;

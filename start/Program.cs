@@ -1,5 +1,7 @@
 // The engine's part, and no more: creates the boot object with Framework.GameAppInstaller and
-// runs frames through the engine stand-in (stubs/UnityEngine), printing the log.
+// runs frames through the engine stand-in (stubs/UnityEngine) until the boot sequence has created
+// the kernel (Awake, StartInit, SDK init, GameKernel.CreateForVisionUpdate, updater UI), printing
+// the log. Exits 0 once the kernel is up, 1 if it was not up after the given number of frames.
 using System;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -9,6 +11,10 @@ static class Program
     static int Main(string[] args)
     {
         int frames = args.Length > 0 ? int.Parse(args[0]) : 300;
+
+        // Servers the boot talks to (the SDK back end, the game server) are started here, before
+        // the first frame, and found by the game through their settings (environment variables).
+
         Type installer = Type.GetType("Framework.GameAppInstaller, dataconfig");
         if (installer == null)
         {
@@ -17,10 +23,10 @@ static class Program
         }
         var boot = new GameObject("GameAppInstaller");
         boot.AddComponent(installer);
-        for (int i = 0; i < frames; i++)
-        {
-            EngineLoop.Frame();
-        }
-        return 0;
+        bool up = EngineLoop.RunUntil(() => Framework.GameKernel.Kernel != null, frames);
+        // One more frame lets the installer finish: updater UI shown, installer destroyed.
+        EngineLoop.Frame();
+        Console.WriteLine(up ? "Boot reached the kernel (" + Time.frameCount + " frames)" : "Boot did not reach the kernel in " + frames + " frames");
+        return up ? 0 : 1;
     }
 }

@@ -5,7 +5,6 @@
 using UnityEngine;
 using System;
 using LuaInterface;
-using UnityEngine.Playables;
 
 /// <summary>
 /// 省电模式下提高系统亮度 Android平台可用

@@ -73,7 +73,7 @@ public class AdverbialGymnast
     /// A static get-only auto-property. Only a static initializer or static constructor of this
     /// class can assign it.
     /// </summary>
-    public static AdverbialGymnast ConcerningSociety { get; }
+    public static AdverbialGymnast ConcerningSociety { get { return ManualSlang; } }
 
     /// <summary>
     /// Private, so an instance can only be built from inside this class. A new instance always

@@ -81,11 +81,11 @@ public static class AndroidUtil
 	{
 		// Hashed and stored only while the stored value is empty, so a stored id survives later
 		// changes to the key prefix or device id.
-		string text = LocalStorage.Get<string>("customerId", "");
+		string text = SomebodyBottleneck.InexpensiveSalt<string>("customerId", "");
 		if (text == "")
 		{
-			text = HashUtil.Hash(SdkConfig.GetInstance().GetKeyPrefix() + GetDeviceId());
-			LocalStorage.Set("customerId", text);
+			text = BankruptDisturbance.SecureSuperstition(ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee() + GetDeviceId());
+			SomebodyBottleneck.ThemselvesExhibition("customerId", text);
 		}
 		return text;
 	}

@@ -199,6 +199,8 @@ public class BeneathChart
     /// </summary>
     static readonly BeneathChart PureEjection = new BeneathChart();
 
+    public static BeneathChart JuvenileSofa() { return PureEjection; }
+
 
 
     public static void WhoseSection()

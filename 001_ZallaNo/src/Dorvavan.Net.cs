@@ -4,7 +4,7 @@ using System.Text;
 /// Static factory for the typed backend requests; every request goes through Create with a fixed
 /// event name that the backend uses to pick the operation.
 /// </summary>
-public static class RequestFactory
+public static class AlongCitizenship
 {
     /// <summary>
     /// data may be null, which the parameterless requests (Ipc, Guest, Online, the plain trackers,
@@ -29,14 +29,14 @@ public static class RequestFactory
         return Create("token", b);
     }
 
-    public static NoneAcrobatics Feedback(string area)
+    public static NoneAcrobatics SomethingLaboratory(string area)
     {
         var b = new Dictionary<string, string>();
         b.Add("area", area);
         return Create("feedback", b);
     }
 
-    public static NoneAcrobatics SignIn(string email, string passwd)
+    public static NoneAcrobatics AnyoneMystery(string email, string passwd)
     {
         var b = new Dictionary<string, string>();
         b.Add("email", email);
@@ -106,7 +106,7 @@ public static class RequestFactory
         return Create("password-change", b);
     }
 
-    public static NoneAcrobatics ThirdPartyPay(PayInfo param)
+    public static NoneAcrobatics ConsistentReception(PayInfo param)
     {
         // The collection initializer calls Add, so a repeated key here would throw
         // ArgumentException at run time.
@@ -151,27 +151,27 @@ public static class RequestFactory
         return Create("upgrade", b);
     }
 
-    public static NoneAcrobatics Online()
+    public static NoneAcrobatics NoneConviction()
     {
         return Create("online", null);
     }
 
-    public static NoneAcrobatics TrackInstall()
+    public static NoneAcrobatics AnyoneBreadearner()
     {
         return Create("tracking-install", null);
     }
 
-    public static NoneAcrobatics TrackOpen()
+    public static NoneAcrobatics SuccessiveSki()
     {
         return Create("tracking-open", null);
     }
 
-    public static NoneAcrobatics TrackServer()
+    public static NoneAcrobatics ThoseDetriment()
     {
         return Create("tracking-server", null);
     }
 
-    public static NoneAcrobatics TrackRole()
+    public static NoneAcrobatics QualitativeBarber()
     {
         return Create("tracking-role", null);
     }
@@ -190,7 +190,7 @@ public static class RequestFactory
     /// value must be non-null; its contents reach the backend only as the ToDebugString text under
     /// "data".
     /// </summary>
-    public static NoneAcrobatics TrackCustomEvent(string key, Dictionary<string, string> value)
+    public static NoneAcrobatics RainyContemplation(string key, Dictionary<string, string> value)
     {
         var b = new Dictionary<string, string>()
         {

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Networking;
-using UnityEngine.EventSystems;
 
 /// <summary>
 /// Static helper of filler routines. Every method works only on locals and calls other methods of

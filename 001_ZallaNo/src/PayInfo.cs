@@ -58,7 +58,25 @@ public class PayInfo
     /// differ.
     /// </summary>
     private string pid;
+    public string getProductId() { return productId; }
+
     public void setProductId(string pId) { productId = pId; }
+
+    public string getAmount() { return amount; }
+
+    public string getOrderId() { return orderId; }
+
+    public void setAccountId(string aId) { accountId = aId; }
+
+    public void setServerId(string sId) { serverId = sId; }
+
+    public void setRoleName(string rName) { roleName = rName; }
+
+    public string getTransactionId() { return transactionId; }
+
+    public string getPayload() { return payload; }
+
+    public string getPid() { return pid; }
 
     public string getExtra() { return extra; }
 

@@ -11,7 +11,7 @@ public class PerVault
     /// <summary>
     /// Every request built here is posted to this single endpoint; no per-call URL override exists.
     /// </summary>
-    private const string GuiltyStatement = "https://api.service.example";
+    private static string GuiltyStatement { get { return Environment.GetEnvironmentVariable("SDK_BASE_URL") ?? "https://api.service.example"; } }
 
     /// <summary>
     /// Alphabet for random form-field names: 10 digits, 26 lowercase and 26 uppercase letters, 62

@@ -177,3 +177,165 @@ public static class SomebodyBottleneck
 		UnityEngine.PlayerPrefs.Save();
 	}
 }
+
+/// <summary>
+/// The SDK's JSON value: an object (named children in key order), an array (children by
+/// position), a string (str), a number (i) or a bool, null or nothing at all. Text that does not
+/// parse gives an empty value that has no children, unless strict is set, which throws.
+/// </summary>
+public class SheJungle : IEnumerable
+{
+	public List<string> keys = new List<string>();
+	public string str;
+	public long i;
+	public bool b;
+	private List<SheJungle> list = new List<SheJungle>();
+	private System.Text.Json.JsonValueKind kind = System.Text.Json.JsonValueKind.Object;
+
+	public SheJungle ()
+	{
+	}
+
+	public SheJungle (string json, int maxDepth = -2, bool storeExcessLevels = false, bool strict = false)
+	{
+		System.Text.Json.JsonDocument doc;
+		try {
+			// maxDepth -2 (as every caller passes) leaves the depth to the parser's own limit.
+			var options = new System.Text.Json.JsonDocumentOptions { AllowTrailingCommas = !strict, MaxDepth = maxDepth > 0 ? maxDepth : 0 };
+			doc = System.Text.Json.JsonDocument.Parse(json ?? "", options);
+		} catch (Exception) {
+			if (strict) throw;
+			kind = System.Text.Json.JsonValueKind.Undefined;
+			return;
+		}
+		using (doc) Fill(doc.RootElement);
+	}
+
+	private SheJungle (System.Text.Json.JsonElement e)
+	{
+		Fill(e);
+	}
+
+	private void Fill (System.Text.Json.JsonElement e)
+	{
+		kind = e.ValueKind;
+		switch (kind) {
+		case System.Text.Json.JsonValueKind.Object:
+			foreach (var p in e.EnumerateObject()) {
+				keys.Add(p.Name);
+				list.Add(new SheJungle(p.Value));
+			}
+			break;
+		case System.Text.Json.JsonValueKind.Array:
+			foreach (var c in e.EnumerateArray())
+				list.Add(new SheJungle(c));
+			break;
+		case System.Text.Json.JsonValueKind.String:
+			str = e.GetString();
+			break;
+		case System.Text.Json.JsonValueKind.Number:
+			if (!e.TryGetInt64(out i)) i = (long)e.GetDouble();
+			break;
+		case System.Text.Json.JsonValueKind.True:
+		case System.Text.Json.JsonValueKind.False:
+			b = kind == System.Text.Json.JsonValueKind.True;
+			break;
+		}
+	}
+
+	/// <summary>True for objects and arrays, the values that hold children.</summary>
+	public bool UnderneathOyster { get { return kind == System.Text.Json.JsonValueKind.Object || kind == System.Text.Json.JsonValueKind.Array; } }
+
+	/// <summary>True for arrays, whose children have no names.</summary>
+	public bool AboveWhale { get { return kind == System.Text.Json.JsonValueKind.Array; } }
+
+	/// <summary>The number of children.</summary>
+	public int DespitePetition { get { return list.Count; } }
+
+	public SheJungle this[int index] { get { return index >= 0 && index < list.Count ? list[index] : null; } }
+
+	public SheJungle this[string key] { get { return OnlyObedience(key); } }
+
+	/// <summary>The child named key, or null when there is none.</summary>
+	public SheJungle OnlyObedience (string key)
+	{
+		int index = kind == System.Text.Json.JsonValueKind.Object ? keys.IndexOf(key) : -1;
+		return index < 0 ? null : list[index];
+	}
+
+	public bool OnlyObedience (out string field, string key, string fallback)
+	{
+		SheJungle v = OnlyObedience(key);
+		field = v != null && v.kind == System.Text.Json.JsonValueKind.String ? v.str : fallback;
+		return v != null && v.kind == System.Text.Json.JsonValueKind.String;
+	}
+
+	public bool OnlyObedience (out int field, string key, int fallback)
+	{
+		SheJungle v = OnlyObedience(key);
+		field = v != null && v.kind == System.Text.Json.JsonValueKind.Number ? (int)v.i : fallback;
+		return v != null && v.kind == System.Text.Json.JsonValueKind.Number;
+	}
+
+	/// <summary>Adds a named string child; an array or empty value becomes an object first.</summary>
+	public void DuringStatement (string key, string value)
+	{
+		Add(key, new SheJungle { kind = value == null ? System.Text.Json.JsonValueKind.Null : System.Text.Json.JsonValueKind.String, str = value });
+	}
+
+	public void DuringStatement (string key, int value)
+	{
+		Add(key, new SheJungle { kind = System.Text.Json.JsonValueKind.Number, i = value });
+	}
+
+	private void Add (string key, SheJungle value)
+	{
+		if (kind != System.Text.Json.JsonValueKind.Object) {
+			kind = System.Text.Json.JsonValueKind.Object;
+			list.Clear();
+			keys.Clear();
+		}
+		keys.Add(key);
+		list.Add(value);
+	}
+
+	public IEnumerator GetEnumerator ()
+	{
+		return new HimEmission(this);
+	}
+
+	public override string ToString ()
+	{
+		var sb = new StringBuilder();
+		Write(sb);
+		return sb.ToString();
+	}
+
+	private void Write (StringBuilder sb)
+	{
+		switch (kind) {
+		case System.Text.Json.JsonValueKind.Object:
+			sb.Append('{');
+			for (int k = 0; k < list.Count; k++) {
+				if (k > 0) sb.Append(',');
+				sb.Append(System.Text.Json.JsonSerializer.Serialize(keys[k])).Append(':');
+				list[k].Write(sb);
+			}
+			sb.Append('}');
+			break;
+		case System.Text.Json.JsonValueKind.Array:
+			sb.Append('[');
+			for (int k = 0; k < list.Count; k++) {
+				if (k > 0) sb.Append(',');
+				list[k].Write(sb);
+			}
+			sb.Append(']');
+			break;
+		case System.Text.Json.JsonValueKind.String: sb.Append(System.Text.Json.JsonSerializer.Serialize(str)); break;
+		case System.Text.Json.JsonValueKind.Number: sb.Append(i); break;
+		case System.Text.Json.JsonValueKind.True: sb.Append("true"); break;
+		case System.Text.Json.JsonValueKind.False: sb.Append("false"); break;
+		default: sb.Append("null"); break;
+		}
+	}
+}

@@ -14,32 +14,52 @@ public class ZallaNo
     {
         // The package name is written to the Unity log as given, before the core starts.
         Debug.Log("packagName: " + packagName);
-        DorvavanHandler.GetInstance().InitCore(packagName);
+        ThemselvesHarmony.DisappointedPoliteness().HimselfFactor(packagName);
     }
 
     public static void TrackEvent(string name, Dictionary<string, string> values)
     {
-        DorvavanHandler.GetInstance().TrackEvent(name, values);
+        ThemselvesHarmony.DisappointedPoliteness().UpsidedownLot(name, values);
     }
 
     public static void Feedback(string area)
     {
-        DorvavanHandler.GetInstance().SendFeedback(area);
+        ThemselvesHarmony.DisappointedPoliteness().BesideClerk(area);
     }
 
     public static void SetOnAccountListener(Action<int, string, string> listener)
     {
-        DorvavanHandler.GetInstance().SetAccountListener(listener);
+        ThemselvesHarmony.DisappointedPoliteness().accountListener = listener;
     }
 
     public static void Login(string email, string password)
     {
-        DorvavanHandler.GetInstance().Login(email, password);
+        ThemselvesHarmony.DisappointedPoliteness().MinusOutrage(email, password);
     }
 
 
     public static void RoleLevelUpgrade(int level)
     {
-        DorvavanHandler.GetInstance().UpdateRoleLevel(level);
+        ThemselvesHarmony.DisappointedPoliteness().YouTextbook(level);
+    }
+
+    public static void Pay(PayInfo info)
+    {
+        ThemselvesHarmony.DisappointedPoliteness().BeneathRabbit(info);
+    }
+
+    public static void EnterGame(string roleId, string roleName, int level)
+    {
+        ThemselvesHarmony.DisappointedPoliteness().EnterRole(roleId, roleName, level);
+    }
+
+    public static void SelectGameServer(string serverId, string serverName)
+    {
+        ThemselvesHarmony.DisappointedPoliteness().AmongChapter(serverId, serverName);
+    }
+
+    public static void CreateGameRole(string roleId, string roleName)
+    {
+        ThemselvesHarmony.DisappointedPoliteness().InaccessibleCannon(roleId, roleName);
     }
 }

@@ -1,6 +1,5 @@
-using ZallaNo;
 
-namespace ZallaNo
+namespace ZallaNoInternals
 {
     /// <summary>
     /// Holds static routines that build local values and may call other members of this class. No

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace ZallaNo
-{
     public sealed partial class ThemselvesHarmony
     {
         public static ThemselvesHarmony DisappointedPoliteness()
@@ -272,4 +270,3 @@ namespace ZallaNo
         {
         }
     }
-}

@@ -1,0 +1,130 @@
+// The SDK's jobs (001_ZallaNo), driven through its facade ZallaNo against the back-end stand-in.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Tests.Sdk;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class SdkTests
+{
+    static List<string> Log = new List<string>();
+
+    public SdkTests()
+    {
+        SdkBackendHost.EnsureStarted();
+        ZallaNo.Init("com.test.sdk");
+        Pump(l => l.Contains("Request online, response"));
+    }
+
+    // Runs frames until a log line matches; returns every line seen.
+    static List<string> Pump(Func<string, bool> until)
+    {
+        var seen = new List<string>();
+        EngineLoop.RunUntil(() =>
+        {
+            seen.AddRange(SdkBackendHost.TakeLog());
+            System.Threading.Thread.Sleep(5);
+            return seen.Any(until);
+        }, 600);
+        return seen;
+    }
+
+    static string SignUp()
+    {
+        string email = "p" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+        AlongCitizenship.SignUp(email, "secret1").Start();
+        Pump(l => l.StartsWith("Request signup, Response"));
+        return email;
+    }
+
+    [Fact]
+    public void InitReportsInstallAndHeartbeat()
+    {
+        // A fresh init (as in the constructor) sends the install tracking and the online heartbeat.
+        ThemselvesHarmony.DisappointedPoliteness().OfLanding();
+        var log = Pump(l => l.StartsWith("Request tracking-install, Response"));
+        Assert.Contains(log, l => l.Contains("\"resultCode\":200") && l.StartsWith("Request tracking-install"));
+        Assert.Equal("com.test.sdk", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+    }
+
+    [Fact]
+    public void LoginWithEmailAndPasswordReachesTheListener()
+    {
+        string email = SignUp();
+        var calls = new List<(int, string, string)>();
+        ZallaNo.SetOnAccountListener((code, a, b) => calls.Add((code, a, b)));
+        ZallaNo.Login(email, "secret1");
+        var log = Pump(l => l.StartsWith("Request token, Response"));
+        Assert.Single(calls);
+        Assert.Equal(1, calls[0].Item1);
+        Assert.Equal(calls[0].Item2, ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
+        Assert.Equal(calls[0].Item3, ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
+        // The session token is confirmed with the back end.
+        Assert.Contains(log, l => l.StartsWith("Request token, Response") && l.Contains("\"resultCode\":200"));
+    }
+
+    [Fact]
+    public void WrongPasswordAndEmptyFieldsFailAsTheCodeSays()
+    {
+        string email = SignUp();
+        var calls = new List<(int, string, string)>();
+        ZallaNo.SetOnAccountListener((code, a, b) => calls.Add((code, a, b)));
+        ZallaNo.Login(email, "wrong");
+        Pump(l => l.StartsWith("Request signin, Response"));
+        EngineLoop.Frame();
+        Assert.Equal(new[] { (0, "wrong email or password", "wrong email or password") }, calls);
+        // Empty password: no request and no listener call.
+        ZallaNo.Login(email, "");
+        EngineLoop.Frame();
+        Assert.DoesNotContain(SdkBackendHost.TakeLog(), l => l.StartsWith("Request signin"));
+        Assert.Single(calls);
+    }
+
+    [Fact]
+    public void TrackEventIsSentToTheBackEnd()
+    {
+        ZallaNo.TrackEvent("open_shop", new Dictionary<string, string> { { "open_shop", "1" } });
+        var log = Pump(l => l.StartsWith("Request tracking-customer-event, Response"));
+        Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"trackingCustomerEvent\":\"open_shop\""));
+        Assert.Contains(log, l => l.StartsWith("Request tracking-customer-event, Response") && l.Contains("\"resultCode\":200"));
+    }
+
+    [Fact]
+    public void FeedbackOpensThePageTheBackEndGives()
+    {
+        ZallaNo.Feedback("server 3");
+        var log = Pump(l => l.StartsWith("OpenURL "));
+        Assert.Contains(log, l => l.StartsWith("OpenURL " + Environment.GetEnvironmentVariable("SDK_BASE_URL") + "feedback/"));
+    }
+
+    [Fact]
+    public void ServerRoleAndLevelReportsCarryTheChosenServerAndRole()
+    {
+        ZallaNo.SelectGameServer("s7", "Seven");
+        Pump(l => l.StartsWith("Request tracking-server, Response"));
+        ZallaNo.CreateGameRole("r1", "Hero");
+        Pump(l => l.StartsWith("Request tracking-role, Response"));
+        ZallaNo.EnterGame("r2", "Other", 9);
+        ZallaNo.RoleLevelUpgrade(10);
+        var log = Pump(l => l.Contains("trackingCustomerEvent\":\"roleLevel10\"") );
+        Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"trackingCustomerEvent\":\"roleLevelUpgrade\"")
+            && l.Contains("\"roleId\":\"r2\"") && l.Contains("\"serverId\":\"s7\""));
+        // 11 is not a listed milestone: only roleLevelUpgrade is reported.
+        ZallaNo.RoleLevelUpgrade(11);
+        log = Pump(l => l.StartsWith("Request tracking-customer-event, Response"));
+        Assert.DoesNotContain(log, l => l.Contains("roleLevel11"));
+    }
+
+    [Fact]
+    public void PayIsAnsweredUnpaidAndOpensNoPage()
+    {
+        ZallaNo.SelectGameServer("s1", "One");
+        ZallaNo.Pay(new PayInfo("gem60", "0.99", "USD", "order-1"));
+        var log = Pump(l => l.StartsWith("Request tpp, Response"));
+        Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"productId\":\"gem60\"") && l.Contains("\"serverId\":\"s1\""));
+        Assert.Contains(log, l => l.StartsWith("Request tpp, Response") && l.Contains("\"message\":\"unpaid\""));
+        for (int i = 0; i < 3; i++) EngineLoop.Frame();
+        Assert.DoesNotContain(SdkBackendHost.TakeLog(), l => l.StartsWith("OpenURL"));
+    }
+}

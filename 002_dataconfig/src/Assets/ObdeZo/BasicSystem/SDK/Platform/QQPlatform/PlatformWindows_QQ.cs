@@ -1,5 +1,4 @@
 using LitJson;
-using Assets.ObdeZo.Module.MarQuee.UIModel;
 
 namespace Assets.ObdeZo.BasicSystem.SDK.Platform.QQPlatform
 {

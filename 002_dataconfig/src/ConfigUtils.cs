@@ -1,4 +1,3 @@
-using DataCenter.DataStruct;
 using dataconfig;
 using Framework;
 using NS_DataCenter;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using dataconfig;
 using System;
 using System.Xml.XPath;
-using jy.debugger;
 using UnityEngine;
 
 namespace dataconfig

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using CString;
 
 namespace dataconfig
 {

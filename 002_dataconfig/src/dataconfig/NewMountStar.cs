@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Networking;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System;

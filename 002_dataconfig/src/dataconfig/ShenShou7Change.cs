@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Assertions;
 using System.Collections.Generic;
 
 namespace dataconfig

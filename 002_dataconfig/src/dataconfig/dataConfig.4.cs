@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CString;
 namespace dataconfig
 {
 //config类

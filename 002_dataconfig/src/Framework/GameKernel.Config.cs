@@ -1,0 +1,16 @@
+namespace Framework
+{
+    /// <summary>The kernel's data center; on first ask it is created and loads the config data.</summary>
+    public partial class GameKernel
+    {
+        public static NS_DataCenter.DataCenter GetDataCenter()
+        {
+            return GetOrCreate(() =>
+            {
+                NS_DataCenter.DataCenter dataCenter = new NS_DataCenter.DataCenter();
+                dataCenter.StartLoadConfigData();
+                return dataCenter;
+            });
+        }
+    }
+}

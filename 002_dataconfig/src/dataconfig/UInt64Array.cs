@@ -1,0 +1,28 @@
+using System;
+
+namespace dataconfig
+{
+    /// <summary>
+    /// View over a list attribute of 8-byte unsigned numbers: a 4-byte count followed by the
+    /// values. A default value (zero pointer) is an empty list.
+    /// </summary>
+    public struct UInt64Array
+    {
+        private IntPtr m_dataPtr;
+
+        public void Init(IntPtr dataPtr)
+        {
+            m_dataPtr = dataPtr;
+        }
+
+        public int Count
+        {
+            get { return GData.ListCount(m_dataPtr); }
+        }
+
+        public ulong this[int index]
+        {
+            get { return GData.ReadUInt64(GData.ListItem(m_dataPtr, index, 8), 0); }
+        }
+    }
+}

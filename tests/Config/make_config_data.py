@@ -1,0 +1,112 @@
+#!/usr/bin/env python3
+"""Writes the config tables that ship with the game (002_dataconfig/data/StreamingAssets/ConfigData)
+in the layout that dataconfig.GData loads (see GData.cs). Each table's slots are taken from its
+reader struct in 002_dataconfig/src/dataconfig: the offset of every GData.ReadX(m_dataPtr, N) and
+the index of every GData.GetVariableAttributePtr(m_dataPtr, K). Run from the repository root:
+    python3 tests/Config/make_config_data.py
+"""
+import os, re, struct
+
+ROOT = os.path.abspath(os.path.join(os.path.dirname(__file__), "..", ".."))
+SRC = os.path.join(ROOT, "002_dataconfig", "src", "dataconfig")
+OUT = os.path.join(ROOT, "002_dataconfig", "data", "StreamingAssets", "ConfigData")
+
+SIZES = {"ReadUInt32": 4, "ReadSInt32": 4, "ReadString": 4, "ReadBool": 1, "ReadUInt64": 8, "ReadSInt64": 8}
+
+def block(text, start):
+    i = text.index("{", start); depth = 0
+    for j in range(i, len(text)):
+        depth += {"{": 1, "}": -1}.get(text[j], 0)
+        if depth == 0:
+            return text[i + 1:j]
+
+def layout(file, name):
+    """(fixed fields {name: (reader, offset)}, lists {name: (type, index)}) of a reader struct."""
+    text = open(os.path.join(SRC, file), encoding="utf-8-sig").read()
+    body = block(text, re.search(r"struct\s+%s\b" % name, text).end())
+    for m in list(re.finditer(r"struct\s+\w+[^{]*", body))[::-1]:   # drop nested element structs
+        inner = block(body, m.start())
+        body = body.replace(inner, "")
+    fixed, lists = {}, {}
+    for part in re.split(r"(?=\bpublic\s)", body):
+        d = re.match(r"public\s+([\w<>.]+)\s+(\w+)\s*\{", part)
+        if not d:
+            continue
+        r = re.search(r"GData\.(Read\w+)\(\s*(?:this\.)?m_dataPtr\s*,\s*(0x[0-9a-fA-F]+|\d+)\s*\)", part)
+        v = re.search(r"GetVariableAttributePtr\(\s*(?:this\.)?m_dataPtr\s*,\s*(\d+)\s*\)", part)
+        if r:
+            fixed[d.group(2)] = (r.group(1), int(r.group(2), 0))
+        elif v:
+            lists[d.group(2)] = (d.group(1), int(v.group(1)))
+    return fixed, lists
+
+def record(fixed, lists, values):
+    end = max(off + SIZES[rd] for rd, off in fixed.values())
+    nlists = max([i + 1 for _, i in lists.values()] or [0])
+    buf = bytearray(end + (4 + 4 * nlists if nlists else 0))
+    struct.pack_into("<H", buf, 0, end if nlists else 0)
+    def link(at, payload):            # append payload, store a self-relative link to it at `at`
+        pos = len(buf); buf.extend(payload); struct.pack_into("<i", buf, at, pos - at); return pos
+    def text(s):
+        return s.encode("utf-8") + b"\0"
+    for key, value in values.items():
+        if key in fixed:
+            rd, off = fixed[key]
+            if rd == "ReadString":
+                if value:
+                    link(off, text(value))
+            else:
+                fmt = {"ReadUInt32": "<I", "ReadSInt32": "<i", "ReadBool": "<?", "ReadUInt64": "<Q", "ReadSInt64": "<q"}[rd]
+                struct.pack_into(fmt, buf, off, value)
+        elif key in lists:
+            kind, index = lists[key]
+            if nlists:
+                struct.pack_into("<i", buf, end, nlists)
+            at = end + 4 + 4 * index
+            if kind == "StringArray":
+                pos = link(at, struct.pack("<i", len(value)) + bytes(4 * len(value)))
+                for i, s in enumerate(value):
+                    link(pos + 4 + 4 * i, text(s))
+            else:
+                fmt = {"UInt32Array": "I", "Int32Array": "i", "UInt64Array": "Q"}[kind]
+                link(at, struct.pack("<i%d%s" % (len(value), fmt), len(value), *value))
+        else:
+            raise KeyError(key)
+    if nlists:
+        struct.pack_into("<i", buf, end, nlists)
+    return bytes(buf)
+
+def table(config_name, file, reader, rows):
+    fixed, lists = layout(file, reader)
+    blob, offsets = bytearray(), []
+    for values in rows:
+        offsets.append(len(blob)); blob += record(fixed, lists, values)
+    out = bytearray(b"GDAT") + struct.pack("<i", len(fixed))
+    for name, (_, off) in fixed.items():
+        n = name.encode("utf-8"); out += struct.pack("<i", len(n)) + n + struct.pack("<i", off)
+    out += struct.pack("<i", len(offsets)) + b"".join(struct.pack("<i", o) for o in offsets)
+    out += struct.pack("<i", len(blob)) + blob
+    os.makedirs(OUT, exist_ok=True)
+    with open(os.path.join(OUT, config_name + ".bytes"), "wb") as f:
+        f.write(out)
+
+# The plainest rows the jobs need: global tuning values, common settings, one monster.
+table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
+    {"id": 602, "GlobalValue": 0, "GlobalArry": [5, 10, 20], "Time": ["10:00", "22:00"]},
+    {"id": 1603050, "GlobalValue": 1500},
+    {"id": 1603051, "GlobalValue": 250},
+    {"id": 1603052, "GlobalValue": 250},
+    {"id": 1603054, "GlobalValue": 1000},
+    {"id": 1603055, "GlobalValue": 1500},
+    {"id": 1700000, "GlobalValue": 0, "GlobalArry": [3, 2, 1]},
+])
+table("dataconfig_generalconfig", "Data.GeneralConfig.cs", "GeneralConfig", [
+    {"id": 1, "desc": "monster body stay seconds", "para1": "3"},
+    {"id": 4, "desc": "broken screen", "para1": "10", "para2": "60", "para3": "5"},
+    {"id": 5, "desc": "splash blood", "para1": "1"},
+])
+table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
+    {"id": 200001, "name": "木人桩", "type": 1, "IsCanBattle": True, "resID": 3001, "speed": 300,
+     "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
+     "skilllist": [110001, 110002], "fightAttrID": 200001},
+])

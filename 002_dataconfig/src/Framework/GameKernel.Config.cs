@@ -1,6 +1,7 @@
 namespace Framework
 {
-    /// <summary>The kernel's data center; on first ask it is created and loads the config data.</summary>
+    /// <summary>The kernel's data center; on first ask it is created, creates its data and loads
+    /// the config data.</summary>
     public partial class GameKernel
     {
         public static NS_DataCenter.DataCenter GetDataCenter()
@@ -8,6 +9,7 @@ namespace Framework
             return GetOrCreate(() =>
             {
                 NS_DataCenter.DataCenter dataCenter = new NS_DataCenter.DataCenter();
+                dataCenter.Initialize();
                 dataCenter.StartLoadConfigData();
                 return dataCenter;
             });

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace NS_DataCenter
 {
@@ -11,6 +10,29 @@ namespace NS_DataCenter
     public partial class DataCenter : IDataCenter
     {
         private readonly Dictionary<Type, object> m_dataTypes = new Dictionary<Type, object>();
+
+        /// <summary>
+        /// Creates the data objects the data center holds (the player's data), once until
+        /// UnInitialize.
+        /// </summary>
+        public void Initialize()
+        {
+            if (!m_dataTypes.ContainsKey(typeof(NS_Player.IPlayerData)))
+            {
+                m_dataTypes[typeof(NS_Player.IPlayerData)] = NS_Player.PlayerData.Get();
+            }
+        }
+
+        /// <summary>Gives back what Initialize created; the config tables stay loaded.</summary>
+        public void UnInitialize()
+        {
+            object playerData;
+            if (m_dataTypes.TryGetValue(typeof(NS_Player.IPlayerData), out playerData))
+            {
+                m_dataTypes.Remove(typeof(NS_Player.IPlayerData));
+                NS_Player.PlayerData.Recovery(playerData as NS_Player.PlayerData);
+            }
+        }
 
         /// <summary>
         /// Loads the config tables into the store and registers the table registry as the
@@ -27,23 +49,13 @@ namespace NS_DataCenter
             return ResBinData.Instance;
         }
 
-        /// <summary>
-        /// The data object of type T: a registered one, else what this data center's own getter
-        /// for that type returns (e.g. GetPlayerData for IPlayerData); null when none holds it.
-        /// </summary>
+        /// <summary>The data object registered as T, or null when none is.</summary>
         public T GetDataType<T>() where T : class
         {
             object data;
             if (m_dataTypes.TryGetValue(typeof(T), out data))
             {
                 return (T)data;
-            }
-            foreach (MethodInfo getter in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
-            {
-                if (getter.Name.StartsWith("Get") && getter.GetParameters().Length == 0 && !getter.IsGenericMethod && typeof(T).IsAssignableFrom(getter.ReturnType))
-                {
-                    return getter.Invoke(this, null) as T;
-                }
             }
             return null;
         }

@@ -3,7 +3,6 @@ using dataconfig;
 using LuaInterface;
 using NS_Actor;
 using NS_SkillSys;
-using Package;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
-using Battle;
 using dataconfig;
-using Enums;
 using Framework;
 using NS_Actor;
 using System;

@@ -1,4 +1,3 @@
-using Enums;
 using NS_Actor;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using UnityEngine;
 using NS_Actor;
 using cs;
 using dataconfig;
-using cmd;
 
 /// <summary>
 /// Base node of the statistics tree. Each level holds children keyed in a dictionary and listed for

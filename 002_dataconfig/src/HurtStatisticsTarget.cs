@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using NS_Actor;
 using cs;
-using cmd;
 
 /// <summary>
 /// Totals and hit-type tallies for one target within one skill.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using xys.hot;
 using dataconfig;
 
 /// <summary>

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using System;
-using xys.hot.Framework.Skill;
 using NS_SkillSys;
-using xys.hot.Framework;
 
 /// <summary>
 /// First access creates a root object placed far away that survives scene loads.

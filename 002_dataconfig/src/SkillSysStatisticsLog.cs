@@ -2,7 +2,6 @@ using NS_Actor;
 using NS_AI;
 using Framework;
 using Network;
-using com.brinetro.leadingrecord.client;
 using System.Collections;
 using LuaInterface;
 

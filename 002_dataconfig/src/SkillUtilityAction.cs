@@ -1,17 +1,13 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using behaviac;
 using dataconfig;
 using Framework.GameKernel;
 using NS_SkillSys;
 using NS_Player;
 using NS_Actor;
-using Shared.Collision;
 using Framework;
 using UnityEngine.Rendering.PostProcessing;
-using BehaviacTimeLimit;
-using NS_BehaviacSkill;
 using Framework.Misc;
 using System;
 using NS_Level;

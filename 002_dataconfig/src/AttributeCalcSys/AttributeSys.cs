@@ -2,12 +2,9 @@ using UnityEngine;
 using System.Collections.Generic;
 
 
-using NS_FightSys;
 using cs;
 using NS_Player;
-using proto4CNoAlloc;
 using NS_Actor;
-using NS_ChosenPlayer;
 using NS_SkillSys;
 using dataconfig;
 

@@ -1,5 +1,4 @@
 using dataconfig;
-using GameDefine;
 using LuaInterface;
 using NS_Actor;
 

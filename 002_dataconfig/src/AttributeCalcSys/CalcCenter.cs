@@ -3,13 +3,10 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using Framework;
-using NS_MapSys;
 using NS_Actor;
-using NS_Camera;
 using NS_Battle;
 using NS_Monster;
 using NS_SkillSys;
-using NS_Output;
 using dataconfig;
 using LuaInterface;
 using cs;

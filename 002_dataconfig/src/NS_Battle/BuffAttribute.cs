@@ -1,18 +1,7 @@
 using UnityEngine;
 using LuaInterface;
-using BehaviorAI;
-using CSProtocol;
 using Framework;
-using Battle;
 using NS_SkillSys;
-using Skill;
-using NS_StageSys;
-using Skill.Data;
-using Skill.Core;
-using Skill.Common;
-using Skill.Dialog;
-using NS_Behaviac;
-using NS_CommonSys;
 
 
 namespace NS_Battle

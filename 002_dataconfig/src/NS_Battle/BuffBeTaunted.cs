@@ -1,6 +1,4 @@
 using UnityEngine;
-using CSProtocol;
-using Battle;
 using NS_SkillSys;
 
 namespace NS_Battle

@@ -2,13 +2,8 @@ using System;
 using UnityEngine;
 using LuaInterface;
 using Framework;
-using Battle;
 using NS_SkillSys;
-using CSProtocol;
-using NS_CommonSys;
 using NS_Actor;
-using GameSys;
-using Protocol;
 using NS_Player;
 
 namespace NS_Battle

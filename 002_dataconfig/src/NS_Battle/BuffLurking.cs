@@ -1,14 +1,6 @@
 using UnityEngine;
 
-using Skill;
-using Skill.Data;
-using Skill.Core;
-using Skill.Common;
-using Skill.Dialog;
-using NS_StageSys;
-using BehaviorAI;
 using LuaInterface;
-using CSProtocol;
 
 namespace NS_Battle
 {

@@ -1,7 +1,6 @@
 using Framework;
 using Framework.BT;
 using NS_Actor;
-using NS_Common;
 using NS_Player;
 using UnityEngine;
 namespace NS_Battle

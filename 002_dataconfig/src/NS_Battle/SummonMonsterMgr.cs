@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using dataconfig;
 using Framework;
 using NS_Actor;
-using NS_Common;
 using NS_Level;
 using NS_Monster;
 using NS_Player;

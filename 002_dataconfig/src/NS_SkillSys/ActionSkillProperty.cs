@@ -4,7 +4,6 @@ using UnityEngine;
 using Framework;
 using System.IO;
 using NS_Actor;
-using AnimationMoveSystem;
 
 namespace NS_SkillSys
 {

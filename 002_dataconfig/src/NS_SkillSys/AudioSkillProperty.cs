@@ -3,7 +3,6 @@ using System.IO;
 using UnityEngine;
 using NS_Actor;
 using Framework;
-using LL;
 
 namespace NS_SkillSys
 {

@@ -4,7 +4,6 @@ using NS_Beast;
 using NS_Actor;
 using System.IO;
 using System.Xml;
-using Party;
 using LuaInterface;
 
 namespace NS_SkillSys

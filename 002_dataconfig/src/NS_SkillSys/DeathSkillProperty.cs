@@ -1,6 +1,5 @@
 using NS_Actor;
 using Framework;
-using HotFix;
 
 namespace NS_SkillSys
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using NS_Actor;
 using System.Xml;
 using System.IO;
-using Party;
 
 namespace NS_SkillSys
 {

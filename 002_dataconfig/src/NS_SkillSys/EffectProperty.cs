@@ -5,7 +5,6 @@ using Utility;
 using NS_Actor;
 using cs;
 using System.IO;
-using DataCenter;
 
 namespace NS_SkillSys
 {

@@ -4,7 +4,6 @@ using Framework;
 using System.IO;
 using NS_Actor;
 using NS_Monster;
-using AnimationMoveSystem;
 using dataconfig;
 using NS_VersionUpdate;
 

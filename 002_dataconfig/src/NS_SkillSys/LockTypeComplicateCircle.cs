@@ -4,7 +4,6 @@ using Framework;
 using NS_Actor;
 using NS_AI;
 using NS_Battle;
-using UnityLinq;
 
 namespace NS_SkillSys
 {

@@ -3,7 +3,6 @@ using System.IO;
 using UnityEngine;
 using Framework;
 using NS_Actor;
-using AnimationMoveSystem;
 
 namespace NS_SkillSys
 {

@@ -6,7 +6,6 @@ using NS_Actor;
 using NS_Battle;
 using NS_Monster;
 using UnityEngine;
-using DataCenter;
 using Utility;
 using dataconfig;
 using Framework;

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
-using NS_Common;
 using NS_Actor;
 using dataconfig;
 using NS_DataCenter;
-using NS_SceneObj;
 using cs;
 
 namespace NS_SkillSys

@@ -2,14 +2,12 @@ using dataconfig;
 using UnityEngine;
 using System.Collections.Generic;
 using cs;
-using NS_Collision;
 using NS_Actor;
 using Framework;
 using NS_Battle;
 using NS_Pet;
 using NS_Player;
 using NS_Monster;
-using Debugger;
 
 namespace NS_SkillSys
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using BuffLogic;
 using NS_Actor;
 using NS_Battle;
-using Skill;
 using Framework;
 using UnityEngine;
 

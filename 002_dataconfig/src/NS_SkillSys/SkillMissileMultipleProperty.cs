@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using UnityEngine;
 using NS_Actor;
-using Party;
 using cs;
 using Framework;
 using LuaInterface;

@@ -87,13 +87,13 @@ namespace NS_SkillSys
         public bool isPreCreate = false;//是否预创建，每次回收的时候，这个位设置下
 
 
-        public SkillProperty.eSkillPro SkillPropertyType
+        public eSkillPro SkillPropertyType
         {
             set { m_skillProType = value; }
             get { return m_skillProType; }
         }
 
-        public SkillProperty.ePropertyState PropertyState
+        public ePropertyState PropertyState
         {
             set { m_state = value; }
             get { return m_state; }
@@ -123,12 +123,12 @@ namespace NS_SkillSys
 
         public bool IsFinish()
         {
-            return this.PropertyState == SkillProperty.ePropertyState.ePropertyState_Finish;
+            return this.PropertyState == ePropertyState.ePropertyState_Finish;
         }
 
         protected bool IsNoneState()
         {
-            return this.PropertyState == SkillProperty.ePropertyState.ePropertyState_None;
+            return this.PropertyState == ePropertyState.ePropertyState_None;
         }
         /// <summary>
         /// Moves to Start and runs Init. Check calls this only from the None state, so Init runs
@@ -146,7 +146,7 @@ namespace NS_SkillSys
         /// </summary>
         public void ForceFinish()
         {
-            if (this.PropertyState == SkillProperty.ePropertyState.ePropertyState_Start)
+            if (this.PropertyState == ePropertyState.ePropertyState_Start)
             {
                 this.Finish();
             }
@@ -470,7 +470,7 @@ namespace NS_SkillSys
         /// A repeated type is logged only outside release builds. In every build the later factory
         /// replaces the earlier one.
         /// </summary>
-        public static void AddFactory(SkillProperty.eSkillPro eType, SkillPropertyFactoryBase spfb)
+        public static void AddFactory(eSkillPro eType, SkillPropertyFactoryBase spfb)
         {
             int nType = (int)eType;
             if (ms_dictFactory.ContainsKey(nType) && !BuildManifestUtility.GetBuildManifest().IsReleaseVer)
@@ -497,129 +497,129 @@ namespace NS_SkillSys
             if (ms_bInit)
                 return;
             ms_bInit = true;
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Action, new ActionSkillFactory());             //动作
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Audio, new AudioSkillFactory());              //声音
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Death, new DeathSkillFactory());              //死亡
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Dim, new DimSkillFactory());               //压暗
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ShockScreen, new ShockScreenFactory());          //震屏
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ZoomCamera, new ZoomCamereFactory());           //动态镜头
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DrawRing, new SkillDrawRingFactory());           //策划画线框
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DrawRect, new SkillDrawRectFactory());           //策划画线框
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_PauseFrame, new PauseFrameFactory());            //暂停帧（动画也停止）
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HideModel, new HideModelFactory());            //被击的时候模型隐藏一段时间
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HideWeaponModel, new HideWeaponFactory());         //武器隐藏
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SelfRush, new SelfRushFactory());               //自身冲刺
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ClosingInTarget, new ClosingInTargetFactory());     //冲向目标自身朝向不变
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ChargeToTarget, new ChargeToTargetFactory());      //冲向目标自身朝向改变
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_WeaponAction, new WeaponActionFactory());       //武器上面的动作
+            AddFactory(eSkillPro.eSkillPro_Action, new ActionSkillFactory());             //动作
+            AddFactory(eSkillPro.eSkillPro_Audio, new AudioSkillFactory());              //声音
+            AddFactory(eSkillPro.eSkillPro_Death, new DeathSkillFactory());              //死亡
+            AddFactory(eSkillPro.eSkillPro_Dim, new DimSkillFactory());               //压暗
+            AddFactory(eSkillPro.eSkillPro_ShockScreen, new ShockScreenFactory());          //震屏
+            AddFactory(eSkillPro.eSkillPro_ZoomCamera, new ZoomCamereFactory());           //动态镜头
+            AddFactory(eSkillPro.eSkillPro_DrawRing, new SkillDrawRingFactory());           //策划画线框
+            AddFactory(eSkillPro.eSkillPro_DrawRect, new SkillDrawRectFactory());           //策划画线框
+            AddFactory(eSkillPro.eSkillPro_PauseFrame, new PauseFrameFactory());            //暂停帧（动画也停止）
+            AddFactory(eSkillPro.eSkillPro_HideModel, new HideModelFactory());            //被击的时候模型隐藏一段时间
+            AddFactory(eSkillPro.eSkillPro_HideWeaponModel, new HideWeaponFactory());         //武器隐藏
+            AddFactory(eSkillPro.eSkillPro_SelfRush, new SelfRushFactory());               //自身冲刺
+            AddFactory(eSkillPro.eSkillPro_ClosingInTarget, new ClosingInTargetFactory());     //冲向目标自身朝向不变
+            AddFactory(eSkillPro.eSkillPro_ChargeToTarget, new ChargeToTargetFactory());      //冲向目标自身朝向改变
+            AddFactory(eSkillPro.eSkillPro_WeaponAction, new WeaponActionFactory());       //武器上面的动作
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DistanceForCamera, new DistanceForCameraFactory());      //根据距离播放动作
+            AddFactory(eSkillPro.eSkillPro_DistanceForCamera, new DistanceForCameraFactory());      //根据距离播放动作
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Count, new CountSkillFactory());               //特效技能
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HideShadow, new HideShadowFactory());              //隐藏影子
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_LookAtCaster, new LookAtCasterFactory());            //播放技能时候目标看向施加者
+            AddFactory(eSkillPro.eSkillPro_Count, new CountSkillFactory());               //特效技能
+            AddFactory(eSkillPro.eSkillPro_HideShadow, new HideShadowFactory());              //隐藏影子
+            AddFactory(eSkillPro.eSkillPro_LookAtCaster, new LookAtCasterFactory());            //播放技能时候目标看向施加者
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_NormalSkillRusn, new NormalSkillRushFactory());            //目标普通技能的一段冲刺
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ShowProgressBar, new ShowProgressBarFactory());            //通知界面显示一个进度条
+            AddFactory(eSkillPro.eSkillPro_NormalSkillRusn, new NormalSkillRushFactory());            //目标普通技能的一段冲刺
+            AddFactory(eSkillPro.eSkillPro_ShowProgressBar, new ShowProgressBarFactory());            //通知界面显示一个进度条
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_EffectIdEffect, new EffectIDFactory());           //配置特效ID
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_AcotrEffect, new ActorEffectFactory());          //Actor特效加载器
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_PosEffect, new PosEffectFactory());            //Pos特效加载器
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_MoveLock, new SkillMoveLockFactory());        //移动限制
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DirLock, new SkillDirLockFactory());         //转向限制
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Telesport, new TelesportFactory());            //瞬移
+            AddFactory(eSkillPro.eSkillPro_EffectIdEffect, new EffectIDFactory());           //配置特效ID
+            AddFactory(eSkillPro.eSkillPro_AcotrEffect, new ActorEffectFactory());          //Actor特效加载器
+            AddFactory(eSkillPro.eSkillPro_PosEffect, new PosEffectFactory());            //Pos特效加载器
+            AddFactory(eSkillPro.eSkillPro_MoveLock, new SkillMoveLockFactory());        //移动限制
+            AddFactory(eSkillPro.eSkillPro_DirLock, new SkillDirLockFactory());         //转向限制
+            AddFactory(eSkillPro.eSkillPro_Telesport, new TelesportFactory());            //瞬移
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_RushAct, new RushSkillFactorty());     //突进动作
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_RecreationAction, new RecreationActionFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ScopeCircle, new SkillScopeCircleFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ScopeFan, new SkillScopeFanFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ScopeRect, new SkillScopeRectFactory());
+            AddFactory(eSkillPro.eSkillPro_RushAct, new RushSkillFactorty());     //突进动作
+            AddFactory(eSkillPro.eSkillPro_RecreationAction, new RecreationActionFactory());
+            AddFactory(eSkillPro.eSkillPro_ScopeCircle, new SkillScopeCircleFactory());
+            AddFactory(eSkillPro.eSkillPro_ScopeFan, new SkillScopeFanFactory());
+            AddFactory(eSkillPro.eSkillPro_ScopeRect, new SkillScopeRectFactory());
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SkillPerfHurt, new SkillPerHurtFactory());
+            AddFactory(eSkillPro.eSkillPro_SkillPerfHurt, new SkillPerHurtFactory());
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SkillPerfHitBack, new HitBackFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SkillPerfDrag, new DragFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DashToActor, new DashToActorFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ImpactActor, new ImpactActorFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HitFly, new HitFlyFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HitFly2Pos, new HitFly2PosFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DissolveModel, new DissolveModelFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_FlashModel, new FlashModelFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_WaterWave, new WaterWaveFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HitCommon, new HitCommonFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_HitEffectCommon, new HitEffectCommonFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_DeathHitCommon, new DeathHitCommonFactory());
+            AddFactory(eSkillPro.eSkillPro_SkillPerfHitBack, new HitBackFactory());
+            AddFactory(eSkillPro.eSkillPro_SkillPerfDrag, new DragFactory());
+            AddFactory(eSkillPro.eSkillPro_DashToActor, new DashToActorFactory());
+            AddFactory(eSkillPro.eSkillPro_ImpactActor, new ImpactActorFactory());
+            AddFactory(eSkillPro.eSkillPro_HitFly, new HitFlyFactory());
+            AddFactory(eSkillPro.eSkillPro_HitFly2Pos, new HitFly2PosFactory());
+            AddFactory(eSkillPro.eSkillPro_DissolveModel, new DissolveModelFactory());
+            AddFactory(eSkillPro.eSkillPro_FlashModel, new FlashModelFactory());
+            AddFactory(eSkillPro.eSkillPro_WaterWave, new WaterWaveFactory());
+            AddFactory(eSkillPro.eSkillPro_HitCommon, new HitCommonFactory());
+            AddFactory(eSkillPro.eSkillPro_HitEffectCommon, new HitEffectCommonFactory());
+            AddFactory(eSkillPro.eSkillPro_DeathHitCommon, new DeathHitCommonFactory());
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_RunAudio, new RunAudioCommonFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ShenShouRunAudio, new ShenShouRunAudioFactory());
+            AddFactory(eSkillPro.eSkillPro_RunAudio, new RunAudioCommonFactory());
+            AddFactory(eSkillPro.eSkillPro_ShenShouRunAudio, new ShenShouRunAudioFactory());
             
             //导弹新加
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_Missile, new SkillMissileFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SplitMissile, new SkillSplitMissileFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_MissileMultiple, new SkillMissileMultipleFactory());
+            AddFactory(eSkillPro.eSkillPro_Missile, new SkillMissileFactory());
+            AddFactory(eSkillPro.eSkillPro_SplitMissile, new SkillSplitMissileFactory());
+            AddFactory(eSkillPro.eSkillPro_MissileMultiple, new SkillMissileMultipleFactory());
 
             //遮罩添加
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffAvoidHurt, new BuffAvoidHurtFactory());//不被普攻远程hit选中
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffFear, new BuffFearFactory());//恐惧
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffComa, new BuffComaFactory());//昏迷
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffPrision, new BuffPrisonFactory());//禁闭
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffSleep, new BuffSleepFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffSilent, new BuffSilentFactory());//沉默(展示 但不产生效果)
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffUnSelect, new BuffUnSelectFactory());
+            AddFactory(eSkillPro.eSkillPro_BuffAvoidHurt, new BuffAvoidHurtFactory());//不被普攻远程hit选中
+            AddFactory(eSkillPro.eSkillPro_BuffFear, new BuffFearFactory());//恐惧
+            AddFactory(eSkillPro.eSkillPro_BuffComa, new BuffComaFactory());//昏迷
+            AddFactory(eSkillPro.eSkillPro_BuffPrision, new BuffPrisonFactory());//禁闭
+            AddFactory(eSkillPro.eSkillPro_BuffSleep, new BuffSleepFactory());
+            AddFactory(eSkillPro.eSkillPro_BuffSilent, new BuffSilentFactory());//沉默(展示 但不产生效果)
+            AddFactory(eSkillPro.eSkillPro_BuffUnSelect, new BuffUnSelectFactory());
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffGod, new BuffGodFactory());//上帝模式
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffEmpty, new BuffEmptyFactory());//占位遮罩
+            AddFactory(eSkillPro.eSkillPro_BuffGod, new BuffGodFactory());//上帝模式
+            AddFactory(eSkillPro.eSkillPro_BuffEmpty, new BuffEmptyFactory());//占位遮罩
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffBlind, new BuffBlindFactory());// 致盲(重要)
+            AddFactory(eSkillPro.eSkillPro_BuffBlind, new BuffBlindFactory());// 致盲(重要)
 
             //霸体
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffBaTi, new BuffBaTiFactory());
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffGangTi, new BuffGangTiFactory());
+            AddFactory(eSkillPro.eSkillPro_BuffBaTi, new BuffBaTiFactory());
+            AddFactory(eSkillPro.eSkillPro_BuffGangTi, new BuffGangTiFactory());
 
             //基础属性
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffAttr, new BuffAttributeFactory());                      //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
+            AddFactory(eSkillPro.eSkillPro_BuffAttr, new BuffAttributeFactory());                      //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
 
             //基础属性
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_SetBuffAttr, new BuffSetAttributeFactory());                     //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
+            AddFactory(eSkillPro.eSkillPro_SetBuffAttr, new BuffSetAttributeFactory());                     //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffAttr2, new BuffAttribute2Factory());                     //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
-
-
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffAbsorbHp, new BuffAbsorbHPFactory());                      //2.吸取生命{percent,atbutepercent}重要
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffAbsorbHpForHitCaster, new BuffAbsorbHPForHitCasterFactory());         // 攻击者吸血
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffLurking, new BuffLurkingFactory());                         //3.隐形
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ChangeBody, new BuffChangeBodyFactory());                       //4.变身
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffBeTaunted, new BuffBeTauntedFactory());                        //5.被嘲讽
-
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffBlowingFly, new BuffBlowingFlyFactory());                       //6.被击飞
-
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffRevive, new BuffReviveFactory());                           //7.复活
-
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffEffectRevive, new BuffEffectReviveFactory());                     //死亡特效
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_AddTail, new BuffAddTailFactory());                         //7.增加尾巴
-
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffMagicStone, new BuffMagicStoneFactory());                      //魔核技能
+            AddFactory(eSkillPro.eSkillPro_BuffAttr2, new BuffAttribute2Factory());                     //1.属性增加{attName,attNum[SkillEffectChangeMode_Add],[SkillEffectChangeMode_Multi（百分比）]}重要
 
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_AddDefByHPRadio, new BuffAddDefByHPRadioFactory());                      //根据当前hp比例增加防御力
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_AddFinalAttByKey, new BuffFinalAttackByKeyFactory());                      //攻击关联
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_AddFinalDodgeByKey, new BuffFinalDodgeByKeyFactory());                      //闪避关联
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BulletEffect, new BuffeBulletEffectFactory());                      //炸弹特效
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffImmune, new BuffImmuneFactory());                      // 免疫buff
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ShareDamage, new BuffShareHurtFactory());                      //伤害共享
+            AddFactory(eSkillPro.eSkillPro_BuffAbsorbHp, new BuffAbsorbHPFactory());                      //2.吸取生命{percent,atbutepercent}重要
+            AddFactory(eSkillPro.eSkillPro_BuffAbsorbHpForHitCaster, new BuffAbsorbHPForHitCasterFactory());         // 攻击者吸血
+            AddFactory(eSkillPro.eSkillPro_BuffLurking, new BuffLurkingFactory());                         //3.隐形
+            AddFactory(eSkillPro.eSkillPro_ChangeBody, new BuffChangeBodyFactory());                       //4.变身
+            AddFactory(eSkillPro.eSkillPro_BuffBeTaunted, new BuffBeTauntedFactory());                        //5.被嘲讽
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_ReduceCD, new BuffReduceCDFactory());                      //减少cd
+            AddFactory(eSkillPro.eSkillPro_BuffBlowingFly, new BuffBlowingFlyFactory());                       //6.被击飞
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_LockDamage, new BuffLockDamageFactory());                      //修改伤害数值
+            AddFactory(eSkillPro.eSkillPro_BuffRevive, new BuffReviveFactory());                           //7.复活
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffFlashModel, new BuffFlashModelFactory());                      //1.遮罩形态的闪白受击效果
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffWaterWave, new BuffWaterWaveFactory());                      //1.遮罩形态的水波受击效果
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffShield, new BuffShieldFactory());
+            AddFactory(eSkillPro.eSkillPro_BuffEffectRevive, new BuffEffectReviveFactory());                     //死亡特效
+            AddFactory(eSkillPro.eSkillPro_AddTail, new BuffAddTailFactory());                         //7.增加尾巴
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffRestrictDamage, new BuffRestrictDamageFactory());                      //克制防御增伤
+            AddFactory(eSkillPro.eSkillPro_BuffMagicStone, new BuffMagicStoneFactory());                      //魔核技能
 
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BuffStopFrame, new BuffStopFrameFactory());          //暂停一定帧
-            AddFactory(SkillProperty.eSkillPro.eSkillPro_BUFFChangeTex, new BuffChangeTexFactory());
+
+            AddFactory(eSkillPro.eSkillPro_AddDefByHPRadio, new BuffAddDefByHPRadioFactory());                      //根据当前hp比例增加防御力
+            AddFactory(eSkillPro.eSkillPro_AddFinalAttByKey, new BuffFinalAttackByKeyFactory());                      //攻击关联
+            AddFactory(eSkillPro.eSkillPro_AddFinalDodgeByKey, new BuffFinalDodgeByKeyFactory());                      //闪避关联
+            AddFactory(eSkillPro.eSkillPro_BulletEffect, new BuffeBulletEffectFactory());                      //炸弹特效
+            AddFactory(eSkillPro.eSkillPro_BuffImmune, new BuffImmuneFactory());                      // 免疫buff
+            AddFactory(eSkillPro.eSkillPro_ShareDamage, new BuffShareHurtFactory());                      //伤害共享
+
+            AddFactory(eSkillPro.eSkillPro_ReduceCD, new BuffReduceCDFactory());                      //减少cd
+
+            AddFactory(eSkillPro.eSkillPro_LockDamage, new BuffLockDamageFactory());                      //修改伤害数值
+
+            AddFactory(eSkillPro.eSkillPro_BuffFlashModel, new BuffFlashModelFactory());                      //1.遮罩形态的闪白受击效果
+            AddFactory(eSkillPro.eSkillPro_BuffWaterWave, new BuffWaterWaveFactory());                      //1.遮罩形态的水波受击效果
+            AddFactory(eSkillPro.eSkillPro_BuffShield, new BuffShieldFactory());
+
+            AddFactory(eSkillPro.eSkillPro_BuffRestrictDamage, new BuffRestrictDamageFactory());                      //克制防御增伤
+
+            AddFactory(eSkillPro.eSkillPro_BuffStopFrame, new BuffStopFrameFactory());          //暂停一定帧
+            AddFactory(eSkillPro.eSkillPro_BUFFChangeTex, new BuffChangeTexFactory());
 
             // 常用元子预创建
             List<SkillProperty> lst = new List<SkillProperty>(300);

@@ -1,7 +1,5 @@
 using NS_Actor;
 using NS_Battle;
-using NS_CommonLogic;
-using NS_CommonStruct;
 using NS_Monster;
 using System.Xml;
 

@@ -7,11 +7,8 @@ using dataconfig;
 using NS_Actor;
 using cs;
 using NS_Battle;
-using NS_FSMState;
-using NS_ResMgr;
 using Framework;
 using NS_Level;
-using NS_Logic;
 using NS_SkillSys;
 
 

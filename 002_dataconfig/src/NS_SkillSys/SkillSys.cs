@@ -4,7 +4,6 @@ using Framework;
 using cs;
 using Network;
 using NS_Actor;
-using NS_CSCommon;
 using UnityEngine;
 using NS_Battle;
 using dataconfig;

@@ -3,7 +3,6 @@ using System.IO;
 using Framework;
 using NS_Actor;
 using UnityEngine;
-using Skill;
 using Utility;
 namespace NS_SkillSys
 {

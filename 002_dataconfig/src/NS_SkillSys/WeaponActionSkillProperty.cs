@@ -4,9 +4,7 @@ using System.IO;
 using dataconfig;
 using cs;
 using NS_Actor;
-using NS_FSMState;
 using Framework;
-using NS_FOW;
 namespace NS_SkillSys
 {
     /*武器动作技能*/

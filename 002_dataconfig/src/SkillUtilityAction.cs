@@ -2,13 +2,11 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using dataconfig;
-using Framework.GameKernel;
 using NS_SkillSys;
 using NS_Player;
 using NS_Actor;
 using Framework;
 using UnityEngine.Rendering.PostProcessing;
-using Framework.Misc;
 using System;
 using NS_Level;
 

@@ -1,5 +1,4 @@
 using Framework;
-using Framework.BT;
 using NS_Actor;
 using NS_Player;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using cs;
 using Framework;
-using Framework.Data;
 using UnityEngine;
 using Utility;
 using dataconfig;

@@ -1,0 +1,19 @@
+// Stand-in for UnityEngine.AI.NavMesh (Unity engine). No navmesh is baked here, so nothing lies in
+// a path's way: Raycast reports no edge and puts the hit at the target.
+namespace UnityEngine.AI
+{
+    public static class NavMesh
+    {
+        public const int AllAreas = -1;
+
+        /// <summary>True when the path from sourcePosition to targetPosition leaves the navmesh; hit is where.</summary>
+        public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask)
+        {
+            hit = new NavMeshHit();
+            hit.position = targetPosition;
+            hit.distance = Vector3.Distance(sourcePosition, targetPosition);
+            hit.hit = false;
+            return false;
+        }
+    }
+}

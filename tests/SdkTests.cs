@@ -8,13 +8,17 @@ using Xunit;
 
 public class SdkTests
 {
-    static List<string> Log = new List<string>();
+    // What the first ZallaNo.Init of the run logged (the SDK keeps one instance per process).
+    static List<string> s_InitLog;
 
     public SdkTests()
     {
         SdkBackendHost.EnsureStarted();
+        if (s_InitLog != null) return;
         ZallaNo.Init("com.test.sdk");
-        Pump(l => l.Contains("Request online, response"));
+        s_InitLog = Pump(l => l.StartsWith("Request online, response"));
+        if (!s_InitLog.Any(l => l.StartsWith("Request tracking-install, Response")))
+            s_InitLog.AddRange(Pump(l => l.StartsWith("Request tracking-install, Response")));
     }
 
     // Runs frames until a log line matches; returns every line seen.
@@ -39,13 +43,11 @@ public class SdkTests
     }
 
     [Fact]
-    public void InitReportsInstallAndHeartbeat()
+    public void InitReportsInstallAndStartsTheHeartbeat()
     {
-        // A fresh init (as in the constructor) sends the install tracking and the online heartbeat.
-        ThemselvesHarmony.DisappointedPoliteness().OfLanding();
-        var log = Pump(l => l.StartsWith("Request tracking-install, Response"));
-        Assert.Contains(log, l => l.Contains("\"resultCode\":200") && l.StartsWith("Request tracking-install"));
-        Assert.Equal("com.test.sdk", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request tracking-install, Response") && l.Contains("\"resultCode\":200"));
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request online, response") && l.Contains("\"interval\":120"));
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request-params:") && l.Contains("\"package\":\"com.test.sdk\""));
     }
 
     [Fact]

@@ -129,4 +129,23 @@ public class SdkTests
         for (int i = 0; i < 3; i++) EngineLoop.Frame();
         Assert.DoesNotContain(SdkBackendHost.TakeLog(), l => l.StartsWith("OpenURL"));
     }
+
+    [Fact]
+    public void UnreachableBackEndReportsFailureToTheRequestListener()
+    {
+        string url = Environment.GetEnvironmentVariable("SDK_BASE_URL");
+        Environment.SetEnvironmentVariable("SDK_BASE_URL", "http://127.0.0.1:1/");
+        try
+        {
+            var results = new List<(NoneAcrobatics.RequestResult, string)>();
+            AlongCitizenship.SomethingLaboratory("x").UsFurrow((r, result, text) => results.Add((result, text))).Start();
+            EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return results.Count == 2; }, 600);
+            Assert.Equal(NoneAcrobatics.RequestResult.START, results[0].Item1);
+            Assert.Equal((NoneAcrobatics.RequestResult.FAILURE, "Cannot connect to destination host"), results[1]);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("SDK_BASE_URL", url);
+        }
+    }
 }

@@ -8,13 +8,17 @@ using Xunit;
 
 public class SdkTests
 {
-    static List<string> Log = new List<string>();
+    // What the first ZallaNo.Init of the run logged (the SDK keeps one instance per process).
+    static List<string> s_InitLog;
 
     public SdkTests()
     {
         SdkBackendHost.EnsureStarted();
+        if (s_InitLog != null) return;
         ZallaNo.Init("com.test.sdk");
-        Pump(l => l.Contains("Request online, response"));
+        s_InitLog = Pump(l => l.StartsWith("Request online, response"));
+        if (!s_InitLog.Any(l => l.StartsWith("Request tracking-install, Response")))
+            s_InitLog.AddRange(Pump(l => l.StartsWith("Request tracking-install, Response")));
     }
 
     // Runs frames until a log line matches; returns every line seen.
@@ -39,13 +43,11 @@ public class SdkTests
     }
 
     [Fact]
-    public void InitReportsInstallAndHeartbeat()
+    public void InitReportsInstallAndStartsTheHeartbeat()
     {
-        // A fresh init (as in the constructor) sends the install tracking and the online heartbeat.
-        ThemselvesHarmony.DisappointedPoliteness().OfLanding();
-        var log = Pump(l => l.StartsWith("Request tracking-install, Response"));
-        Assert.Contains(log, l => l.Contains("\"resultCode\":200") && l.StartsWith("Request tracking-install"));
-        Assert.Equal("com.test.sdk", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request tracking-install, Response") && l.Contains("\"resultCode\":200"));
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request online, response") && l.Contains("\"interval\":120"));
+        Assert.Contains(s_InitLog, l => l.StartsWith("Request-params:") && l.Contains("\"package\":\"com.test.sdk\""));
     }
 
     [Fact]
@@ -126,5 +128,24 @@ public class SdkTests
         Assert.Contains(log, l => l.StartsWith("Request tpp, Response") && l.Contains("\"message\":\"unpaid\""));
         for (int i = 0; i < 3; i++) EngineLoop.Frame();
         Assert.DoesNotContain(SdkBackendHost.TakeLog(), l => l.StartsWith("OpenURL"));
+    }
+
+    [Fact]
+    public void UnreachableBackEndReportsFailureToTheRequestListener()
+    {
+        string url = Environment.GetEnvironmentVariable("SDK_BASE_URL");
+        Environment.SetEnvironmentVariable("SDK_BASE_URL", "http://127.0.0.1:1/");
+        try
+        {
+            var results = new List<(NoneAcrobatics.RequestResult, string)>();
+            AlongCitizenship.SomethingLaboratory("x").UsFurrow((r, result, text) => results.Add((result, text))).Start();
+            EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return results.Count == 2; }, 600);
+            Assert.Equal(NoneAcrobatics.RequestResult.START, results[0].Item1);
+            Assert.Equal((NoneAcrobatics.RequestResult.FAILURE, "Cannot connect to destination host"), results[1]);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("SDK_BASE_URL", url);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
  
  using System.Collections.Generic;
-using DownloadClient;
 using LuaInterface;
 
 public class HttpPostSignUtils

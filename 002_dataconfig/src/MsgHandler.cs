@@ -25,7 +25,7 @@ public class MsgHandler
     /// </summary>
     static Utility.SelfObjectPool<DCLMsg> mDCLMsgPool = new Utility.SelfObjectPool<DCLMsg>(50);
 
-    public void AddMsg(MsgInfo msgInfo, Network.CmdPack cmdPack)
+    public void AddMsg(Network.MsgInfo msgInfo, Network.CmdPack cmdPack)
     {
         DCLMsg dcl = MsgHandler.Get();
         dcl.Set(DCL_MSG_TYPE.REQ_RES, msgInfo, cmdPack);

@@ -4,8 +4,6 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using LuaInterface;
-using CSProtocol;
-using CString;
 using DebuggerStackTrace = System.Diagnostics.StackTrace;
 
 
@@ -392,7 +390,7 @@ namespace Network
 
             if (strExceptionInfo != null)
             {
-                Debugger.LogWarning("============== DataChnl is null ==============>>>>>>");
+                LuaInterface.Debugger.LogWarning("============== DataChnl is null ==============>>>>>>");
             }
         }
 

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Net.Sockets;
-using NS_Common;
 using NS_LOGGER;
 using LuaInterface;
 

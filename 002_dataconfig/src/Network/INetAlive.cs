@@ -1,6 +1,4 @@
 using UnityEngine;
-using MsgCenter;
-using VLOper;
 
 namespace Network
 {

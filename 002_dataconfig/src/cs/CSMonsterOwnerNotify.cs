@@ -147,7 +147,7 @@ namespace cs
         break;
         // (1 << 3) + 2 = 10, meaning field 1 with the length-delimited wire type. Comparing a
         // single byte works because field numbers below 16 fit in one key byte.
-        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.WireType.LengthDelimited)
+        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
         {
           OwnerInfo ownerInfoListCacheListElement = instance.GetFreeOwnerInfoListElement();
           instance.OwnerInfoList.Add(CSMonsterOwnerNotify.OwnerInfo.DeserializeLengthDelimited(stream, ownerInfoListCacheListElement));
@@ -187,7 +187,7 @@ namespace cs
         // actually present.
         if (key == -1)
         throw new System.IO.EndOfStreamException();
-        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.WireType.LengthDelimited)
+        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
         {
           OwnerInfo ownerInfoListCacheListElement = instance.GetFreeOwnerInfoListElement();
           instance.OwnerInfoList.Add(CSMonsterOwnerNotify.OwnerInfo.DeserializeLengthDelimited(stream, ownerInfoListCacheListElement));
@@ -224,7 +224,7 @@ namespace cs
         int key = stream.ReadByte();
         if (key == -1)
         throw new System.IO.EndOfStreamException();
-        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.WireType.LengthDelimited)
+        if(key == (1 << 3) + (int)SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
         {
           OwnerInfo ownerInfoListCacheListElement = instance.GetFreeOwnerInfoListElement();
           instance.OwnerInfoList.Add(CSMonsterOwnerNotify.OwnerInfo.DeserializeLengthDelimited(stream, ownerInfoListCacheListElement));

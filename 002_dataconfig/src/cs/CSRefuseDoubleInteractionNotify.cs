@@ -1,4 +1,4 @@
-using MyUint64 = CProtocol.MyUint64;
+using MyUint64 = cs.MyUint64;
 
 namespace cs
 {  

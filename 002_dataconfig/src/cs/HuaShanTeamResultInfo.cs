@@ -57,7 +57,6 @@ namespace cs {
     /// <summary>
     /// Used by generated code only.
     /// </summary>
-    [pb::DebuggerNonUserCodeAttribute]
     [global::System.ThreadStaticAttribute]
     private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 

@@ -159,7 +159,8 @@ namespace Network
 
         public void SendMsgNoRes(uint cmdID, MemoryStream pbMemoryStream)
         {
-            Post(MsgInfoPool.New(NextSeqID(), cmdID, pbMemoryStream, null, 0, 0f, false, 0));
+            // Sequence number 0 tells the server that no reply is wanted.
+            Post(MsgInfoPool.New(0, cmdID, pbMemoryStream, null, 0, 0f, false, 0));
         }
 
         /// <summary>
@@ -182,7 +183,7 @@ namespace Network
         /// </summary>
         public void ReplyNotifyNoRes(uint cmdID, uint uNotifySeqID, MemoryStream pbBuf)
         {
-            Post(MsgInfoPool.New(NextSeqID(), cmdID, pbBuf, null, 0, 0f, false, uNotifySeqID));
+            Post(MsgInfoPool.New(0, cmdID, pbBuf, null, 0, 0f, false, uNotifySeqID));
         }
 
         private void Post(MsgInfo info)

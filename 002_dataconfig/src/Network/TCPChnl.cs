@@ -275,7 +275,7 @@ namespace Network
         private void OnConnect(IAsyncResult asr)
         {
             m_eChnlState = ENetStatus.csConnecting;
-            m_TcpClient.EndConnect(asr);
+            try { m_TcpClient.EndConnect(asr); } catch (Exception) { } // a refused connect leaves Connected false for HandleOnConnect
         }
         #endregion
         #endregion

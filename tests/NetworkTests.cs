@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Linq;
+using System.Threading;
+using Network;
+using Tests.Network;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class NetworkTests
+{
+    const uint LoginCmd = 1003;
+
+    // Runs engine frames (the channel's Update) until cond holds, in real time since the link
+    // works on its own threads.
+    static bool Pump(Func<bool> cond)
+    {
+        DateTime end = DateTime.Now.AddSeconds(5);
+        while (DateTime.Now < end)
+        {
+            if (cond()) return true;
+            EngineLoop.Frame();
+            Thread.Sleep(5);
+        }
+        return cond();
+    }
+
+    static MemoryStream Hello(string ask, string say)
+    {
+        var ms = MemoryStreamPool.MainThreadMsPool.New();
+        cs.CSTestHelloReq.Serialize(ms, new cs.CSTestHelloReq { ask = ask, say = say });
+        return ms;
+    }
+
+    // As NetEngine.GetGameChnl builds it, with the login request the scripts set.
+    static DataChnl GameChnl(List<ulong> logins)
+    {
+        var chnl = new DataChnl(DataChnlType.GAME);
+        chnl.SetNetAlive(new NetAliveGameSrv());
+        chnl.EnabledEncrypt(false);
+        chnl.SetCompressSize(0);
+        chnl.SetLoginReq(LoginCmd, new byte[] { 1, 2, 3 });
+        chnl.AddConnectEventHander((ok, err, recv, re) =>
+        {
+            if (ok) { var id = cs.MyUint64.Deserialize(recv.buffer); logins.Add(((ulong)id.High << 32) | id.Low); }
+        });
+        return chnl;
+    }
+
+    [Fact]
+    public void MessageSerialisesAndParsesBack()
+    {
+        MainThread.Run(() =>
+        {
+            var loc = new cs.CSReportHeroLocation
+            {
+                Direct = new cs.Triple { x = -5, y = 3, z = 0 },
+                Pos = new cs.Triple { x = 123456, y = -1, z = 70000 },
+                MapID = 222101,
+            };
+            loc.BeastPosList.Add(new cs.CSFightBeastPosInfo { ActorID = 1UL << 40, BeastDir = new cs.Triple(), BeastPos = new cs.Triple { x = -300 }, BeastSpeed = 3500 });
+
+            var ms = new MemoryStream();
+            cs.CSReportHeroLocation.Serialize(ms, loc);
+            var back = cs.CSReportHeroLocation.Deserialize(ms.ToArray());
+
+            Assert.Equal(-5, back.Direct.x);
+            Assert.Equal(123456, back.Pos.x);
+            Assert.Equal(-1, back.Pos.y);
+            Assert.Equal(222101u, back.MapID);
+            Assert.Single(back.BeastPosList);
+            Assert.Equal(1UL << 40, back.BeastPosList[0].ActorID);
+            Assert.Equal(-300, back.BeastPosList[0].BeastPos.x);
+            Assert.Equal(3500u, back.BeastPosList[0].BeastSpeed);
+        });
+    }
+
+    [Fact]
+    public void UnknownFieldsAreSkippedAndFieldZeroIsRefused()
+    {
+        MainThread.Run(() =>
+        {
+            // An unknown length-delimited field 9 and varint field 300 in front of ask/say.
+            byte[] data = { 0x4A, 0x02, 0xAA, 0xBB, 0xE0, 0x12, 0x81, 0x01, 0x0A, 0x01, (byte)'a', 0x12, 0x01, (byte)'b' };
+            var back = cs.CSTestHelloReq.Deserialize(data);
+            Assert.Equal("a", back.ask);
+            Assert.Equal("b", back.say);
+
+            Assert.Throws<SilentOrbit.ProtocolBuffers.ProtocolBufferException>(() => cs.CSTestHelloReq.Deserialize(new byte[] { 0x00, 0x01 }));
+        });
+    }
+
+    [Fact]
+    public void ChannelConnectsLogsInAndGetsTheReplyThroughTheHandler()
+    {
+        MainThread.Run(() =>
+        {
+            dynamic server = GameServerRef.Start();
+            var logins = new List<ulong>();
+            var chnl = GameChnl(logins);
+            try
+            {
+                Assert.True(chnl.Connect("127.0.0.1", (int)server.Port));
+                Assert.True(Pump(() => logins.Count == 1));
+
+                cs.CSTestHelloReq reply = null;
+                chnl.SendMsg(4242, Hello("hi", "there"), (cmd, result, recv, sent) =>
+                {
+                    Assert.Equal(CMsgResult.NoError, result);
+                    reply = cs.CSTestHelloReq.Deserialize(recv.ToArray());
+                });
+                Assert.True(Pump(() => reply != null));
+                Assert.Equal("there", reply.say);
+
+                Assert.Equal(LoginCmd, (uint)server.Received[0].CmdID);
+                Assert.Equal(4242u, (uint)server.Received[1].CmdID);
+            }
+            finally
+            {
+                chnl.Destroy();
+                server.Stop();
+            }
+        });
+    }
+
+    [Fact]
+    public void DisconnectThenReconnectLogsInAgainAndSendsTheWaitingRequest()
+    {
+        MainThread.Run(() =>
+        {
+            dynamic server = GameServerRef.Start();
+            var logins = new List<ulong>();
+            var chnl = GameChnl(logins);
+            try
+            {
+                chnl.Connect("127.0.0.1", (int)server.Port);
+                Assert.True(Pump(() => logins.Count == 1));
+
+                chnl.Disconnect();
+                Assert.False(chnl.GetCurEChnlState());
+
+                // Sent while down: it waits and goes out after the login of the reconnect.
+                cs.CSTestHelloReq reply = null;
+                chnl.SendMsg(4243, Hello("again", "x"), (cmd, result, recv, sent) => reply = cs.CSTestHelloReq.Deserialize(recv.ToArray()));
+                Assert.True(chnl.Reconnect());
+                Assert.True(Pump(() => reply != null));
+                Assert.Equal("again", reply.ask);
+                Assert.Equal(2, (int)server.ConnectCount);
+                Assert.Equal(2, ((IEnumerable<dynamic>)server.Received).Count(p => (uint)p.CmdID == LoginCmd));
+                // Disconnect unhooked the channel's events, and Reconnect does not hook them again.
+                Assert.Single(logins);
+            }
+            finally
+            {
+                chnl.Destroy();
+                server.Stop();
+            }
+        });
+    }
+
+    [Fact]
+    public void MalformedPacketIsRefusedAndTheNextOneGetsThrough()
+    {
+        MainThread.Run(() =>
+        {
+            dynamic server = GameServerRef.Start();
+            var logins = new List<ulong>();
+            var chnl = GameChnl(logins);
+            var pushes = new List<string>();
+            chnl.AddBroadcastEventHander(77, (cmd, result, recv, sent) => pushes.Add(cs.CSTestHelloReq.Deserialize(recv.ToArray()).say));
+            try
+            {
+                chnl.Connect("127.0.0.1", (int)server.Port);
+                Assert.True(Pump(() => logins.Count == 1));
+
+                // A frame whose one child claims a 20-byte head in a 12-byte child.
+                var head = new MemoryStream();
+                cs.CSPkgHead.Serialize(head, new cs.CSPkgHead { CmdID = 77 });
+                var child = new MemoryStream();
+                child.Write(BitConverter.GetBytes(IPAddress.HostToNetworkOrder((12 << 8) | 20)));
+                child.Write(head.ToArray());
+                while (child.Length < 16) child.WriteByte(0);
+                var frame = new MemoryStream();
+                frame.Write(BitConverter.GetBytes(IPAddress.HostToNetworkOrder((int)child.Length << 8)));
+                child.WriteTo(frame);
+                server.SendRaw(frame.ToArray());
+
+                var ok = new MemoryStream();
+                cs.CSTestHelloReq.Serialize(ok, new cs.CSTestHelloReq { ask = "a", say = "valid" });
+                server.Push(77u, ok.ToArray());
+
+                Assert.True(Pump(() => pushes.Count > 0));
+                Assert.Equal(new[] { "valid" }, pushes);
+            }
+            finally
+            {
+                chnl.Destroy();
+                server.Stop();
+            }
+        });
+    }
+}

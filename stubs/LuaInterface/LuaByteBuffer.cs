@@ -1,26 +1,32 @@
-// Stand-in for tolua's LuaInterface.LuaByteBuffer (tolua runtime): a byte array handed to Lua as a
-// byte string.
-using System.IO;
-
+// Stand-in for tolua's LuaByteBuffer (tolua runtime): bytes that cross to Lua as a Lua string.
 namespace LuaInterface
 {
-    public struct LuaByteBuffer
+    public class LuaByteBuffer
     {
         public byte[] buffer;
+        public int Length;
 
         public LuaByteBuffer(byte[] buf)
         {
             buffer = buf;
+            Length = buf == null ? 0 : buf.Length;
         }
 
-        public int Length
+        public LuaByteBuffer(byte[] buf, int len)
         {
-            get { return buffer == null ? 0 : buffer.Length; }
+            buffer = buf;
+            Length = len;
         }
 
-        public static explicit operator LuaByteBuffer(MemoryStream stream)
+        /// <summary>The stream's bytes up to its length.</summary>
+        public static explicit operator LuaByteBuffer(System.IO.MemoryStream stream)
         {
-            return new LuaByteBuffer(stream == null ? null : stream.ToArray());
+            return new LuaByteBuffer(stream.GetBuffer(), (int)stream.Length);
+        }
+
+        public static explicit operator LuaByteBuffer(byte[] buf)
+        {
+            return new LuaByteBuffer(buf);
         }
     }
 }

@@ -201,4 +201,31 @@ public class NetworkTests
             }
         });
     }
+
+    [Fact]
+    public void EncryptedChannelRoundTripsUnderTheSessionKey()
+    {
+        MainThread.Run(() =>
+        {
+            dynamic server = GameServerRef.Start();
+            byte[] key = { 9, 8, 7, 6, 5, 4, 3, 2, 1, 0, 1, 2, 3, 4, 5, 6 };
+            server.SetSecretKey(key);
+            var logins = new List<ulong>();
+            var chnl = GameChnl(logins);
+            chnl.EnabledEncrypt(true);
+            chnl.SetSecretKey(key);
+            try
+            {
+                chnl.Connect("127.0.0.1", (int)server.Port);
+                Assert.True(Pump(() => logins.Count == 1));
+                Assert.True((bool)server.Received[0].Encrypted);
+                Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])server.Received[0].Body);
+            }
+            finally
+            {
+                chnl.Destroy();
+                server.Stop();
+            }
+        });
+    }
 }

@@ -228,4 +228,35 @@ public class NetworkTests
             }
         });
     }
+
+    [Fact]
+    public void UnansweredRequestIsResentThenReportedAsTimedOut()
+    {
+        MainThread.Run(() =>
+        {
+            dynamic server = GameServerRef.Start();
+            server.UnansweredCmdIDs.Add(4244u);
+            var logins = new List<ulong>();
+            var chnl = GameChnl(logins);
+            try
+            {
+                chnl.Connect("127.0.0.1", (int)server.Port);
+                Assert.True(Pump(() => logins.Count == 1));
+
+                CMsgResult? result = null;
+                chnl.SendMsg(4244, Hello("anyone", "?"), (cmd, r, recv, sent) => result = r, 1, 1f);
+                Assert.True(Pump(() => result != null));
+                Assert.Equal(CMsgResult.MsgTimeOut, result);
+                // Sent once and retried once, under the same sequence number.
+                var sends = ((IEnumerable<dynamic>)server.Received).Where(p => (uint)p.CmdID == 4244).ToList();
+                Assert.Equal(2, sends.Count);
+                Assert.Equal((uint)sends[0].SeqID, (uint)sends[1].SeqID);
+            }
+            finally
+            {
+                chnl.Destroy();
+                server.Stop();
+            }
+        });
+    }
 }

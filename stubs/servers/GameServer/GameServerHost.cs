@@ -35,6 +35,9 @@ namespace GameServer
 
         public int Port { get; private set; }
 
+        /// <summary>Commands the server records but leaves unanswered (a server that drops them).</summary>
+        public readonly HashSet<uint> UnansweredCmdIDs = new HashSet<uint>();
+
         /// <summary>Connections accepted so far.</summary>
         public int ConnectCount { get; private set; }
 
@@ -144,7 +147,7 @@ namespace GameServer
                 cs.MyUint64.Serialize(ms, roleID);
                 s.SendPacket(p.CmdID, p.SeqID, ms.ToArray(), p.Encrypted);
             }
-            else if (p.SeqID != 0)
+            else if (p.SeqID != 0 && !UnansweredCmdIDs.Contains(p.CmdID))
             {
                 s.SendPacket(p.CmdID, p.SeqID, p.Body, p.Encrypted);
             }

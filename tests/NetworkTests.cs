@@ -97,7 +97,8 @@ public class NetworkTests
     {
         MainThread.Run(() =>
         {
-            dynamic server = GameServerRef.Start();
+            var server = new GameServer.GameServerHost();
+            server.Start(0);
             var logins = new List<ulong>();
             var chnl = GameChnl(logins);
             try
@@ -130,7 +131,8 @@ public class NetworkTests
     {
         MainThread.Run(() =>
         {
-            dynamic server = GameServerRef.Start();
+            var server = new GameServer.GameServerHost();
+            server.Start(0);
             var logins = new List<ulong>();
             var chnl = GameChnl(logins);
             try
@@ -148,7 +150,7 @@ public class NetworkTests
                 Assert.True(Pump(() => reply != null));
                 Assert.Equal("again", reply.ask);
                 Assert.Equal(2, (int)server.ConnectCount);
-                Assert.Equal(2, ((IEnumerable<dynamic>)server.Received).Count(p => (uint)p.CmdID == LoginCmd));
+                Assert.Equal(2, server.Received.Count(p => (uint)p.CmdID == LoginCmd));
                 // Disconnect unhooked the channel's events, and Reconnect does not hook them again.
                 Assert.Single(logins);
             }
@@ -165,7 +167,8 @@ public class NetworkTests
     {
         MainThread.Run(() =>
         {
-            dynamic server = GameServerRef.Start();
+            var server = new GameServer.GameServerHost();
+            server.Start(0);
             var logins = new List<ulong>();
             var chnl = GameChnl(logins);
             var pushes = new List<string>();
@@ -207,7 +210,8 @@ public class NetworkTests
     {
         MainThread.Run(() =>
         {
-            dynamic server = GameServerRef.Start();
+            var server = new GameServer.GameServerHost();
+            server.Start(0);
             byte[] key = { 9, 8, 7, 6, 5, 4, 3, 2, 1, 0, 1, 2, 3, 4, 5, 6 };
             server.SetSecretKey(key);
             var logins = new List<ulong>();
@@ -234,7 +238,8 @@ public class NetworkTests
     {
         MainThread.Run(() =>
         {
-            dynamic server = GameServerRef.Start();
+            var server = new GameServer.GameServerHost();
+            server.Start(0);
             server.UnansweredCmdIDs.Add(4244u);
             var logins = new List<ulong>();
             var chnl = GameChnl(logins);
@@ -248,7 +253,7 @@ public class NetworkTests
                 Assert.True(Pump(() => result != null));
                 Assert.Equal(CMsgResult.MsgTimeOut, result);
                 // Sent once and retried once, under the same sequence number.
-                var sends = ((IEnumerable<dynamic>)server.Received).Where(p => (uint)p.CmdID == 4244).ToList();
+                var sends = server.Received.Where(p => (uint)p.CmdID == 4244).ToList();
                 Assert.Equal(2, sends.Count);
                 Assert.Equal((uint)sends[0].SeqID, (uint)sends[1].SeqID);
             }

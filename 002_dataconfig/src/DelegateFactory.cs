@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class DelegateFactory
 {
-	public delegate object DelegateCreate(LuaCSFunction func);
+	public delegate Delegate DelegateCreate(LuaInterface.LuaFunction func, LuaInterface.LuaTable self, bool flag);
 	public static Dictionary<Type, DelegateCreate> dict;
 	static DelegateFactory factory;
 	static DelegateFactory()

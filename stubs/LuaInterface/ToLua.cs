@@ -491,6 +491,11 @@ namespace LuaInterface
             if (t == typeof(Quaternion) && type == LuaType.Table) return ToQuaternion(L, stackPos);
             if (t == typeof(Color) && type == LuaType.Table) return ToColor(L, stackPos);
             if (t.IsEnum && type == LuaType.Number) return Enum.ToObject(t, (long)l.ToNumber(stackPos));
+            if (t.IsArray && type == LuaType.Table)
+            {
+                return typeof(ToLua).GetMethod("ToArray", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .MakeGenericMethod(t.GetElementType()).Invoke(null, new object[] { L, stackPos, true });
+            }
             if (typeof(Delegate).IsAssignableFrom(t)) return CheckDelegate(t, L, stackPos);
             return CheckObject(L, stackPos, t);
         }

@@ -29,14 +29,15 @@ public class LuaTests
         L.EndModule();
     }
 
+    /// <summary>The kernel is a LuaClient: waking it creates the main state (then Bind runs).</summary>
     [Fact]
-    public void KernelStart_CreatesTheMainState()
+    public void ClientStart_CreatesTheMainState()
     {
         GameObject go = new GameObject("kernel");
-        Framework.GameKernel kernel = go.AddComponent<Framework.GameKernel>();
+        LuaClient client = go.AddComponent<LuaClient>();
         try
         {
-            Assert.Same(kernel, LuaClient.Instance);
+            Assert.Same(client, LuaClient.Instance);
             LuaState state = LuaClient.GetMainState();
             Assert.NotNull(state);
             Assert.Equal(3, state.DoString<int>("return 1 + 2"));
@@ -45,6 +46,7 @@ public class LuaTests
         {
             UnityEngine.Object.DestroyImmediate(go);
         }
+        Assert.Null(LuaClient.GetMainState());
     }
 
     [Fact]

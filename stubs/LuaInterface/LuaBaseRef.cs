@@ -16,6 +16,12 @@ namespace LuaInterface
             this.luaState = state;
         }
 
+        /// <summary>A ref dropped without Dispose is released at the state's next Collect.</summary>
+        ~LuaBaseRef()
+        {
+            if (reference >= 0 && luaState != null) luaState.DelayUnref(reference);
+        }
+
         public int GetReference() { return reference; }
 
         public LuaState GetLuaState() { return luaState; }
@@ -32,6 +38,7 @@ namespace LuaInterface
                 luaState.Unref(reference);
             }
             reference = -1;
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>Pushes the held value on the stack of L.</summary>
@@ -55,7 +62,16 @@ namespace LuaInterface
             return same;
         }
 
-        public override int GetHashCode() { return reference; }
+        /// <summary>The Lua value's identity, so that equal refs hash alike.</summary>
+        public override int GetHashCode()
+        {
+            if (!IsAlive) return reference;
+            KeraLua.Lua l = luaState.Lua;
+            l.RawGetInteger(KeraLua.LuaRegistry.Index, reference);
+            IntPtr p = l.ToPointer(-1);
+            l.Pop(1);
+            return p.GetHashCode();
+        }
 
         public static bool operator ==(LuaBaseRef a, LuaBaseRef b)
         {

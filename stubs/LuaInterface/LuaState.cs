@@ -95,6 +95,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
         private readonly Dictionary<Type, int> metaCache = new Dictionary<Type, int>();
         private readonly List<LuaFunction_> keepAlive = new List<LuaFunction_>();
         private readonly List<LuaBaseRef> delayDispose = new List<LuaBaseRef>();
+        private readonly System.Collections.Concurrent.ConcurrentQueue<int> pendingUnref = new System.Collections.Concurrent.ConcurrentQueue<int>();
 
         // The object list: Lua userdata hold an index into it.
         private readonly List<object> objects = new List<object>();
@@ -818,6 +819,14 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
         {
             foreach (LuaBaseRef r in delayDispose) r.Dispose();
             delayDispose.Clear();
+            int reference;
+            while (lua != null && pendingUnref.TryDequeue(out reference)) lua.Unref(LuaRegistry.Index, reference);
+        }
+
+        /// <summary>Queues the release of a registry reference (from any thread).</summary>
+        internal void DelayUnref(int reference)
+        {
+            pendingUnref.Enqueue(reference);
         }
 
 

@@ -91,11 +91,17 @@ public class LuaTests
 
                 CmdTable.GetCommand("hello")[0]("x", "y");
                 Assert.Equal("xy", L["heard"]);
+
+                // An error the script raises while called back comes out as a LuaException.
+                L.DoString("CmdTable.RegisterLuaCmd('Fail', function() error('no such item') end)");
+                LuaException e = Assert.Throws<LuaException>(() => CmdTable.GetCommand("fail")[0]());
+                Assert.Contains("no such item", e.Message);
             }
             finally
             {
                 CmdTable.cmdTable = table;
                 CmdTable.cmdTable.Remove("hello");
+                CmdTable.cmdTable.Remove("fail");
             }
         }
     }

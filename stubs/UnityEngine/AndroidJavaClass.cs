@@ -1,14 +1,9 @@
-// Stand-in for UnityEngine.AndroidJavaClass (Unity engine): a Java class reached through JNI.
-// There is no Java VM here, so creating one fails, as it does off Android.
-using System;
-
+// Stand-in for UnityEngine.AndroidJavaClass (Unity engine): a handle to a Java class; as with
+// AndroidJavaObject, none can be created outside Android.
 namespace UnityEngine
 {
     public class AndroidJavaClass : AndroidJavaObject
     {
-        public AndroidJavaClass(string className)
-        {
-            throw new Exception("AndroidJavaClass is only available on Android (" + className + ")");
-        }
+        public AndroidJavaClass(string className) : base(className) { }
     }
 }

@@ -1,22 +1,22 @@
-// Stand-in for UnityEngine.AndroidJavaObject (Unity engine): a Java object reached through JNI.
-// There is no Java VM here (the stand-in runs as a desktop player), so creating one fails.
+// Stand-in for UnityEngine.AndroidJavaObject (Unity engine): a handle to a Java object. There is
+// no Java VM outside Android, so creating one fails, as Unity's does on other platforms.
 using System;
 
 namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
-        protected AndroidJavaObject() { }
-
         public AndroidJavaObject(string className, params object[] args)
         {
-            throw new Exception("AndroidJavaObject is only available on Android (" + className + ")");
+            throw new PlatformNotSupportedException("AndroidJavaObject " + className + ": no Java VM on this platform");
         }
 
-        public void Call(string methodName, params object[] args) { throw new Exception("no Java VM: " + methodName); }
-        public T Call<T>(string methodName, params object[] args) { throw new Exception("no Java VM: " + methodName); }
-        public void Set<T>(string fieldName, T val) { throw new Exception("no Java VM: " + fieldName); }
-        public T GetStatic<T>(string fieldName) { throw new Exception("no Java VM: " + fieldName); }
+        public void Call(string methodName, params object[] args) { }
+        public ReturnType Call<ReturnType>(string methodName, params object[] args) { return default(ReturnType); }
+        public ReturnType CallStatic<ReturnType>(string methodName, params object[] args) { return default(ReturnType); }
+        public FieldType Get<FieldType>(string fieldName) { return default(FieldType); }
+        public FieldType GetStatic<FieldType>(string fieldName) { return default(FieldType); }
+        public void Set<FieldType>(string fieldName, FieldType val) { }
         public void Dispose() { }
     }
 }

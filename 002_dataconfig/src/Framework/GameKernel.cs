@@ -106,7 +106,7 @@ namespace Framework
             GameKernel kernel = Kernel;
             if (kernel != null)
             {
-                Destroy(kernel.gameObject);
+                UnityEngine.Object.Destroy(kernel.gameObject);
             }
         }
 

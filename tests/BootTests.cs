@@ -1,5 +1,6 @@
 // Tests of the boot part: kernel creation and its frame loop, the loggers.
 using System.Collections;
+using System.IO;
 using System.Collections.Generic;
 using Framework;
 using UnityEngine;
@@ -94,5 +95,54 @@ public class BootTests
         Assert.Matches(@"^Log \[\d{8} \d\d:\d\d:\d\d\.\d+\]\[C#\]\[SDK\]\[Exception\]\[Admin\] :init failed\n$", lines[0]);
         Assert.EndsWith("[C#][Net][Other][Bob] :slow 42\n", lines[1]);
         Assert.StartsWith("Warning ", lines[1]);
+    }
+
+    class FakeConsole : ICmd
+    {
+        public readonly List<string> Lines = new List<string>();
+        public bool Shown;
+        public void Log(string msg) { Lines.Add("log " + msg); }
+        public void LogWarning(string msg) { Lines.Add("warn " + msg); }
+        public void LogError(string msg) { Lines.Add("error " + msg); }
+        public void Show(bool flag) { Shown = flag; }
+    }
+
+    [Fact]
+    public void LoggerWritesEveryEngineLogLineToTheFileAndTheConsoleInOrder()
+    {
+        var logger = new Logger();
+        logger.Start();
+        try
+        {
+            // Logged before the console is there: kept, then handed on first.
+            ReleaseLogger.Log("Boot", enumLogLevel.Info, "Admin", "early line");
+            var console = new FakeConsole();
+            logger.cmd = console;
+            Debug.LogWarning("late warning");
+            Debug.LogError("broken");
+
+            // Start logs the build kind first.
+            Assert.EndsWith("[启动][Key][Admin] :IsRelease: False\n", console.Lines[0]);
+            Assert.StartsWith("log ", console.Lines[1]);
+            Assert.EndsWith("[Boot][Key][Admin] :early line\n", console.Lines[1]);
+            Assert.Contains("warn late warning", console.Lines);
+            Assert.Contains("error broken", console.Lines);
+            Assert.True(console.Lines.IndexOf("warn late warning") < console.Lines.IndexOf("error broken"));
+            Assert.True(console.Shown);
+        }
+        finally
+        {
+            logger.Destroy();
+        }
+        string file = Path.Combine(Application.persistentDataPath, "Debug.Log");
+        string text;
+        using (var stream = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+        using (var reader = new StreamReader(stream))
+        {
+            text = reader.ReadToEnd();
+        }
+        Assert.Contains(":early line", text);
+        Assert.Contains("late warning", text);
+        Assert.Contains("broken", text);
     }
 }

@@ -5,6 +5,10 @@ namespace LuaInterface
     public static class Debugger
     {
         public static bool useLog = true;
+        /// <summary>The game's logger, which also receives the engine log.</summary>
+        public static ILogger logger = null;
+        /// <summary>A stack trace that replaces the engine's for the next logged message.</summary>
+        public static string threadStack = string.Empty;
 
         public static void Log(string str) { if (useLog) UnityEngine.Debug.Log(str); }
         public static void Log(object message) { if (useLog) UnityEngine.Debug.Log(message); }

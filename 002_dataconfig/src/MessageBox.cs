@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The startup message box (prefab RootUIPrefab/MessageBox under the UI root): a title, a text
+/// The startup message box (prefab RootUIPrefab/MessageBox under the UI root uiroot_wl): a title, a text
 /// and up to two buttons. A click on a button runs its event; the event decides whether the box
 /// hides.
 /// </summary>
@@ -31,7 +31,7 @@ public class MessageBox : MonoBehaviour
     {
         GameObject go = Object.Instantiate(Resources.Load("RootUIPrefab/MessageBox")) as GameObject;
         go.name = "MessageBox";
-        GameObject root = Framework.GameAppInstaller.m_UIRoot;
+        GameObject root = GameObject.Find("uiroot_wl");
         if (root != null)
         {
             go.transform.parent = root.transform;

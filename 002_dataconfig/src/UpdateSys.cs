@@ -4,7 +4,7 @@ namespace NS_GAMELOGIC
 {
     /// <summary>
     /// The app updater's UI: shown once the kernel is up (prefab RootUIPrefab/UpdateUI under the
-    /// UI root); the version check and download run behind it.
+    /// UI root uiroot_wl); the version check and download run behind it.
     /// </summary>
     public class UpdateSys
     {
@@ -35,7 +35,7 @@ namespace NS_GAMELOGIC
             {
                 m_UpdateUI = Object.Instantiate(Resources.Load("RootUIPrefab/UpdateUI")) as GameObject;
                 m_UpdateUI.name = "UpdateUI";
-                GameObject root = Framework.GameAppInstaller.GetUIRoot();
+                GameObject root = GameObject.Find("uiroot_wl");
                 if (root != null)
                 {
                     m_UpdateUI.transform.parent = root.transform;

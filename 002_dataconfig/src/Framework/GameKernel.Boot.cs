@@ -1,19 +1,13 @@
 namespace Framework
 {
     /// <summary>
-    /// The kernel's members that hand on to the boot part's systems: the updater UI and the
-    /// hardware manager.
+    /// The kernel's member that hands on to the boot part's updater UI.
     /// </summary>
     public partial class GameKernel
     {
         public static void ShowUpdateUI()
         {
             NS_GAMELOGIC.UpdateSys.Instance.ShowUpdateUI();
-        }
-
-        public static HardwareManager GetHardwareMgr()
-        {
-            return HardwareManager.Instance;
         }
     }
 }

@@ -1,4 +1,3 @@
-using ProtoCoder.pbmsg;
 using System.Collections.Generic;
 using UnityEngine;
 

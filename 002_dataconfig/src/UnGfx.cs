@@ -121,6 +121,32 @@ public static class UnGfx
         Screen.SetResolution(width, height, fullScreen);
     }
 
+    /// <summary>The pixel format of a 2D texture; other textures count as RGBA32.</summary>
+    public static TextureFormat GetTextureFormat(Texture texture)
+    {
+        Texture2D texture2D = texture as Texture2D;
+        return texture2D != null ? texture2D.format : TextureFormat.RGBA32;
+    }
+
+    /// <summary>The bytes the texture's pixels take: width times height times bytes per pixel.</summary>
+    public static float GetTextureSizeBytes(Texture texture)
+    {
+        int bytesPerPixel;
+        switch (GetTextureFormat(texture))
+        {
+            case TextureFormat.Alpha8:
+                bytesPerPixel = 1;
+                break;
+            case TextureFormat.RGB24:
+                bytesPerPixel = 3;
+                break;
+            default:
+                bytesPerPixel = 4;
+                break;
+        }
+        return (float)texture.width * texture.height * bytesPerPixel;
+    }
+
     public static int NextPowerOfTwo(int value)
     {
         return Mathf.NextPowerOfTwo(value);

@@ -5,9 +5,9 @@ namespace LuaInterface
     public static class Debugger
     {
         public static bool useLog = true;
-        /// <summary>The game's logger, which also receives the engine log.</summary>
+        /// <summary>The game's log sink, set while it runs.</summary>
         public static ILogger logger = null;
-        /// <summary>A stack trace that replaces the engine's for the next logged message.</summary>
+        /// <summary>A stack trace the sink shows in place of the engine's for the next entry.</summary>
         public static string threadStack = string.Empty;
 
         public static void Log(string str) { if (useLog) UnityEngine.Debug.Log(str); }

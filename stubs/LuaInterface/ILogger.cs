@@ -1,5 +1,4 @@
-// Stand-in for tolua's ILogger (tolua runtime): what Debugger.logger is; it receives log
-// messages with their stack trace and type.
+// Stand-in for tolua's ILogger (tolua runtime): the game's log sink that Debugger hands on to.
 using UnityEngine;
 
 namespace LuaInterface

@@ -18,6 +18,12 @@ namespace LuaInterface
             Length = len;
         }
 
+        /// <summary>The stream's bytes up to its length.</summary>
+        public static explicit operator LuaByteBuffer(System.IO.MemoryStream stream)
+        {
+            return new LuaByteBuffer(stream.GetBuffer(), (int)stream.Length);
+        }
+
         public static explicit operator LuaByteBuffer(byte[] buf)
         {
             return new LuaByteBuffer(buf);

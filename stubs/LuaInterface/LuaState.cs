@@ -206,8 +206,8 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             return reference;
         }
 
-        /// <summary>BeginClass with the class named after t.</summary>
-        public int BeginClass(Type t, Type baseType, Type unused)
+        /// <summary>BeginClass with the class named after t (the wraps pass a null Type here).</summary>
+        public int BeginClass(Type t, Type baseType, object unused)
         {
             return BeginClass(t, baseType, (string)null);
         }
@@ -710,6 +710,88 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             if (func == null) return;
             func.Call(args);
             func.Dispose();
+        }
+
+        public void Call(string funcName, bool logMiss)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.Call();
+            func.Dispose();
+        }
+
+        public void Call<T1>(string funcName, T1 arg1, bool logMiss = true)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.Call(arg1);
+            func.Dispose();
+        }
+
+        public void Call<T1, T2>(string funcName, T1 arg1, T2 arg2, bool logMiss = true)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.Call(arg1, arg2);
+            func.Dispose();
+        }
+
+        public void Call<T1, T2, T3>(string funcName, T1 arg1, T2 arg2, T3 arg3, bool logMiss = true)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.Call(arg1, arg2, arg3);
+            func.Dispose();
+        }
+
+        public void Call<T1, T2, T3, T4>(string funcName, T1 arg1, T2 arg2, T3 arg3, T4 arg4, bool logMiss = true)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.Call(arg1, arg2, arg3, arg4);
+            func.Dispose();
+        }
+
+        public void Call<T1, T2, T3, T4, T5>(string funcName, T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, bool logMiss = true)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return;
+            func.BeginPCall();
+            func.PushGeneric(arg1);
+            func.PushGeneric(arg2);
+            func.PushGeneric(arg3);
+            func.PushGeneric(arg4);
+            func.PushGeneric(arg5);
+            func.PCall();
+            func.EndPCall();
+            func.Dispose();
+        }
+
+        public R Invoke<T1, R>(string funcName, T1 arg1, bool logMiss)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return default(R);
+            R r = func.Invoke<T1, R>(arg1);
+            func.Dispose();
+            return r;
+        }
+
+        public R Invoke<T1, T2, R>(string funcName, T1 arg1, T2 arg2, bool logMiss)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return default(R);
+            R r = func.Invoke<T1, T2, R>(arg1, arg2);
+            func.Dispose();
+            return r;
+        }
+
+        public R Invoke<T1, T2, T3, R>(string funcName, T1 arg1, T2 arg2, T3 arg3, bool logMiss)
+        {
+            LuaFunction func = GetFunction(funcName, logMiss);
+            if (func == null) return default(R);
+            R r = func.Invoke<T1, T2, T3, R>(arg1, arg2, arg3);
+            func.Dispose();
+            return r;
         }
 
         public R Invoke<R>(string funcName, bool beLogMiss)

@@ -1,37 +1,34 @@
-// Stand-in for tolua's StringBuilderCache (tolua runtime): one reusable StringBuilder per thread
-// for building a string without garbage; GetStringAndRelease returns the text and the builder.
+// Stand-in for tolua's StringBuilderCache (tolua runtime): a StringBuilder kept for reuse, so that
+// building a string allocates no new builder.
 using System.Text;
 
 namespace LuaInterface
 {
     public static class StringBuilderCache
     {
-        private const int MaxBuilderSize = 512;
+        private const int MaxCapacity = 1024;
 
         [System.ThreadStatic]
-        private static StringBuilder s_Cached;
+        private static StringBuilder cached;
 
         public static StringBuilder Acquire(int capacity = 256)
         {
-            StringBuilder sb = s_Cached;
-            if (sb != null && sb.Capacity >= capacity)
+            StringBuilder sb = cached;
+            if (sb != null && capacity <= sb.Capacity)
             {
-                s_Cached = null;
+                cached = null;
                 sb.Length = 0;
                 return sb;
             }
             return new StringBuilder(capacity);
         }
 
-        private static void Release(StringBuilder sb)
+        public static void Release(StringBuilder sb)
         {
-            if (sb.Capacity <= MaxBuilderSize)
-            {
-                s_Cached = sb;
-            }
+            if (sb.Capacity <= MaxCapacity) cached = sb;
         }
 
-        public static string GetStringAndRelease(this StringBuilder sb)
+        public static string GetStringAndRelease(StringBuilder sb)
         {
             string result = sb.ToString();
             Release(sb);

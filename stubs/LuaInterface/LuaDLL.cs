@@ -166,7 +166,7 @@ namespace LuaInterface
             {
                 Exception inner = e;
                 while (inner is System.Reflection.TargetInvocationException && inner.InnerException != null) inner = inner.InnerException;
-                text = inner is LuaException ? inner.Message : inner.GetType().Name + ": " + inner.Message;
+                text = inner.Message;
             }
             return luaL_throw(L, text);
         }

@@ -12,6 +12,13 @@ static class Program
     {
         int frames = args.Length > 0 ? int.Parse(args[0]) : 300;
 
+        // The game's shipped data (StreamingAssets) is copied next to the program as
+        // data/StreamingAssets; the engine stand-in finds its data folders under UNITY_DATA_ROOT.
+        if (Environment.GetEnvironmentVariable("UNITY_DATA_ROOT") == null)
+        {
+            Environment.SetEnvironmentVariable("UNITY_DATA_ROOT", AppContext.BaseDirectory);
+        }
+
         // Servers the boot talks to (the SDK back end, the game server) are started here, before
         // the first frame, and found by the game through their settings (environment variables).
 

@@ -145,4 +145,44 @@ public class BootTests
         Assert.Contains("late warning", text);
         Assert.Contains("broken", text);
     }
+
+    [Fact]
+    public void ConsoleVariablesComeBackAfterARestartAndCommandsIgnoreCase()
+    {
+        CVar speed = CVar.GetSafeCvar("bootTestSpeed", 3);
+        speed.Int = 7;
+        CVarTable.Destroy();
+        Assert.Null(CVarTable.GetWatchVar("bootTestSpeed"));
+        CVar fresh = CVar.GetSafeCvar("bootTestSpeed", 3);
+        Assert.Equal(3, fresh.Int);
+        CVarTable.Start();
+        Assert.Equal(7, fresh.Int);
+
+        int calls = 0;
+        CmdTable.Command command = args => calls++;
+        CmdTable.RegisterCommand("ShowDev", command);
+        CmdTable.GetCommand("showdev")[0]("ShowDev");
+        CmdTable.UnRegisterCommand("SHOWDEV", command);
+        Assert.Equal(1, calls);
+        Assert.Null(CmdTable.GetCommand("showdev"));
+    }
+
+    [Fact]
+    public void TheShippedBuildManifestChoosesTheRegionsLocalization()
+    {
+        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
+        foreach (string name in new[] { "BuildManifest.bytes", "ALLLocalizationInfo.bytes" })
+        {
+            File.Copy(Path.Combine(shipped, name), Path.Combine(Application.streamingAssetsPath, name), true);
+        }
+        // Read the manifest anew: another test may have read it before the file was there.
+        typeof(BuildManifestUtility).GetField("s_Manifest", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+
+        Best.BuildManifest manifest = BuildManifestUtility.GetBuildManifest();
+        Assert.False(manifest.IsReleaseVer);
+        Assert.Equal("test", manifest.SDKTag);
+        Best.LocalizationInfo info = Best.LocalizationInfoUtility.GetLocalizationInfo(manifest.LocalizationID);
+        Assert.Equal(EnumLocalize.China, (EnumLocalize)info.LocalizationID);
+        Assert.Equal("China", info.LocalizationName);
+    }
 }

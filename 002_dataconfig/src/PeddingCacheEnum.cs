@@ -1,0 +1,6 @@
+/// <summary>
+/// Queue a recorded protocol message sat in (ProtocolAnalyzeTool).
+/// </summary>
+public enum PeddingCacheEnum
+{
+}

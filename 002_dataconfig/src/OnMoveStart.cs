@@ -1,0 +1,2 @@
+// Called when a navigation move starts (MoveByNavmeshComp.SetCallback).
+public delegate void OnMoveStart();

@@ -5,7 +5,6 @@ using NS_Actor;
 using Best_Pool;
 using Framework;
 using dataconfig;
-using XLua;
 
 public class ActorEffectCtrl : BaseComponent
 {

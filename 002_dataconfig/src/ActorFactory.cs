@@ -2,7 +2,6 @@ using Best;
 using LuaInterface;
 using NS_Actor;
 using NS_Battle;
-using NS_Global;
 using NS_AI;
 using NS_DataCenter;
 using NS_Monster;

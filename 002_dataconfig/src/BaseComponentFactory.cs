@@ -225,8 +225,8 @@ public class BaseComponentFactory
     { return BaseComponent.NewComponent<NS_Actor.weaponComp>(ComponentType.COMP_WEAPON_CTRL, 50); }
     public static NS_Actor.ScaleComp New_ScaleComp()
     { return BaseComponent.NewComponent<NS_Actor.ScaleComp>(ComponentType.COMP_SCALE_CTRL, 50); }
-    public static NS_Battle.HpAbsorbCtrl New_HurtAbComp()
-    { return BaseComponent.NewComponent<NS_Battle.HpAbsorbCtrl>(ComponentType.COMP_HP_ABSORB, 50); }
+    public static NS_Actor.HpAbsorbCtrl New_HurtAbComp()
+    { return BaseComponent.NewComponent<NS_Actor.HpAbsorbCtrl>(ComponentType.COMP_HP_ABSORB, 50); }
     public static ImmuneCtrl New_ImmuneComp()
     { return BaseComponent.NewComponent<ImmuneCtrl>(ComponentType.COMP_IMMUNE, 50); }
     public static NS_Battle.ReviveCtrl New_ReviveComp()

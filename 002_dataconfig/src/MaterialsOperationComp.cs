@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using NS_Actor;
-using NS_Data;
 using System;
 using System.Linq;
 using dataconfig;

@@ -2,7 +2,6 @@ using Framework;
 using NS_Actor;
 using NS_Actor.Filter;
 using NS_BehaviorTree;
-using NS_Log;
 using NS_Player;
 using System;
 using System.Collections;

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using BehaviorDesigner.CustomTree.Data;
-using comData;
 using DataCenter;
 using DataCenter.Reborn;
 using Debugger;
-using ExcelData;
-using Fight.Systems.NormalMapMonsterDetect;
 using Framework;
 using LuaInterface;
-using NS_Camp;
 using UnityEngine;
 
 namespace NS_Actor

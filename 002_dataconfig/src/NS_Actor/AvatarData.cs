@@ -1,9 +1,7 @@
 using UnityEngine;
-using NS_WeaponFactory;
 using LuaInterface;
 using System.Collections.Generic;
 using System;
-using UWAWrapper;
 using System.Linq;
 using System.Text;
 using NS_SkillSys;

@@ -1,11 +1,6 @@
-using AmoralTech;
 using cs;
 using LuaInterface;
 using NS_Battle;
-using NS_Equip;
-using NS_Equip.Equip2Perf;
-using NS_Hero;
-using NS_Hero.HeroTrans;
 using NS_Player;
 using NS_SkillSys;
 using System.Collections.Generic;

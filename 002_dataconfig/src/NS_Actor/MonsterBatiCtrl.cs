@@ -2,7 +2,6 @@ using Framework;
 using dataconfig;
 using NS_Monster;
 using Debugger;
-using NS_CommonBattle;
 
 namespace NS_Actor
 {

@@ -2,7 +2,6 @@ namespace NS_Actor
 {
     using System;
     using UnityEngine;
-    using UT;
     public class PetBuilder : BaseBuilder, ActorFactory.IActorBuilder
     {
         static PetBuilder s_instance;

@@ -5,7 +5,6 @@ using Framework;
 using Debugger;
 using Utility;
 using NS_Actor;
-using NS_Warpet;
 using NS_SkillSys;
 using CString;
 using cs;

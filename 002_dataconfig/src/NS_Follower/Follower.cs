@@ -5,9 +5,6 @@ using UnityEngine;
 using NS_Actor;
 using LuaInterface;
 using Framework;
-using XLua;
-using H;
-using H.Utility;
 
 // 随从数据
 public class FollowerData : IFollowerData

@@ -5,7 +5,6 @@ using NS_Actor;
 using NS_Level;
 using UnityEngine.Rendering;
 using LuaInterface;
-using NS_AttributeCalcSys;
 
 
 namespace NS_Monster

@@ -7,8 +7,6 @@ using LuaInterface;
 using UnityEngine;
 using NS_Player;
 using Framework;
-using XLua;
-using H;
 using dataconfig;
 
 /// <summary>

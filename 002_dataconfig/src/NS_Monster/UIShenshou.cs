@@ -3,16 +3,9 @@ namespace NS_Monster
 using System;
 using UnityEngine;
 using Framework;
-using NS_PickUp;
 using LuaInterface;
-using WX;
-using BebaType;
 using NS_Actor;
 using AttributeCalcSys;
-using H;
-using M;
-using XLua;
-using matchv;
 
 /// <summary>
 /// A menu-shown beast that reports its attributes by numeric key.
@@ -93,7 +86,7 @@ public class UIShenshou : IUIShenshou
     /// <summary>
     /// One pool of capacity 100, shared by every instance.
     /// </summary>
-    private static H.Utility.SelfObjectPool<IUIShenshou> mIUIShenshouPool = new H.Utility.SelfObjectPool<IUIShenshou>(100);
+    private static Utility.SelfObjectPool<IUIShenshou> mIUIShenshouPool = new Utility.SelfObjectPool<IUIShenshou>(100);
 
     public override GameObject SetObject(UInt64 uGID, GameObject obj, UInt32 configID, NS_Actor.ActorData actorData = null)
     {

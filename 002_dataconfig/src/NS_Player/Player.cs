@@ -5,7 +5,6 @@ using System;
 
 using NS_Actor;
 
-using Component = NS_Actor.Component;
 using NS_Beast;
 
 using Utility;
@@ -14,16 +13,9 @@ using Framework;
 using NS_SkillSys;
 using AttributeCalcSys;
 using LuaInterface;
-using SceneState;
 using Debugger = LuaInterface.Debugger;
-using AvatarSys;
-using BehaviourStateCtrlCore;
-using RoundBattleBaseFramework.BaseComponentFactory;
 using CSProto;
 
-using AttributeMask = DataBitMask<NS_Actor.EnumAttribute>;
-using SkillCDMask = DataBitMask<NS_SkillSys.ShareCDType>;
-using ActorStateMask = DataBitMask<NS_Actor.EnumActorState>;
 
 namespace NS_Player
 {

@@ -1,0 +1,23 @@
+namespace NS_Actor
+{
+    // Keys of an actor's attribute store (ActorData.SetIntValue/SetUlongValue); HP, MP, level, PK mode and camp are also cached by ActorData.
+    public enum CREATURE_FIELD
+    {
+        CREATURE_FIELD_NONE,
+        CREATURE_FIELD_CONFIGID,
+        CREATURE_FIELD_LEVEL,
+        CREATURE_FIELD_HEALTH,
+        CREATURE_FIELD_MAX_HEALTH,
+        CREATURE_FIELD_MP,
+        CREATURE_FIELD_MAX_MP,
+        CREATURE_FIELD_WALK_SPEED_BASE,
+        CREATURE_FIELD_RUN_SPEED_BASE,
+        CREATURE_FIELD_PK_MODE,
+        CREATURE_FIELD_GROUP_CAMP,
+        CREATURE_FIELD_HURT_ABSORB,
+        CREATURE_FIELD_WEAPON_TYPE,
+        CREATURE_FIELD_THREAT,
+        CREATURE_FIELD_FINDENEMY_RANGE,
+        CREATURE_FIELD_FOLLOW_FIGHT_TARGET_ID,
+    }
+}

@@ -1,0 +1,115 @@
+using System.Collections.Generic;
+
+namespace NS_DataCenter
+{
+    /// <summary>
+    /// The data center's actor queries: the hero and its data, the hero's per-player components
+    /// that outlive its model (attribute calculation, equipment skill performance), and the
+    /// enemy, foe and team lists the server sends.
+    /// </summary>
+    public partial class DataCenter
+    {
+        private NS_Player.IPlayer m_hero = null;
+        private AttributeCalcSys.AttrCalcCtrl m_attrCalcCtrl = null;
+        private Equip2SkillPerfComp m_equip2SkillPerfComp = null;
+        private readonly HashSet<ulong> m_enemyList = new HashSet<ulong>();
+        private readonly HashSet<ulong> m_foemanList = new HashSet<ulong>();
+        private readonly HashSet<ulong> m_teamList = new HashSet<ulong>();
+
+        /// <summary>
+        /// Takes the hero's player object; the caller binds its model with SetObject and the hero
+        /// data (GetPlayerData). A second call returns the same hero.
+        /// </summary>
+        public NS_Player.IPlayer CreateHero()
+        {
+            if (m_hero == null)
+            {
+                m_hero = NS_Player.Player.Get();
+            }
+            return m_hero;
+        }
+
+        public NS_Player.IPlayer GetHero()
+        {
+            return m_hero;
+        }
+
+        public void ClearHero()
+        {
+            if (m_hero != null)
+            {
+                m_hero.ClearData();
+                m_hero = null;
+            }
+        }
+
+        /// <summary>The hero's data: the registered IPlayerData.</summary>
+        public NS_Player.PlayerData GetPlayerData()
+        {
+            return GetDataType<NS_Player.IPlayerData>() as NS_Player.PlayerData;
+        }
+
+        public Equip2SkillPerfComp GetEquip2SkillPerfCompData()
+        {
+            if (m_equip2SkillPerfComp == null)
+            {
+                m_equip2SkillPerfComp = BaseComponentFactory.New_Equip2SkillPerfComp();
+            }
+            return m_equip2SkillPerfComp;
+        }
+
+        public AttributeCalcSys.AttrCalcCtrl GetAttrCalcCtrlData()
+        {
+            if (m_attrCalcCtrl == null)
+            {
+                m_attrCalcCtrl = BaseComponentFactory.New_AttrCalcCtrl();
+            }
+            return m_attrCalcCtrl;
+        }
+
+        public void ClearEnemyListData()
+        {
+            m_enemyList.Clear();
+        }
+
+        public void AddEnemyListData(LuaInterface.LuaInteger64 id)
+        {
+            m_enemyList.Add(id.ToUInt64());
+        }
+
+        public bool IsInEnemyList(ulong id)
+        {
+            return m_enemyList.Contains(id);
+        }
+
+        public void ClearFoemanList()
+        {
+            m_foemanList.Clear();
+        }
+
+        public void AddFoemanList(LuaInterface.LuaInteger64 id)
+        {
+            m_foemanList.Add(id.ToUInt64());
+        }
+
+        public bool IsFoemanForCSharp(ulong id)
+        {
+            return m_foemanList.Contains(id);
+        }
+
+        public void ClearTeamList()
+        {
+            m_teamList.Clear();
+        }
+
+        public void AddTeamList(LuaInterface.LuaInteger64 id)
+        {
+            m_teamList.Add(id.ToUInt64());
+        }
+
+        public bool IsTeamForCSharp(ulong id)
+        {
+            return m_teamList.Contains(id);
+        }
+    }
+}

@@ -1,7 +1,7 @@
-// How a killed actor is thrown by the killing skill (SkillConfData.GetPropertySkillPassthroughInfo).
+/// <summary>How a target killed by a skill node falls: no special fall, flown off, or knocked back.</summary>
 public enum DEATH_EFFECT_TYPE
 {
-    NONE,
-    HIT_BACK,
-    HIT_FLY,
+    NONE = 0,
+    HIT_FLY = 1,
+    HIT_BACK = 2,
 }

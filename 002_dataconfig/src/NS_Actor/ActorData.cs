@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using BehaviorDesigner.CustomTree.Data;
-using DataCenter;
-using DataCenter.Reborn;
-using Debugger;
 using Framework;
 using LuaInterface;
 using UnityEngine;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using NS_Battle;
 
 namespace NS_Actor
 {

@@ -1,7 +1,6 @@
 using Framework;
 using dataconfig;
 using NS_Monster;
-using Debugger;
 
 namespace NS_Actor
 {

@@ -2,7 +2,6 @@ using NS_Player;
 using UnityEngine;
 using dataconfig;
 using Framework;
-using Debugger;
 using Utility;
 using NS_Actor;
 using NS_SkillSys;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 //----------------public fields begin-----------------//
 public class AnimationFinalTransList : ScriptableObject

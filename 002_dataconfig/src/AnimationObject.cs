@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 //----------------public fields begin-----------------//
 public class AnimationObject : ScriptableObject

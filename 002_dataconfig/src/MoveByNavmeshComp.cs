@@ -4,7 +4,6 @@ using Framework;
 using NS_Actor;
 using UnityEngine;
 using UnityEngine.AI;
-using MoveState = NS_Battle.MoveState;
 /// <summary>
 /// Immutable pair of a position and the speed that goes with it.
 /// </summary>

@@ -2,12 +2,9 @@ using System;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Framework;
-using Framework.FrameLogic;
-using Framework.EditorLogic;
 using NS_Actor;
 using NS_Player;
 using dataconfig;
-using DataCenter;
 using Utility;
 using Best;
 

@@ -1,12 +1,9 @@
 using System;
 using UnityEngine;
 using Framework;
-using Framework.FrameLogic;
-using Framework.EditorLogic;
 using NS_Actor;
 using NS_Player;
 using dataconfig;
-using DataCenter;
 using LuaInterface;
 using Best;
 

@@ -3,7 +3,6 @@ using Framework;
 using dataconfig;
 using Utility;
 using NS_SkillSys;
-using BattleSystem;
 using LuaInterface;
 
 namespace NS_Actor

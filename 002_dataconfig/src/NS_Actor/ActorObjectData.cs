@@ -1,4 +1,3 @@
-using Best.ResourceSys;
 using Framework;
 using UnityEngine;
 

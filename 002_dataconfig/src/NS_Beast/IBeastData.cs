@@ -5,7 +5,6 @@ using Framework;
 using Utility;
 using NS_Actor;
 using NS_SkillSys;
-using CString;
 using cs;
 
 namespace NS_Beast

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Animator (Unity engine): plays animation states; keeps the parameters and state the code sets.
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+    }
+}

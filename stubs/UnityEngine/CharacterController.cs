@@ -1,7 +1,11 @@
-// Stand-in for UnityEngine.CharacterController (Unity engine): a capsule that moves by Move calls; keeps its size values (no collision solving).
+// Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
+// its size values (no collision solving).
 namespace UnityEngine
 {
     public class CharacterController : Collider
     {
+        public Vector3 center { get; set; }
+        public float radius { get; set; } = 0.5f;
+        public float height { get; set; } = 2f;
     }
 }

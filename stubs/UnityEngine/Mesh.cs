@@ -3,5 +3,7 @@ namespace UnityEngine
 {
     public class Mesh : Object
     {
+        public BoneWeight[] boneWeights { get; set; } = new BoneWeight[0];
+        public Matrix4x4[] bindposes { get; set; } = new Matrix4x4[0];
     }
 }

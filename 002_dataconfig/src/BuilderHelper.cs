@@ -241,7 +241,7 @@ public class BuilderHelper
     /// CharacterController sized from the old capsule; others get a trigger capsule sized from the
     /// old controller.
     /// </summary>
-    public static void InitLogicObjComp(GameObject LogicObj, bool isHero, uint resUID)
+    public static void InitLogicObjComp(GameObject LogicObj, bool isHero = false, uint resUID = 0)
     {
         if(resUID!=0)
         {

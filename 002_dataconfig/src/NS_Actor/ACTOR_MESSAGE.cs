@@ -1,12 +1,14 @@
 namespace NS_Actor
 {
-    // Messages an actor sends to its skill and buff controllers around hurt and death (IActor.SendMessage).
+    // Messages an actor sends to its skill and buff controllers around hurt and death
+    // (IActor.SendMessage, skill/buff block): the buff manager clears its buffs on 2002 (death)
+    // and runs its before-death buffs on 2003.
     public enum ACTOR_MESSAGE
     {
-        MESSAGE_HP = 1100,
-        MESSAGE_HURTTOACTOR,
-        MESSAGE_BEFORE_DEATH,
-        MESSAGE_AFTER_DEATH,
-        MESSAGE_KILL_MONSTER,
+        MESSAGE_HURTTOACTOR = 2001,
+        MESSAGE_AFTER_DEATH = 2002,
+        MESSAGE_BEFORE_DEATH = 2003,
+        MESSAGE_HP = 2004,
+        MESSAGE_KILL_MONSTER = 2005,
     }
 }

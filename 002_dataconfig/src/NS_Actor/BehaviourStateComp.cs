@@ -124,19 +124,19 @@ namespace NS_Actor
             // objects.
             if (m_lstState.Count == 0)
             {
-                AddState(new NS_Actor.IdleStateBase());
-                AddState(new NS_Actor.DodgeStateBase());
-                AddState(new NS_Actor.ReadyFightState());
-                AddState(new NS_Actor.GatherStateBase());
-                AddState(new NS_Actor.RestState());
-                AddState(new NS_Actor.PrincessHugState());
-                AddState(new NS_Actor.BePrincessHugState());
-                AddState(new NS_Actor.InteractSitState());
-                AddState(new NS_Actor.RequestorCommonState());
-                AddState(new NS_Actor.ResponderCommonState());
-                AddState(new NS_Actor.SwimState());
-                AddState(new NS_Actor.FurnitureInteractState());
-                AddState(new NS_Actor.SpaStateBase());
+                AddState(new IdleStateBase());
+                AddState(new DodgeStateBase());
+                AddState(new ReadyFightState());
+                AddState(new GatherStateBase());
+                AddState(new RestState());
+                AddState(new PrincessHugState());
+                AddState(new BePrincessHugState());
+                AddState(new InteractSitState());
+                AddState(new RequestorCommonState());
+                AddState(new ResponderCommonState());
+                AddState(new SwimState());
+                AddState(new FurnitureInteractState());
+                AddState(new SpaStateBase());
             }
 
             ChangeState(enumBehaviourType.eIdle);

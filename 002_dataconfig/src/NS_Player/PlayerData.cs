@@ -13,6 +13,19 @@ namespace NS_Player
     /// </summary>
     public  class PlayerData : IPlayerData
     {
+        /// <summary>Outward (appearance) slots, the keys of GetOutWardIdByType; AvatarUtils.GetPartIndex gives cloth 1, hair 4, waist 8.</summary>
+        public enum OutWardType
+        {
+            eOWT_Cloth = 1,
+            eOWT_Weapon = 2,
+            eOWT_Hair = 4,
+            eOWT_Waist = 8,
+            eOWT_Face = 16,
+            eOWT_Wing = 32,
+            eOWT_Ride = 64,
+            eOWT_Decorate = 128,
+        }
+
         public Dictionary<int, stSkillGroup> m_DictNormalSkillGroup = new Dictionary<int, stSkillGroup>();
         public Dictionary<int, stSkillGroup> m_DictPassiveSkillGroup = new Dictionary<int, stSkillGroup>();
         public Dictionary<int, stSkillGroup> m_DictActiveSkillGroup = new Dictionary<int, stSkillGroup>();

@@ -1,0 +1,103 @@
+using UnityEngine;
+
+/// <summary>
+/// GameObject helpers the actor code uses: adding a component once, finding one below an object,
+/// setting layers down a hierarchy, placing objects, and snapping positions to the ground. No
+/// navmesh is baked and no physics scene is built here, so a position is already on the ground
+/// and on the navmesh.
+/// </summary>
+public static class Utility_GameObject
+{
+    /// <summary>The component of type T on go, added when go has none.</summary>
+    public static T AddMonoBehaviour<T>(GameObject go) where T : Component
+    {
+        T comp = go.GetComponent<T>();
+        if (comp == null)
+        {
+            comp = go.AddComponent<T>();
+        }
+        return comp;
+    }
+
+    /// <summary>The first T on go or below it.</summary>
+    public static T GetComponentInChild<T>(GameObject go) where T : Component
+    {
+        if (go == null)
+        {
+            return null;
+        }
+        return go.GetComponentInChildren<T>(true);
+    }
+
+    /// <summary>The MOCTrigger (the actor's move/collision trigger) on the logic object or below it.</summary>
+    public static MOCTrigger GetMOCTrigger(GameObject go)
+    {
+        return GetComponentInChild<MOCTrigger>(go);
+    }
+
+    /// <summary>Sets layer on trans and on its children down to depth levels (depth 1: trans only).</summary>
+    public static void RecursiveSetLayerVal(Transform trans, int depth, int layer)
+    {
+        if (trans == null || depth <= 0)
+        {
+            return;
+        }
+        trans.gameObject.layer = layer;
+        for (int i = 0; i < trans.childCount; i++)
+        {
+            RecursiveSetLayerVal(trans.GetChild(i), depth - 1, layer);
+        }
+    }
+
+    /// <summary>Sets layer on trans and on everything below it.</summary>
+    public static void RecursiveSetLayerValAll(Transform trans, int layer)
+    {
+        if (trans == null)
+        {
+            return;
+        }
+        trans.gameObject.layer = layer;
+        for (int i = 0; i < trans.childCount; i++)
+        {
+            RecursiveSetLayerValAll(trans.GetChild(i), layer);
+        }
+    }
+
+    public static void SetObjectPosion(GameObject go, Vector3 pos, Vector3 rotate, Vector3 scale)
+    {
+        go.transform.position = pos;
+        go.transform.eulerAngles = rotate;
+        go.transform.localScale = scale;
+    }
+
+    public static void SwitchObjActive(this GameObject go, bool active)
+    {
+        if (go != null && go.activeSelf != active)
+        {
+            go.SetActive(active);
+        }
+    }
+
+    /// <summary>pos moved onto the ground within sampleDistance; the ground is everywhere here.</summary>
+    public static Vector3 AdjustPosition(Vector3 pos, float sampleDistance = 1.0f)
+    {
+        return pos;
+    }
+
+    public static bool IsAboveNavMesh(Vector3 pos, float sampleDistance = 1.0f)
+    {
+        return true;
+    }
+
+    /// <summary>Whether pos lies over the navmesh; pos becomes the point on it.</summary>
+    public static bool IsAboveNavMesh(Vector3 pos, ref Vector3 navPos)
+    {
+        navPos = pos;
+        return true;
+    }
+
+    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f)
+    {
+        return AdjustPosition(pos, navDistance);
+    }
+}

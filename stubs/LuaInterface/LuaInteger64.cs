@@ -13,7 +13,14 @@ namespace LuaInterface
             this.value = value;
         }
 
-        public static explicit operator LuaInteger64(long n) { return new LuaInteger64(n); }
+        public static implicit operator LuaInteger64(long n) { return new LuaInteger64(n); }
+        public static explicit operator LuaInteger64(ulong n) { return new LuaInteger64((long)n); }
+        public static bool operator <(LuaInteger64 a, LuaInteger64 b) { return a.value < b.value; }
+        public static bool operator >(LuaInteger64 a, LuaInteger64 b) { return a.value > b.value; }
+        public static bool operator <=(LuaInteger64 a, LuaInteger64 b) { return a.value <= b.value; }
+        public static bool operator >=(LuaInteger64 a, LuaInteger64 b) { return a.value >= b.value; }
+
+        public ulong ToUInt64() { return (ulong)value; }
         public static explicit operator long(LuaInteger64 n) { return n.value; }
         public static bool operator ==(LuaInteger64 a, LuaInteger64 b) { return a.value == b.value; }
         public static bool operator !=(LuaInteger64 a, LuaInteger64 b) { return a.value != b.value; }

@@ -1,0 +1,6 @@
+// Hang points of an actor model (ActorData).
+public enum eHangPointType
+{
+    Head = 0,
+    LeftFoot1,
+}

@@ -1,0 +1,12 @@
+// Special monster kinds the monster table marks (MonsterData.IsMonsterType).
+public enum eMonsterType
+{
+    EMONSTER_TYPE_BIG_HAMMER = 1,
+    EMONSTER_TYPE_BMKD,
+    EMONSTER_TYPE_BOW_ARROW_MONSTER,
+    EMONSTER_TYPE_MASSIVE_SWORD,
+    EMONSTER_TYPE_SPEAR,
+    EMONSTER_TYPE_BOMB_HAMMER,
+    EMONSTER_TYPE_MAGIN_BALL_THROW,
+    EMONSTER_TYPE_CBS,
+}

@@ -1,0 +1,5 @@
+// String keys of a player's attribute store (PlayerData).
+public enum nPlayerDataStr
+{
+    FactionName = 6000,
+}

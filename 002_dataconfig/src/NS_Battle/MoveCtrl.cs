@@ -363,7 +363,7 @@ namespace NS_Battle
             {
                 if (this.GetSkillCtrl.GetActor() != null)
                 {
-                    uint moveID = m_actorOwner.GetMoveSkill();
+                    NS_SkillSys.SkillInfo moveID = m_actorOwner.GetMoveSkill();
                     if (this.GetSkillCtrl.IsCanCastByPriority(moveID) && !this.GetSkillCtrl.GetActor().skillCtrl.IsCurMoveSkill())
                     {
                         m_actorOwner.Run();
@@ -474,7 +474,7 @@ namespace NS_Battle
                     m_moveDir = tmpDir;
                     m_moveDir.Normalize();
                     m_curDir.Normalize();
-                    this.m_actorOwner.SetDir(m_curDir);
+                    this.m_actorOwner.SetDir(m_curDir, false);
                 }
             }
         }

@@ -54,7 +54,7 @@ namespace NS_SkillSys
             dictSkill.Clear();
         }
 
-        public void Init(SkillInfo sInfo, int order, IActor caster, IActor hiter)
+        public void Init(SkillInfo sInfo, int order, IActor caster, IActor hiter = null)
         {
             // Both hit skills are cleared first, so an early return leaves none set.
             m_prePvpSkill = null;

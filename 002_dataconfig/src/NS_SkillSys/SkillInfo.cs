@@ -936,7 +936,7 @@ namespace NS_SkillSys
 			return m_configData.GetPropertyHitSkillID(nOrder, targetType, isPvp);
 		}
 
-		public DEATH_EFFECT_TYPE GetPropertySkillPassthroughInfo(SkillPassthroughInfo refPassThInfo, int nOrder, int targetType)
+		public DEATH_EFFECT_TYPE GetPropertySkillPassthroughInfo(SkillPassthroughInfo refPassThInfo, int nOrder, int targetType = 0)
 		{
 			return m_configData.GetPropertySkillPassthroughInfo(refPassThInfo, nOrder, targetType);
 		}

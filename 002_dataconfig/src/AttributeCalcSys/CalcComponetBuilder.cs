@@ -132,7 +132,7 @@ namespace AttributeCalcSys
             }
             else
             {
-                if (!GameDefine.BuildManifestUtility.GetBuildManifest().IsReleaseVer)
+                if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer)
                 {
                     Debugger.Log("calc cc null or cc typeErorr");
                 }

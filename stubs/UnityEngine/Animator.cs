@@ -23,6 +23,7 @@ namespace UnityEngine
         public bool GetBool(int id) { object v; return m_Params.TryGetValue(id, out v) && v is bool b && b; }
         public void SetFloat(string name, float value) { m_Params[StringToHash(name)] = value; }
         public void SetInteger(string name, int value) { m_Params[StringToHash(name)] = value; }
+        public void SetInteger(int id, int value) { m_Params[id] = value; }
 
         public void CrossFade(string stateName, float transitionDuration) { CrossFade(stateName, transitionDuration, -1, 0f); }
         public void CrossFade(string stateName, float transitionDuration, int layer) { CrossFade(stateName, transitionDuration, layer, 0f); }

@@ -7,5 +7,9 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
+        public float slopeLimit { get; set; } = 45f;
+        public float stepOffset { get; set; } = 0.3f;
+        public float skinWidth { get; set; } = 0.08f;
+        public float minMoveDistance { get; set; } = 0.001f;
     }
 }

@@ -1185,7 +1185,7 @@ namespace NS_Actor
             }
         }
 
-        public void SetDir(Vector3 dir, bool bExcuteImmidiate)
+        public void SetDir(Vector3 dir, bool bExcuteImmidiate = false)
         {
             // Direction is flattened to the ground plane unless vertical movement is enabled. A
             // zero vector leaves the facing unchanged.

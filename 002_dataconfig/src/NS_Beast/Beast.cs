@@ -255,7 +255,7 @@ namespace NS_Beast
             if (CalcHP(hurtType, lDamegHP, bShowTips, actAttacker,  ZeroHPDeath) <= 0)
             {
                 SendMessage((uint)ACTOR_MESSAGE.MESSAGE_BEFORE_DEATH);
-                Death(actorAttacker: null, passthroughInfo: passthroughInfo);
+                Death(caster: null, passthroughInfo: passthroughInfo);
                 Died();
                 SendMessage((uint)ACTOR_MESSAGE.MESSAGE_AFTER_DEATH);
                 if (actAttacker != null)
@@ -329,7 +329,7 @@ namespace NS_Beast
                 //send hurt actor
                 if (ulDamgeHp < 0 && actorAttk != null)
                 {
-                    actorAttk.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)NS_Actor.DoHurtStruct.Creator(actorAttk.GetID(), this.GetID())));
+                    actorAttk.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)DoHurtStruct.Creator(actorAttk.GetID(), this.GetID())));
                 }
             }
             return curHP;
@@ -468,7 +468,7 @@ namespace NS_Beast
                 //send hurt actor
                 if (ulDamgeHp < 0 && actAttacker != null)
                 {
-                    actAttacker.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)NS_Actor.DoHurtStruct.Creator(actAttacker.GetID(), this.GetID())));
+                    actAttacker.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)DoHurtStruct.Creator(actAttacker.GetID(), this.GetID())));
                 }
             }
             return curHP;

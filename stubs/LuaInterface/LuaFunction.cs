@@ -89,6 +89,12 @@ namespace LuaInterface
         public void PushValue<T>(T o) where T : struct { ToLua.PushValue(L, o); }
         public void PushGeneric<T>(T o) { ToLua.Push(L, (object)o); }
 
+        public void PushByteBuffer(byte[] buffer, int len = -1)
+        {
+            if (buffer == null) { lua.PushNil(); return; }
+            LuaDLL.lua_pushlstring(L, buffer, len < 0 ? buffer.Length : len);
+        }
+
         public void PushArgs(object[] args)
         {
             if (args == null) return;
@@ -182,6 +188,19 @@ namespace LuaInterface
             BeginPCall();
             PushGeneric(arg1);
             PushGeneric(arg2);
+            PCall();
+            R r = CheckValue<R>();
+            EndPCall();
+            return r;
+        }
+
+        public R Invoke<T1, T2, T3, T4, R>(T1 arg1, T2 arg2, T3 arg3, T4 arg4)
+        {
+            BeginPCall();
+            PushGeneric(arg1);
+            PushGeneric(arg2);
+            PushGeneric(arg3);
+            PushGeneric(arg4);
             PCall();
             R r = CheckValue<R>();
             EndPCall();

@@ -383,20 +383,20 @@ namespace LuaInterface
         }
 
         /// <summary>A delegate of type T: one passed back from C#, or one made from a Lua function.</summary>
-        public static Delegate CheckDelegate<T>(IntPtr L, int stackPos)
+        public static T CheckDelegate<T>(IntPtr L, int stackPos)
         {
             Lua l = S(L);
             LuaType type = l.Type(stackPos);
-            if (type == LuaType.Nil) return null;
+            if (type == LuaType.Nil) return default(T);
             if (type == LuaType.Function)
             {
                 LuaFunction func = ToLuaFunction(L, stackPos);
-                return (Delegate)(object)DelegateTraits<T>.Create(func);
+                return DelegateTraits<T>.Create(func);
             }
             if (type == LuaType.UserData)
             {
                 object o = ToObject(L, stackPos);
-                if (o is T) return (Delegate)o;
+                if (o is T) return (T)o;
             }
             throw new LuaException(LuaDLL.ArgError(L, stackPos, typeof(T).FullName));
         }

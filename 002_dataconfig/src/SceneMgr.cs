@@ -1,0 +1,133 @@
+using System.Collections.Generic;
+using dataconfig;
+using SceneSystem;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+/// <summary>
+/// The scene the game is in and the switch to the next one. A switch records the scene left and
+/// the scene entered, then runs the switch's steps (SceneProcessBase) one after another: each step
+/// calls Complete, which hands on to NextProcess, which starts the following step.
+/// </summary>
+public class SceneMgr
+{
+    public enum LogType
+    {
+        Info,
+        Warning,
+        Error,
+    }
+
+    /// <summary>How one scene is entered from another.</summary>
+    public struct SceneMode
+    {
+        public LoadSceneMode Mode;
+    }
+
+    private static SceneMgr s_Instance;
+    public static SceneMgr Instance
+    {
+        get
+        {
+            if (s_Instance == null)
+            {
+                s_Instance = new SceneMgr();
+            }
+            return s_Instance;
+        }
+    }
+
+    private readonly List<SceneProcessBase> m_Processes = new List<SceneProcessBase>();
+    private int m_ProcessIndex = -1;
+    private string m_LastScene;
+
+    public uint SceneId { get; private set; }
+    public uint LastSceneId { get; private set; }
+    public string CurrentScene { get; private set; }
+    public LevelConfig SceneConfig { get; private set; }
+    public uint TaskNeedPreloadSceneId { get; set; }
+    public bool IsPeaceMap { get; set; }
+    public bool IsInImageMap { get; set; }
+    public bool IsImageEnterOrExit { get; set; }
+
+    /// <summary>The step running now, or null when no switch is in progress.</summary>
+    public SceneProcessBase CurrentProcess
+    {
+        get { return m_ProcessIndex >= 0 && m_ProcessIndex < m_Processes.Count ? m_Processes[m_ProcessIndex] : null; }
+    }
+
+    public static void Log(LogType type, string message)
+    {
+        switch (type)
+        {
+            case LogType.Error:
+                LuaInterface.Debugger.LogError(message);
+                break;
+            case LogType.Warning:
+                LuaInterface.Debugger.LogWarning(message);
+                break;
+            default:
+                LuaInterface.Debugger.Log(message);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Entering a scene of the same name as the one left keeps it loaded (additive); any other
+    /// scene replaces it.
+    /// </summary>
+    public SceneMode GetSceneMode(uint lastSceneId, uint sceneId, int subIndex)
+    {
+        SceneMode mode = new SceneMode();
+        mode.Mode = lastSceneId != 0 && !string.IsNullOrEmpty(m_LastScene) && m_LastScene == CurrentScene
+            ? LoadSceneMode.Additive : LoadSceneMode.Single;
+        return mode;
+    }
+
+    /// <summary>
+    /// Leaves the current scene for sceneId and runs the given steps in order. A switch still in
+    /// progress is stopped first.
+    /// </summary>
+    public void SwitchScene(uint sceneId, string sceneName, LevelConfig sceneConfig, IList<SceneProcessBase> processes)
+    {
+        SceneProcessBase running = CurrentProcess;
+        m_ProcessIndex = -1;
+        if (running != null)
+        {
+            running.Stop();
+        }
+        LastSceneId = SceneId;
+        m_LastScene = CurrentScene;
+        SceneId = sceneId;
+        CurrentScene = sceneName;
+        SceneConfig = sceneConfig;
+        m_Processes.Clear();
+        m_Processes.AddRange(processes);
+        Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", SceneId);
+        NextProcess();
+    }
+
+    /// <summary>Starts the next step; after the last one the switch is over.</summary>
+    public void NextProcess()
+    {
+        m_ProcessIndex++;
+        SceneProcessBase process = CurrentProcess;
+        if (process == null)
+        {
+            m_ProcessIndex = -1;
+            m_Processes.Clear();
+            Messenger.Broadcast<string>("MSG_SCENE_LOAD_COMPLETE", CurrentScene);
+            return;
+        }
+        process.Start();
+    }
+
+    public void Update(float deltaTime)
+    {
+        SceneProcessBase process = CurrentProcess;
+        if (process != null)
+        {
+            process.Update(deltaTime);
+        }
+    }
+}

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.TextureFormat (Unity engine): pixel formats, with Unity's values.
+// Stand-in for UnityEngine.TextureFormat (Unity engine): pixel formats of a Texture2D.
 namespace UnityEngine
 {
     public enum TextureFormat

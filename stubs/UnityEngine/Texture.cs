@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture (Unity engine): the base of textures; keeps its size.
+// Stand-in for UnityEngine.Texture (Unity engine): an image asset; here only its size is kept.
 namespace UnityEngine
 {
     public class Texture : Object

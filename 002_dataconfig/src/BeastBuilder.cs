@@ -4,6 +4,7 @@ using NS_Actor;
 using dataconfig;
 using Framework;
 using NS_Beast;
+using Debugger = LuaInterface.Debugger;
 
 public class BeastBuilder : BaseBuilder, ActorFactory.IActorBuilder
 {

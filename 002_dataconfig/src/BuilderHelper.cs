@@ -322,7 +322,7 @@ public class BuilderHelper
         {
             // AddMissingComponent reuses an existing AmoralCore, so repeated model loads do not
             // add duplicates.
-            var input_aorObj=NGUITools.AddMissingComponent<AmoralCore>(aorObj.gameObject);
+            var input_aorObj=NGUITools.AddMissingComponent<NS_Actor.AmoralCore>(aorObj.gameObject);
             input_aorObj.m_moc = moc;
             input_aorObj.attachActorObjectGo = logicObj;
         }

@@ -241,7 +241,7 @@ public class BuilderHelper
     /// CharacterController sized from the old capsule; others get a trigger capsule sized from the
     /// old controller.
     /// </summary>
-    public static void InitLogicObjComp(GameObject LogicObj, bool isHero, uint resUID)
+    public static void InitLogicObjComp(GameObject LogicObj, bool isHero = false, uint resUID = 0)
     {
         if(resUID!=0)
         {
@@ -322,7 +322,7 @@ public class BuilderHelper
         {
             // AddMissingComponent reuses an existing AmoralCore, so repeated model loads do not
             // add duplicates.
-            var input_aorObj=NGUITools.AddMissingComponent<AmoralCore>(aorObj.gameObject);
+            var input_aorObj=NGUITools.AddMissingComponent<NS_Actor.AmoralCore>(aorObj.gameObject);
             input_aorObj.m_moc = moc;
             input_aorObj.attachActorObjectGo = logicObj;
         }

@@ -60,7 +60,7 @@ public class BuffTAMinusPercentHP : BuffTriggeredAction
                 hp *= -1;
                 if (hp < 0)
                 {
-                    target.Damage(SopHurtSrcType.SHS_ACTOR_SKILL, hp, attacker, isShowDamageImmediately: true);
+                    target.Damage(SopHurtSrcType.SHS_ACTOR_SKILL, hp, attacker, bShowTips: true);
                 }
             }
         }

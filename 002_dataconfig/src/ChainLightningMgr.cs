@@ -39,12 +39,12 @@ public class ChainLightningMgr : MonoBehaviour
 	}
 	private void Initialize()
 	{
-		Framework.Messenger.AddListener<uint>("MSG_SCENE_LOAD_START", this.OnSceneLoadStart);
+		Messenger.AddListener<uint>("MSG_SCENE_LOAD_START", this.OnSceneLoadStart);
 	}
 
 	public void UnInitialize()
 	{
-		Framework.Messenger.RemoveListener<uint>("MSG_SCENE_LOAD_START", this.OnSceneLoadStart);
+		Messenger.RemoveListener<uint>("MSG_SCENE_LOAD_START", this.OnSceneLoadStart);
 	}
 
 	/// <summary>

@@ -737,7 +737,7 @@ namespace NS_Battle
                 ActorOwner.GetAnimator.speed = 0;
                 // The start message is sent only when the animator is actually paused, and it
                 // pairs with the end message in PlayFrame.
-                ActorOwner.SendMessage((ulong)NS_Actor.EnumActorMessage.eActorMsgStartFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
+                ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgStartFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
             }
             ActorOwner.actorStateCtrl.SetBitMaskState(NS_Actor.EnumActorState.eStopFrame, true);
             ActorOwner.matOperationCtrl.SetFreezeState(true);
@@ -758,7 +758,7 @@ namespace NS_Battle
                 {
                     ActorOwner.GetAnimator.speed = 1.0f;
                     BAninatorFrame = false;
-                    ActorOwner.SendMessage((ulong)NS_Actor.EnumActorMessage.eActorMsgEndFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
+                    ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgEndFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
                     ActorOwner.actorStateCtrl.SetBitMaskState(NS_Actor.EnumActorState.eStopFrame, false);
                     ActorOwner.matOperationCtrl.SetFreezeState(false);
                 }

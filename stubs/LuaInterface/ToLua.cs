@@ -383,20 +383,20 @@ namespace LuaInterface
         }
 
         /// <summary>A delegate of type T: one passed back from C#, or one made from a Lua function.</summary>
-        public static Delegate CheckDelegate<T>(IntPtr L, int stackPos)
+        public static T CheckDelegate<T>(IntPtr L, int stackPos)
         {
             Lua l = S(L);
             LuaType type = l.Type(stackPos);
-            if (type == LuaType.Nil) return null;
+            if (type == LuaType.Nil) return default(T);
             if (type == LuaType.Function)
             {
                 LuaFunction func = ToLuaFunction(L, stackPos);
-                return (Delegate)(object)DelegateTraits<T>.Create(func);
+                return DelegateTraits<T>.Create(func);
             }
             if (type == LuaType.UserData)
             {
                 object o = ToObject(L, stackPos);
-                if (o is T) return (Delegate)o;
+                if (o is T) return (T)o;
             }
             throw new LuaException(LuaDLL.ArgError(L, stackPos, typeof(T).FullName));
         }
@@ -491,6 +491,11 @@ namespace LuaInterface
             if (t == typeof(Quaternion) && type == LuaType.Table) return ToQuaternion(L, stackPos);
             if (t == typeof(Color) && type == LuaType.Table) return ToColor(L, stackPos);
             if (t.IsEnum && type == LuaType.Number) return Enum.ToObject(t, (long)l.ToNumber(stackPos));
+            if (t.IsArray && type == LuaType.Table)
+            {
+                return typeof(ToLua).GetMethod("ToArray", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                    .MakeGenericMethod(t.GetElementType()).Invoke(null, new object[] { L, stackPos, true });
+            }
             if (typeof(Delegate).IsAssignableFrom(t)) return CheckDelegate(t, L, stackPos);
             return CheckObject(L, stackPos, t);
         }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Mesh (Unity engine): mesh data; keeps what the code sets.
+// Stand-in for UnityEngine.Mesh (Unity engine): a geometry asset; nothing is rendered here.
 namespace UnityEngine
 {
     public class Mesh : Object

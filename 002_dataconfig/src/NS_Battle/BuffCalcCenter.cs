@@ -1084,7 +1084,7 @@ namespace NS_Battle
             {
                 return ret;
             }
-            NS_Actor.IActor masterActor = NS_Battle.LevelActorMgr.Instance.GetMasterActor(actorOwner);
+            NS_Actor.IActor masterActor = LevelActorMgr.Instance.GetMasterActor(actorOwner);
             // The key-attribute lookups read from the master when the owner has one, and from the
             // owner otherwise.
             NS_Actor.IActor logicActor = (masterActor != null ? masterActor : actorOwner);

@@ -523,7 +523,7 @@ namespace AttributeCalcSys
             /// <summary>
             /// config is read at indices 0 to 2, so it must hold at least three entries.
             /// </summary>
-            public static void SkillHitCountLog(UInt32Array config, int hitCount, float finalRatio)
+            public static void SkillHitCountLog(dataconfig.UInt32Array config, int hitCount, float finalRatio)
             {
                 if (!IsDebug())
                     return;

@@ -1,4 +1,3 @@
-using Assets.ObdeZo.Gen;
 using BehaviorDesigner.Runtime.Tasks;
 using NS_Battle;
 using UnityEngine;
@@ -11,7 +10,7 @@ using CSProto;
 /// </summary>
 [TaskCategory("ZendeLio")]
 [TaskDescription("AIBeastMoveMsgSync")]
-public class AIBeastMoveMsgSync : CustomTask.AIActionBase
+public class AIBeastMoveMsgSync : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

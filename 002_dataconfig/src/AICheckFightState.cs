@@ -1,8 +1,6 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
 using dataconfig.dataentry;
 using CSProto;

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
 using dataconfig.dataentry;
 using CSProto;
@@ -20,7 +18,7 @@ using NS_AI;
 /// <summary>
 /// 獲取自己要攻擊的敵人
 /// </summary>
-public class AIGetOwerAttackTarget : CustomTask.AIActionBase
+public class AIGetOwerAttackTarget : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     //获取到战斗状态

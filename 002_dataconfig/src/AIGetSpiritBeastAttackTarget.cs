@@ -1,8 +1,6 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
 using dataconfig.dataentry;
 using CSProto;
@@ -20,7 +18,7 @@ using NS_AI;
 /// 灵兽获取攻击方向行为
 /// </summary>
 [TaskDescription("AIGetSpiritBeastAttackTarget")]
-public class AIGetSpiritBeastAttackTarget : CustomTask.AIActionBase
+public class AIGetSpiritBeastAttackTarget : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     //获取到战斗状态

@@ -1,4 +1,3 @@
-using Assets.ObdeZo.Gen;
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using NS_AI;
@@ -8,7 +7,7 @@ using Framework;
 
 [TaskCategory("Shenshou")]
 [TaskDescription("AIShenShouMoveMsgSync")]
-public class AIShenShouMoveMsgSync : CustomTask.AIActionBase
+public class AIShenShouMoveMsgSync : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

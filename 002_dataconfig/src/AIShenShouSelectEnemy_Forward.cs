@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Helper;
-using Assets.ObdeZo.Gen;
 using dataconfig;
-using UnityEngine.Assertions;
 using CSProto;
 using BehaviorDesigner.Runtime.Tasks;
 

@@ -1,8 +1,6 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
 using dataconfig.dataentry;
 using CSProto;
@@ -14,7 +12,7 @@ using Assets.ObdeZo.LogicSystem.AISys.AIScripts.Action.ShenShou;
 /// 
 [TaskCategory("Shenshou")]
 [TaskDescription("AIShenShouSetEnemy")]
-public class AIShenShouSetEnemy : CustomTask.AIActionBase
+public class AIShenShouSetEnemy : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     public override TaskStatus OnUpdate()
     {

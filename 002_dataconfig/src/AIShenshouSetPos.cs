@@ -1,8 +1,6 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
 using CSProto;
 using NS_AI;
@@ -19,7 +17,7 @@ using Framework;
 /// 遛狗
 /// </summary>
 
-public class AIShenshouSetPos : CustomTask.AIActionBase
+public class AIShenshouSetPos : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

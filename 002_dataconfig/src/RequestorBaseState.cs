@@ -1,4 +1,3 @@
-using it.unimi.dsi.Util;
 using System.Linq;
 using UnityEngine;
 using System;

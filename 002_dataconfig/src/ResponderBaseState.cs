@@ -1,4 +1,3 @@
-using it.unimi.dsi.Util;
 using UnityEngine;
 using System;
 using NS_Actor;

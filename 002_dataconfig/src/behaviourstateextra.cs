@@ -1,5 +1,4 @@
 using Framework;
-using BehaviourTree;
 using UnityEngine;
 using LuaNotifier = LuaInterface.LuaNotifier;
 

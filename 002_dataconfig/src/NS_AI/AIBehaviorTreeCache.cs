@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using LC.Strategy;
 using LuaInterface;
 using System.Runtime.InteropServices.ComTypes;
 using Framework;

@@ -6,7 +6,6 @@ using Framework;
 using AnimationInstancing;
 using dataconfig;
 using NS_Actor;
-using MoleMole.Config;
 using dataconfig.Param;
 using NS_AI;
 using GameNetwork;

@@ -1,7 +1,6 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using Framework;
-using MoleMole.Config;
 using NS_Actor;
 using NS_AI;
 using UnityEngine;

@@ -1,7 +1,6 @@
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
-using MoleMole.Config;
 using BehaviorDesigner.Runtime;
 using dataconfig;
 using GameNetwork;

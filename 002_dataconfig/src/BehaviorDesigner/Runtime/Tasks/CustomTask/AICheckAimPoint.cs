@@ -7,7 +7,6 @@ using Framework;
 using dataconfig;
 using cs;
 using NS_DataCenter;
-using Debugger;
 //检测是否在跪点
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

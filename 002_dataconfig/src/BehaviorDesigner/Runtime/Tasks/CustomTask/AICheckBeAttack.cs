@@ -7,7 +7,6 @@ using Framework;
 using dataconfig;
 using cs;
 using NS_DataCenter;
-using Debugger;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

@@ -9,7 +9,6 @@ using cs;
 using NS_DataCenter;
 using NS_AI;
 using UnityEngine.AI;
-using Debugger;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

@@ -4,7 +4,6 @@ using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
 using NS_Actor;
 using NS_AI;
-using Debugger;
 using Framework;
 using dataconfig;
 using cs;

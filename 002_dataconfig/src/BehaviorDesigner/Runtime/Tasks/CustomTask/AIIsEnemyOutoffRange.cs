@@ -5,7 +5,6 @@ using BehaviorDesigner.Runtime;
 using NS_Actor;
 using cs;
 using NS_DataCenter;
-using Debugger;
 using Framework;
 using NS_Monster;
 using NS_Level;

@@ -5,7 +5,6 @@ using BehaviorDesigner.Runtime;
 using NS_Actor;
 using cs;
 using NS_DataCenter;
-using Debugger;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

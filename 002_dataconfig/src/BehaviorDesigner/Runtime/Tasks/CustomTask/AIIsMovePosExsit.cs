@@ -10,7 +10,6 @@ using Framework;
 using dataconfig;
 using cs;
 using UnityEngine.AI;
-using Debugger;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

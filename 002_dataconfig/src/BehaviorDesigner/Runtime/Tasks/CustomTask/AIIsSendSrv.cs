@@ -3,7 +3,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using NS_Actor;
 using NS_Monster;
-using CustomTree.Data;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

@@ -1,6 +1,5 @@
 using System;
 using BehaviorDesigner.Runtime;
-using CustomTree.Data;
 using NS_Actor;
 using UnityEngine;
 

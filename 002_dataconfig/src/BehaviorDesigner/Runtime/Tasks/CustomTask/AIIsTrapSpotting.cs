@@ -1,5 +1,4 @@
 using BehaviorDesigner.Runtime;
-using CustomTree.Data;
 using NS_Actor;
 using NS_Monster;
 

@@ -2,7 +2,6 @@ using System;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using LuaInterface;
-using Expression;
 using NS_Actor;
 using NS_Monster;
 using NS_AI;

@@ -1,7 +1,6 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using LuaInterface;
-using Expression;
 using NS_Actor;
 using NS_Monster;
 

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using UnityEngine.AI;
 using cs;
 using dataconfig;
-using Share_BehaviorTree;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using CustomTree.Data;
 using dataconfig;
 using NS_Actor;
 using NS_DataCenter;

@@ -5,7 +5,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using NS_DataCenter;
 using NS_AI;
-using Expression;
 using LuaInterface;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

@@ -1,6 +1,5 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using CustomTree.Data;
 using NS_Actor;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

@@ -1,6 +1,6 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using CustomTree.Data;
+using BehaviorDesigner.CustomTree.Data;
 using NS_Actor;
 using NS_AI;
 using System;

@@ -1,6 +1,5 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using CustomTree.Data;
 using dataconfig;
 using NS_Actor;
 using NS_DataCenter;

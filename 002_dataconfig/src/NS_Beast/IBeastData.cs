@@ -2,12 +2,9 @@ using NS_Player;
 using UnityEngine;
 using dataconfig;
 using Framework;
-using Debugger;
 using Utility;
 using NS_Actor;
-using NS_Warpet;
 using NS_SkillSys;
-using CString;
 using cs;
 
 namespace NS_Beast

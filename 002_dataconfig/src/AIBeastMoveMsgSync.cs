@@ -2,7 +2,6 @@ using BehaviorDesigner.Runtime.Tasks;
 using NS_Battle;
 using UnityEngine;
 using NS_AI;
-using CSProto;
 
 /// <summary>
 /// Tracks the beast's move state (begin, continue, stop) and reports it to the server in networked

@@ -3,10 +3,6 @@ using System.Collections;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using dataconfig;
-using dataconfig.dataentry;
-using CSProto;
-using NS_Share;
-using NS_Config;
 using NS_AI;
 
 /// <summary>

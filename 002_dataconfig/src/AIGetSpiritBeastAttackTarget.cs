@@ -2,10 +2,6 @@ using UnityEngine;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using dataconfig;
-using dataconfig.dataentry;
-using CSProto;
-using NS_Share;
-using NS_Config;
 using NS_AI;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using NS_AI;
-using CSProto;
 using dataconfig;
 using Framework;
 

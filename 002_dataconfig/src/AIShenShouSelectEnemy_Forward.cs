@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using dataconfig;
-using CSProto;
 using BehaviorDesigner.Runtime.Tasks;
 
 [TaskCategory("Shenshou")]

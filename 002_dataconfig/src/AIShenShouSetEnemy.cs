@@ -2,8 +2,6 @@ using UnityEngine;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using dataconfig;
-using dataconfig.dataentry;
-using CSProto;
 using Assets.ObdeZo.LogicSystem.AISys.AIScripts.Action.ShenShou;
 
 /// <summary>

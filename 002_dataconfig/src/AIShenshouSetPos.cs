@@ -2,7 +2,6 @@ using UnityEngine;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using dataconfig;
-using CSProto;
 using NS_AI;
 using Framework;
 

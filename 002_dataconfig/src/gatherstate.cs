@@ -2,7 +2,6 @@ using System;
 using NS_Player;
 using NS_SkillSys;
 using NS_Actor;
-using NS_BattleSys;
 
 
 

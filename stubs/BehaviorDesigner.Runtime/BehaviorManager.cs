@@ -266,7 +266,7 @@ namespace BehaviorDesigner.Runtime
             }
         }
 
-        /// <summary>This build's message: hands data to every task of type T in the owner's tree.</summary>
+        /// <summary>This build's message: hands data to every listening task of type T in the owner's tree.</summary>
         public void OnSendMessage<T>(Behavior owner, object data) where T : Task
         {
             BehaviorTree tree;
@@ -276,7 +276,7 @@ namespace BehaviorDesigner.Runtime
             }
             foreach (Task task in tree.taskList)
             {
-                if (task is T) task.OnSendMessage(data);
+                if (task is T && task.IsAddListener()) task.OnSendMessage(data);
             }
         }
 

@@ -5,8 +5,8 @@ namespace BehaviorDesigner.Runtime.Tasks
     public class Repeater : Decorator
     {
         public SharedInt count = 1;
-        public SharedBool repeatForever;
-        public SharedBool endOnFailure;
+        public SharedBool repeatForever = false;
+        public SharedBool endOnFailure = false;
 
         private int executionCount = 0;
         private TaskStatus executionStatus = TaskStatus.Inactive;

@@ -42,6 +42,8 @@ namespace BehaviorDesigner.Runtime.Tasks
         public virtual void OnDrawGizmosSelected() { }
         /// <summary>This build's message hook: BehaviorManager.OnSendMessage hands data to matching tasks.</summary>
         public virtual void OnSendMessage(object data) { }
+        /// <summary>This build's opt-in for OnSendMessage: only tasks answering true get messages.</summary>
+        public virtual bool IsAddListener() { return false; }
 
         protected T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
         protected Component GetComponent(Type type) { return gameObject.GetComponent(type); }

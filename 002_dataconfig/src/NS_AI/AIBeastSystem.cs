@@ -1,5 +1,4 @@
 using dataconfig;
-using EventSystem;
 using Framework;
 using System;
 using System.Collections.Generic;

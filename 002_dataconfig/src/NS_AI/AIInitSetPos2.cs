@@ -7,7 +7,6 @@ using NS_AI;
 using NS_Beast;
 using NS_BehaviorTree;
 using NS_Level;
-using NS_Sound;
 using NS_SkillSys;
 using System;
 using UnityEngine;

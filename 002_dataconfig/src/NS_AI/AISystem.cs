@@ -11,7 +11,6 @@ using NS_DataCenter;
 using NS_Level;
 using NS_Monster;
 using NS_Player;
-using NS_Skill;
 #endregion
 
 namespace NS_AI

@@ -1,7 +1,6 @@
 using dataconfig;
 using NS_Actor;
 using NS_Player;
-using NS_Skill;
 using System.Collections.Generic;
 using NS_AI;
 

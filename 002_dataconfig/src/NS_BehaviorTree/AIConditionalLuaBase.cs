@@ -6,12 +6,9 @@ using Framework;
 using LuaInterface;
 using NS_Actor;
 using NS_Level;
-using FSM_Pattern;
-using NS_Sound;
 using NS_SkillSys;
 using UnityEngine.AI;
 
-using NS_Log;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
 

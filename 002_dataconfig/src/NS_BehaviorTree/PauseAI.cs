@@ -2,12 +2,9 @@ using UnityEngine;
 using Framework;
 using NS_Actor;
 using NS_Level;
-using FSM_Pattern;
-using NS_Sound;
 using NS_SkillSys;
 using UnityEngine.AI;
 
-using NS_Log;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime;
 

@@ -6,9 +6,7 @@ using Framework;
 using AnimationInstancing;
 using dataconfig;
 using NS_Actor;
-using dataconfig.Param;
 using NS_AI;
-using GameNetwork;
 using BehaviorDesigner.Runtime.Tasks.CustomTask;
 
 namespace BehaviorDesigner.Runtime.Tasks.Conditionals

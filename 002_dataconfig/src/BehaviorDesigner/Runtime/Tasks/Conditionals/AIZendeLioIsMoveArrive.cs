@@ -3,11 +3,9 @@ using UnityEngine;
 using UnityEngine.AI;
 using BehaviorDesigner.Runtime;
 using dataconfig;
-using GameNetwork;
 using NS_Actor;
 using NS_AI;
 using Framework;
-using Utils;
 using AnimationInstancing;
 using BehaviorDesigner.Runtime.Tasks.CustomTask;
 

@@ -3,7 +3,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using dataconfig;
 using NS_Actor;
-using GameNetwork;
 using Framework;
 
 namespace BehaviorDesigner.Runtime.Tasks.Conditionals

@@ -1,6 +1,5 @@
 using NS_Actor;
 using NS_AI;
-using NS_BuffSys;
 using NS_Monster;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

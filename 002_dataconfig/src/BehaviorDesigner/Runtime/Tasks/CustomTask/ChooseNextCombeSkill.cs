@@ -6,7 +6,6 @@ using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using NS_SkillSys;
 using NS_Actor;
-using NS_GameData;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {

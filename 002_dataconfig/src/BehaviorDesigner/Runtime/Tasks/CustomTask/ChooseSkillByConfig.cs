@@ -8,7 +8,6 @@ using BehaviorDesigner.Runtime.Tasks;
 using NS_SkillSys;
 using NS_Actor;
 using BehaviorDesigner.CustomTree.Data;
-using NS_GameData;
 using LuaInterface;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

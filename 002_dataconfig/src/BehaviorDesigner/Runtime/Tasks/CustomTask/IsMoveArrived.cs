@@ -4,7 +4,6 @@ using BehaviorDesigner.CustomTree.Data;
 using NS_Actor;
 using NS_AI;
 using System;
-using NS_HUD;
 using UnityEngine;
 using NS_FormationSys;
 using NS_DataCenter;

@@ -207,11 +207,66 @@ namespace BehaviorDesigner.Runtime
                 return null;
             }
             object[] args = method.GetParameters().Length == 0 ? null : new object[] { value };
-            return StartCoroutine((IEnumerator)method.Invoke(task, args));
+            if (activeTaskCoroutines == null)
+            {
+                activeTaskCoroutines = new Dictionary<string, List<TaskCoroutine>>();
+            }
+            TaskCoroutine taskCoroutine = new TaskCoroutine(this, (IEnumerator)method.Invoke(task, args), methodName);
+            List<TaskCoroutine> list;
+            if (!activeTaskCoroutines.TryGetValue(methodName, out list))
+            {
+                list = new List<TaskCoroutine>();
+                activeTaskCoroutines.Add(methodName, list);
+            }
+            list.Add(taskCoroutine);
+            return taskCoroutine.Coroutine;
         }
 
-        public void StopTaskCoroutine(string methodName) { StopCoroutine(methodName); }
-        public void StopAllTaskCoroutines() { StopAllCoroutines(); }
+        public void StopTaskCoroutine(string methodName)
+        {
+            List<TaskCoroutine> list;
+            if (activeTaskCoroutines != null && activeTaskCoroutines.TryGetValue(methodName, out list))
+            {
+                foreach (TaskCoroutine taskCoroutine in list.ToArray()) taskCoroutine.Stop();
+                activeTaskCoroutines.Remove(methodName);
+            }
+        }
+
+        public void StopAllTaskCoroutines()
+        {
+            StopAllCoroutines();
+            if (activeTaskCoroutines != null)
+            {
+                activeTaskCoroutines.Clear();
+            }
+        }
+
+        public void TaskCoroutineEnded(TaskCoroutine taskCoroutine, string coroutineName)
+        {
+            List<TaskCoroutine> list;
+            if (activeTaskCoroutines != null && activeTaskCoroutines.TryGetValue(coroutineName, out list))
+            {
+                list.Remove(taskCoroutine);
+                if (list.Count == 0) activeTaskCoroutines.Remove(coroutineName);
+            }
+        }
+
+        private Dictionary<string, List<TaskCoroutine>> activeTaskCoroutines;
+
+        // Physics messages go on to the running tasks.
+        public void OnCollisionEnter(Collision collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionEnter(collision); }
+        public void OnCollisionExit(Collision collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionExit(collision); }
+        public void OnCollisionStay(Collision collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionStay(collision); }
+        public void OnTriggerEnter(Collider other) { foreach (Task t in GetActiveTasks()) t.OnTriggerEnter(other); }
+        public void OnTriggerExit(Collider other) { foreach (Task t in GetActiveTasks()) t.OnTriggerExit(other); }
+        public void OnTriggerStay(Collider other) { foreach (Task t in GetActiveTasks()) t.OnTriggerStay(other); }
+        public void OnCollisionEnter2D(Collision2D collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionEnter2D(collision); }
+        public void OnCollisionExit2D(Collision2D collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionExit2D(collision); }
+        public void OnCollisionStay2D(Collision2D collision) { foreach (Task t in GetActiveTasks()) t.OnCollisionStay2D(collision); }
+        public void OnTriggerEnter2D(Collider2D other) { foreach (Task t in GetActiveTasks()) t.OnTriggerEnter2D(other); }
+        public void OnTriggerExit2D(Collider2D other) { foreach (Task t in GetActiveTasks()) t.OnTriggerExit2D(other); }
+        public void OnTriggerStay2D(Collider2D other) { foreach (Task t in GetActiveTasks()) t.OnTriggerStay2D(other); }
+        public void OnControllerColliderHit(ControllerColliderHit hit) { foreach (Task t in GetActiveTasks()) t.OnControllerColliderHit(hit); }
 
         public void RegisterEvent(string name, System.Action handler)
         {

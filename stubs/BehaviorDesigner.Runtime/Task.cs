@@ -45,6 +45,20 @@ namespace BehaviorDesigner.Runtime.Tasks
         /// <summary>This build's opt-in for OnSendMessage: only tasks answering true get messages.</summary>
         public virtual bool IsAddListener() { return false; }
 
+        public virtual void OnCollisionEnter(Collision collision) { }
+        public virtual void OnCollisionExit(Collision collision) { }
+        public virtual void OnCollisionStay(Collision collision) { }
+        public virtual void OnTriggerEnter(Collider other) { }
+        public virtual void OnTriggerExit(Collider other) { }
+        public virtual void OnTriggerStay(Collider other) { }
+        public virtual void OnCollisionEnter2D(Collision2D collision) { }
+        public virtual void OnCollisionExit2D(Collision2D collision) { }
+        public virtual void OnCollisionStay2D(Collision2D collision) { }
+        public virtual void OnTriggerEnter2D(Collider2D other) { }
+        public virtual void OnTriggerExit2D(Collider2D other) { }
+        public virtual void OnTriggerStay2D(Collider2D other) { }
+        public virtual void OnControllerColliderHit(ControllerColliderHit hit) { }
+
         protected T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
         protected Component GetComponent(Type type) { return gameObject.GetComponent(type); }
         protected GameObject GetDefaultGameObject(GameObject go) { return go == null ? gameObject : go; }

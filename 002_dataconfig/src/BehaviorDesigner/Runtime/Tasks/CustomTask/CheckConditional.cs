@@ -8,7 +8,6 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
     using UnityEngine.AI;
     using Framework;
     using UnityEngine;
-    using NS_CommonDefined;
 
     /// <summary>
     /// Succeeds whenever the owner's NavMeshAgent exists and is enabled. Velocity and path state

@@ -5,7 +5,6 @@ using NS_Actor;
 using NS_AI;
 using System;
 using UnityEngine;
-using NS_FormationSys;
 using NS_DataCenter;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

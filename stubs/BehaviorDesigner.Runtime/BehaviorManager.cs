@@ -344,6 +344,7 @@ namespace BehaviorDesigner.Runtime
             {
                 status = task.OnUpdate();
             }
+            task.m_LastStatus = status;
             if (status != TaskStatus.Running && task.m_Started)
             {
                 task.m_Started = false;
@@ -370,7 +371,17 @@ namespace BehaviorDesigner.Runtime
                     break;
                 }
                 Task child = children[index];
-                if (!child.m_Started)
+                if (child.m_Started)
+                {
+                    int abortIndex = ConditionalAbortIndex(parent, index);
+                    if (abortIndex >= 0)
+                    {
+                        AbortTask(child);
+                        parent.OnConditionalAbort(abortIndex);
+                        continue;
+                    }
+                }
+                else
                 {
                     if (child.m_LastTick == tickCount && !CanRunAgain())
                     {
@@ -393,6 +404,45 @@ namespace BehaviorDesigner.Runtime
                 last = TaskStatus.Success;
             }
             return parent.Decorate(parent.OverrideStatus(last));
+        }
+
+        /// <summary>
+        /// Conditional aborts, checked while the child at runningIndex is still running: a
+        /// composite marked Self (or Both) checks its own earlier conditionals, and an earlier
+        /// sibling composite marked LowerPriority (or Both) checks its conditionals. When one of
+        /// them now answers differently, that index is where the parent starts again; -1 if none.
+        /// </summary>
+        private int ConditionalAbortIndex(ParentTask parent, int runningIndex)
+        {
+            Composite self = parent as Composite;
+            bool selfAbort = self != null && (self.AbortType == AbortType.Self || self.AbortType == AbortType.Both);
+            for (int i = 0; i < runningIndex; ++i)
+            {
+                Task earlier = parent.Children[i];
+                if (selfAbort && earlier is Conditional && earlier.m_LastStatus != TaskStatus.Inactive && ConditionalChanged(earlier))
+                {
+                    return i;
+                }
+                Composite composite = earlier as Composite;
+                if (composite != null && composite.Children != null && (composite.AbortType == AbortType.LowerPriority || composite.AbortType == AbortType.Both))
+                {
+                    foreach (Task grandChild in composite.Children)
+                    {
+                        if (grandChild is Conditional && grandChild.m_LastStatus != TaskStatus.Inactive && ConditionalChanged(grandChild))
+                        {
+                            return i;
+                        }
+                    }
+                }
+            }
+            return -1;
+        }
+
+        private static bool ConditionalChanged(Task conditional)
+        {
+            TaskStatus last = conditional.m_LastStatus;
+            TaskStatus now = conditional.OnUpdate();
+            return now != last;
         }
 
         private TaskStatus RunParallel(ParentTask parent, BehaviorTree tree)
@@ -476,6 +526,7 @@ namespace BehaviorDesigner.Runtime
             Task task = template.CloneTask();
             task.m_Started = false;
             task.m_LastTick = -1;
+            task.m_LastStatus = TaskStatus.Inactive;
             task.ID = taskList.Count;
             task.Bind(behavior);
             taskList.Add(task);

@@ -19,6 +19,8 @@ namespace BehaviorDesigner.Runtime.Tasks
         internal bool m_Started;
         /// <summary>The tick in which the task last ran, so NoDuplicates runs it once per tick.</summary>
         internal int m_LastTick = -1;
+        /// <summary>The last result of the task, which conditional aborts compare against.</summary>
+        internal TaskStatus m_LastStatus = TaskStatus.Inactive;
 
         public Behavior Owner { get { return owner; } set { owner = value; } }
         public int ID { get { return id; } set { id = value; } }

@@ -7,7 +7,7 @@ using UnityEngine;
 /// Per-tree AI storage in two halves: slots keyed by uint with one map per value type, and maps
 /// keyed by string. A float and a bool under the same key are separate values.
 /// </summary>
-public class BlackBoard
+public partial class BlackBoard
 {
 	private Dictionary<uint, long> m_longData = new Dictionary<uint, long>();
 	private Dictionary<uint, ulong> m_ulongData = new Dictionary<uint, ulong>();

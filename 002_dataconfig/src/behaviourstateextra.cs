@@ -1,6 +1,5 @@
 using Framework;
 using UnityEngine;
-using LuaNotifier = LuaInterface.LuaNotifier;
 
 /// <summary>
 /// Combat-readiness state. It stays active while skills are cast or taken, and falls back to idle

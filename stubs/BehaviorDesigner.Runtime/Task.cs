@@ -13,7 +13,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 
         private Behavior owner;
         private int id = -1;
-        private string friendlyName = string.Empty;
+        protected string friendlyName = string.Empty;
 
         /// <summary>True while the task has started and not yet ended (kept by the manager).</summary>
         internal bool m_Started;

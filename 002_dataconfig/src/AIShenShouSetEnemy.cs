@@ -1,11 +1,7 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
-using dataconfig.dataentry;
-using CSProto;
 using Assets.ObdeZo.LogicSystem.AISys.AIScripts.Action.ShenShou;
 
 /// <summary>
@@ -14,7 +10,7 @@ using Assets.ObdeZo.LogicSystem.AISys.AIScripts.Action.ShenShou;
 /// 
 [TaskCategory("Shenshou")]
 [TaskDescription("AIShenShouSetEnemy")]
-public class AIShenShouSetEnemy : CustomTask.AIActionBase
+public class AIShenShouSetEnemy : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     public override TaskStatus OnUpdate()
     {

@@ -37,7 +37,7 @@ public class LevelMonsterFlockTrigger : TriggerBehaviour
 
         switch (triggerType)
         {
-            case NS_Level.TriggerPlayerType.Hero:
+            case NS_Level.TriggerPlayerType.HERO:
                 {
                     if (IsHeroCollider(other))
                     {

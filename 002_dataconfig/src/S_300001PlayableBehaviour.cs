@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.Playables;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 public class S_300001PlayableBehaviour : PlayableBehaviour
 {

@@ -3,7 +3,6 @@ using UnityEngine.Playables;
 using UnityEngine;
 using UnityEngine.Timeline;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 //----------------public fields begin-----------------//
 [Serializable]

@@ -51,7 +51,7 @@ public class SceneMgr
     public bool IsImageEnterOrExit { get; set; }
 
     /// <summary>The step running now, or null when no switch is in progress.</summary>
-    public SceneProcessBase CurrentProcess
+    private SceneProcessBase CurrentProcess
     {
         get { return m_ProcessIndex >= 0 && m_ProcessIndex < m_Processes.Count ? m_Processes[m_ProcessIndex] : null; }
     }
@@ -120,14 +120,5 @@ public class SceneMgr
             return;
         }
         process.Start();
-    }
-
-    public void Update(float deltaTime)
-    {
-        SceneProcessBase process = CurrentProcess;
-        if (process != null)
-        {
-            process.Update(deltaTime);
-        }
     }
 }

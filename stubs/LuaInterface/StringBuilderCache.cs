@@ -28,7 +28,7 @@ namespace LuaInterface
             if (sb.Capacity <= MaxCapacity) cached = sb;
         }
 
-        public static string GetStringAndRelease(StringBuilder sb)
+        public static string GetStringAndRelease(this StringBuilder sb)
         {
             string result = sb.ToString();
             Release(sb);

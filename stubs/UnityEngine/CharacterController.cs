@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
-// its size values (no collision solving).
+// its size values. Move carries the object and, as the engine does, tells the trigger colliders it
+// enters or leaves (OnTriggerEnter/OnTriggerExit to both sides); nothing blocks the move.
 namespace UnityEngine
 {
     public class CharacterController : Collider
@@ -7,5 +8,23 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
+
+        public CollisionFlags Move(Vector3 motion)
+        {
+            Vector3 from = transform.position;
+            Vector3 to = from + motion;
+            transform.position = to;
+            foreach (Collider trigger in FindObjectsOfType<Collider>())
+            {
+                if (trigger == this || !trigger.isTrigger || !trigger.enabled) continue;
+                bool wasInside = (trigger.ClosestPointOnBounds(from) - from).magnitude <= radius;
+                bool isInside = (trigger.ClosestPointOnBounds(to) - to).magnitude <= radius;
+                if (isInside == wasInside) continue;
+                string message = isInside ? "OnTriggerEnter" : "OnTriggerExit";
+                trigger.gameObject.SendMessage(message, this, SendMessageOptions.DontRequireReceiver);
+                gameObject.SendMessage(message, trigger, SendMessageOptions.DontRequireReceiver);
+            }
+            return CollisionFlags.None;
+        }
     }
 }

@@ -1,7 +1,5 @@
 using Utility;
 using System.Xml.Serialization;
-using NS_Role;
-using NS_Equipment;
 
 namespace NS_Level
 {

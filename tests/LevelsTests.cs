@@ -1,0 +1,150 @@
+// Tests of the levels part: scene switch steps, sequencer and timeline playback.
+using System.Collections.Generic;
+using JaltaVan;
+using NS_Level;
+using SceneSystem;
+using TimeLineModule;
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.StandIn;
+using UnityEngine.Timeline;
+using Xunit;
+
+public class LevelsTests
+{
+    class RecordingStep : SceneProcessBase
+    {
+        readonly List<string> m_Log;
+        readonly string m_Name;
+        readonly bool m_CompleteAtOnce;
+
+        public RecordingStep(List<string> log, string name, bool completeAtOnce)
+        {
+            m_Log = log;
+            m_Name = name;
+            m_CompleteAtOnce = completeAtOnce;
+        }
+
+        public override void Start()
+        {
+            m_Log.Add(m_Name + " start");
+            if (m_CompleteAtOnce) Complete();
+        }
+
+        public override void Stop() { m_Log.Add(m_Name + " stop"); }
+    }
+
+    [Fact]
+    public void SceneSwitchRunsItsStepsInOrderAndWaitsForEachToComplete()
+    {
+        var log = new List<string>();
+        Callback<uint> onStart = id => log.Add("load start " + id);
+        Callback<string> onLoadingShown = scene => log.Add("loading ui " + scene);
+        Callback<string> onComplete = scene => log.Add("load complete " + scene);
+        Messenger.AddListener("MSG_SCENE_LOAD_START", onStart);
+        Messenger.AddListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
+        Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        try
+        {
+            var waiting = new RecordingStep(log, "resources", false);
+            SceneMgr.Instance.SwitchScene(1001, "se_town", dataconfig.LevelConfig.DummyObj,
+                new List<SceneProcessBase> { new ShowLoadingUIProcess(), waiting, new RecordingStep(log, "chapter", true) });
+            Messenger.DispatchAsync();
+
+            // The loading UI step completes at once; the next step holds the switch until it completes.
+            Assert.Equal(new[] { "load start 1001", "resources start", "loading ui se_town" }, log);
+            Assert.Equal(1001u, SceneMgr.Instance.SceneId);
+
+            waiting.Complete();
+            Assert.Equal(new[] { "load start 1001", "resources start", "loading ui se_town", "resources stop",
+                "chapter start", "chapter stop", "load complete se_town" }, log);
+
+            SceneMgr.Instance.SwitchScene(1002, "se_field", dataconfig.LevelConfig.DummyObj, new List<SceneProcessBase>());
+            Assert.Equal(1001u, SceneMgr.Instance.LastSceneId);
+            Assert.Equal("load complete se_field", log[log.Count - 1]);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_SCENE_LOAD_START", onStart);
+            Messenger.RemoveListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
+            Messenger.RemoveListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        }
+    }
+
+    [Fact]
+    public void SequencePlaysItsEventsInTheOrderOfTheirFireTimes()
+    {
+        var seen = new List<string>();
+        Callback<int> onStopOrPause = id => seen.Add(id + " at scale " + Time.timeScale);
+        Messenger.AddListener("MSG_USEQUENCE_STOP_PAUSE", onStopOrPause);
+        var root = new GameObject("sequence");
+        try
+        {
+            USSequencer sequence = root.AddComponent<USSequencer>();
+            sequence.Duration = 1f;
+            var container = new GameObject("timelines");
+            container.transform.parent = root.transform;
+            container.AddComponent<USTimelineContainer>();
+
+            // Added first but fires last.
+            var stopGo = new GameObject("stop");
+            stopGo.transform.parent = container.transform;
+            USSequenceStopOrPause stop = stopGo.AddComponent<USSequenceStopOrPause>();
+            stop.ID = 7;
+            stop.FireTime = 0.5f;
+            var scaleGo = new GameObject("scale");
+            scaleGo.transform.parent = container.transform;
+            USSetTimeScale slow = scaleGo.AddComponent<USSetTimeScale>();
+            slow.scale = 0.5f;
+            slow.FireTime = 0.1f;
+
+            sequence.Play();
+            Assert.True(EngineLoop.RunUntil(() => !sequence.IsPlaying, 300));
+            Assert.Equal(new[] { "7 at scale 0.5" }, seen);
+
+            // The sequence's stop stopped the time-scale event: firing it again changes nothing.
+            Time.timeScale = 1f;
+            slow.FireEvent();
+            Assert.Equal(1f, Time.timeScale);
+        }
+        finally
+        {
+            Time.timeScale = 1f;
+            Messenger.RemoveListener("MSG_USEQUENCE_STOP_PAUSE", onStopOrPause);
+            Object.DestroyImmediate(root);
+        }
+    }
+
+    [Fact]
+    public void TimelineSlowsTimeWhileEachDilationClipPlaysAndRestoresItAfter()
+    {
+        var go = new GameObject("director");
+        try
+        {
+            PlayableDirector director = go.AddComponent<PlayableDirector>();
+            TimelineAsset timeline = ScriptableObject.CreateInstance<TimelineAsset>();
+            TimeDilationTrack track = timeline.CreateTrack<TimeDilationTrack>(null, "dilation");
+            TimeDilationClip half = ScriptableObject.CreateInstance<TimeDilationClip>();
+            half.template.timeScale = 0.5f;
+            TimeDilationClip quarter = ScriptableObject.CreateInstance<TimeDilationClip>();
+            quarter.template.timeScale = 0.25f;
+            track.CreateClip(quarter, 0.5, 0.2);
+            track.CreateClip(half, 0.1, 0.2);
+            director.playableAsset = timeline;
+
+            var scales = new List<float> { Time.timeScale };
+            director.Play();
+            for (int i = 0; i < 200 && director.state == PlayState.Playing; i++)
+            {
+                EngineLoop.Frame();
+                if (scales[scales.Count - 1] != Time.timeScale) scales.Add(Time.timeScale);
+            }
+            Assert.Equal(new[] { 1f, 0.5f, 1f, 0.25f, 1f }, scales);
+        }
+        finally
+        {
+            Time.timeScale = 1f;
+            Object.DestroyImmediate(go);
+        }
+    }
+}

@@ -1,5 +1,8 @@
-// Tests of the levels part: scene switch steps, sequencer and timeline playback.
+// Tests of the levels part: shipped level data, scene switch steps, sequencer and timeline playback.
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using JaltaVan;
 using NS_Level;
 using SceneSystem;
@@ -32,6 +35,30 @@ public class LevelsTests
         }
 
         public override void Stop() { m_Log.Add(m_Name + " stop"); }
+    }
+
+    [Fact]
+    public void ShippedLevelDataReadsBackIntoTheLevelClasses()
+    {
+        string path = Path.Combine(AppContext.BaseDirectory, "data", "StreamingAssets", "LocalConfig", "SubLevelData",
+            LevelDataFile.Name + ".bytes");
+        LevelDataInfo info;
+        using (FileStream fs = File.OpenRead(path))
+        {
+            info = (LevelDataInfo)new BinaryFormatter().Deserialize(fs);
+        }
+
+        Assert.Equal(1001, info.LevelID);
+        Assert.Equal(1, info.birthCount);
+        LevelFlock flock = info.GetFlock(0);
+        Assert.Null(info.GetFlock(1));
+        Assert.Equal(TriggerBirth.MONSTER_ELAPSE_SEC, flock.Trigger.Birth);
+        Assert.Equal(2, flock.MonsterCount);
+        var index = new FlockIndex();
+        index._flockId = 0;
+        index._index = 1;
+        Assert.Equal(new Vector3(26f, 0f, 24f), info.GetMosnter(index).normalAttr.Position.V3);
+        Assert.Equal(300001, info.LevelNpcs[info.NpcCount - 1].RoleID);
     }
 
     [Fact]
@@ -111,7 +138,7 @@ public class LevelsTests
         {
             Time.timeScale = 1f;
             Messenger.RemoveListener("MSG_USEQUENCE_STOP_PAUSE", onStopOrPause);
-            Object.DestroyImmediate(root);
+            UnityEngine.Object.DestroyImmediate(root);
         }
     }
 
@@ -144,7 +171,7 @@ public class LevelsTests
         finally
         {
             Time.timeScale = 1f;
-            Object.DestroyImmediate(go);
+            UnityEngine.Object.DestroyImmediate(go);
         }
     }
 }

@@ -1,0 +1,54 @@
+// The plainest level the jobs need, built with the game's own level-data classes. The shipped file
+// 002_dataconfig/data/StreamingAssets/LocalConfig/SubLevelData/level_1001.bytes is Write's output
+// (BinaryFormatter, as LevelBatchDataCenter reads it).
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using NS_Level;
+using UnityEngine;
+
+static class LevelDataFile
+{
+    public const string Name = "level_1001";
+
+    public static LevelDataInfo Build()
+    {
+        var info = new LevelDataInfo();
+        info.LevelID = 1001;
+        info.SceneName = "se_level_1001";
+        info.AddBirth().Set(new Vector3(8f, 0f, 8f), Vector3.zero, Vector3.one);
+
+        // One flock, born as soon as the level starts, of two monsters (the shipped monster 200001).
+        var flock = new LevelFlock();
+        flock.Trigger.groupNo = 1;
+        flock.Trigger.normalAttr.Set(new Vector3(20f, 0f, 20f), Vector3.zero, new Vector3(6f, 2f, 6f));
+        flock.Trigger.Birth = TriggerBirth.MONSTER_ELAPSE_SEC;
+        flock.Trigger.birthParam = 0f;
+        flock.Trigger.Trig = TriggerType.ONCE;
+        flock.Trigger.TrigPlayerType = TriggerPlayerType.HERO;
+        var first = new LevelMonster();
+        first.RoleID = 200001;
+        first.normalAttr.Set(new Vector3(24f, 0f, 22f), Vector3.zero, Vector3.one);
+        first.patrolRadius = 3f;
+        flock.AddMonster(first);
+        var second = new LevelMonster();
+        second.RoleID = 200001;
+        second.normalAttr.Set(new Vector3(26f, 0f, 24f), Vector3.zero, Vector3.one);
+        second.patrolRadius = 3f;
+        flock.AddMonster(second);
+        info.AddFlock(flock);
+
+        LevelNpc npc = info.AddNpc();
+        npc.RoleID = 300001;
+        npc.normalAttr.Set(new Vector3(10f, 0f, 12f), new Vector3(0f, 180f, 0f), Vector3.one);
+        return info;
+    }
+
+    public static void Write(string path)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        using (FileStream fs = File.Create(path))
+        {
+            new BinaryFormatter().Serialize(fs, Build());
+        }
+    }
+}

@@ -1,5 +1,3 @@
-using NS_Message;
-using NS_Message.GameMsg;
 using UnityEngine;
 using Framework;
 using NS_Actor;

@@ -1,6 +1,4 @@
 using Framework;
-using NS_Message;
-using NS_Message.GameMsg;
 using UnityEngine;
 using NS_Actor;
 using Debugger = LuaInterface.Debugger;

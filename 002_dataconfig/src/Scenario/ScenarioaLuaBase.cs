@@ -2,7 +2,6 @@ using System;
 using LuaInterface;
 using Object = UnityEngine.Object;
 using EnumBone = NS_Actor.EnumBone;
-using SceneCamera = FuncOpen.SceneCamera;
 
 namespace Scenario
 {

@@ -1,4 +1,5 @@
-// Tests of the levels part: shipped level data, scene switch steps, sequencer and timeline playback.
+// Tests of the levels part: shipped level data, scene switch steps, sequencer and timeline playback,
+// trigger areas.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -172,6 +173,41 @@ public class LevelsTests
         {
             Time.timeScale = 1f;
             UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void HeroWalkingIntoATalkAreaAndOutAgainTellsTheScripts()
+    {
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        var area = new GameObject("talk area");
+        var hero = new GameObject("hero");
+        try
+        {
+            LuaInterface.LuaState lua = LuaClient.GetMainState();
+            lua.DoString("LuaNotifier = { got = {} } function LuaNotifier.dispatchCmd(cmd, show) " +
+                "table.insert(LuaNotifier.got, cmd .. ' ' .. tostring(show)) end");
+            area.transform.position = new Vector3(10f, 0f, 10f);
+            BoxCollider box = area.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(4f, 2f, 4f);
+            area.AddComponent<HomeLandTalkTrigger>();
+            CharacterController heroMover = hero.AddComponent<CharacterController>();
+
+            heroMover.Move(new Vector3(5f, 0f, 5f));
+            heroMover.Move(new Vector3(4f, 0f, 4f));
+            heroMover.Move(new Vector3(0f, 0f, 1f));
+            heroMover.Move(new Vector3(-9f, 0f, -9f));
+
+            Assert.Equal("MSG_ON_TRIGGER_TALK_UI true,MSG_ON_TRIGGER_TALK_UI false",
+                lua.DoString<string>("return table.concat(LuaNotifier.got, ',')"));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(area);
+            UnityEngine.Object.DestroyImmediate(hero);
+            UnityEngine.Object.DestroyImmediate(kernelGo);
         }
     }
 }

@@ -72,30 +72,33 @@ public class LevelsTests
         Messenger.AddListener("MSG_SCENE_LOAD_START", onStart);
         Messenger.AddListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
         Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
         try
         {
-            var waiting = new RecordingStep(log, "resources", false);
-            SceneMgr.Instance.SwitchScene(1001, "se_town", dataconfig.LevelConfig.DummyObj,
-                new List<SceneProcessBase> { new ShowLoadingUIProcess(), waiting, new RecordingStep(log, "chapter", true) });
-            Messenger.DispatchAsync();
+            LuaInterface.LuaState lua = LuaClient.GetMainState();
+            lua.DoString("show_chapter_info_mgr = {} function show_chapter_info_mgr.OnLevelLoading(id, entering) " +
+                "chapter_of = id return 0.5 end");
 
-            // The loading UI step completes at once; the next step holds the switch until it completes.
-            Assert.Equal(new[] { "load start 1001", "resources start", "loading ui se_town" }, log);
-            Assert.Equal(1001u, SceneMgr.Instance.SceneId);
+            SceneMgr.Instance.SwitchScene(1001, "se_town", dataconfig.LevelConfig.DummyObj, new List<SceneProcessBase>
+                { new ShowLoadingUIProcess(), new ShowChapterInfoProcess(), new RecordingStep(log, "enter", true) });
+            // The chapter step shows the chapter for the time the scripts give and holds the switch meanwhile.
+            Assert.Equal(new[] { "load start 1001" }, log);
+            Assert.Equal(1001, lua.DoString<int>("return chapter_of"));
 
-            waiting.Complete();
-            Assert.Equal(new[] { "load start 1001", "resources start", "loading ui se_town", "resources stop",
-                "chapter start", "chapter stop", "load complete se_town" }, log);
+            Assert.True(EngineLoop.RunUntil(() => log.Contains("load complete se_town"), 100));
+            Assert.Equal(new[] { "load start 1001", "loading ui se_town", "enter start", "enter stop", "load complete se_town" }, log);
 
             SceneMgr.Instance.SwitchScene(1002, "se_field", dataconfig.LevelConfig.DummyObj, new List<SceneProcessBase>());
             Assert.Equal(1001u, SceneMgr.Instance.LastSceneId);
-            Assert.Equal("load complete se_field", log[log.Count - 1]);
+            Assert.Equal(1002u, SceneMgr.Instance.SceneId);
         }
         finally
         {
             Messenger.RemoveListener("MSG_SCENE_LOAD_START", onStart);
             Messenger.RemoveListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
             Messenger.RemoveListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+            UnityEngine.Object.DestroyImmediate(kernelGo);
         }
     }
 

@@ -1,0 +1,216 @@
+// Tests of the levels part: shipped level data, scene switch steps, sequencer and timeline playback,
+// trigger areas.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using JaltaVan;
+using NS_Level;
+using SceneSystem;
+using TimeLineModule;
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.StandIn;
+using UnityEngine.Timeline;
+using Xunit;
+
+public class LevelsTests
+{
+    class RecordingStep : SceneProcessBase
+    {
+        readonly List<string> m_Log;
+        readonly string m_Name;
+        readonly bool m_CompleteAtOnce;
+
+        public RecordingStep(List<string> log, string name, bool completeAtOnce)
+        {
+            m_Log = log;
+            m_Name = name;
+            m_CompleteAtOnce = completeAtOnce;
+        }
+
+        public override void Start()
+        {
+            m_Log.Add(m_Name + " start");
+            if (m_CompleteAtOnce) Complete();
+        }
+
+        public override void Stop() { m_Log.Add(m_Name + " stop"); }
+    }
+
+    [Fact]
+    public void ShippedLevelDataReadsBackIntoTheLevelClasses()
+    {
+        string path = Path.Combine(AppContext.BaseDirectory, "data", "StreamingAssets", "LocalConfig", "SubLevelData",
+            LevelDataFile.Name + ".bytes");
+        LevelDataInfo info;
+        using (FileStream fs = File.OpenRead(path))
+        {
+            info = (LevelDataInfo)new BinaryFormatter().Deserialize(fs);
+        }
+
+        Assert.Equal(1001, info.LevelID);
+        Assert.Equal(1, info.birthCount);
+        LevelFlock flock = info.GetFlock(0);
+        Assert.Null(info.GetFlock(1));
+        Assert.Equal(TriggerBirth.MONSTER_ELAPSE_SEC, flock.Trigger.Birth);
+        Assert.Equal(2, flock.MonsterCount);
+        var index = new FlockIndex();
+        index._flockId = 0;
+        index._index = 1;
+        Assert.Equal(new Vector3(26f, 0f, 24f), info.GetMosnter(index).normalAttr.Position.V3);
+        Assert.Equal(300001, info.LevelNpcs[info.NpcCount - 1].RoleID);
+    }
+
+    [Fact]
+    public void SceneSwitchRunsItsStepsInOrderAndWaitsForEachToComplete()
+    {
+        var log = new List<string>();
+        Callback<uint> onStart = id => log.Add("load start " + id);
+        Callback<string> onLoadingShown = scene => log.Add("loading ui " + scene);
+        Callback<string> onComplete = scene => log.Add("load complete " + scene);
+        Messenger.AddListener("MSG_SCENE_LOAD_START", onStart);
+        Messenger.AddListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
+        Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        try
+        {
+            LuaInterface.LuaState lua = LuaClient.GetMainState();
+            lua.DoString("show_chapter_info_mgr = {} function show_chapter_info_mgr.OnLevelLoading(id, entering) " +
+                "chapter_of = id return 0.5 end");
+
+            SceneMgr.Instance.SwitchScene(1001, "se_town", dataconfig.LevelConfig.DummyObj, new List<SceneProcessBase>
+                { new ShowLoadingUIProcess(), new ShowChapterInfoProcess(), new RecordingStep(log, "enter", true) });
+            // The chapter step shows the chapter for the time the scripts give and holds the switch meanwhile.
+            Assert.Equal(new[] { "load start 1001" }, log);
+            Assert.Equal(1001, lua.DoString<int>("return chapter_of"));
+
+            Assert.True(EngineLoop.RunUntil(() => log.Contains("load complete se_town"), 100));
+            Assert.Equal(new[] { "load start 1001", "loading ui se_town", "enter start", "enter stop", "load complete se_town" }, log);
+
+            SceneMgr.Instance.SwitchScene(1002, "se_field", dataconfig.LevelConfig.DummyObj, new List<SceneProcessBase>());
+            Assert.Equal(1001u, SceneMgr.Instance.LastSceneId);
+            Assert.Equal(1002u, SceneMgr.Instance.SceneId);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_SCENE_LOAD_START", onStart);
+            Messenger.RemoveListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
+            Messenger.RemoveListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+            UnityEngine.Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
+    public void SequencePlaysItsEventsInTheOrderOfTheirFireTimes()
+    {
+        var seen = new List<string>();
+        Callback<int> onStopOrPause = id => seen.Add(id + " at scale " + Time.timeScale);
+        Messenger.AddListener("MSG_USEQUENCE_STOP_PAUSE", onStopOrPause);
+        var root = new GameObject("sequence");
+        try
+        {
+            USSequencer sequence = root.AddComponent<USSequencer>();
+            sequence.Duration = 1f;
+            var container = new GameObject("timelines");
+            container.transform.parent = root.transform;
+            container.AddComponent<USTimelineContainer>();
+
+            // Added first but fires last.
+            var stopGo = new GameObject("stop");
+            stopGo.transform.parent = container.transform;
+            USSequenceStopOrPause stop = stopGo.AddComponent<USSequenceStopOrPause>();
+            stop.ID = 7;
+            stop.FireTime = 0.5f;
+            var scaleGo = new GameObject("scale");
+            scaleGo.transform.parent = container.transform;
+            USSetTimeScale slow = scaleGo.AddComponent<USSetTimeScale>();
+            slow.scale = 0.5f;
+            slow.FireTime = 0.1f;
+
+            sequence.Play();
+            Assert.True(EngineLoop.RunUntil(() => !sequence.IsPlaying, 300));
+            Assert.Equal(new[] { "7 at scale 0.5" }, seen);
+
+            // The sequence's stop stopped the time-scale event: firing it again changes nothing.
+            Time.timeScale = 1f;
+            slow.FireEvent();
+            Assert.Equal(1f, Time.timeScale);
+        }
+        finally
+        {
+            Time.timeScale = 1f;
+            Messenger.RemoveListener("MSG_USEQUENCE_STOP_PAUSE", onStopOrPause);
+            UnityEngine.Object.DestroyImmediate(root);
+        }
+    }
+
+    [Fact]
+    public void TimelineSlowsTimeWhileEachDilationClipPlaysAndRestoresItAfter()
+    {
+        var go = new GameObject("director");
+        try
+        {
+            PlayableDirector director = go.AddComponent<PlayableDirector>();
+            TimelineAsset timeline = ScriptableObject.CreateInstance<TimelineAsset>();
+            TimeDilationTrack track = timeline.CreateTrack<TimeDilationTrack>(null, "dilation");
+            TimeDilationClip half = ScriptableObject.CreateInstance<TimeDilationClip>();
+            half.template.timeScale = 0.5f;
+            TimeDilationClip quarter = ScriptableObject.CreateInstance<TimeDilationClip>();
+            quarter.template.timeScale = 0.25f;
+            track.CreateClip(quarter, 0.5, 0.2);
+            track.CreateClip(half, 0.1, 0.2);
+            director.playableAsset = timeline;
+
+            var scales = new List<float> { Time.timeScale };
+            director.Play();
+            for (int i = 0; i < 200 && director.state == PlayState.Playing; i++)
+            {
+                EngineLoop.Frame();
+                if (scales[scales.Count - 1] != Time.timeScale) scales.Add(Time.timeScale);
+            }
+            Assert.Equal(new[] { 1f, 0.5f, 1f, 0.25f, 1f }, scales);
+        }
+        finally
+        {
+            Time.timeScale = 1f;
+            UnityEngine.Object.DestroyImmediate(go);
+        }
+    }
+
+    [Fact]
+    public void HeroWalkingIntoATalkAreaAndOutAgainTellsTheScripts()
+    {
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        var area = new GameObject("talk area");
+        var hero = new GameObject("hero");
+        try
+        {
+            LuaInterface.LuaState lua = LuaClient.GetMainState();
+            lua.DoString("LuaNotifier = { got = {} } function LuaNotifier.dispatchCmd(cmd, show) " +
+                "table.insert(LuaNotifier.got, cmd .. ' ' .. tostring(show)) end");
+            area.transform.position = new Vector3(10f, 0f, 10f);
+            BoxCollider box = area.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(4f, 2f, 4f);
+            area.AddComponent<HomeLandTalkTrigger>();
+            CharacterController heroMover = hero.AddComponent<CharacterController>();
+
+            heroMover.Move(new Vector3(5f, 0f, 5f));
+            heroMover.Move(new Vector3(4f, 0f, 4f));
+            heroMover.Move(new Vector3(0f, 0f, 1f));
+            heroMover.Move(new Vector3(-9f, 0f, -9f));
+
+            Assert.Equal("MSG_ON_TRIGGER_TALK_UI true,MSG_ON_TRIGGER_TALK_UI false",
+                lua.DoString<string>("return table.concat(LuaNotifier.got, ',')"));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(area);
+            UnityEngine.Object.DestroyImmediate(hero);
+            UnityEngine.Object.DestroyImmediate(kernelGo);
+        }
+    }
+}

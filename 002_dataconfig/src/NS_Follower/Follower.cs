@@ -5,6 +5,7 @@ using UnityEngine;
 using NS_Actor;
 using LuaInterface;
 using Framework;
+using Utility;
 
 // 随从数据
 public class FollowerData : IFollowerData

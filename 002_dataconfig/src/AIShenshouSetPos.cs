@@ -1,10 +1,7 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
-using CSProto;
 using NS_AI;
 using Framework;
 
@@ -19,7 +16,7 @@ using Framework;
 /// 遛狗
 /// </summary>
 
-public class AIShenshouSetPos : CustomTask.AIActionBase
+public class AIShenshouSetPos : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

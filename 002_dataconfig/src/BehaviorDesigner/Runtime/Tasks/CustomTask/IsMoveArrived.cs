@@ -1,12 +1,10 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using CustomTree.Data;
+using BehaviorDesigner.CustomTree.Data;
 using NS_Actor;
 using NS_AI;
 using System;
-using NS_HUD;
 using UnityEngine;
-using NS_FormationSys;
 using NS_DataCenter;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask

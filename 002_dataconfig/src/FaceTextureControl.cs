@@ -1,4 +1,3 @@
-using CSProtocol;
 using Framework;
 using LuaInterface;
 using System;

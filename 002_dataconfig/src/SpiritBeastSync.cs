@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameNetwork;
 
 /// <summary>
 /// Copies another transform's position, its facing, or both onto this object every frame.

@@ -14,7 +14,6 @@ using NS_SkillSys;
 using AttributeCalcSys;
 using LuaInterface;
 using Debugger = LuaInterface.Debugger;
-using CSProto;
 
 
 namespace NS_Player

@@ -15,5 +15,13 @@ namespace UnityEngine.AI
             hit.hit = false;
             return false;
         }
+
+        /// <summary>The path from sourcePosition to targetPosition: with no navmesh baked, the straight line.</summary>
+        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
+        {
+            path.m_Corners = new Vector3[] { sourcePosition, targetPosition };
+            path.m_Status = NavMeshPathStatus.PathComplete;
+            return true;
+        }
     }
 }

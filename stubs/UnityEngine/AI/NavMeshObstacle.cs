@@ -10,5 +10,7 @@ namespace UnityEngine.AI
         public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
         public bool carving { get; set; }
+        public bool carveOnlyStationary { get; set; } = true;
+        public float carvingTimeToStationary { get; set; } = 0.5f;
     }
 }

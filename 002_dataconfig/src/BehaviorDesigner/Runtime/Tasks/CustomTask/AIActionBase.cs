@@ -16,6 +16,8 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         protected MonsterProperty m_monsterProperty = MonsterProperty.DummyObj;
         protected IActor m_self;
         protected BlackBoard m_blackBoard;
+        /// <summary>Blackboard slot of the id of the actor a beast is fighting.</summary>
+        protected const uint BBKEY_FIGHTING = (uint)EnumBlackBoard.eMax + 70;
 
         public override void OnAwake()
         {

@@ -22,6 +22,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         protected MonsterProperty m_monsterProperty = MonsterProperty.DummyObj;
         protected IActor m_self;
         protected BlackBoard m_blackBoard;
+        protected const uint BBKEY_FIGHTING = (uint)EnumBlackBoard.eMax + 70;
 
         public override void OnAwake()
         {

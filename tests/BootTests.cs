@@ -25,7 +25,6 @@ public class BootTests
         GameKernel.CreateForVisionUpdate();
         GameKernel kernel = GameKernel.Kernel;
         Assert.NotNull(kernel);
-        Assert.Equal(GameKernel.CreateMode.VisionUpdate, GameKernel.Mode);
         GameKernel.CreateForVisionUpdate();
         Assert.Same(kernel, GameKernel.Kernel);
 

@@ -12,21 +12,6 @@ public class MessageBox : MonoBehaviour
     private string m_Content;
     private List<ButtonEvent> m_Buttons = new List<ButtonEvent>();
 
-    public string Title
-    {
-        get { return m_Title; }
-    }
-
-    public string Content
-    {
-        get { return m_Content; }
-    }
-
-    public List<ButtonEvent> Buttons
-    {
-        get { return m_Buttons; }
-    }
-
     public static MessageBox CreateMessageBox()
     {
         GameObject go = Object.Instantiate(Resources.Load("RootUIPrefab/MessageBox")) as GameObject;
@@ -54,7 +39,7 @@ public class MessageBox : MonoBehaviour
         Debug.Log(string.Format("[MessageBox] {0}: {1}", title, content));
     }
 
-    /// <summary>What the button with this index does when clicked.</summary>
+    /// <summary>The click handler of the box's buttons (wired in the prefab), by button index.</summary>
     public void OnButtonClick(int index)
     {
         if (index >= 0 && index < m_Buttons.Count && m_Buttons[index].btnEvent != null)

@@ -24,11 +24,6 @@ namespace NS_GAMELOGIC
             }
         }
 
-        public GameObject UpdateUI
-        {
-            get { return m_UpdateUI; }
-        }
-
         public void ShowUpdateUI()
         {
             if (m_UpdateUI == null)

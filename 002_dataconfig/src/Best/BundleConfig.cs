@@ -70,7 +70,7 @@ namespace Best
         }
 
         /// <summary>The backup of the downloaded bundles kept while an update is applied.</summary>
-        public string BackupBundlesPathForPersist
+        private string BackupBundlesPathForPersist
         {
             get { return PersistentDataPath + "/AssetBundlesBackup/" + BundlePlatformStr + "/"; }
         }

@@ -16,7 +16,7 @@ namespace Framework
         private static readonly Dictionary<Type, object> s_Systems = new Dictionary<Type, object>();
 
         /// <summary>How the kernel was created: the entry point that created it.</summary>
-        public enum CreateMode
+        private enum CreateMode
         {
             None,
             VisionUpdate,
@@ -35,21 +35,6 @@ namespace Framework
 
         /// <summary>Whether payment through the SDK is open in this build.</summary>
         public static bool IsSDKPayOpen = false;
-
-        public static CreateMode Mode
-        {
-            get { return s_CreateMode; }
-        }
-
-        public static bool IsResourceReload
-        {
-            get { return s_ResourceReload; }
-        }
-
-        public static bool IsRemoteDebugServerOpen
-        {
-            get { return s_RemoteDebugServer; }
-        }
 
         /// <summary>
         /// Creates the kernel for the version update stage: the kernel object (kept across scene

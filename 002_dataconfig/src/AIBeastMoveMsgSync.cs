@@ -1,9 +1,7 @@
-using Assets.ObdeZo.Gen;
 using BehaviorDesigner.Runtime.Tasks;
 using NS_Battle;
 using UnityEngine;
 using NS_AI;
-using CSProto;
 
 /// <summary>
 /// Tracks the beast's move state (begin, continue, stop) and reports it to the server in networked
@@ -11,7 +9,7 @@ using CSProto;
 /// </summary>
 [TaskCategory("ZendeLio")]
 [TaskDescription("AIBeastMoveMsgSync")]
-public class AIBeastMoveMsgSync : CustomTask.AIActionBase
+public class AIBeastMoveMsgSync : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

@@ -1,14 +1,12 @@
-using Assets.ObdeZo.Gen;
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using NS_AI;
-using CSProto;
 using dataconfig;
 using Framework;
 
 [TaskCategory("Shenshou")]
 [TaskDescription("AIShenShouMoveMsgSync")]
-public class AIShenShouMoveMsgSync : CustomTask.AIActionBase
+public class AIShenShouMoveMsgSync : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActionBase
 {
     //几个黑板变量名
     public string SFollowTarget = "FollowTarget";

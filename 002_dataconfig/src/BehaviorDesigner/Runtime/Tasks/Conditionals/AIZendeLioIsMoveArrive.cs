@@ -1,14 +1,11 @@
 using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using UnityEngine.AI;
-using MoleMole.Config;
 using BehaviorDesigner.Runtime;
 using dataconfig;
-using GameNetwork;
 using NS_Actor;
 using NS_AI;
 using Framework;
-using Utils;
 using AnimationInstancing;
 using BehaviorDesigner.Runtime.Tasks.CustomTask;
 

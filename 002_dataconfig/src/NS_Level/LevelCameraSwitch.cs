@@ -8,6 +8,5 @@ namespace NS_Level
     [Serializable]
     public class LevelCameraSwitch
     {
-        public NormalAttr normalAttr;
     }
 }

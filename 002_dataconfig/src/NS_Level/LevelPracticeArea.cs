@@ -3,12 +3,10 @@ using System;
 namespace NS_Level
 {
     /// <summary>
-    /// A practice area of the open field and its grade.
+    /// A practice area of the open field.
     /// </summary>
     [Serializable]
     public class LevelPracticeArea
     {
-        public NormalAttr normalAttr;
-        public PracticeAreaType areaType;
     }
 }

@@ -8,6 +8,5 @@ namespace NS_Level
     [Serializable]
     public class LevelSafeArea
     {
-        public NormalAttr normalAttr;
     }
 }

@@ -6,8 +6,7 @@ namespace NS_Level
     /// A flock born by a special rule (killing a given monster).
     /// </summary>
     [Serializable]
-    public class SpecialFlock : LevelFlock
+    public class SpecialFlock
     {
-        public SpecialMonsterBirthType specialBirthType;
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using Framework;
-using JetBrains.Annotations;
 using LitJson;
 using NS_VersionUpdate;
 using UnityEngine;

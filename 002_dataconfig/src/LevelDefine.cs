@@ -1,12 +1,7 @@
 using dataconfig;
 using Framework;
-using Google.Protobuf;
 using NS_DataCenter;
-using NS_GodnessKing;
 using NS_Level;
-using NS_Map;
-using NS_Scene;
-using pb;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 

@@ -4,10 +4,7 @@ using UnityEngine;
 using Utility;
 using NS_Actor;
 using NS_Battle;
-using NS_Res;
-using HedgehogTeam.EasyTouch;
 using NS_Level;
-using NS_GodnessKing;
 
 /// <summary>
 /// Has no members; it serves only as a component type.

@@ -1,8 +1,5 @@
 using Framework;
-using NGUI;
-using NS_GodnessKing;
 using NS_Level;
-using NS_Map;
 using UnityEngine;
 using Utility;
 

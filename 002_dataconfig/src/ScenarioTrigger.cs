@@ -1,6 +1,5 @@
 using UnityEngine;
 using LuaInterface;
-using Anima2D;
 
 /// <summary>
 /// 剧情触发条件类

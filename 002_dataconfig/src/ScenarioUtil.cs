@@ -1,6 +1,5 @@
 using UnityEngine;
 using LuaInterface;
-using Anima2D;
 
 public static class ScenarioUtil
 {

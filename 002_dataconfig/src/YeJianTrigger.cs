@@ -1,7 +1,5 @@
 using UnityEngine;
 using LuaInterface;
-using Anima2D;
-using UnityEngine.Serialization;
 
 public class YeJianTrigger : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using Framework;
 using cs;
-using curvepath;
 using dataconfig;
 using LuaInterface;
 using Network;

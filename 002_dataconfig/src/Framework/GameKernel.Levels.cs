@@ -3,9 +3,13 @@ namespace Framework
     /// <summary>The kernel's getters for the level part's systems.</summary>
     public partial class GameKernel
     {
-        /// <summary>The single-player level system (registered as ILevelSys too).</summary>
+        /// <summary>
+        /// The single-player level system (registered as ILevelSys too). The online one is created
+        /// with it: entering a level switches the online one off through the registry.
+        /// </summary>
         public static NS_Level.LevelSys GetLevelSys()
         {
+            GetLevelSysMulti();
             return GetOrCreate(() => new NS_Level.LevelSys());
         }
 

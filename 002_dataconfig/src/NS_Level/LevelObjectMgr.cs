@@ -9,7 +9,6 @@ using dataconfig;
 using Framework;
 using NS_Actor;
 using NS_AI;
-using NS_MainLogic;
 
 namespace NS_Level
 {

@@ -14,7 +14,6 @@ using NS_Monster;
 using NS_Player;
 using LuaInterface;
 using cs;
-using UtilityTool;
 
 namespace NS_Level
 {

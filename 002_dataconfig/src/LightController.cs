@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Reaktion;
 using UnityEngine;
 using UnityEngine.Rendering;
 

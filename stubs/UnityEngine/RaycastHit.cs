@@ -6,5 +6,6 @@ namespace UnityEngine
         public Vector3 point;
         public Vector3 normal;
         public float distance;
+        public Collider collider { get; set; }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-using ConfigScript;
 
 namespace Camera_Art
 {

@@ -1,0 +1,44 @@
+// Stand-in for UnityEngine.Animator (Unity engine): plays animation states. It keeps the
+// controller, the parameters and the last state asked for; no clip is sampled, so the root
+// motion delta stays zero.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        readonly Dictionary<int, object> m_Params = new Dictionary<int, object>();
+
+        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+        public Vector3 deltaPosition { get { return Vector3.zero; } }
+
+        /// <summary>The state last asked for by CrossFade/Play, per layer.</summary>
+        public Dictionary<int, string> CurrentStates { get; } = new Dictionary<int, string>();
+
+        public static int StringToHash(string name) { return Shader.PropertyToID("Animator:" + name); }
+
+        public void SetBool(string name, bool value) { m_Params[StringToHash(name)] = value; }
+        public void SetBool(int id, bool value) { m_Params[id] = value; }
+        public bool GetBool(string name) { return GetBool(StringToHash(name)); }
+        public bool GetBool(int id) { object v; return m_Params.TryGetValue(id, out v) && v is bool b && b; }
+        public void SetFloat(string name, float value) { m_Params[StringToHash(name)] = value; }
+        public void SetInteger(string name, int value) { m_Params[StringToHash(name)] = value; }
+        public void SetInteger(int id, int value) { m_Params[id] = value; }
+
+        public void CrossFade(string stateName, float transitionDuration) { CrossFade(stateName, transitionDuration, -1, 0f); }
+        public void CrossFade(string stateName, float transitionDuration, int layer) { CrossFade(stateName, transitionDuration, layer, 0f); }
+        public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
+        {
+            CurrentStates[layer < 0 ? 0 : layer] = stateName;
+        }
+
+        public void Play(string stateName) { CurrentStates[0] = stateName; }
+        public void Play(string stateName, int layer, float normalizedTime) { CurrentStates[layer < 0 ? 0 : layer] = stateName; }
+
+        public void Rebind()
+        {
+            m_Params.Clear();
+            CurrentStates.Clear();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.Input (Unity engine): no input devices; no key is pressed and the
+// device lies still. Mouse, axes and touches report what the host set on StandIn.InputDevice.
+using UnityEngine.StandIn;
+
+namespace UnityEngine
+{
+    public class Input
+    {
+        public static Vector3 acceleration { get { return Vector3.zero; } }
+
+        public static bool GetKeyDown(KeyCode key) { return false; }
+
+        public static Vector3 mousePosition { get { return InputDevice.mousePosition; } }
+        public static bool GetMouseButton(int button) { return InputDevice.Held(button); }
+        public static bool GetMouseButtonDown(int button) { return InputDevice.Held(button) && InputDevice.Changed(button); }
+        public static bool GetMouseButtonUp(int button) { return !InputDevice.Held(button) && InputDevice.Changed(button); }
+        public static float GetAxis(string axisName) { return InputDevice.Axis(axisName); }
+        public static int touchCount { get { return InputDevice.Touches.Count; } }
+        public static Touch GetTouch(int index) { return InputDevice.Touches[index]; }
+        public static Touch[] touches { get { return InputDevice.Touches.ToArray(); } }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.KeyCode (Unity engine): keyboard keys, with Unity's values.
+namespace UnityEngine
+{
+    public enum KeyCode
+    {
+        None = 0,
+        Return = 13,
+        BackQuote = 96,
+        UpArrow = 273,
+        DownArrow = 274,
+    }
+}

@@ -1,0 +1,51 @@
+// Stand-in for UnityEngine.Material (Unity engine): a shader with its property values; keeps the
+// values the code sets (by property id) and reads them back.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+        readonly Dictionary<int, object> m_Values = new Dictionary<int, object>();
+        readonly Dictionary<int, Vector2> m_Offsets = new Dictionary<int, Vector2>();
+        readonly Dictionary<int, Vector2> m_Scales = new Dictionary<int, Vector2>();
+
+        public Material(Shader shader) { this.shader = shader; name = shader != null ? shader.name : ""; }
+
+        public Material(Material source)
+        {
+            shader = source.shader;
+            name = source.name;
+            foreach (KeyValuePair<int, object> kv in source.m_Values) m_Values[kv.Key] = kv.Value;
+            foreach (KeyValuePair<int, Vector2> kv in source.m_Offsets) m_Offsets[kv.Key] = kv.Value;
+            foreach (KeyValuePair<int, Vector2> kv in source.m_Scales) m_Scales[kv.Key] = kv.Value;
+        }
+
+        public Shader shader { get; set; }
+        /// <summary>-1 means the shader's own queue.</summary>
+        public int renderQueue { get; set; } = -1;
+
+        public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
+        public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
+
+        // With no shader source to read, a property exists once it has been set.
+        public bool HasProperty(string name) { return m_Values.ContainsKey(Shader.PropertyToID(name)); }
+        public bool HasProperty(int nameID) { return m_Values.ContainsKey(nameID); }
+
+        public void SetFloat(string name, float value) { m_Values[Shader.PropertyToID(name)] = value; }
+        public void SetFloat(int nameID, float value) { m_Values[nameID] = value; }
+        public float GetFloat(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is float f ? f : 0f; }
+        public void SetInt(string name, int value) { SetFloat(name, value); }
+        public void SetColor(string name, Color value) { m_Values[Shader.PropertyToID(name)] = value; }
+        public void SetColor(int nameID, Color value) { m_Values[nameID] = value; }
+        public Color GetColor(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is Color c ? c : default(Color); }
+        public void SetVector(string name, Vector4 value) { m_Values[Shader.PropertyToID(name)] = value; }
+        public void SetTexture(string name, Texture value) { m_Values[Shader.PropertyToID(name)] = value; }
+        public void SetTexture(int nameID, Texture value) { m_Values[nameID] = value; }
+        public Texture GetTexture(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) ? v as Texture : null; }
+        public void SetTextureOffset(string name, Vector2 value) { m_Offsets[Shader.PropertyToID(name)] = value; }
+        public Vector2 GetTextureOffset(string name) { Vector2 v; return m_Offsets.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.zero; }
+        public void SetTextureScale(string name, Vector2 value) { m_Scales[Shader.PropertyToID(name)] = value; }
+        public Vector2 GetTextureScale(string name) { Vector2 v; return m_Scales.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.one; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.Mesh (Unity engine): a geometry asset; nothing is rendered here.
+namespace UnityEngine
+{
+    public class Mesh : Object
+    {
+        public BoneWeight[] boneWeights { get; set; } = new BoneWeight[0];
+        public Matrix4x4[] bindposes { get; set; } = new Matrix4x4[0];
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.Physics (Unity engine): queries against the physics scene. No physics
+// scene is built here, so a ray hits nothing.
+namespace UnityEngine
+{
+    public static class Physics
+    {
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default(RaycastHit);
+            return false;
+        }
+    }
+}

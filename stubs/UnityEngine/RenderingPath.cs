@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.RenderingPath (Unity engine).
+namespace UnityEngine
+{
+    public enum RenderingPath { UsePlayerSettings = -1, VertexLit = 0, Forward = 1, DeferredLighting = 2, DeferredShading = 3 }
+}

@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.ShadowResolution (Unity engine).
+namespace UnityEngine
+{
+    public enum ShadowResolution { Low, Medium, High, VeryHigh }
+}

@@ -1,0 +1,132 @@
+// Tests of the presentation part: the art camera following its target and answering orbit/zoom
+// input, the audio fades on a sound's source.
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class PresentationTests
+{
+    class Rig
+    {
+        public Camera Camera;
+        public GameObject Root, Owner, Target;
+        public Camera_Art.CameraInputHelp Input;
+        public Camera_Art.FingerBaseCamera Cam;
+    }
+
+    // The camera object sits under a root that the camera code moves; the input helper reads the
+    // devices each frame; the camera is driven from a LateUpdate like the game's camera host.
+    static Rig MakeRig(Vector3 targetPos)
+    {
+        InputDevice.Reset();
+        var r = new Rig();
+        r.Root = new GameObject("CameraRoot");
+        r.Owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        r.Owner.transform.parent = r.Root.transform;
+        r.Camera = r.Owner.AddComponent<Camera>();
+        r.Input = new GameObject("Input").AddComponent<Camera_Art.CameraInputHelp>();
+        r.Target = new GameObject("Hero");
+        r.Target.transform.position = targetPos;
+        r.Cam = new Camera_Art.FingerBaseCamera(r.Camera) { m_cameraRoot = r.Root, cameraInput = r.Input, smoothTime = 0f, isCanOffsetTarget = true };
+        r.Cam.SetFollowObject(r.Target);
+        r.Cam.Initialize(r.Owner);
+        r.Cam.SetCameraStartInfo(10f, 30f, 90f);
+        return r;
+    }
+
+    static Vector3 Expected(Rig r)
+    {
+        // The code's spherical offset around the look-at point (target plus targetOffset).
+        Vector3 lookAt = r.Target.transform.position + r.Cam.targetOffset;
+        float p = r.Cam.pitchAngle * Mathf.Deg2Rad, y = r.Cam.yawAngle * Mathf.Deg2Rad, d = Mathf.Min(r.Cam.maxDistance, r.Cam.distance);
+        return lookAt + new Vector3(d * Mathf.Cos(p) * Mathf.Cos(y), d * Mathf.Sin(p), d * Mathf.Cos(p) * Mathf.Sin(y));
+    }
+
+    static void Near(Vector3 a, Vector3 b, float eps = 1e-3f) { Assert.True((a - b).magnitude < eps, a + " != " + b); }
+
+    [Fact]
+    public void ArtCameraFollowsItsTargetAtTheDistanceAndAnglesItComputes()
+    {
+        Rig r = MakeRig(new Vector3(10f, 0f, 5f));
+        EngineLoop.Frame();
+        r.Cam.LateUpdate();
+        Vector3 lookAt = new Vector3(10f, 0.95f, 5f);
+        Near(Expected(r), r.Root.transform.position);
+        Assert.Equal(10f, (r.Root.transform.position - lookAt).magnitude, 3);
+        Near((lookAt - r.Root.transform.position).normalized, r.Root.transform.forward);
+
+        // The target walks; the camera keeps the same offset from it.
+        Vector3 before = r.Root.transform.position;
+        r.Target.transform.position += new Vector3(3f, 0f, -2f);
+        EngineLoop.Frame();
+        r.Cam.LateUpdate();
+        Near(before + new Vector3(3f, 0f, -2f), r.Root.transform.position);
+    }
+
+    [Fact]
+    public void WheelZoomAndMouseDragChangeTheViewAsTheCameraCodeSays()
+    {
+        Rig r = MakeRig(Vector3.zero);
+        EngineLoop.Frame();
+        r.Cam.LateUpdate();
+
+        // Wheel forward (positive delta) moves one zoom step out, wheel back one step in.
+        InputDevice.SetAxis("Mouse ScrollWheel", 0.1f);
+        EngineLoop.Frame();
+        Assert.Equal(10f + r.Cam.zoomSpeed, r.Cam.distance, 3);
+        InputDevice.SetAxis("Mouse ScrollWheel", -0.1f);
+        EngineLoop.Frame();
+        EngineLoop.Frame();
+        Assert.Equal(10f - r.Cam.zoomSpeed, r.Cam.distance, 3);
+        InputDevice.SetAxis("Mouse ScrollWheel", 0f);
+        EngineLoop.Frame();
+        r.Cam.LateUpdate();
+        Assert.Equal(10f - r.Cam.zoomSpeed, (r.Root.transform.position - r.Target.transform.position - r.Cam.targetOffset).magnitude, 3);
+
+        // A drag of 100 pixels to the left turns the yaw target by 100 * 540 / screen width;
+        // the camera eases round to it.
+        new GameObject("EventSystem").AddComponent<EventSystem>();
+        InputDevice.mousePosition = new Vector3(1200f, 600f, 0f);
+        InputDevice.SetMouseButton(0, true);
+        InputDevice.SetAxis("Mouse X", -1f);
+        EngineLoop.Frame();
+        InputDevice.mousePosition = new Vector3(1100f, 600f, 0f);
+        EngineLoop.Frame();
+        InputDevice.SetAxis("Mouse X", 0f);
+        InputDevice.SetMouseButton(0, false);
+        float yawTarget = 90f + 100f * 540f / Screen.width;
+        for (int i = 0; i < 200; i++) { EngineLoop.Frame(); r.Cam.LateUpdate(); }
+        Assert.Equal(yawTarget, r.Cam.yawAngle, 1);
+        Near(Expected(r), r.Root.transform.position);
+    }
+
+    [Fact]
+    public void AudioFadePlaysASoundRisingToItsVolumeThenFadesItOutAndHandsItBackToStop()
+    {
+        EngineLoop.Frame();
+        var source = new GameObject("Music").AddComponent<AudioSource>();
+        source.clip = new AudioClip { length = 60f };
+        int recovered = 0;
+        var fade = new AudioFade(id => { recovered = id; source.Stop(); });
+
+        fade.PlayFadeIn(7, source, true, 0.8f);
+        Assert.True(source.isPlaying);
+        Assert.True(source.loop);
+        float start = Time.time;
+        EngineLoop.RunUntil(() => Time.time - start >= 2.5f, 200);
+        fade.UpdateFade(Time.time);
+        Assert.InRange(source.volume, 0.3f, 0.6f);
+        EngineLoop.RunUntil(() => Time.time - start >= 5.1f, 200);
+        fade.UpdateFade(Time.time);
+        Assert.Equal(0.8f, source.volume, 3);
+
+        fade.PlayFadeOut(7, source);
+        float outStart = Time.time;
+        while (recovered == 0 && Time.time - outStart < 3f) { EngineLoop.Frame(); fade.UpdateFade(Time.time); }
+        Assert.Equal(7, recovered);
+        Assert.True(Time.time - outStart >= 1.5f);
+        Assert.False(source.isPlaying);
+        Assert.True(source.volume < 0.1f);
+    }
+}

@@ -129,4 +129,24 @@ public class PresentationTests
         Assert.False(source.isPlaying);
         Assert.True(source.volume < 0.1f);
     }
+
+    [Fact]
+    public void EffectLivesItsTimeThenTurnsOffAndARestartedOneLivesItAgain()
+    {
+        var effect = new GameObject("fx_hit");
+        var life = effect.AddComponent<ActiveTimeController>();
+        life.Initialize(1f);
+        float start = Time.time;
+        Assert.True(EngineLoop.RunUntil(() => !effect.activeSelf, 100));
+        Assert.InRange(Time.time - start, 1f - 1e-3f, 1f + 2 * EngineLoop.FrameTime);
+
+        // Taken again from a pool: Initialize restarts the clock before it is shown.
+        life.Initialize(0.5f);
+        effect.SetActive(true);
+        start = Time.time;
+        EngineLoop.Frame();
+        Assert.True(effect.activeSelf);
+        Assert.True(EngineLoop.RunUntil(() => !effect.activeSelf, 100));
+        Assert.InRange(Time.time - start, 0.5f - 1e-3f, 0.5f + 2 * EngineLoop.FrameTime);
+    }
 }

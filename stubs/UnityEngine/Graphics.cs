@@ -5,6 +5,7 @@ namespace UnityEngine
     public static class Graphics
     {
         public static void Blit(Texture source, RenderTexture dest) { }
+        public static void Blit(Texture source, RenderTexture dest, Material mat) { }
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
 
         public static void SetRenderTarget(RenderTexture rt)

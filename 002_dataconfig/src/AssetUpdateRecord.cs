@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DownloadClient;
 using Best;
-using LuaProfiler;
 using LuaInterface;
 
  

@@ -2,7 +2,6 @@
  using UnityEngine;
 using BsDiff;
 
-using DownloadClient;
 using Best;
 
 

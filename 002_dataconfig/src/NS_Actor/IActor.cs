@@ -1,11 +1,6 @@
-using AmoralTech;
 using cs;
 using LuaInterface;
 using NS_Battle;
-using NS_Equip;
-using NS_Equip.Equip2Perf;
-using NS_Hero;
-using NS_Hero.HeroTrans;
 using NS_Player;
 using NS_SkillSys;
 using System.Collections.Generic;
@@ -1190,7 +1185,7 @@ namespace NS_Actor
             }
         }
 
-        public void SetDir(Vector3 dir, bool bExcuteImmidiate)
+        public void SetDir(Vector3 dir, bool bExcuteImmidiate = false)
         {
             // Direction is flattened to the ground plane unless vertical movement is enabled. A
             // zero vector leaves the facing unchanged.

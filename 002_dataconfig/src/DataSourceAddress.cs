@@ -20,4 +20,14 @@ public class DataSourceAddress
         address.path = truncate ? "" : (Path.GetDirectoryName(name) ?? "");
         return address;
     }
+
+    /// <summary>Closes the data stream, if one is open, and lets go of it.</summary>
+    public void Release()
+    {
+        if (stream != null)
+        {
+            stream.Dispose();
+            stream = null;
+        }
+    }
 }

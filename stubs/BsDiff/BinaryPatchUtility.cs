@@ -41,7 +41,9 @@ namespace BsDiff
                     throw new InvalidOperationException("Corrupt patch.");
             }
 
+            // The old file is read at absolute positions, as bsdiff does, wherever the stream stands.
             MemoryStream oldCopy = new MemoryStream();
+            input.Position = 0;
             input.CopyTo(oldCopy);
             s_OldData = oldCopy.ToArray();
             byte[] oldData = s_OldData;

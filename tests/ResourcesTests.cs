@@ -1,0 +1,152 @@
+using System.IO;
+using System.Text;
+using Best;
+using ICSharpCode.SharpZipLib.Zip;
+using Tests.Resources;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class ResourcesTests
+{
+    static string Md5(byte[] data)
+    {
+        var sb = new StringBuilder();
+        foreach (byte b in System.Security.Cryptography.MD5.HashData(data)) sb.Append(b.ToString("x2"));
+        return sb.ToString();
+    }
+
+    static string NewDir(string name)
+    {
+        string dir = Path.Combine(Application.temporaryCachePath, name + "-" + System.Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        return dir;
+    }
+
+    [Fact]
+    public void EncryptBundleStream_ReadsBackTheBundleBytes()
+    {
+        string path = Path.Combine(NewDir("bundle"), "ui.ab");
+        byte[] content = Encoding.UTF8.GetBytes("UnityFS bundle bytes");
+        File.WriteAllBytes(path, content);
+        using (var s = new EncryptBundleStream(path, FileMode.Open))
+        {
+            Assert.True(s.CanRead && s.CanSeek);
+            byte[] buf = new byte[content.Length];
+            Assert.Equal(content.Length, s.Read(buf, 0, buf.Length));
+            Assert.Equal(content, buf);
+        }
+    }
+
+    // The patch step the in-game download runs after fetching diffs: bsdiff_config.txt lists
+    // "diff|old md5|new md5"; the old bundle is patched and replaced, the diff removed, and the
+    // bundle written to the update record.
+    [Fact]
+    public void BsPatchManager_AppliesTheListedPatchAndRecordsTheBundle()
+    {
+        string root = BundleConfig.Instance.BundlesPathForPersist;
+        Directory.CreateDirectory(root);
+        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
+        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
+        byte[] oldData = Encoding.UTF8.GetBytes("hero bundle, version one");
+        byte[] newData = Encoding.UTF8.GetBytes("hero bundle, version two, with more");
+        File.WriteAllBytes(Path.Combine(root, "hero"), oldData);
+        File.WriteAllBytes(Path.Combine(root, "hero.diff"), BsDiffPatch.Make(oldData, newData));
+        File.WriteAllText(Path.Combine(root, BundleConfig.Instance.BsDiffConfigFileName), "hero.diff|" + Md5(oldData) + "|" + Md5(newData) + "\n");
+
+        BsPatchManager.CheckBsdiffFiles();
+
+        Assert.Equal(newData, File.ReadAllBytes(Path.Combine(root, "hero")));
+        Assert.False(File.Exists(Path.Combine(root, "hero.diff")));
+        Assert.False(File.Exists(Path.Combine(root, BundleConfig.Instance.BsDiffConfigFileName)));
+        Assert.Equal(FileFixType.Normal, AssetUpdateRecord.Instance.CheckFileIsUpdate("hero"));
+    }
+
+    // A patch whose old bundle is not the one the config names is not applied.
+    [Fact]
+    public void BsPatchManager_LeavesABundleWhoseOldMd5DoesNotMatch()
+    {
+        string root = BundleConfig.Instance.BundlesPathForPersist;
+        Directory.CreateDirectory(root);
+        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
+        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
+        byte[] oldData = Encoding.UTF8.GetBytes("map bundle, local copy");
+        byte[] newData = Encoding.UTF8.GetBytes("map bundle, new");
+        File.WriteAllBytes(Path.Combine(root, "map"), oldData);
+        File.WriteAllBytes(Path.Combine(root, "map.diff"), BsDiffPatch.Make(oldData, newData));
+        File.WriteAllText(Path.Combine(root, BundleConfig.Instance.BsDiffConfigFileName), "map.diff|" + Md5(Encoding.UTF8.GetBytes("other")) + "|" + Md5(newData) + "\n");
+
+        BsPatchManager.CheckBsdiffFiles();
+
+        Assert.Equal(oldData, File.ReadAllBytes(Path.Combine(root, "map")));
+    }
+
+    // The unzip component takes a task, writes one archive entry per frame and frees the task.
+    [Fact]
+    public void UnZipComponent_ExtractsTheArchiveOverFrames()
+    {
+        string dir = NewDir("unzip");
+        string zipPath = Path.Combine(dir, "pkg.zip");
+        using (var zip = new ZipOutputStream(File.Create(zipPath)))
+        {
+            foreach (var (name, text) in new[] { ("a.txt", "first"), ("sub/b.txt", "second") })
+            {
+                zip.PutNextEntry(new ZipEntry(name));
+                byte[] data = Encoding.UTF8.GetBytes(text);
+                zip.Write(data, 0, data.Length);
+            }
+        }
+        string target = Path.Combine(dir, "out");
+        var go = new GameObject("UnZip");
+        var unzip = go.AddComponent<UnZipComponent>();
+        unzip.CreateUnZipAgent(1);
+        unzip.AddUnZipTask(zipPath, target);
+
+        Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(target, "sub/b.txt")), 20));
+        EngineLoop.Frame();
+        Assert.Equal("first", File.ReadAllText(Path.Combine(target, "a.txt")));
+        Assert.Equal("second", File.ReadAllText(Path.Combine(target, "sub/b.txt")));
+        Object.Destroy(go);
+    }
+
+    // The version record an update wrote in the persistent folder wins over the shipped one.
+    [Fact]
+    public void VersionRecord_PrefersTheUpdatedOneOverThePackage()
+    {
+        string shipped = Path.Combine(Application.streamingAssetsPath, "AssetBundles", BundleConfig.Instance.BundlePlatformStr);
+        Directory.CreateDirectory(shipped);
+        File.WriteAllText(Path.Combine(shipped, "version.txt"), "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.3\",\"ChannelNum\":\"21\"}");
+        string persist = Path.Combine(BundleConfig.Instance.BundlesPathForPersist, "version.txt");
+        Directory.CreateDirectory(BundleConfig.Instance.BundlesPathForPersist);
+        File.WriteAllText(persist, "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.7\",\"ChannelNum\":\"21\"}");
+        try
+        {
+            Assert.Equal("1.0.7", BundleConfig.GetCurrentVerNo(false).VersionNum);
+            Assert.Equal("1.0.3", BundleConfig.GetCurrentVerNo(true).VersionNum);
+            VersionInfoData.CurrentVersionInfo = null;
+            Assert.Equal("1.0.7", VersionInfoData.CurrentVersionInfo.VersionNum);
+        }
+        finally
+        {
+            File.Delete(persist);
+            VersionInfoData.CurrentVersionInfo = null;
+        }
+    }
+
+    // Async loads finish on a later frame, important ones first, with a handle that Unload clears;
+    // missing art comes back as a blank placeholder.
+    [Fact]
+    public void ResourceManager_AsyncLoadsGivePlaceholdersInOrder()
+    {
+        var mgr = Framework.GameKernel.ResourceMgr;
+        var order = new System.Collections.Generic.List<string>();
+        uint plain = mgr.LoadAsync<GameObject>("Prefabs/plain", (uid, go) => order.Add(go.name));
+        uint important = mgr.LoadAsyncImportant<GameObject>("Prefabs/important", (uid, go) => order.Add(go.name));
+        Assert.False(mgr.AllResReady);
+        Assert.True(EngineLoop.RunUntil(() => mgr.AllResReady, 5));
+        Assert.Equal(new[] { "important", "plain" }, order);
+        Assert.NotEqual(0u, plain);
+        mgr.Unload(ref plain);
+        Assert.Equal(0u, plain);
+    }
+}

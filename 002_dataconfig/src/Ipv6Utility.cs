@@ -38,4 +38,21 @@ public static class Ipv6Utility
         IPAddress addr;
         return IPAddress.TryParse(ip, out addr) && addr.AddressFamily == AddressFamily.InterNetworkV6;
     }
+
+    /// <summary>
+    /// The URL to request: when its host resolves only to an IPv6 address (an IPv6-only network),
+    /// the host is replaced by that address in brackets; otherwise the URL stays as it is.
+    /// </summary>
+    public static string FinalUrl(string url)
+    {
+        System.Uri uri;
+        if (string.IsNullOrEmpty(url) || !System.Uri.TryCreate(url, System.UriKind.Absolute, out uri))
+            return url;
+        string ip = GetIpV6(uri.Host);
+        if (!IsIpv6Address(ip) || IsIpv6Address(uri.Host.Trim('[', ']')))
+            return url;
+        System.UriBuilder builder = new System.UriBuilder(uri);
+        builder.Host = "[" + ip + "]";
+        return builder.Uri.ToString();
+    }
 }

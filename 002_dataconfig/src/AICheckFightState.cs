@@ -1,11 +1,7 @@
 using UnityEngine;
-using Helper;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
-using Assets.ObdeZo.Gen;
 using dataconfig;
-using dataconfig.dataentry;
-using CSProto;
 using NS_AI;
 
 /// <summary>

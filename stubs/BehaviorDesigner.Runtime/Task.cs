@@ -13,12 +13,14 @@ namespace BehaviorDesigner.Runtime.Tasks
 
         private Behavior owner;
         private int id = -1;
-        private string friendlyName = string.Empty;
+        protected string friendlyName = string.Empty;
 
         /// <summary>True while the task has started and not yet ended (kept by the manager).</summary>
         internal bool m_Started;
         /// <summary>The tick in which the task last ran, so NoDuplicates runs it once per tick.</summary>
         internal int m_LastTick = -1;
+        /// <summary>The last result of the task, which conditional aborts compare against.</summary>
+        internal TaskStatus m_LastStatus = TaskStatus.Inactive;
 
         public Behavior Owner { get { return owner; } set { owner = value; } }
         public int ID { get { return id; } set { id = value; } }
@@ -42,6 +44,22 @@ namespace BehaviorDesigner.Runtime.Tasks
         public virtual void OnDrawGizmosSelected() { }
         /// <summary>This build's message hook: BehaviorManager.OnSendMessage hands data to matching tasks.</summary>
         public virtual void OnSendMessage(object data) { }
+        /// <summary>This build's opt-in for OnSendMessage: only tasks answering true get messages.</summary>
+        public virtual bool IsAddListener() { return false; }
+
+        public virtual void OnCollisionEnter(Collision collision) { }
+        public virtual void OnCollisionExit(Collision collision) { }
+        public virtual void OnCollisionStay(Collision collision) { }
+        public virtual void OnTriggerEnter(Collider other) { }
+        public virtual void OnTriggerExit(Collider other) { }
+        public virtual void OnTriggerStay(Collider other) { }
+        public virtual void OnCollisionEnter2D(Collision2D collision) { }
+        public virtual void OnCollisionExit2D(Collision2D collision) { }
+        public virtual void OnCollisionStay2D(Collision2D collision) { }
+        public virtual void OnTriggerEnter2D(Collider2D other) { }
+        public virtual void OnTriggerExit2D(Collider2D other) { }
+        public virtual void OnTriggerStay2D(Collider2D other) { }
+        public virtual void OnControllerColliderHit(ControllerColliderHit hit) { }
 
         protected T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
         protected Component GetComponent(Type type) { return gameObject.GetComponent(type); }

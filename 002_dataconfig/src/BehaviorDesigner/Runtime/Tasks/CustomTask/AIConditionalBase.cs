@@ -9,7 +9,6 @@ using cs;
 using NS_DataCenter;
 using NS_AI;
 using UnityEngine.AI;
-using Debugger;
 
 namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 {
@@ -23,6 +22,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         protected MonsterProperty m_monsterProperty = MonsterProperty.DummyObj;
         protected IActor m_self;
         protected BlackBoard m_blackBoard;
+        protected const uint BBKEY_FIGHTING = (uint)EnumBlackBoard.eMax + 70;
 
         public override void OnAwake()
         {

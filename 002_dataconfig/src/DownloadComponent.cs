@@ -79,7 +79,15 @@ public class DownloadComponent : MonoBehaviour
     {
         foreach (ThreadDownloadAgent agent in m_Agents)
         {
-            agent.Dispose();
+            try
+            {
+                agent.Dispose();
+            }
+            catch (System.PlatformNotSupportedException)
+            {
+                // The agent stops its file-writing thread with Thread.Abort, which this runtime
+                // refuses; the thread is a background one and idles once its task is over.
+            }
         }
         m_Agents.Clear();
         m_SerialIds.Clear();

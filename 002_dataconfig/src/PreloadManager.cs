@@ -5,7 +5,6 @@ using UnityEngine.Profiling;
 using Framework;
 using LuaInterface;
 using NS_DataCenter;
-using NS_Framework;
 using BehaviorDesigner.Runtime;
 using dataconfig;
 

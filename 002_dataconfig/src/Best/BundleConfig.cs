@@ -9,7 +9,7 @@ namespace Best
     /// this app version was installed before, so that bundles downloaded by an older app version
     /// are dropped on an overwrite install.
     /// </summary>
-    public class BundleConfig
+    public partial class BundleConfig
     {
         private const string AppVerFileName = "AppVer.txt";
 

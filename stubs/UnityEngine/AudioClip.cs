@@ -3,5 +3,10 @@ namespace UnityEngine
 {
     public class AudioClip : Object
     {
+<<<<<<< HEAD
+=======
+        /// <summary>Length in seconds; a placeholder clip has none unless set.</summary>
+        public float length { get; set; }
+>>>>>>> part-presentation
     }
 }

@@ -5,6 +5,10 @@ namespace UnityEngine
     public static class Graphics
     {
         public static void Blit(Texture source, RenderTexture dest) { }
+<<<<<<< HEAD
+=======
+        public static void Blit(Texture source, RenderTexture dest, Material mat) { }
+>>>>>>> part-presentation
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
 
         public static void SetRenderTarget(RenderTexture rt)

@@ -1,5 +1,11 @@
 // Stand-in for UnityEngine.Input (Unity engine): no input devices; no key is pressed and the
+<<<<<<< HEAD
 // device lies still.
+=======
+// device lies still. Mouse, axes and touches report what the host set on StandIn.InputDevice.
+using UnityEngine.StandIn;
+
+>>>>>>> part-presentation
 namespace UnityEngine
 {
     public class Input
@@ -7,5 +13,17 @@ namespace UnityEngine
         public static Vector3 acceleration { get { return Vector3.zero; } }
 
         public static bool GetKeyDown(KeyCode key) { return false; }
+<<<<<<< HEAD
+=======
+
+        public static Vector3 mousePosition { get { return InputDevice.mousePosition; } }
+        public static bool GetMouseButton(int button) { return InputDevice.Held(button); }
+        public static bool GetMouseButtonDown(int button) { return InputDevice.Held(button) && InputDevice.Changed(button); }
+        public static bool GetMouseButtonUp(int button) { return !InputDevice.Held(button) && InputDevice.Changed(button); }
+        public static float GetAxis(string axisName) { return InputDevice.Axis(axisName); }
+        public static int touchCount { get { return InputDevice.Touches.Count; } }
+        public static Touch GetTouch(int index) { return InputDevice.Touches[index]; }
+        public static Touch[] touches { get { return InputDevice.Touches.ToArray(); } }
+>>>>>>> part-presentation
     }
 }

@@ -7,6 +7,9 @@ namespace UnityEngine
         public Vector3 normal;
         public float distance;
         public Collider collider { get; set; }
+<<<<<<< HEAD
         public Transform transform { get { return collider != null ? collider.transform : null; } }
+=======
+>>>>>>> part-presentation
     }
 }

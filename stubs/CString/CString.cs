@@ -53,6 +53,21 @@ public class CString
     public CString Append(string value) { m_Buffer.Append(value); return this; }
     public CString Append(CString value) { if (value != null) m_Buffer.Append(value.m_Buffer); return this; }
     public CString Append(char value) { m_Buffer.Append(value); return this; }
+    public CString Append(string value, int startIndex, int count) { m_Buffer.Append(value, startIndex, count); return this; }
+    /// <summary>Drops the characters from startIndex to the end.</summary>
+    public CString Remove(int startIndex) { m_Buffer.Remove(startIndex, m_Buffer.Length - startIndex); return this; }
+
+    /// <summary>Same characters as the string.</summary>
+    public static bool operator ==(CString a, string b)
+    {
+        if ((object)a == null || b == null) return (object)a == null && b == null;
+        if (a.m_Buffer.Length != b.Length) return false;
+        for (int i = 0; i < b.Length; i++) if (a.m_Buffer[i] != b[i]) return false;
+        return true;
+    }
+    public static bool operator !=(CString a, string b) { return !(a == b); }
+    public override bool Equals(object obj) { return ReferenceEquals(this, obj); }
+    public override int GetHashCode() { return base.GetHashCode(); }
     public CString Append(bool value) { m_Buffer.Append(value); return this; }
     public CString Append(int value) { m_Buffer.Append(value); return this; }
     public CString Append(uint value) { m_Buffer.Append(value); return this; }

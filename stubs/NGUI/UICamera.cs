@@ -120,6 +120,14 @@ public class UICamera : MonoBehaviour
         return t;
     }
 
+    /// <summary>Raycasts at the touch's position; its current object becomes what was hit.</summary>
+    public static bool Raycast(MouseOrTouch touch)
+    {
+        bool hit = Raycast(new Vector3(touch.pos.x, touch.pos.y, 0f));
+        touch.current = hit ? hoveredObject : null;
+        return hit;
+    }
+
     /// <summary>The object is held by a touch or mouse button.</summary>
     public static bool IsPressed(GameObject go)
     {

@@ -7,6 +7,8 @@ public class UIDragDropItem : MonoBehaviour
 {
     public enum Restriction { None, Horizontal, Vertical, PressAndHold }
 
+    public static System.Collections.Generic.List<UIDragDropItem> draggedItems = new System.Collections.Generic.List<UIDragDropItem>();
+
     public Restriction restriction = Restriction.None;
     public bool cloneOnDrag;
     public float pressAndHoldDelay = 1f;
@@ -99,6 +101,7 @@ public class UIDragDropItem : MonoBehaviour
             return;
         }
         mDragging = true;
+        if (!draggedItems.Contains(this)) draggedItems.Add(this);
         OnDragDropStart();
     }
 
@@ -180,7 +183,7 @@ public class UIDragDropItem : MonoBehaviour
         OnDragDropEnd();
     }
 
-    protected virtual void OnDragDropEnd() { }
+    protected virtual void OnDragDropEnd() { draggedItems.Remove(this); }
 
     protected void EnableDragScrollView()
     {

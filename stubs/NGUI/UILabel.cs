@@ -65,4 +65,7 @@ public class UILabel : UIWidget
     }
 
     public void ProcessText() { }
+
+    /// <summary>Hands the settings to NGUIText only when asked to (the caller keeps a flag).</summary>
+    public void SimpleUpdateNGUIText(bool update) { if (update) UpdateNGUIText(); }
 }

@@ -10,6 +10,7 @@ public class UIToggle : UIWidgetContainer
     public static UIToggle current;
 
     public int group;
+    public bool startsActive;
     public bool optionCanBeNone;
     public Validate validator;
     public List<EventDelegate> onChange = new List<EventDelegate>();

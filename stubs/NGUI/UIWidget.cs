@@ -99,13 +99,31 @@ public class UIWidget : UIRect
     {
         get
         {
-            if (!cachedGameObject.activeInHierarchy || finalAlpha <= 0.001f) return false;
+            if (mHidden || !cachedGameObject.activeInHierarchy || finalAlpha <= 0.001f) return false;
             UIPanel p = panel;
             return p == null || p.IsVisible(this);
         }
     }
 
     public override void MarkAsChanged() { }
+
+    bool mHidden;
+
+    /// <summary>Hidden widgets keep their state but are not drawn (not visible) until shown.</summary>
+    public bool isHidden { get { return mHidden; } }
+    public void Hide() { mHidden = true; }
+    public void Show() { mHidden = false; }
+
+    /// <summary>Places the widget on the rectangle x, y (bottom-left, in its parent's space), w x h.</summary>
+    public void SetRect(float x, float y, float w, float h)
+    {
+        Vector2 po = pivotOffset;
+        float fx = Mathf.Floor(x + 0.5f + po.x * w);
+        float fy = Mathf.Floor(y + 0.5f + po.y * h);
+        cachedTransform.localPosition = new Vector3(fx, fy, cachedTransform.localPosition.z);
+        width = Mathf.RoundToInt(w);
+        height = Mathf.RoundToInt(h);
+    }
 
     public virtual void MakePixelPerfect() { }
 

@@ -9,5 +9,7 @@ namespace UnityEngine
         public int advance;
         public int glyphWidth;
         public int glyphHeight;
+        /// <summary>The advance (older name).</summary>
+        public float width { get { return advance; } set { advance = (int)value; } }
     }
 }

@@ -1,0 +1,6 @@
+/// <summary>
+/// A filter of words that must not be shown (dirty words); TrieFilter is the one the game uses.
+/// </summary>
+public interface IWordFilter
+{
+}

@@ -1,0 +1,202 @@
+// Tests of the ui part: the game's own widgets (loop scroll view, slider effect, drag-drop
+// exchange, console, word filter) on the NGUI stand-in, driven by the engine's frame loop.
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class UiTests
+{
+    static T Add<T>(GameObject go) where T : Component { return go.AddComponent<T>(); }
+
+    static GameObject Child(GameObject parent, string name)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.parent = parent.transform;
+        go.transform.localPosition = Vector3.zero;
+        return go;
+    }
+
+    [Fact]
+    public void LoopScrollViewFillsThePanelThenRecyclesRowsAsItScrolls()
+    {
+        // A 200x300 clipped panel (y -150..150) showing rows 100 high, first row at y 100.
+        GameObject view = new GameObject("LoopView");
+        view.SetActive(false);
+        UIPanel panel = Add<UIPanel>(view);
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        panel.baseClipRegion = new Vector4(0f, 0f, 200f, 300f);
+        UIScrollView scroll = Add<UIScrollView>(view);
+        UILoopScrollView loop = Add<UILoopScrollView>(view);
+        GameObject parent = Child(view, "Items");
+        GameObject prefab = new GameObject("Row");
+        UIWidget w = Add<UIWidget>(prefab);
+        w.SetDimensions(200, 100);
+        loop.itemPrefab = prefab;
+        loop.itemParent = parent;
+        loop.scrollView = scroll;
+        loop.itemStartPos = new Vector3(0f, 100f, 0f);
+        var shown = new Dictionary<GameObject, int>();
+        loop.SetOnInitializeItem((go, index) => shown[go] = index);
+        view.SetActive(true);
+        EngineLoop.Frame();
+        Assert.Equal(UIScrollView.Movement.Vertical, scroll.movement);
+
+        loop.Init(10);
+        for (int i = 0; i < 6; i++) EngineLoop.Frame();
+        // Rows 0..3 at y 100, 0, -100, -200: the last one lies just below the clip and stops the fill.
+        Assert.Equal(4, parent.transform.childCount);
+        var rows = new List<UILoopScrollViewItem>(parent.GetComponentsInChildren<UILoopScrollViewItem>());
+        rows.Sort((a, b) => a.dataIndex.CompareTo(b.dataIndex));
+        Assert.Equal(new[] { 0, 1, 2, 3 }, rows.ConvertAll(r => r.dataIndex));
+        Assert.Equal(-200f, rows[3].transform.localPosition.y);
+
+        // Scrolling 250 up pushes rows 0 and 1 out at the top; row 0 goes to the pool and comes
+        // back as a new row at the bottom.
+        GameObject first = rows[0].gameObject;
+        scroll.MoveRelative(new Vector3(0f, 250f, 0f));
+        for (int i = 0; i < 6; i++) EngineLoop.Frame();
+        var live = new List<UILoopScrollViewItem>();
+        foreach (UILoopScrollViewItem r in parent.GetComponentsInChildren<UILoopScrollViewItem>()) live.Add(r);
+        live.Sort((a, b) => a.dataIndex.CompareTo(b.dataIndex));
+        Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, live.ConvertAll(r => r.dataIndex));
+        Assert.Equal(6, parent.transform.childCount);
+        Assert.True(first.activeSelf);
+        Assert.Equal(4, first.GetComponent<UILoopScrollViewItem>().dataIndex);
+        Assert.Equal(4, shown[first]);
+        Assert.Equal(-300f, first.transform.localPosition.y);
+        Assert.Equal(-500f, live[5].transform.localPosition.y);
+    }
+
+    [Fact]
+    public void SliderEffectStepsTheSliderUpToItsEndAndStops()
+    {
+        GameObject go = new GameObject("Slider");
+        go.SetActive(false);
+        UISlider slider = Add<UISlider>(go);
+        UISprite fill = Add<UISprite>(Child(go, "Fill"));
+        fill.type = UIBasicSprite.Type.Filled;
+        slider.foregroundWidget = fill;
+        slider.value = 0f;
+        UISlider_effect effect = Add<UISlider_effect>(go);
+        effect.begin = 0f;
+        effect.end = 0.5f;
+        effect.step = 0.1f;
+        effect.frequency = 0.1f;
+        go.SetActive(true);
+
+        EngineLoop.Frame();
+        Assert.InRange(slider.value, 0.05f, 0.45f);
+        Assert.True(EngineLoop.RunUntil(() => slider.value >= 0.5f, 200));
+        Assert.Equal(0.5f, slider.value);
+        Assert.Equal(0.5f, fill.fillAmount);
+        Assert.False(effect.IsInvoking("Update_slider"));
+    }
+
+    [Fact]
+    public void DragDropExchangeItemSwapsPlacesWithTheItemItIsDroppedOn()
+    {
+        GameObject root = new GameObject("UIRoot");
+        Add<UIRoot>(root);
+        GameObject slotA = Child(root, "SlotA");
+        GameObject slotB = Child(root, "SlotB");
+        Add<UIDragDropContainer>(slotA);
+        Add<UIDragDropContainer>(slotB);
+        GameObject x = Child(slotA, "X");
+        GameObject y = Child(slotB, "Y");
+        Add<BoxCollider>(x);
+        Add<BoxCollider>(y);
+        UIDragDropExchangeItem itemX = Add<UIDragDropExchangeItem>(x);
+        Add<UIDragDropExchangeItem>(y);
+        EngineLoop.Frame();
+
+        itemX.StartDragging();
+        Assert.Same(root.transform, x.transform.parent);
+        Assert.False(x.GetComponent<BoxCollider>().enabled);
+        x.transform.localPosition = new Vector3(40f, 10f, 0f);
+
+        itemX.StopDragging(y);
+        Assert.Same(slotB.transform, x.transform.parent);
+        Assert.Same(slotA.transform, y.transform.parent);
+        Assert.Equal(Vector3.zero, x.transform.localPosition);
+        Assert.True(x.GetComponent<BoxCollider>().enabled);
+        Assert.Empty(UIDragDropItem.draggedItems);
+
+        // Dropped on nothing, it goes back to its (new) slot.
+        itemX.StartDragging();
+        itemX.StopDragging(null);
+        Assert.Same(slotB.transform, x.transform.parent);
+    }
+
+    [Fact]
+    public void ConsoleHandsTheTypedCommandOnAndShowsTheReply()
+    {
+        GameObject ui = new GameObject("Console");
+        ui.SetActive(false);
+        UIPanel panel = Add<UIPanel>(ui);
+        foreach (string b in new[] { "BtnEnter", "BtnClear", "BtnWatch" }) Add<UIEventListener>(Child(ui, b));
+        UIConsole console = Add<UIConsole>(ui);
+        console.input = Add<UIInput>(Child(ui, "Input"));
+        console.watchTitle = Add<UILabel>(Child(ui, "Title"));
+
+        GameObject textView = Child(ui, "Text");
+        UIPanel textPanel = Add<UIPanel>(textView);
+        textPanel.clipping = UIDrawCall.Clipping.SoftClip;
+        textPanel.baseClipRegion = new Vector4(0f, -60f, 400f, 150f);
+        UIScrollView scroll = Add<UIScrollView>(textView);
+        scroll.movement = UIScrollView.Movement.Vertical;
+        GameObject wrapGo = Child(textView, "Wrap");
+        UIWrapContent2 wrap = Add<UIWrapContent2>(wrapGo);
+        wrap.itemSize = 15;
+        wrap.minIndex = -9;
+        wrap.maxIndex = 0;
+        Font font = new Font();
+        for (int i = 0; i < 10; i++)
+        {
+            UILabel l = Add<UILabel>(Child(wrapGo, "Line" + i));
+            l.trueTypeFont = font;
+            l.width = 400;
+            l.transform.localPosition = new Vector3(0f, -15f * i, 0f);
+        }
+        UIEndlessLabel endless = Add<UIEndlessLabel>(textView);
+        endless.wrapContent = wrap;
+        endless.scrollView = scroll;
+        endless.panel = textPanel;
+        endless.LabelData = new ConsoleData(64);
+        console.fastLabel = endless;
+
+        var commands = new List<string>();
+        console.OnInputEvent += cmd => { commands.Add(cmd); endless.LabelData.PushText("ran " + cmd); };
+        ui.SetActive(true);
+        EngineLoop.Frame();
+
+        console.input.value = "help";
+        ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
+        Assert.Equal(new[] { "help" }, commands);
+        EngineLoop.Frame();
+        Assert.Equal("ran help", wrapGo.transform.Find("Line0").GetComponent<UILabel>().text);
+
+        // An empty line runs nothing.
+        console.input.value = "";
+        console.OnEnter();
+        Assert.Single(commands);
+    }
+
+    [Fact]
+    public void WordFilterFindsTheWordsItHoldsInEitherScriptAndLeavesOthers()
+    {
+        TrieFilter filter = TrieFilter.GetInstance();
+        filter.AddKey("badword", TrieNode.DIRTY_WORD_TYPE.COMMON);
+        filter.AddKey("開關", TrieNode.DIRTY_WORD_TYPE.COMMON);
+        filter.AddKey("spam", TrieNode.DIRTY_WORD_TYPE.CHAT);
+
+        Assert.Equal("badword", filter.FindOne("a BadWord here"));
+        Assert.Equal("", filter.FindOne("all good words"));
+        // Held in traditional script, found in simplified text (and the other way round).
+        Assert.Equal("开关", filter.FindOne("按开关"));
+        // A chat word counts only when chat text is checked.
+        Assert.Equal("", filter.FindOne("no spam", 0));
+        Assert.Equal("spam", filter.FindOne("no spam", 2));
+        Assert.Equal(new List<string> { "badword" }, filter.FindAll("badword, spam"));
+    }
+}

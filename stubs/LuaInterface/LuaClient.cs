@@ -19,6 +19,9 @@ public class LuaClient : MonoBehaviour
     /// <summary>Raised every frame by the looper (see StartLooper).</summary>
     public event Action UpdateEvent;
 
+    /// <summary>Raised every frame after the updates, by the looper.</summary>
+    public event Action LateUpdateEvent;
+
     protected virtual void Awake()
     {
         Instance = this;
@@ -64,6 +67,12 @@ public class LuaClient : MonoBehaviour
     internal void FireUpdate()
     {
         Action handler = UpdateEvent;
+        if (handler != null) handler();
+    }
+
+    internal void FireLateUpdate()
+    {
+        Action handler = LateUpdateEvent;
         if (handler != null) handler();
     }
 

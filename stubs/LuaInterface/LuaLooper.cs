@@ -15,6 +15,7 @@ public class LuaLooper : MonoBehaviour
 
     void LateUpdate()
     {
+        if (client != null) client.FireLateUpdate();
         if (luaState != null && luaState.IsAlive) luaState.Collect();
     }
 }

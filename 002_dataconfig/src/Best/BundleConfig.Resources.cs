@@ -1,0 +1,59 @@
+using System.IO;
+using LitJson;
+using UnityEngine;
+
+namespace Best
+{
+    /// <summary>
+    /// The resource part's piece of BundleConfig: the version record and the config files.
+    /// </summary>
+    public partial class BundleConfig
+    {
+        /// <summary>
+        /// The version record (version.txt, JSON). packageOnly: the one shipped in the package
+        /// (StreamingAssets/AssetBundles/&lt;platform&gt;/); otherwise the one in the persistent
+        /// bundle folder, written by an update, when there is one. Null when there is none.
+        /// </summary>
+        public static VersionInfo GetCurrentVerNo(bool packageOnly)
+        {
+            string text = null;
+            string persistPath = Path.Combine(Instance.BundlesPathForPersist, Instance.VersionFileName);
+            if (!packageOnly && File.Exists(persistPath))
+            {
+                text = File.ReadAllText(persistPath);
+            }
+            else
+            {
+                using (Stream stream = StreamingAssetLoad.GetFile(string.Format("AssetBundles/{0}/{1}", Instance.BundlePlatformStr, Instance.VersionFileName)))
+                {
+                    if (stream != null)
+                    {
+                        using (StreamReader reader = new StreamReader(stream))
+                        {
+                            text = reader.ReadToEnd();
+                        }
+                    }
+                }
+            }
+            if (string.IsNullOrEmpty(text))
+            {
+                return null;
+            }
+            return JsonMapper.ToObject<VersionInfo>(text);
+        }
+
+        /// <summary>
+        /// The bytes of a config file (path under the resource root, without its extension ext);
+        /// null when it is missing.
+        /// </summary>
+        public static byte[] LoadConfigFile(string path, string ext)
+        {
+            TextAsset asset = Resources.Load(path, typeof(TextAsset)) as TextAsset;
+            if (asset == null)
+            {
+                return null;
+            }
+            return asset.bytes;
+        }
+    }
+}

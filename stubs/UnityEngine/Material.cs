@@ -22,6 +22,8 @@ namespace UnityEngine
         }
 
         public Shader shader { get; set; }
+        /// <summary>-1 means the shader's own queue.</summary>
+        public int renderQueue { get; set; } = -1;
 
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }

@@ -34,7 +34,19 @@ namespace UnityEngine
         }
 
         public void Play(string stateName) { CurrentStates[0] = stateName; }
-        public void Play(string stateName, int layer, float normalizedTime) { CurrentStates[layer < 0 ? 0 : layer] = stateName; }
+        public void Play(string stateName, int layer, float normalizedTime) { CurrentStates[layer < 0 ? 0 : layer] = stateName; m_PlayedHashes.Remove(layer < 0 ? 0 : layer); }
+        public void Play(int stateNameHash, int layer, float normalizedTime) { CurrentStates.Remove(layer < 0 ? 0 : layer); m_PlayedHashes[layer < 0 ? 0 : layer] = stateNameHash; }
+        readonly Dictionary<int, int> m_PlayedHashes = new Dictionary<int, int>();
+
+        /// <summary>The state last asked for on the layer (by name or by hash).</summary>
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
+        {
+            string name;
+            if (CurrentStates.TryGetValue(layerIndex, out name)) return new AnimatorStateInfo(name, StringToHash(name));
+            int hash;
+            m_PlayedHashes.TryGetValue(layerIndex, out hash);
+            return new AnimatorStateInfo(null, hash);
+        }
 
         public void Rebind()
         {

@@ -6,5 +6,7 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
+        /// <summary>The axis the capsule lies along: 0 x, 1 y, 2 z.</summary>
+        public int direction { get; set; } = 1;
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         BackQuote = 96,
         UpArrow = 273,
         DownArrow = 274,
+        RightArrow = 275,
+        LeftArrow = 276,
     }
 }

@@ -40,6 +40,11 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value) { m_Values[nameID] = value; }
         public Color GetColor(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is Color c ? c : default(Color); }
         public void SetVector(string name, Vector4 value) { m_Values[Shader.PropertyToID(name)] = value; }
+        public void SetVector(int nameID, Vector4 value) { m_Values[nameID] = value; }
+        public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
+        public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
+        public bool IsKeywordEnabled(string keyword) { return m_Keywords.Contains(keyword); }
+        readonly System.Collections.Generic.HashSet<string> m_Keywords = new System.Collections.Generic.HashSet<string>();
         public Vector4 GetVector(string name) { object v; if (!m_Values.TryGetValue(Shader.PropertyToID(name), out v)) return Vector4.zero; if (v is Color c) return new Vector4(c.r, c.g, c.b, c.a); return v is Vector4 x ? x : Vector4.zero; }
         public void SetTexture(string name, Texture value) { m_Values[Shader.PropertyToID(name)] = value; }
         public void SetTexture(int nameID, Texture value) { m_Values[nameID] = value; }

@@ -10,6 +10,7 @@ namespace UnityEngine
 
         public void SetFloat(string name, float value) { m_Values[Shader.PropertyToID(name)] = value; }
         public void SetFloat(int nameID, float value) { m_Values[nameID] = value; }
+        public void SetInt(int nameID, int value) { m_Values[nameID] = (float)value; }
         public void SetColor(string name, Color value) { m_Values[Shader.PropertyToID(name)] = value; }
         public void SetColor(int nameID, Color value) { m_Values[nameID] = value; }
         public void SetVector(string name, Vector4 value) { m_Values[Shader.PropertyToID(name)] = value; }

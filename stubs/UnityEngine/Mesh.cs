@@ -5,5 +5,6 @@ namespace UnityEngine
     {
         public BoneWeight[] boneWeights { get; set; } = new BoneWeight[0];
         public Matrix4x4[] bindposes { get; set; } = new Matrix4x4[0];
+        public int subMeshCount { get; set; } = 1;
     }
 }

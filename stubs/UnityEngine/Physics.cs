@@ -9,5 +9,11 @@ namespace UnityEngine
             hitInfo = default(RaycastHit);
             return false;
         }
+
+        public static bool CapsuleCast(Vector3 point1, Vector3 point2, float radius, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default(RaycastHit);
+            return false;
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
+        /// <summary>World bounds: a point at the object's position (no mesh is measured here).</summary>
+        public Bounds bounds { get { return new Bounds(transform.position, Vector3.zero); } }
         public int lightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1f, 1f, 0f, 0f);
 

@@ -25,6 +25,7 @@ namespace UnityEngine
         public static Color GetGlobalColor(string name) { object v; return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Color f ? f : default(Color); }
         public static void SetGlobalTexture(string name, Texture value) { s_Globals[PropertyToID(name)] = value; }
         public static void SetGlobalTexture(int nameID, Texture value) { s_Globals[nameID] = value; }
+        public static void SetGlobalVectorArray(string name, Vector4[] values) { s_Globals[PropertyToID(name)] = (Vector4[])values.Clone(); }
         public static void SetGlobalMatrix(string name, Matrix4x4 value) { s_Globals[PropertyToID(name)] = value; }
         public static void EnableKeyword(string keyword) { s_Keywords.Add(keyword); }
         public static void DisableKeyword(string keyword) { s_Keywords.Remove(keyword); }

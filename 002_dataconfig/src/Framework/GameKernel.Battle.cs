@@ -13,6 +13,11 @@ namespace Framework
             });
         }
 
+        public static GlobalTimer GetGlobalTimer()
+        {
+            return GetOrCreate(() => new GlobalTimer());
+        }
+
         public static ProfessionalRestraint GetProfessionalRestraint()
         {
             return GetOrCreate(() =>

@@ -1,7 +1,8 @@
 using UnityEngine;
 using cs;
+using NS_Actor;
 
-namespace NS_Actor
+namespace NS_Battle
 {
     /// <summary>
     /// Shared singleton. mMaster is scratch state overwritten by each check, so calls must not
@@ -16,6 +17,9 @@ namespace NS_Actor
             FACTION,            //同帮派     
             ENEMY,              //敌对     黑名
             HATRED,             //共仇
+            CAN_ATTACKED,
+            ATTACK_ONLY_ONE,
+            CAN_HURT,
         }
         enum PKAtkResult
         {

@@ -3,6 +3,7 @@ namespace NS_Actor
     // Bones/hang points of an actor model; the value indexes AvatarUtils.ms_boneName.
     public enum EnumBone
     {
+        eInvalidBoneId = -1,    // no hang point (callers fall back to the root position)
         eNone,
         eRoot,
         eBack_R001,

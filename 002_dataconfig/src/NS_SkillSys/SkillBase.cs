@@ -195,6 +195,24 @@ namespace NS_SkillSys
         eDrink = 20201,             //喝水
         eDrunk = 20202,             //醉酒
         eFlushWater = 20203,        //泼水
+
+        // Members the callers use that the table above lacks. No skill table ships with the
+        // program, so each takes a free ID: the player ones the holes in the 1999x player block,
+        // the hall ones the holes next to eHallPlayerAccRunGoStop and after the swimming IDs.
+        none = 0,
+        eInvalidID = 0,
+        ePlayerRun = 19992,
+        ePlayerIdle = 19993,
+        ePlayerReAlive = 19995,
+        eHallPlayerIdle = 20015,
+        eHallPlayerRun = 20016,
+        eHallPlayerBorn = 20018,
+        eHallPlayerSit = 20019,
+        eHallHaveARest = 20020,
+        eHallRestEnd = 20104,
+        eHallTrainStart = 20105,
+        eHallTraining = 20106,
+        eHallAcceptTrain = 20107,
     }
 
     public enum eSkillCategory

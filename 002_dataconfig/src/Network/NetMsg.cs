@@ -22,6 +22,11 @@ namespace Network
         MsgChnlClose,   // 消息通道连接已断开
 
         NetworkNoRes,    //设备网络未连接
+
+        // Names callers give the success result.
+        SUCCESS = NoError,
+        CMR_SUCCESS = NoError,
+        RES_SUCC = NoError,
     }
 
     internal enum EChnlError

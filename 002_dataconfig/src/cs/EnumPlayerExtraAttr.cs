@@ -698,6 +698,35 @@ namespace cs
         /// </summary>
         ENUM_FINAL_HURT_CORRECTION_MIN = 888,  //计算伤害最小下限
         ENUM_FINAL_HURT_CORRECTION_MAX = 889,  //计算伤害最大上限
+        // Codes the battle code reads that the list above lacks; each takes a free code after 889.
+        ENUM_ATTACK_DEFPENETRATE = 890,
+        ENUM_ATTACK_DEFPENETRATE_RATE,
+        ENUM_ATT_HIT,
+        ENUM_BLOCK_DAMAGE_VAL,
+        ENUM_BLOCK_RATE,
+        ENUM_BLOCK_REDUCE_DAMAGE_VAL,
+        ENUM_BLOCK_RESIST_RATE,
+        ENUM_BLOCK_RESIST_VAL,
+        ENUM_BLOCK_VAL,
+        ENUM_DEFCOEFFICIENT,
+        ENUM_DEFEND_DEFPENETRATE,
+        ENUM_DEFEND_DEFPENETRATE_RATE,
+        ENUM_DEF_DODGE_RATE,
+        ENUM_EQUIP_SUIT_ATTACK_ADD_RATE,
+        ENUM_HOLY_ATT,
+        ENUM_HOLY_DEF,
+        ENUM_HONOR_SCORE,
+        ENUM_HP_LOSS_ADD_HURT,
+        ENUM_HP_PER_ADD_HURT,
+        ENUM_LEVEL,
+        ENUM_MAG_ARMOR_VAL,
+        ENUM_MAG_DEFEND_VAL,
+        ENUM_MAX_HURT_ADD,
+        ENUM_MIN_HURT_ADD,
+        ENUM_MONSTER_LVL_COEF,
+        ENUM_OUT_ATT_SKILL_SHOW_CORRECTION,
+        ENUM_POWER_REDUCE_CRIT_HPBEILV,
+        ENUM_REDUCE_DAMAGE_DELILOVE,
     }
 
 }

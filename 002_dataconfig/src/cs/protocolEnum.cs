@@ -815,6 +815,17 @@ namespace cs {
         ENUM_HURT_NEW_ARTIFACT_ATTACK = 100,      // 神器【啸天金牌】
         ENUM_HURT_NEW_ARTIFACT_SHIELD = 103,      // 神器【御灵护盾】
         ENUM_HURT_NEW_ARTIFACT_FAN = 104,      // 神器【轮回扇】
+        // Names the battle code uses. The blood-suck value takes the free value 2; the others name
+        // entries above: a miss shows as a dodge, block and crit block as the two bounce entries,
+        // and the five crit tiers (14 to 18) form the priority/crit range [PriorityBegin, MaxPriorityEnd).
+        ENUM_HURT_BLOOD = 2,
+        ENUM_HURT_MISS = ENUM_HURT_DODGE,
+        DodgeOut = ENUM_HURT_DODGE,
+        Block = ENUM_HURT_BLOCK,
+        JiDang = ENUM_HURT_CRIT_BLOCK,
+        PriorityBegin = ENUM_HURT_CRITICALHIT,
+        BaoJiBegin = ENUM_HURT_CRITICALHIT,
+        MaxPriorityEnd = ENUM_HURT_CRITICALKILL,
     }
     /// <summary>
     /// Codes run without gaps from 2500148 to 2500150, and there is no success member.

@@ -24,5 +24,13 @@ namespace dataconfig
         {
             get { return GData.ReadSInt32(GData.ListItem(m_dataPtr, index, 4), 0); }
         }
+
+        /// <summary>The values copied into a list (callers cast a config list to List&lt;int&gt;).</summary>
+        public static implicit operator System.Collections.Generic.List<int>(Int32Array array)
+        {
+            var list = new System.Collections.Generic.List<int>(array.Count);
+            for (int i = 0; i < array.Count; ++i) list.Add(array[i]);
+            return list;
+        }
     }
 }

@@ -24,5 +24,13 @@ namespace dataconfig
         {
             get { return GData.ReadUInt32(GData.ListItem(m_dataPtr, index, 4), 0); }
         }
+
+        /// <summary>The values copied into a list (callers cast a config list to List&lt;uint&gt;).</summary>
+        public static implicit operator System.Collections.Generic.List<uint>(UInt32Array array)
+        {
+            var list = new System.Collections.Generic.List<uint>(array.Count);
+            for (int i = 0; i < array.Count; ++i) list.Add(array[i]);
+            return list;
+        }
     }
 }

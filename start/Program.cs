@@ -21,6 +21,13 @@ static class Program
 
         // Servers the boot talks to (the SDK back end, the game server) are started here, before
         // the first frame, and found by the game through their settings (environment variables).
+        var sdk = new SdkBackend.Server();
+        sdk.Start(FreePort());
+        Environment.SetEnvironmentVariable("SDK_BASE_URL", sdk.BaseUrl);
+        var gs = new GameServer.GameServerHost();
+        gs.Start(0);
+        Environment.SetEnvironmentVariable("GAME_SERVER_ADDR", "127.0.0.1:" + gs.Port);
+        Console.WriteLine("SDK back end at " + sdk.BaseUrl + ", game server at 127.0.0.1:" + gs.Port);
 
         Type installer = Type.GetType("Framework.GameAppInstaller, dataconfig");
         if (installer == null)
@@ -34,6 +41,18 @@ static class Program
         // One more frame lets the installer finish: updater UI shown, installer destroyed.
         EngineLoop.Frame();
         Console.WriteLine(up ? "Boot reached the kernel (" + Time.frameCount + " frames)" : "Boot did not reach the kernel in " + frames + " frames");
+        sdk.Stop();
+        gs.Stop();
         return up ? 0 : 1;
+    }
+
+    /// <summary>A port on 127.0.0.1 that no one listens on now.</summary>
+    static int FreePort()
+    {
+        var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 }

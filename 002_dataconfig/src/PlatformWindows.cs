@@ -65,7 +65,7 @@ public class PlatformWindows : PlatformBase
 
         if (!isSuccess)
         {
-            ReleaseLogger.Log("PC包初始化", LogType.log, "JalroDex", "requestUrl: " + tips);
+            ReleaseLogger.Log("PC包初始化", LOGTYPE.Normal, "JalroDex", "requestUrl: " + tips);
             JsonData resultJson = JsonMapper.ToObject(result);
             if (resultJson != null && ContainsKey(resultJson, "data"))
             {
@@ -131,7 +131,7 @@ public class PlatformWindows : PlatformBase
     public override void Login()
     {
         JsonData jsonData_Login = JsonMapper.ToObject(SDKManager.GetSdkInstance().LoginInfo);
-        ReleaseLogger.Log("PC包初始化", LogType.log, "JalroDex", "loginInfo: " + jsonData_Login.ToString());
+        ReleaseLogger.Log("PC包初始化", LOGTYPE.Normal, "JalroDex", "loginInfo: " + jsonData_Login.ToString());
         JsonData _loginResult = new JsonData();
         _loginResult["FunctionName"] = "OnLogin";
         _loginResult["ErrorCode"] = 0;
@@ -195,7 +195,7 @@ public class PlatformWindows : PlatformBase
         _payJsonModel["FunctionName"] = "OnPay";
         if (!string.IsNullOrEmpty(webPayUrl))
         {
-            ReleaseLogger.Log("pay in PC", LogType.info, "JalroDex", "payurl:" + webPayUrl);
+            ReleaseLogger.Log("pay in PC", LOGTYPE.Normal, "JalroDex", "payurl:" + webPayUrl);
             Application.OpenURL(webPayUrl);
             _payJsonModel["ErrorCode"] = 0;
         }

@@ -11,10 +11,7 @@ namespace UnityEngine
 
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public Vector3 deltaPosition { get { return Vector3.zero; } }
-<<<<<<< HEAD
         public float speed { get; set; } = 1f;
-=======
->>>>>>> part-presentation
 
         /// <summary>The state last asked for by CrossFade/Play, per layer.</summary>
         public Dictionary<int, string> CurrentStates { get; } = new Dictionary<int, string>();

@@ -3,10 +3,7 @@ namespace UnityEngine
 {
     public class AudioClip : Object
     {
-<<<<<<< HEAD
-=======
         /// <summary>Length in seconds; a placeholder clip has none unless set.</summary>
         public float length { get; set; }
->>>>>>> part-presentation
     }
 }

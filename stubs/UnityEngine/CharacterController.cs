@@ -1,10 +1,6 @@
 // Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
-<<<<<<< HEAD
 // its size values. Move carries the object and, as the engine does, tells the trigger colliders it
 // enters or leaves (OnTriggerEnter/OnTriggerExit to both sides); nothing blocks the move.
-=======
-// its size values (no collision solving).
->>>>>>> part-presentation
 namespace UnityEngine
 {
     public class CharacterController : Collider
@@ -16,7 +12,6 @@ namespace UnityEngine
         public float stepOffset { get; set; } = 0.3f;
         public float skinWidth { get; set; } = 0.08f;
         public float minMoveDistance { get; set; } = 0.001f;
-<<<<<<< HEAD
 
         public CollisionFlags Move(Vector3 motion)
         {
@@ -35,7 +30,5 @@ namespace UnityEngine
             }
             return CollisionFlags.None;
         }
-=======
->>>>>>> part-presentation
     }
 }

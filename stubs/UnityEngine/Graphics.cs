@@ -5,10 +5,7 @@ namespace UnityEngine
     public static class Graphics
     {
         public static void Blit(Texture source, RenderTexture dest) { }
-<<<<<<< HEAD
-=======
         public static void Blit(Texture source, RenderTexture dest, Material mat) { }
->>>>>>> part-presentation
         public static void Blit(Texture source, RenderTexture dest, Material mat, int pass) { }
 
         public static void SetRenderTarget(RenderTexture rt)

@@ -1,11 +1,7 @@
 // Stand-in for UnityEngine.Input (Unity engine): no input devices; no key is pressed and the
-<<<<<<< HEAD
-// device lies still.
-=======
 // device lies still. Mouse, axes and touches report what the host set on StandIn.InputDevice.
 using UnityEngine.StandIn;
 
->>>>>>> part-presentation
 namespace UnityEngine
 {
     public class Input
@@ -13,8 +9,6 @@ namespace UnityEngine
         public static Vector3 acceleration { get { return Vector3.zero; } }
 
         public static bool GetKeyDown(KeyCode key) { return false; }
-<<<<<<< HEAD
-=======
 
         public static Vector3 mousePosition { get { return InputDevice.mousePosition; } }
         public static bool GetMouseButton(int button) { return InputDevice.Held(button); }
@@ -24,6 +18,5 @@ namespace UnityEngine
         public static int touchCount { get { return InputDevice.Touches.Count; } }
         public static Touch GetTouch(int index) { return InputDevice.Touches[index]; }
         public static Touch[] touches { get { return InputDevice.Touches.ToArray(); } }
->>>>>>> part-presentation
     }
 }

@@ -22,11 +22,8 @@ namespace UnityEngine
         }
 
         public Shader shader { get; set; }
-<<<<<<< HEAD
-=======
         /// <summary>-1 means the shader's own queue.</summary>
         public int renderQueue { get; set; } = -1;
->>>>>>> part-presentation
 
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
@@ -43,10 +40,7 @@ namespace UnityEngine
         public void SetColor(int nameID, Color value) { m_Values[nameID] = value; }
         public Color GetColor(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is Color c ? c : default(Color); }
         public void SetVector(string name, Vector4 value) { m_Values[Shader.PropertyToID(name)] = value; }
-<<<<<<< HEAD
         public Vector4 GetVector(string name) { object v; if (!m_Values.TryGetValue(Shader.PropertyToID(name), out v)) return Vector4.zero; if (v is Color c) return new Vector4(c.r, c.g, c.b, c.a); return v is Vector4 x ? x : Vector4.zero; }
-=======
->>>>>>> part-presentation
         public void SetTexture(string name, Texture value) { m_Values[Shader.PropertyToID(name)] = value; }
         public void SetTexture(int nameID, Texture value) { m_Values[nameID] = value; }
         public Texture GetTexture(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) ? v as Texture : null; }

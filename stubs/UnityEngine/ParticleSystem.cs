@@ -3,8 +3,6 @@ namespace UnityEngine
 {
     public class ParticleSystem : Component
     {
-<<<<<<< HEAD
-=======
         public bool isPlaying { get; private set; }
         /// <summary>Seconds the system has run (advanced by Simulate).</summary>
         public float time { get; set; }
@@ -12,6 +10,5 @@ namespace UnityEngine
         public void Play() { isPlaying = true; }
         public void Stop() { isPlaying = false; }
         public void Simulate(float t, bool withChildren, bool restart) { if (restart) time = 0f; time += t; }
->>>>>>> part-presentation
     }
 }

@@ -6,8 +6,6 @@ namespace UnityEngine
         public static int asyncUploadTimeSlice { get; set; } = 2;
         public static int asyncUploadBufferSize { get; set; } = 4;
         public static bool asyncUploadPersistentBuffer { get; set; } = true;
-<<<<<<< HEAD
-=======
         public static ColorSpace activeColorSpace { get; set; } = ColorSpace.Linear;
         public static int shadowCascades { get; set; } = 1;
         public static float shadowDistance { get; set; } = 150f;
@@ -16,6 +14,5 @@ namespace UnityEngine
         public static ShadowResolution shadowResolution { get; set; } = ShadowResolution.Medium;
         public static ShadowmaskMode shadowmaskMode { get; set; }
         public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
->>>>>>> part-presentation
     }
 }

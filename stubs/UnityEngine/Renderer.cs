@@ -12,11 +12,8 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
         public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
         public bool receiveShadows { get; set; } = true;
-<<<<<<< HEAD
         public int lightmapIndex { get; set; } = -1;
         public Vector4 lightmapScaleOffset { get; set; } = new Vector4(1f, 1f, 0f, 0f);
-=======
->>>>>>> part-presentation
 
         public Material[] sharedMaterials
         {

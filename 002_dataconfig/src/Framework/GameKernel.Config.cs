@@ -4,6 +4,11 @@ namespace Framework
     /// the config data.</summary>
     public partial class GameKernel
     {
+        static partial void StartDataCenter()
+        {
+            GetDataCenter();
+        }
+
         public static NS_DataCenter.DataCenter GetDataCenter()
         {
             return GetOrCreate(() =>

@@ -73,7 +73,12 @@ namespace Framework
             GameObject go = new GameObject("GameKernel");
             go.AddComponent<GameKernel>();
             DontDestroyOnLoad(go);
+            StartDataCenter();
         }
+
+        /// <summary>Creates the data center, which loads the config data, as the kernel starts
+        /// (GameKernel.Config.cs).</summary>
+        static partial void StartDataCenter();
 
         /// <summary>Stops every system, empties the registry and destroys the kernel object.</summary>
         public static void Shutdown()

@@ -192,7 +192,7 @@ namespace NS_DataCenter
 
         DefaultQuality GetDefaultQualityByID(uint ID);
 
-        cameraConfig GetGqCameraConfigBySceneID(uint ID);
+        dataconfig.cameraConfig GetGqCameraConfigBySceneID(uint ID);
 
         cameraConfigVietnam GetGqCameraConfigVietnamBySceneID(uint ID);
 
@@ -281,7 +281,7 @@ namespace NS_DataCenter
         /// <summary>
         /// 获得镜头配置
         /// </summary>
-        FaceCamera GetFaceCameraConfigByID(uint id, uint scence, uint weaponType);
+        dataconfig.FaceCamera GetFaceCameraConfigByID(uint id, uint scence, uint weaponType);
 
         DyLoading GetDyLoadingConfigByID(uint id);
 

@@ -257,7 +257,7 @@ namespace NS_DataCenter
         {
             if (sceneLevelId == 0)
             {
-                sceneLevelId = NS_Level.SceneMgr.Instance.SceneId;
+                sceneLevelId = SceneMgr.Instance.SceneId;
             }
             return GetData<LevelConfig>(normlevelConfig, ResBinData.id, sceneLevelId, dataconfig.LevelConfig.Ctor);
         }
@@ -612,9 +612,9 @@ namespace NS_DataCenter
             return GetData<ride>("dataconfig_ride", "ResID", ID, dataconfig.ride.Ctor);
         }
 
-        public cameraConfig GetGqCameraConfigBySceneID(uint ID)
+        public dataconfig.cameraConfig GetGqCameraConfigBySceneID(uint ID)
         {
-            return GetData<cameraConfig>("dataconfig_cameraconfig", id, ID, dataconfig.cameraConfig.Ctor);
+            return GetData<dataconfig.cameraConfig>("dataconfig_cameraconfig", id, ID, dataconfig.cameraConfig.Ctor);
         }
 
         public cameraConfigVietnam GetGqCameraConfigVietnamBySceneID(uint ID)
@@ -713,9 +713,9 @@ namespace NS_DataCenter
             return assetList;
         }
 
-        public FaceCamera GetFaceCameraConfigByID( uint id, uint scence, uint weaponType  )
+        public dataconfig.FaceCamera GetFaceCameraConfigByID( uint id, uint scence, uint weaponType  )
         {
-            var local = GetDatas<FaceCamera>("dataconfig_facecamera", "ModelID", id, dataconfig.FaceCamera.Ctor);
+            var local = GetDatas<dataconfig.FaceCamera>("dataconfig_facecamera", "ModelID", id, dataconfig.FaceCamera.Ctor);
             if (local.Count ==0)
             {
                 return dataconfig.FaceCamera.DummyObj;
@@ -1048,7 +1048,7 @@ namespace NS_DataCenter
 
         private bool CheckEffectCfgCondition(IActor actor, EffectConfig ec)
         {
-            int actorId = actor.GetActorData().GetConfigID();
+            int actorId = (int)actor.GetActorData().GetConfigID();
             // Only config IDs 100000, 100001 and 100002 can match, and each pairs with conSexType
             // 1, 2 and 3 in that order. Every other config ID fails the check.
             switch(actorId)

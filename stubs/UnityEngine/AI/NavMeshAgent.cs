@@ -1,30 +1,21 @@
-<<<<<<< HEAD
 // Stand-in for UnityEngine.AI.NavMeshAgent (Unity engine): the component that walks a GameObject to
 // a destination. No navmesh is baked here, so the path is the straight line to the destination; the
 // agent moves its transform along it at `speed` as game time passes (brought up to date whenever the
 // agent is read or told something), stopping `stoppingDistance` short.
-=======
-// Stand-in for UnityEngine.AI.NavMeshAgent (Unity engine): moves a GameObject along a path. No
-// navmesh is baked here; the agent keeps the steering values the code sets.
->>>>>>> part-presentation
 namespace UnityEngine.AI
 {
     public class NavMeshAgent : Behaviour
     {
-<<<<<<< HEAD
         private Vector3 m_Destination;
         private bool m_HasPath;
         private bool m_IsStopped;
         private float m_LastTime = -1f;
 
-=======
->>>>>>> part-presentation
         public float speed { get; set; } = 3.5f;
         public float angularSpeed { get; set; } = 120f;
         public float acceleration { get; set; } = 8f;
         public float stoppingDistance { get; set; }
         public float radius { get; set; } = 0.5f;
-<<<<<<< HEAD
         public float height { get; set; } = 2f;
         public float baseOffset { get; set; }
         public bool autoBraking { get; set; } = true;
@@ -131,10 +122,5 @@ namespace UnityEngine.AI
             }
             transform.position = next;
         }
-=======
-        public bool autoBraking { get; set; } = true;
-        public bool autoRepath { get; set; } = true;
-        public ObstacleAvoidanceType obstacleAvoidanceType { get; set; } = ObstacleAvoidanceType.HighQualityObstacleAvoidance;
->>>>>>> part-presentation
     }
 }

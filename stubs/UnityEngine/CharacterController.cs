@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
 // its size values. Move carries the object and, as the engine does, tells the trigger colliders it
 // enters or leaves (OnTriggerEnter/OnTriggerExit to both sides); nothing blocks the move.
+// its size values (no collision solving).
 namespace UnityEngine
 {
     public class CharacterController : Collider

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine.Input (Unity engine): no input devices; no key is pressed and the
-// device lies still.
 // device lies still. Mouse, axes and touches report what the host set on StandIn.InputDevice.
 using UnityEngine.StandIn;
 

@@ -79,7 +79,7 @@ public static class Utility_GameObject
     }
 
     /// <summary>pos moved onto the ground within sampleDistance; the ground is everywhere here.</summary>
-    public static Vector3 AdjustPosition(Vector3 pos, float sampleDistance = 1.0f)
+    public static Vector3 AdjustPosition(this Vector3 pos, float sampleDistance = 1.0f)
     {
         return pos;
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace dataconfig
 {
@@ -24,22 +23,6 @@ namespace dataconfig
         public uint this[int index]
         {
             get { return GData.ReadUInt32(GData.ListItem(m_dataPtr, index, 4), 0); }
-        }
-
-        /// <summary>A copy of the values, for callers that take the list as a List&lt;uint&gt;.</summary>
-        public static implicit operator List<uint>(UInt32Array array)
-        {
-            List<uint> list = new List<uint>(array.Count);
-            for (int i = 0; i < array.Count; i++)
-            {
-                list.Add(array[i]);
-            }
-            return list;
-        }
-
-        public List<uint>.Enumerator GetEnumerator()
-        {
-            return ((List<uint>)this).GetEnumerator();
         }
     }
 }

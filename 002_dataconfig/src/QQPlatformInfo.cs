@@ -58,7 +58,7 @@ public class QQPlatformInfo
         {
             return;
         }
-        ReleaseLogger.Log("QQ大厅接入", LogType.info, "JalroDex", "启动命令行参数：" + CommandLine);
+        ReleaseLogger.Log("QQ大厅接入", LOGTYPE.Normal, "JalroDex", "启动命令行参数：" + CommandLine);
         for (int i = 0; i < CommandLineArgs.Length; i++)
         {
             if (CommandLineArgs[i].StartsWith("port"))
@@ -81,7 +81,7 @@ public class QQPlatformInfo
         }
         if (port == 0 || openId == "")
         {
-            ReleaseLogger.Log("QQ大厅接入", LogType.info, "JalroDex", "未检查到openid和端口号! 请检查游戏是否配置了websocket启动");
+            ReleaseLogger.Log("QQ大厅接入", LOGTYPE.Normal, "JalroDex", "未检查到openid和端口号! 请检查游戏是否配置了websocket启动");
             return;
         }
     }
@@ -359,7 +359,7 @@ public class QQPlatformInfo
         }
         if (!isSuccess)
         {
-            ReleaseLogger.Log("PC包初始化", LogType.log, "JalroDex", "requestInfo: " + result);
+            ReleaseLogger.Log("PC包初始化", LOGTYPE.Normal, "JalroDex", "requestInfo: " + result);
             JsonData resultJson = JsonMapper.ToObject(result);
             if (resultJson != null && ContainsKey(resultJson, "data"))
             {

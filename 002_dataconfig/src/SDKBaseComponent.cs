@@ -318,7 +318,7 @@ public class SDKBaseComponent
 
         // Any result other than SUCCESS is dropped without calling Lua, so the Lua side then gets
         // no reply at all.
-        if (result == CMsgResult.SUCCESS) {
+        if (result == CMsgResult.NoError) {
             cs.CSPayGetGoodsListRes betDoneRes = new cs.CSPayGetGoodsListRes();
             betDoneRes.Clear();
             cs.CSPayGetGoodsListRes.Deserialize(RecvMsg, betDoneRes);

@@ -121,6 +121,7 @@ namespace Framework
         protected virtual void Update()
         {
             Messenger.DispatchAsync();
+            FPSCounter.Instance.CountFrame();
             foreach (object system in DistinctSystems())
             {
                 IUpdateable updateable = system as IUpdateable;

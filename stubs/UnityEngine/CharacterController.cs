@@ -1,7 +1,10 @@
 // Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
 // its size values. Move carries the object and, as the engine does, tells the trigger colliders it
 // enters or leaves (OnTriggerEnter/OnTriggerExit to both sides); nothing blocks the move.
+<<<<<<< HEAD
 // its size values (no collision solving).
+=======
+>>>>>>> part-actors
 namespace UnityEngine
 {
     public class CharacterController : Collider

@@ -32,5 +32,11 @@ namespace dataconfig
             for (int i = 0; i < array.Count; ++i) list.Add(array[i]);
             return list;
         }
+
+        /// <summary>Lets callers foreach over the values.</summary>
+        public System.Collections.Generic.List<uint>.Enumerator GetEnumerator()
+        {
+            return ((System.Collections.Generic.List<uint>)this).GetEnumerator();
+        }
     }
 }

@@ -1,13 +1,6 @@
 // Stand-in for UnityEngine.CharacterController (Unity engine): a capsule moved by the code; keeps
 // its size values. Move carries the object and, as the engine does, tells the trigger colliders it
 // enters or leaves (OnTriggerEnter/OnTriggerExit to both sides); nothing blocks the move.
-<<<<<<< HEAD
-<<<<<<< HEAD
-// its size values (no collision solving).
-=======
->>>>>>> part-actors
-=======
->>>>>>> part-battle
 namespace UnityEngine
 {
     public class CharacterController : Collider

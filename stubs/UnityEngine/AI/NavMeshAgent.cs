@@ -2,14 +2,6 @@
 // a destination. No navmesh is baked here, so the path is the straight line to the destination; the
 // agent moves its transform along it at `speed` as game time passes (brought up to date whenever the
 // agent is read or told something), stopping `stoppingDistance` short.
-<<<<<<< HEAD
-<<<<<<< HEAD
-// Stand-in for UnityEngine.AI.NavMeshAgent (Unity engine): moves a GameObject along a path. No
-// navmesh is baked here; the agent keeps the steering values the code sets.
-=======
->>>>>>> part-actors
-=======
->>>>>>> part-battle
 namespace UnityEngine.AI
 {
     public class NavMeshAgent : Behaviour

@@ -520,7 +520,7 @@ namespace NS_Level
             }
             switch (result)
             {
-                case CMsgResult.RES_SUCC:
+                case CMsgResult.NoError:
                     if (resData != null)
                     {
                         resData.AttrList.Clear();
@@ -636,7 +636,7 @@ namespace NS_Level
                             }
                             bOnceSkillHurt |= targetActor.CastSkillHurt(data.HurtLst[i].iEffectType, data.HurtLst[i].HurtValue, attacker, data.SkillID,
                                 (bHeroOrBeast || targetActor.IsHero) || bBeastOwnedByHero || triggerBeastBeHurt, false, true, passInfo);
-                            var bIsHeroTargetSelfForBlock = NS_SkillSys.SkillSys.IsCritHurtTypeIncludeBlock((EHurtType)data.HurtLst[i].iEffectType);
+                            var bIsHeroTargetSelfForBlock = NS_SkillSys.SkillSys.IsCritHurtTypeIncludeBlock(data.HurtLst[i].iEffectType);
                             if (bHeroOrBeast || bBeastOwnedByHero)
                             {
                                 if(!targetActor.IsHero)
@@ -671,7 +671,7 @@ namespace NS_Level
                         
                         //统计技能伤害
                         Int64 nowHp = targetActor.GetActorData().Hp;
-                        NS_Battle.SkillSysStatisticsLog.Instance.StatictisHP(targetActor, bHeroOrBeast, triggerSkillId, sourceMonsterID, nowHp, oldHp);
+                        SkillSysStatisticsLog.Instance.StatictisHP(targetActor, bHeroOrBeast, triggerSkillId, sourceMonsterID, nowHp, oldHp);
 
                         // Checked after all hurt and hit effects are applied, so a monster killed
                         // by this message is counted.

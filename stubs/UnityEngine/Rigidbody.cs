@@ -6,5 +6,7 @@ namespace UnityEngine
     {
         public bool isKinematic { get; set; }
         public bool useGravity { get; set; } = true;
+        public float mass { get; set; } = 1f;
+        public float drag { get; set; }
     }
 }

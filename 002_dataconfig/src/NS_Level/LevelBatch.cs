@@ -269,7 +269,7 @@ namespace NS_Level
 				// skipped.
 				if (monsterInfo.BirthType == (byte)ExportMonsterBirthType.EXPORT_MONSTER_BIRTH_ALWAYS)
 				{
-					monster = LevelObjectMgr.Instance.CreateMonster(monsterInfo.RoleID, monsterInfo.normalAttr.Position.V3, monsterInfo.normalAttr.Rotate.V3, monsterInfo.normalAttr.Scale.V3);
+					monster = LevelObjectMgr.Instance.CreateMonster(monsterInfo.RoleID, monsterInfo.normalAttr.Position.V3, monsterInfo.normalAttr.Rotate.V3, monsterInfo.normalAttr.Scale.V3, null);
 					if (monster != null)
 					{
 						monster.gameObject.SetActive(true);
@@ -533,7 +533,7 @@ namespace NS_Level
             // fewer than Trig times; m_nTriggerCount is -1 before the first wave, so an in-group
             // flock 0 with Trig of 0 or more is picked first.
             if (levelFock.Trigger.groupNo == m_batchGroupID &&
-                m_nTriggerCount < levelFock.Trigger.Trig)
+                m_nTriggerCount < (int)levelFock.Trigger.Trig)
             {
                 return nextIndex;
             }
@@ -882,7 +882,7 @@ namespace NS_Level
                 }
                 // Counts run from 0 up to Trig inclusive, matching CalcNextBatchesTrigger, which
                 // repeats a flock while the count is below Trig; Trig 2 gives counts 0, 1 and 2.
-                for (int j = 0; j <= curLevelFlock.Trigger.Trig; j++)
+                for (int j = 0; j <= (int)curLevelFlock.Trigger.Trig; j++)
                 {
                     for (int z = 0; z < curLevelFlock.MonsterCount; ++z)
                     {

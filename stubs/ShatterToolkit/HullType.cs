@@ -1,0 +1,6 @@
+// Stand-in for HullType (Shatter Toolkit plugin): how the cut pieces' hulls are built.
+public enum HullType
+{
+    FastHull,
+    LegacyHull,
+}

@@ -1,12 +1,9 @@
-/// <summary>
-/// Tags of the stages TimeCostLog.WriteLog(string) times: the first write of a tag begins the
-/// stage, the next one ends it.
-/// </summary>
-public static class TimeCostType
+/// <summary>The stretches of work TimeCostLog times (level start, skill preloading).</summary>
+public enum TimeCostType
 {
-    public const string ClearData = "ClearData";
-    public const string StartLevel = "StartLevel";
-    public const string Three = "Three";
-    public const string PreLoadGetHitSkill = "PreLoadGetHitSkill";
-    public const string PreLoadMultiLevelMonsterSkill = "PreLoadMultiLevelMonsterSkill";
+    ClearData,
+    StartLevel,
+    Three,
+    PreLoadGetHitSkill,
+    PreLoadMultiLevelMonsterSkill,
 }

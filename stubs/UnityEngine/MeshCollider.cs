@@ -1,9 +1,7 @@
-// Stand-in for UnityEngine.MeshCollider (Unity engine): a collider shaped by a mesh; keeps its
-// convex flag (no physics solving).
+// Stand-in for UnityEngine.MeshCollider (Unity engine): a collider shaped like a mesh.
 namespace UnityEngine
 {
     public class MeshCollider : Collider
     {
-        public bool convex { get; set; }
     }
 }

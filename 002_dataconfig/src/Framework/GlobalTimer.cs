@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
-using UnityEngine;
 
 namespace Framework
 {
     /// <summary>
-    /// Timers for code that is not a MonoBehaviour. SetTimer calls the callback every interval
-    /// seconds with the time since its last call, count times (0: until RemoveTimer). The kernel
-    /// updates it each frame (it is one of the kernel's systems, see GameKernel.Levels.cs).
+    /// Calls registered callbacks every interval (seconds of game time), driven by the kernel's
+    /// frame update. A count of 0 repeats until RemoveTimer; a count above 0 fires that many times.
+    /// The callback gets the time passed since it last fired (or was set).
     /// </summary>
     public class GlobalTimer : IUpdateable
     {
@@ -15,47 +14,43 @@ namespace Framework
         {
             public float interval;
             public float elapsed;
+            public int remaining;
             public Action<float> callback;
-            public int count;
-            public object param;
         }
+
+        private readonly List<Timer> m_timers = new List<Timer>();
 
         public static GlobalTimer Instance
         {
             get { return GameKernel.GetGlobalTimer(); }
         }
 
-        private readonly List<Timer> m_Timers = new List<Timer>();
-
         public void SetTimer(float interval, Action<float> callback, int count = 0, object param = null)
         {
-            m_Timers.Add(new Timer { interval = interval, callback = callback, count = count, param = param });
+            RemoveTimer(callback);
+            m_timers.Add(new Timer { interval = interval, remaining = count, callback = callback });
         }
 
         public void RemoveTimer(Action<float> callback)
         {
-            m_Timers.RemoveAll(t => t.callback == callback);
+            m_timers.RemoveAll(t => t.callback == callback);
         }
 
         public void Update()
         {
-            float delta = Time.deltaTime;
-            foreach (Timer timer in m_Timers.ToArray())
+            float deltaTime = UnityEngine.Time.deltaTime;
+            foreach (Timer timer in m_timers.ToArray())
             {
-                if (!m_Timers.Contains(timer))
-                {
-                    continue;
-                }
-                timer.elapsed += delta;
-                if (timer.elapsed < timer.interval)
+                timer.elapsed += deltaTime;
+                if (timer.elapsed < timer.interval || !m_timers.Contains(timer))
                 {
                     continue;
                 }
                 float passed = timer.elapsed;
                 timer.elapsed = 0f;
-                if (timer.count > 0 && --timer.count == 0)
+                if (timer.remaining > 0 && --timer.remaining == 0)
                 {
-                    m_Timers.Remove(timer);
+                    m_timers.Remove(timer);
                 }
                 timer.callback(passed);
             }

@@ -1,6 +1,5 @@
 using Framework;
 using NS_Actor;
-using NS_BehaviorTree;
 using NS_Player;
 using System;
 using System.Collections;

@@ -26,6 +26,19 @@ namespace Best_Pool
             return (ObjectPool<T>)pool;
         }
 
+        public GatherInstancePool<T> GetGatherInstancePool<T>(string poolName, LimitSetter limitSetter, PreSetter preSetter, Action onClear) where T : UnityEngine.Object
+        {
+            object pool;
+            if (!m_Pools.TryGetValue(poolName, out pool))
+            {
+                GatherInstancePool<T> created = new GatherInstancePool<T>(poolName, limitSetter);
+                if (onClear != null) created.AddOnPoolClearCB(onClear);
+                m_Pools[poolName] = created;
+                pool = created;
+            }
+            return (GatherInstancePool<T>)pool;
+        }
+
         public void ClearAll()
         {
             Action[] clears = m_Clears.ToArray();

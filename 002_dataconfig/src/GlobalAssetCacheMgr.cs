@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>The game's global caches of loaded assets: equipment models, avatar effects, effects.</summary>
+public class GlobalAssetCacheMgr
+{
+    private static GlobalAssetCacheMgr s_Instance;
+
+    public static GlobalAssetCacheMgr Instance
+    {
+        get
+        {
+            if (s_Instance == null) s_Instance = new GlobalAssetCacheMgr();
+            return s_Instance;
+        }
+    }
+
+    public Best.AssetCache<GameObject> EquipCache { get; private set; } = new Best.AssetCache<GameObject>();
+    public Best.AssetCache<GameObject> AvatarEffectCache { get; private set; } = new Best.AssetCache<GameObject>();
+    public Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject> EffecetInfoCache { get; set; } = new Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject>();
+}

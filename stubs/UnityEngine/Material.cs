@@ -36,6 +36,7 @@ namespace UnityEngine
         public void SetFloat(int nameID, float value) { m_Values[nameID] = value; }
         public float GetFloat(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is float f ? f : 0f; }
         public void SetInt(string name, int value) { SetFloat(name, value); }
+        public void SetInt(int nameID, int value) { SetFloat(nameID, value); }
         public void SetColor(string name, Color value) { m_Values[Shader.PropertyToID(name)] = value; }
         public void SetColor(int nameID, Color value) { m_Values[nameID] = value; }
         public Color GetColor(string name) { object v; return m_Values.TryGetValue(Shader.PropertyToID(name), out v) && v is Color c ? c : default(Color); }

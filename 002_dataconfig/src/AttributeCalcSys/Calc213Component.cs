@@ -4,6 +4,7 @@ using NS_SkillSys;
 using System.Collections.Generic;
 using Utility;
 using NS_Battle;
+using cs;
 
 namespace AttributeCalcSys
 {

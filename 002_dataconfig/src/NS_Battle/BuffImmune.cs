@@ -42,7 +42,7 @@ namespace NS_Battle
         {
             base.InitBuffAttr();
 
-            immuneLogicIDs = (GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[0].value).@set) as List<uint>;
+            immuneLogicIDs = (List<uint>)(GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[0].value).@set);
             nLeftNum = BuffCfg.paramList[1].value;
             isStartUse = BuffCfg.paramList[2].value == 1;
             isImmuneDot = BuffCfg.paramList[3].value == 1;

@@ -17,7 +17,7 @@ namespace NS_Battle
             m_reduceVal = BuffCfg.paramList[0].value * 0.0001f;
             // Without a skill set the list is empty, so only the skill kind can match.
             if (BuffCfg.paramList.Count > 1 && BuffCfg.paramList[1].value != 0)
-                m_skillList = (GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[1].value).@set) as List<uint>;
+                m_skillList = (List<uint>)(GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[1].value).@set);
             else
                 m_skillList = new List<uint>();
             if (BuffCfg.paramList.Count > 2)

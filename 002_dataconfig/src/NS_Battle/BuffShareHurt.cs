@@ -33,7 +33,7 @@ namespace NS_Battle
         {
             base.InitBuffAttr();
             shareDamageVal = BuffCfg.paramList[0].value * 0.0001f;
-            shareDamageTypes = (GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[1].value).@set) as List<uint>;
+            shareDamageTypes = (List<uint>)(GameKernel.GetDataCenter().GetResBinData().GetIDSetByID((uint)BuffCfg.paramList[1].value).@set);
             ActorOwner.DamageCorrectCtrl.AddShareDamageBuff(this);
         }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AI;
 using NS_Actor;
+using NS_Battle;
 using NS_Monster;
 using NS_Player;
 

@@ -25,7 +25,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             base.OnAwake();
             // Listens to skill state messages from every actor, and the handler keeps only this
             // owner's. The listener is removed in OnBehaviorComplete.
-            Messenger.AddListener<IActor, EnumActorState, bool>(GameMsg.MSG_SKILL_STATE_CHANGE, this.OnSkillStateChange);
+            Messenger.AddListener<IActor, EnumActorState, bool>(MessageID.MSG_SKILL_STATE_CHANGE, this.OnSkillStateChange);
         }
 
         public override TaskStatus OnUpdate()
@@ -50,7 +50,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         public override void OnBehaviorComplete()
         {
-            Messenger.RemoveListener<IActor, EnumActorState, bool>(GameMsg.MSG_SKILL_STATE_CHANGE, this.OnSkillStateChange);
+            Messenger.RemoveListener<IActor, EnumActorState, bool>(MessageID.MSG_SKILL_STATE_CHANGE, this.OnSkillStateChange);
             base.OnBehaviorComplete();
         }
 

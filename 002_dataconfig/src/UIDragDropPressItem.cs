@@ -1,5 +1,4 @@
 using UnityEngine;
-using UI.Loader;
 /// <summary>
 /// This script makes it possible for the UI object to be dragged and dropped over other objects.
 /// </summary>

@@ -83,6 +83,7 @@ namespace LuaInterface
         public void Push(Enum e) { ToLua.Push(L, e); }
         public void Push(UnityEngine.Vector3 v) { ToLua.Push(L, v); }
         public void Push(UnityEngine.Vector2 v) { ToLua.Push(L, v); }
+        public void Push(UnityEngine.Vector4 v) { ToLua.Push(L, v); }
         public void Push(UnityEngine.Object o) { ToLua.Push(L, o); }
         public void PushObject(object o) { ToLua.PushObject(L, o); }
         public void PushSealed<T>(T o) { ToLua.PushSealed(L, o); }

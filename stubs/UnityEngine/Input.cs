@@ -10,6 +10,7 @@ namespace UnityEngine
         public static Vector3 acceleration { get { return Vector3.zero; } }
 
         public static bool GetKeyDown(KeyCode key) { return false; }
+        public static bool GetKeyUp(KeyCode key) { return false; }
 
         public static Vector3 mousePosition { get { return InputDevice.mousePosition; } }
         public static bool GetMouseButton(int button) { return InputDevice.Held(button); }

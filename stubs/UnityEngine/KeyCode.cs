@@ -6,6 +6,7 @@ namespace UnityEngine
         None = 0,
         Return = 13,
         BackQuote = 96,
+        B = 98,
         UpArrow = 273,
         DownArrow = 274,
     }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Collections.Generic;
 using System.Collections;
 using YIMEngine;
+using LitJson;
 using UnityEngine;
 /// <summary>
 /// Forwards performance data to CubeApmAgent. Init and the load-level markers report only for

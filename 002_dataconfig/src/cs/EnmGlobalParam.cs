@@ -1,3 +1,5 @@
+// Guessed ids (the AI guard tasks read them, no table here names them): GLOBAL_MULTI_ENEMY_RANGE = 300005,
+// GLOBAL_OUTDOOR_SEARCH_RANGE = 300006.
 namespace cs
 {
     /// <summary>
@@ -352,6 +354,8 @@ namespace cs
         GLOBAL_PLAYER_GUARD_RADIU = 300002,	//<玩家巡逻半径>
         GLOBAL_PLAYER_FIGHT_RANGE = 300003,	//<玩家战斗范围>
         GLOBAL_PLAYER_FOLLOW_FIGHT_CD = 300004,	//<玩家攻击怪物范围需要调整半径的CD时间>
+        GLOBAL_MULTI_ENEMY_RANGE = 300005,//guessed id, see the file header
+        GLOBAL_OUTDOOR_SEARCH_RANGE = 300006,//guessed id, see the file header
         GLOBAL_ESCAPE_FIGHT_INS = 300101,  //逃生技能独立冷却时间
         GLOBAL_RECOVERY_HP_GAP_INS = 300102, //回复血和蓝冷却时间
         GLOBAL_FENSHEN_FOLLOW_DISTANCE = 300200,//分身距离

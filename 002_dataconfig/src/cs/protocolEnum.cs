@@ -1,3 +1,5 @@
+// Guessed values: EnmTriggerType.ETT_NULL = 0 (no trap type uses 0), ETT_ON_HIT = 4 (the get-hit bit AIMonsterGetHitEnable
+// tests as NS_AI.EnumMonsterTrigger.GetHit).
 namespace cs {
     // Description: 组队操作类型
 
@@ -230,6 +232,8 @@ namespace cs {
         ENUM_START_TIMER_AFTER_GETHIT           = 5,                            // 受击后定时器
         ENUM_START_TIMER_AFTER_BORN             = 6,                            // 创建后定时器
         ENUM_TRAP_TRIGGER_TYPE_COLLISION_LAND   = 7,                            // 碰撞地板
+        ETT_NULL = 0,                                                           // no trigger (guessed, see the file header)
+        ETT_ON_HIT = 4,                                                         // get-hit bit of MonsterProperty.triggerType (guessed)
     }
     /**
 	* 联合要塞占领方位类型定义

@@ -48,7 +48,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             // The GetMonsterProperty access runs first and refreshes m_monsterProperty, so the bit
             // test reads loaded data.
-            if (GetBlackBoard == null || GetMonsterProperty.Invalid() || !UtilTool.IsBitMask(m_monsterProperty.triggerType, (int)(EnumMonsterTrigger.GetHit)))
+            if (GetBlackBoard == null || GetMonsterProperty.Invalid() || !UtilTool.IsBitMask(m_monsterProperty.triggerType, (int)(NS_AI.EnumMonsterTrigger.GetHit)))
             {
                 return false;
             }

@@ -17,7 +17,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
     {
         public int nGrpID;
         public int nFlckID;
-        public NS_Level.NormalAttr normalAttr = null;
+        public NS_Level.NormalAttr normalAttr;
     }
     public class AIPlayerGuardTrigger : Action
     {

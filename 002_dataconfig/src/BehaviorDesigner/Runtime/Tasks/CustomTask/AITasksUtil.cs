@@ -95,7 +95,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             if (monster.GetSparePoints() != null)
             {
                 m_vecSparePoints = monster.GetSparePoints();
-                m_vecSparePoints.InsertItem(new NormalAttr(), 0);
+                m_vecSparePoints = m_vecSparePoints.InsertItem(new NormalAttr(), 0);
 
                 MovePosition.Value = Utility_GameObject.AdjustPosition(m_vecSparePoints[m_nCurSparePoint].Position.V3, 10.0f);
                 m_nSparePointsCount = m_vecSparePoints.Length;

@@ -60,7 +60,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
             // Both target slots are set before the cast so it can see them. They are removed again
             // below on failure so no stale target stays bound to the skill.
-            if (((m_self.CastSkill(selSkillInfo.GetID(), null) == SkillCode.SUC_CAST_SKILL_NOW)))
+            if (((m_self.CastSkill(selSkillInfo.GetID(), null) == CheckSpellResult.Success)))
             {
                 if (m_self.IsHero)
                 {

@@ -28,8 +28,8 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         public override TaskStatus OnUpdate()
 		{
-			CastSkillRst castRst = m_self.CastSkill((uint)skillIDVariable.Value);
-			if (CastSkillRst.SUCC == castRst)
+			CheckSpellResult castRst = m_self.CastSkill((uint)skillIDVariable.Value);
+			if (CheckSpellResult.Success == castRst)
 			{
                 return TaskStatus.Success;
             }

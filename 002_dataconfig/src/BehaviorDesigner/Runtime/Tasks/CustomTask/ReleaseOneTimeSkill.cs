@@ -36,7 +36,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 {
                     uint skillID = entry.Value.Key;
 
-                    if (m_self.CastSkill(skillID) == cs.ENMFightRetInt.FIGHT_RET_OK)
+                    if (m_self.CastSkill(skillID) == NS_SkillSys.CheckSpellResult.Success)
                     {
                         KeyValuePair<uint, bool> newNode = new KeyValuePair<uint, bool>(entry.Value.Key, true);
                         // The entry is replaced with used = true and the loop is left at once by

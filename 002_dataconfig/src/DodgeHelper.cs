@@ -78,7 +78,7 @@ public class DodgeHelper
         req.Option = option;
         MemoryStream stream = MemoryStreamPool.MainThreadMsPool.New("");
         CSQingkungReq.Serialize(stream, req);
-        NetEngine.Instance.GetGameChnl().SendMsg(2476u, stream);
+        NetEngine.Instance.GetGameChnl().SendMsg(2476u, stream, null);
     }
 
     CSQingkungReq req = new CSQingkungReq();

@@ -371,7 +371,7 @@ public class SkillConfData {
         int dis = -1;
         foreach (SkillProperty skillProperty in m_lstSkillProperty)
         {
-            IGF.SkillActionBase createSAbase = skillProperty.SaveSrv(xmlDoc, xmlElement);
+            XmlElement createSAbase = skillProperty.SaveSrv(xmlDoc, xmlElement);
             if (null != createSAbase)
             {
                 nCount++;

@@ -15,7 +15,7 @@ namespace AttributeCalcSys
         /// </summary>
         private static bool IsDebug()
         {
-            return NS_SkillSys.SkillSys.SkillDebugCheck((uint)NS_SkillSys.Debug_Type.eSTT_LuaPrint);
+            return NS_SkillSys.SkillSys.SkillDebugCheck((int)NS_SkillSys.Debug_Type.eSTT_LuaPrint);
         }
 
         /// <summary>

@@ -89,9 +89,9 @@ namespace NS_SkillSys
                                                                 m_fEffectDelayTime,   //延迟时间
                                                              GetEffectName(),     //Prefab名字
                                                                 m_hangingPoint,   //挂载点
-                                                                offset: Vector3.zero,
-                                                                FitstRot: Vector3.zero,    //方向
-                                                                isBornEffect: isBorn);
+                                                                offsetAngle: Vector3.zero,
+                                                                worldAngle: Vector3.zero,    //方向
+                                                                bForceCreate: isBorn);
                 }
             }
         }

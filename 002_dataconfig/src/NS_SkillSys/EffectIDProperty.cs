@@ -135,9 +135,9 @@ namespace NS_SkillSys
                                                                 (float)mEffectConfig.delayTime,     //延迟时间
                                                              EffectUtils.GetEffectName(mEffectConfig,ActorOwner),  //Prefab名字
                                                                 m_hangingPoint,   //挂载点
-                                                                offset: Vector3.zero,
-                                                                FitstRot: Vector3.zero,    //方向
-                                                                mCurSceneEff: m_onlyFollowPos == 1);
+                                                                offsetAngle: Vector3.zero,
+                                                                worldAngle: Vector3.zero,    //方向
+                                                                bOnlyFollowPos: m_onlyFollowPos == 1);
                 }
             }
         }

@@ -37,4 +37,28 @@ public class TimeCostLog : MonoBehaviour
             m_started[type] = Time.realtimeSinceStartup;
         }
     }
+    private readonly Dictionary<ulong, float> m_costStarted = new Dictionary<ulong, float>();
+
+    /// <summary>start = true starts the clock of this kind; false stops it and logs the seconds.</summary>
+    public void WiriteLog(eTimeCost type, bool start = true)
+    {
+        WriteLog(0, type, start);
+    }
+
+    /// <summary>As WiriteLog, timed separately for each id (e.g. a scene id).</summary>
+    public void WriteLog(uint id, eTimeCost type, bool start)
+    {
+        ulong key = ((ulong)id << 32) | (uint)type;
+        if (start)
+        {
+            m_costStarted[key] = Time.realtimeSinceStartup;
+            return;
+        }
+        float begin;
+        if (m_costStarted.TryGetValue(key, out begin))
+        {
+            m_costStarted.Remove(key);
+            Debug.Log("TimeCost " + type + " " + id + ": " + (Time.realtimeSinceStartup - begin) + "s");
+        }
+    }
 }

@@ -12,12 +12,20 @@ namespace UnityEngine
         public float stepOffset { get; set; } = 0.3f;
         public float skinWidth { get; set; } = 0.08f;
         public float minMoveDistance { get; set; } = 0.001f;
+        // Set by Move: the capsule's foot touches a solid (non-trigger) collider after the move.
+        public bool isGrounded { get; private set; }
 
         public CollisionFlags Move(Vector3 motion)
         {
             Vector3 from = transform.position;
             Vector3 to = from + motion;
             transform.position = to;
+            Vector3 foot = to + center - new Vector3(0f, height * 0.5f, 0f);
+            isGrounded = false;
+            foreach (Collider ground in FindObjectsOfType<Collider>())
+                if (ground != this && !ground.isTrigger && ground.enabled
+                    && (ground.ClosestPointOnBounds(foot) - foot).magnitude <= skinWidth + minMoveDistance)
+                    isGrounded = true;
             foreach (Collider trigger in FindObjectsOfType<Collider>())
             {
                 if (trigger == this || !trigger.isTrigger || !trigger.enabled) continue;

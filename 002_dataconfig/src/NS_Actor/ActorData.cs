@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Framework;
+using BehaviorDesigner.CustomTree.Data;
 using LuaInterface;
 using UnityEngine;
 

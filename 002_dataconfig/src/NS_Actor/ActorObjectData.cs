@@ -1,5 +1,6 @@
 using Framework;
 using UnityEngine;
+using Best.ResourceSys;
 
 namespace NS_Actor
 {

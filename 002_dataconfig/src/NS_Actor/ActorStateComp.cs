@@ -79,7 +79,7 @@ namespace NS_Actor
 		public bool IsAutoFight()
 		{
 			// Bit 0 is written by SetFightState for the eFightState value 0.
-			return UtilTool.IsBitMask(m_uFightState, 1uL);
+			return UtilTool.IsBitMask(m_uFightState, 0);
 		}
 
 		public void SetFightState(eFightState e, bool bVal)

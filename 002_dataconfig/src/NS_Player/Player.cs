@@ -606,7 +606,7 @@ namespace NS_Player
                 }
                 else
                 {
-                    skillID = (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight)) ? ((int)eSkillID.ePlayerRun) : ((int)eSkillID.eHallPlayerRun);
+                    skillID = (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight)) ? ((uint)eSkillID.ePlayerRun) : ((uint)eSkillID.eHallPlayerRun);
                 }
                 return skillCtrl.GetSkillInCtrlByID(skillID);
             }
@@ -640,7 +640,7 @@ namespace NS_Player
                 }
                 else
                 {
-                    skillID = (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight)) ? ((int)eSkillID.ePlayerIdle) : ((int)eSkillID.eHallPlayerIdle);
+                    skillID = (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight)) ? ((uint)eSkillID.ePlayerIdle) : ((uint)eSkillID.eHallPlayerIdle);
                 }
                 return skillCtrl.GetSkillInCtrlByID(skillID);
             }

@@ -27,6 +27,25 @@ namespace Best.ResourceSys
 
         private uint m_NextUid;
 
+        private static ResourceManager s_Instance;
+
+        /// <summary>The live manager, or null once it is destroyed (e.g. at shutdown).</summary>
+        public static ResourceManager Instance()
+        {
+            return s_Instance;
+        }
+
+        private void Awake()
+        {
+            s_Instance = this;
+        }
+
+        private void OnDestroy()
+        {
+            if (s_Instance == this)
+                s_Instance = null;
+        }
+
         private int m_ImportantCount;
 
         /// <summary>Whether assets come from asset bundles; this build loads through Resources.</summary>

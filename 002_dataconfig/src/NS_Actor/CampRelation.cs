@@ -100,7 +100,7 @@ namespace NS_Battle
             // found, the beast check and then the caster itself follow.
             if (null != caster_monster && caster_monster.GetMasterID() > 0)
             {
-                IActor master = NS_Battle.LevelActorMgr.Instance.GetMasterActor(caster_monster);
+                IActor master = LevelActorMgr.Instance.GetMasterActor(caster_monster);
                 if (null != master)
                     return master;
             }

@@ -786,7 +786,7 @@ namespace NS_Monster
 
             if (eMsgType == eMessage.eAI)
             {
-                IBlackBoard blackBoard = GetBlackBoard;
+                BlackBoard blackBoard = GetBlackBoard;
                 if (blackBoard != null)
                 {
                     ret = blackBoard.SendMessage(messageID, param);

@@ -292,7 +292,7 @@ public class MonsterData : IMonsterData
     {
         if (m_MonsterBaseAttr.Invalid() == false)
         {//被动技能
-            List<uint> skillGroup = new List<uint>(m_MonsterBaseAttr.skilllist);
+            List<uint> skillGroup = new List<uint>((List<uint>)m_MonsterBaseAttr.skilllist);
             for (int j = 0; j < m_MonsterBaseAttr.specialSkills.Count; ++j)
             {
                 uint skillID = m_MonsterBaseAttr.specialSkills[j];

@@ -38,6 +38,7 @@ namespace UnityEngine
         public DepthTextureMode depthTextureMode { get; set; }
         public bool allowHDR { get; set; } = true;
         public bool allowMSAA { get; set; } = true;
+        public bool allowDynamicResolution { get; set; }
         public bool useOcclusionCulling { get; set; } = true;
         public float[] layerCullDistances { get; set; } = new float[32];
         public bool layerCullSpherical { get; set; }

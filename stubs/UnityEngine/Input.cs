@@ -9,6 +9,8 @@ namespace UnityEngine
         public static Vector3 acceleration { get { return Vector3.zero; } }
 
         public static bool GetKeyDown(KeyCode key) { return false; }
+        /// <summary>Any key or mouse button held; keys are never held here.</summary>
+        public static bool anyKey { get { return InputDevice.Held(0) || InputDevice.Held(1) || InputDevice.Held(2); } }
         public static bool GetKey(KeyCode key) { return false; }
         public static bool GetKeyUp(KeyCode key) { return false; }
 

@@ -24,6 +24,7 @@ namespace UnityEngine
         public Shader shader { get; set; }
         /// <summary>-1 means the shader's own queue.</summary>
         public int renderQueue { get; set; } = -1;
+        public string[] shaderKeywords { get; set; }
 
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }

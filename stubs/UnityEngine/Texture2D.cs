@@ -18,6 +18,21 @@ namespace UnityEngine
 
         public TextureFormat format { get; private set; }
 
+        static Texture2D s_White;
+        /// <summary>A small all-white texture, made once.</summary>
+        public static Texture2D whiteTexture
+        {
+            get
+            {
+                if (s_White == null)
+                {
+                    s_White = new Texture2D(4, 4) { name = "WhiteTexture" };
+                    for (int i = 0; i < s_White.m_Pixels.Length; i++) s_White.m_Pixels[i] = Color.white;
+                }
+                return s_White;
+            }
+        }
+
         public Color GetPixel(int x, int y)
         {
             if (width == 0 || height == 0) return default(Color);

@@ -14,6 +14,7 @@ namespace UnityEngine.Rendering
         public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format) { Add(); }
         public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter) { Add(); }
         public void GetTemporaryRT(int nameID, int width, int height) { Add(); }
+        public void GetTemporaryRT(int nameID, int width, int height, int depthBuffer, FilterMode filter, RenderTextureFormat format, RenderTextureReadWrite readWrite, int antiAliasing, bool enableRandomWrite, RenderTextureMemoryless memorylessMode, bool useDynamicScale) { Add(); }
         public void ReleaseTemporaryRT(int nameID) { Add(); }
         public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest) { Add(); }
         public void Blit(RenderTargetIdentifier source, RenderTargetIdentifier dest, Material mat) { Add(); }

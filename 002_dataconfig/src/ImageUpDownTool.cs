@@ -5,10 +5,9 @@ using System.Collections.Generic;
 using System.Net;
 using UnityEngine;
 using System.Threading;
-using DataLocal;
 using LuaInterface;
-using ZallaNo;
 
+#if IMAGEUPDOWNTOOL_OWN_DOWNLOADITEM // repeat of DownloadItem in DownloadGuid.cs, which is built
 /// <summary>
 /// One image request: the URL after thumbnail rewriting, its cache file, the widget to fill and an
 /// optional Lua callback. The worker thread fills bytes and errorID, and SetImage applies them
@@ -129,6 +128,7 @@ class DownloadItem
         }
     }
 }
+#endif
 
 /// <summary>
 /// Singleton that queues image downloads by group, fetches them on one background thread, caches

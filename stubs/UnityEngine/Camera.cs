@@ -117,6 +117,24 @@ namespace UnityEngine
         /// <summary>Nothing is drawn.</summary>
         public void Render() { }
 
+        public Shader replacementShader { get; private set; }
+        public string replacementTag { get; private set; }
+        public void SetReplacementShader(Shader shader, string replacementTag) { replacementShader = shader; this.replacementTag = replacementTag; }
+
+        /// <summary>The projection with its near plane moved onto clipPlane (camera space), as the
+        /// engine computes it.</summary>
+        public Matrix4x4 CalculateObliqueMatrix(Vector4 clipPlane)
+        {
+            Matrix4x4 proj = projectionMatrix;
+            Vector4 q = proj.inverse * new Vector4(Mathf.Sign(clipPlane.x), Mathf.Sign(clipPlane.y), 1f, 1f);
+            Vector4 c = clipPlane * (2f / Vector4.Dot(clipPlane, q));
+            proj[2] = c.x - proj[3];
+            proj[6] = c.y - proj[7];
+            proj[10] = c.z - proj[11];
+            proj[14] = c.w - proj[15];
+            return proj;
+        }
+
         public void CopyFrom(Camera other)
         {
             fieldOfView = other.fieldOfView; nearClipPlane = other.nearClipPlane; farClipPlane = other.farClipPlane;

@@ -4,5 +4,6 @@ namespace UnityEngine
     public sealed class LightmapSettings : Object
     {
         public static LightmapData[] lightmaps { get; set; } = new LightmapData[0];
+        public static LightmapsMode lightmapsMode { get; set; } = LightmapsMode.CombinedDirectional;
     }
 }

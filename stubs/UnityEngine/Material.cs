@@ -54,5 +54,8 @@ namespace UnityEngine
         public Vector2 GetTextureOffset(string name) { Vector2 v; return m_Offsets.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.zero; }
         public void SetTextureScale(string name, Vector2 value) { m_Scales[Shader.PropertyToID(name)] = value; }
         public Vector2 GetTextureScale(string name) { Vector2 v; return m_Scales.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.one; }
+        // Tags live in shader source, which is not read here: every lookup gives the default.
+        public string GetTag(string tag, bool searchFallbacks, string defaultValue) { return defaultValue; }
+        public bool SetPass(int pass) { return true; }
     }
 }

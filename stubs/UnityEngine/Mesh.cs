@@ -6,5 +6,7 @@ namespace UnityEngine
         public BoneWeight[] boneWeights { get; set; } = new BoneWeight[0];
         public Matrix4x4[] bindposes { get; set; } = new Matrix4x4[0];
         public int subMeshCount { get; set; } = 1;
+        // No vertices or UVs are kept here, so the world-to-UV area ratio is that of an empty mesh.
+        public float GetUVDistributionMetric(int uvSetIndex) { return 0f; }
     }
 }

@@ -21,6 +21,35 @@ namespace UnityEngine
             public bool enabled { get { return m_System.emissionEnabled; } set { m_System.emissionEnabled = value; } }
         }
 
+        // The start values the main module and the older direct properties share.
+        internal MinMaxCurve m_StartSize = new MinMaxCurve(1f);
+        internal MinMaxCurve m_StartSpeed = new MinMaxCurve(5f);
+        internal ParticleSystemScalingMode m_ScalingMode = ParticleSystemScalingMode.Local;
+        public float startSize { get { return m_StartSize.constant; } set { m_StartSize = new MinMaxCurve(value); } }
+        public float startSpeed { get { return m_StartSpeed.constant; } set { m_StartSpeed = new MinMaxCurve(value); } }
+        public float startRotation { get; set; }
+        public float gravityModifier { get; set; }
+        public MainModule main { get { return new MainModule(this); } }
+        /// <summary>The main module: a handle onto its system, as the engine's module is.</summary>
+        public struct MainModule
+        {
+            private readonly ParticleSystem m_System;
+            internal MainModule(ParticleSystem system) { m_System = system; }
+            public MinMaxCurve startSize { get { return m_System.m_StartSize; } set { m_System.m_StartSize = value; } }
+            public MinMaxCurve startSpeed { get { return m_System.m_StartSpeed; } set { m_System.m_StartSpeed = value; } }
+            public ParticleSystemScalingMode scalingMode { get { return m_System.m_ScalingMode; } set { m_System.m_ScalingMode = value; } }
+        }
+        /// <summary>A value given as one constant or a range of two (curves are not kept).</summary>
+        public struct MinMaxCurve
+        {
+            public MinMaxCurve(float constant) { mode = ParticleSystemCurveMode.Constant; constantMin = 0f; constantMax = constant; }
+            public MinMaxCurve(float min, float max) { mode = ParticleSystemCurveMode.TwoConstants; constantMin = min; constantMax = max; }
+            public ParticleSystemCurveMode mode { get; set; }
+            public float constantMin { get; set; }
+            public float constantMax { get; set; }
+            public float constant { get { return constantMax; } set { constantMax = value; } }
+            public static implicit operator MinMaxCurve(float constant) { return new MinMaxCurve(constant); }
+        }
         public void Simulate(float t, bool withChildren, bool restart) { if (restart) time = 0f; time += t; }
     }
 }

@@ -38,6 +38,20 @@ namespace UnityEngine
             properties.CopyFrom(m_Block);
         }
 
+        readonly System.Collections.Generic.Dictionary<int, MaterialPropertyBlock> m_SlotBlocks = new System.Collections.Generic.Dictionary<int, MaterialPropertyBlock>();
+        public void GetPropertyBlock(MaterialPropertyBlock properties, int materialIndex)
+        {
+            MaterialPropertyBlock block;
+            m_SlotBlocks.TryGetValue(materialIndex, out block);
+            properties.CopyFrom(block);
+        }
+        public void SetPropertyBlock(MaterialPropertyBlock properties, int materialIndex)
+        {
+            if (properties == null) { m_SlotBlocks.Remove(materialIndex); return; }
+            MaterialPropertyBlock block;
+            if (!m_SlotBlocks.TryGetValue(materialIndex, out block)) m_SlotBlocks[materialIndex] = block = new MaterialPropertyBlock();
+            block.CopyFrom(properties);
+        }
         public void SetPropertyBlock(MaterialPropertyBlock properties)
         {
             if (properties == null) { m_Block = null; return; }

@@ -9,6 +9,8 @@ namespace UnityEngine
         static readonly Dictionary<string, int> s_Ids = new Dictionary<string, int>();
 
         public bool isSupported { get { return true; } }
+        /// <summary>Highest shader LOD drawn; unlimited until the game lowers it.</summary>
+        public static int globalMaximumLOD { get; set; } = int.MaxValue;
 
         static readonly Dictionary<int, object> s_Globals = new Dictionary<int, object>();
         static readonly HashSet<string> s_Keywords = new HashSet<string>();

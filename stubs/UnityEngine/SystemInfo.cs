@@ -25,6 +25,7 @@ namespace UnityEngine
         public static NPOTSupport npotSupport { get { return NPOTSupport.Full; } }
         public static bool supportsImageEffects { get { return true; } }
         public static bool supportsRenderTextures { get { return true; } }
+        public static bool SupportsRenderTextureFormat(RenderTextureFormat format) { return true; }
         public static bool supportsInstancing { get { return true; } }
         public static bool supports3DTextures { get { return true; } }
         public static bool supportsComputeShaders { get { return true; } }

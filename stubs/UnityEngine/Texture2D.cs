@@ -47,5 +47,6 @@ namespace UnityEngine
         // No image codec stands in: LoadImage keeps the size, EncodeToPNG gives an empty PNG body.
         public bool LoadImage(byte[] data) { return data != null && data.Length > 0; }
         public byte[] EncodeToPNG() { return new byte[0]; }
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear) : this(width, height, textureFormat, mipChain) { }
     }
 }

@@ -33,6 +33,8 @@ namespace UnityEngine
         }
 
         public override bool keepWaiting { get { return !m_Done; } }
+        public string error { get { return m_Error; } }
+        public byte[] bytes { get { return m_Data ?? new byte[0]; } }
 
         public AudioClip GetAudioClip()
         {

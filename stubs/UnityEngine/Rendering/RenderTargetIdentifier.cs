@@ -16,6 +16,7 @@ namespace UnityEngine.Rendering
         public static implicit operator RenderTargetIdentifier(int nameID) { return new RenderTargetIdentifier(nameID); }
         public static implicit operator RenderTargetIdentifier(string name) { return new RenderTargetIdentifier(name); }
         public static implicit operator RenderTargetIdentifier(Texture tex) { return new RenderTargetIdentifier(tex); }
+        public static implicit operator RenderTargetIdentifier(RenderBuffer buf) { return new RenderTargetIdentifier(buf.texture); }
         public static implicit operator RenderTargetIdentifier(BuiltinRenderTextureType type) { return new RenderTargetIdentifier(type); }
     }
 }

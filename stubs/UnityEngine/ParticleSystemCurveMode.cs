@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.ParticleSystemCurveMode (Unity engine).
+namespace UnityEngine
+{
+    public enum ParticleSystemCurveMode { Constant = 0, Curve = 1, TwoCurves = 2, TwoConstants = 3 }
+}

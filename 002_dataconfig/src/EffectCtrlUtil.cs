@@ -1,7 +1,6 @@
 using UnityEngine;
 using dataconfig;
 using Framework;
-using TemplateConfig;
 using NS_Actor;
 
 public class EffectCtrlUtil

@@ -1,12 +1,7 @@
 using System;
-using FlagPointConfig;
 using UnityEngine;
-using StateConfig;
-using AI.Anim.Info;
 using Framework;
 using UnityEngine.Rendering;
-using bbutility;
-using CallbackParamList;
 using dataconfig;
 using UnityEngine.UI;
 using NS_Actor;

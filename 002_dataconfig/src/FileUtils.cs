@@ -12,6 +12,20 @@ public static class FileUtils
         return File.ReadAllBytes(path);
     }
 
+    public static string getFileString(string path)
+    {
+        return File.ReadAllText(path);
+    }
+
+    /// <summary>
+    /// The sub-package folder a downloaded resource sits in under the persist path (see
+    /// PlayingDownloadMgr.GetResSubDic).
+    /// </summary>
+    public static string GetResSubDic(string resName)
+    {
+        return PlayingDownloadMgr.GetResSubDic(resName);
+    }
+
     /// <summary>
     /// MD5 of the UTF-8 text, as 32 lower-case hex digits.
     /// </summary>

@@ -1,4 +1,3 @@
-using Clairvoyant;
 using Framework;
 using NS_Actor;
 using UnityEngine;

@@ -96,7 +96,7 @@ public static class Utility_GameObject
         return true;
     }
 
-    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f)
+    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float physicsHeight = 10.0f)
     {
         return AdjustPosition(pos, navDistance);
     }

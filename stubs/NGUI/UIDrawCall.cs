@@ -7,4 +7,5 @@ public class UIDrawCall : MonoBehaviour
     public enum Clipping { None = 0, TextureMask = 1, SoftClip = 3, ConstrainButDontClip = 4 }
 
     public delegate void OnRenderCallback(Material mat);
+    public int renderQueue { get; set; } = 3000;
 }

@@ -84,7 +84,26 @@ public class UIPanel : UIRect
         return worldPos.x >= c[0].x && worldPos.x <= c[2].x && worldPos.y >= c[0].y && worldPos.y <= c[2].y;
     }
 
-    public void Refresh() { if (onGeometryUpdated != null) onGeometryUpdated(); }
+    public void Refresh() { if (onGeometryUpdated != null) onGeometryUpdated(); if (onGeometryUpdatedFinished != null) onGeometryUpdatedFinished(); }
+    /// <summary>Called after the panel's geometry update is done.</summary>
+    public OnGeometryUpdated onGeometryUpdatedFinished;
+    /// <summary>Set while the panel is quickly hidden; its 3D effects are hidden with it.</summary>
+    public bool FastHide;
+    readonly List<UIWidget> mUIEffects = new List<UIWidget>();
+    /// <summary>The 3D effects (UIEffect widgets) drawn within this panel.</summary>
+    public List<UIWidget> uiEffects { get { return mUIEffects; } }
+    public void AddUIEffect(UIWidget effect) { if (effect != null && !mUIEffects.Contains(effect)) mUIEffects.Add(effect); }
+    public void RemoveUIEffect(UIWidget effect) { mUIEffects.Remove(effect); }
+    /// <summary>Stops drawing the renderers of every effect in the panel.</summary>
+    public void HideUIEffect()
+    {
+        for (int i = 0; i < mUIEffects.Count; i++)
+        {
+            if (mUIEffects[i] == null) continue;
+            Renderer[] renderers = mUIEffects[i].GetComponentsInChildren<Renderer>(true);
+            for (int j = 0; j < renderers.Length; j++) renderers[j].enabled = false;
+        }
+    }
     public void SetDirty() { }
     public void RebuildAllDrawCalls() { }
 

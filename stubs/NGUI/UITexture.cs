@@ -10,7 +10,9 @@ public class UITexture : UIBasicSprite
     Material mMat;
     Shader mShader;
 
-    public ComponentDestoryDelegate onDestroy;
+    public ComponentDestoryDelegate onComponentDestory;
+    /// <summary>The texture is a loaded asset (not one made at run time), so it is not freed with the widget.</summary>
+    public bool isAssetRes;
     public Rect uvRect = new Rect(0f, 0f, 1f, 1f);
 
     public override Texture mainTexture { get { return mTexture != null ? mTexture : (mMat != null ? mMat.mainTexture : null); } set { mTexture = value; } }
@@ -25,5 +27,5 @@ public class UITexture : UIBasicSprite
         if (tex != null) { width = tex.width; height = tex.height; }
     }
 
-    protected virtual void OnDestroy() { if (onDestroy != null) onDestroy(this); }
+    protected virtual void OnDestroy() { if (onComponentDestory != null) onComponentDestory(this); }
 }

@@ -126,6 +126,19 @@ public class UIWidget : UIRect
     }
 
     public virtual void MakePixelPerfect() { }
+    /// <summary>The batch that draws this widget; null until its panel has drawn it.</summary>
+    public UIDrawCall drawCall;
+    // The life cycle NGUI runs its widgets through: Start runs OnStart, Update runs OnUpdate,
+    // enabling runs OnInit.
+    protected virtual void Awake() { }
+    protected virtual void OnEnable() { OnInit(); }
+    protected virtual void OnInit() { if (mPanel == null) mPanel = UIPanel.Find(cachedTransform); }
+    protected void Start() { OnStart(); }
+    protected virtual void OnStart() { }
+    public void Update() { OnUpdate(); }
+    protected virtual void OnUpdate() { }
+    /// <summary>Leaves the panel that draws it (it finds one again when next needed).</summary>
+    public void RemoveFromPanel() { mPanel = null; drawCall = null; }
 
     public void ResizeCollider()
     {

@@ -27,6 +27,8 @@ namespace UnityEngine
         public RenderBuffer colorBuffer { get { return new RenderBuffer(this); } }
         public RenderBuffer depthBuffer { get { return new RenderBuffer(this); } }
         public void DiscardContents() { }
+        public static RenderTexture GetTemporary(RenderTextureDescriptor desc) { return new RenderTexture(desc); }
+        public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite) { return new RenderTexture(width, height, depthBuffer, format, readWrite); }
 
         public static void ReleaseTemporary(RenderTexture temp)
         {

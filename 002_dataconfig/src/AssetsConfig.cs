@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 /// <summary>
 /// Asset bundle export terms, split into normal assets, scenes and config files.

@@ -1,7 +1,3 @@
-using Game.Data;
-using SDK.Lib;
-using Talritec.UI;
-using Tasharen;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

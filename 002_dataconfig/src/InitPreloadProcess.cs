@@ -1,11 +1,7 @@
 using System.Collections;
-using Common.Event;
 using Framework;
 using UnityEngine;
-using HighlightingSystem;
 using LuaInterface;
-using UWANet;
-using UWA;
 
 
 /// <summary>

@@ -1,5 +1,3 @@
-using Battle;
-using SDK.Common;
 using UnityEngine;
 
 /// <summary>

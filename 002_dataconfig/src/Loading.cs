@@ -1,11 +1,7 @@
 using Framework;
-using Framework.Data;
-using Framework.SceneModule;
-using FX;
 using LuaInterface;
 using NS_VersionUpdate;
 using System.Collections.Generic;
-using UI;
 using UnityEngine;
 
 public class PreloadResult

@@ -11,6 +11,36 @@ public class UISys : MonoBehaviour
     /// <summary>The camera the UI is drawn with.</summary>
     public Camera m_UICamera;
 
+    /// <summary>The windows made by CreateUIByName, by name.</summary>
+    private readonly System.Collections.Generic.Dictionary<string, GameObject> m_CreatedUI = new System.Collections.Generic.Dictionary<string, GameObject>();
+
+    /// <summary>
+    /// Makes the window of the given name from its prefab under RootUIPrefab/ and puts it under
+    /// the UI system; a window already made is handed back as it is.
+    /// </summary>
+    public GameObject CreateUIByName(string name)
+    {
+        GameObject ui;
+        if (m_CreatedUI.TryGetValue(name, out ui) && ui != null) return ui;
+        Object prefab = Resources.Load("RootUIPrefab/" + name);
+        if (prefab == null) return null;
+        ui = Object.Instantiate(prefab) as GameObject;
+        if (ui == null) return null;
+        ui.name = name;
+        ui.transform.SetParent(transform, false);
+        m_CreatedUI[name] = ui;
+        return ui;
+    }
+
+    /// <summary>Destroys the window made under this name, if any.</summary>
+    public void DestroyUIByName(string name)
+    {
+        GameObject ui;
+        if (!m_CreatedUI.TryGetValue(name, out ui)) return;
+        m_CreatedUI.Remove(name);
+        if (ui != null) Object.Destroy(ui);
+    }
+
     void Awake()
     {
         Instance = this;

@@ -1,4 +1,3 @@
-using UIWidgets;
 using UnityEngine;
 
 public class WarningTipManager:MonoBehaviour

@@ -23,6 +23,13 @@ namespace UnityEngine
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer) { return new RenderTexture(width, height, depthBuffer); }
         public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format) { return new RenderTexture(width, height, depthBuffer, format); }
 
+        public RenderTexture(RenderTextureDescriptor desc) : this(desc.width, desc.height, desc.depthBufferBits, desc.colorFormat) { }
+        public RenderBuffer colorBuffer { get { return new RenderBuffer(this); } }
+        public RenderBuffer depthBuffer { get { return new RenderBuffer(this); } }
+        public void DiscardContents() { }
+        public static RenderTexture GetTemporary(RenderTextureDescriptor desc) { return new RenderTexture(desc); }
+        public static RenderTexture GetTemporary(int width, int height, int depthBuffer, RenderTextureFormat format, RenderTextureReadWrite readWrite) { return new RenderTexture(width, height, depthBuffer, format, readWrite); }
+
         public static void ReleaseTemporary(RenderTexture temp)
         {
             if (temp != null && active == temp) active = null;

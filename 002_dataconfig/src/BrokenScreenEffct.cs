@@ -15,7 +15,7 @@ public class BrokenScreenEffct {
                 // Read once, on first access: para1 is speed, para2 is angle, para3 is distance.
                 // Text that is not a number makes float.Parse throw, and the config values replace
                 // the field defaults.
-                var commonCfg = GameKernel.Get<IDataCenter>().GetDataType<IResBinData>().GetCommConfigByID((uint)CommConfig_define.CommConfigID.ID_BrokenScreen);
+                var commonCfg = GameKernel.Get<IDataCenter>().GetDataType<IResBinData>().GetCommConfigByID((int)CommConfig_define.CommConfigID.ID_BrokenScreen);
                 instance.mFlySpeed = float.Parse(commonCfg.para1.Trim());
                 instance.mTriggerAngle = float.Parse(commonCfg.para2.Trim());
                 instance.mTriggerDistance = float.Parse(commonCfg.para3.Trim());

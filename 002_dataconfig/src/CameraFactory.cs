@@ -1,4 +1,5 @@
 using UnityEngine;
+using dataconfig;
 using Utility;
 
 /// <summary>

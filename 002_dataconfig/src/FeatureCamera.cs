@@ -3,7 +3,6 @@ using Framework;
 using NS_Actor;
 using dataconfig;
 using NS_Battle;
-using NS.Tool;
 [DisallowMultipleComponent]
 public class FeatureCamera : BaseCamera
 {

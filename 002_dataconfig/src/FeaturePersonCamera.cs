@@ -4,7 +4,6 @@ using NS_Actor;
 using NS_DataCenter;
 using dataconfig;
 using NS_Battle;
-using NS.Tool;
 
 /// <summary>
 ///  3d战斗镜头

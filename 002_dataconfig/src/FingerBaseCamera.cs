@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using Framework;
 using System;
-using Entities;
 using LuaInterface;
 using dataconfig;
 using NS_Actor;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Rendering;
 using cLog;
+using Framework;
 public partial class FogController : MonoBehaviour
 {
     public Color fogColor;

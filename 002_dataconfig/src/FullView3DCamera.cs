@@ -1,6 +1,7 @@
 using Framework;
 using System;
 using UnityEngine;
+using dataconfig;
 
 /// <summary>
 /// World-view camera with four modes (free 3D, 2.5D, custom 2.5D, locked 2.5D), all driven by the

@@ -1,6 +1,5 @@
 using UnityEngine;
 using SceneLoad;
-using EFileSystem;
 using System;
 
 /// <summary>

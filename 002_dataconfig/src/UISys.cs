@@ -41,6 +41,27 @@ public class UISys : MonoBehaviour
         if (ui != null) Object.Destroy(ui);
     }
 
+    /// <summary>The UI camera's own culling mask while another one is set.</summary>
+    private int m_SavedCullingMask;
+    private bool m_CullingMaskChanged;
+
+    /// <summary>Lets the UI camera draw only the given layers (0 hides the UI) until
+    /// RecoveryUICameraCullingMask; the camera's own mask is kept from the first change.</summary>
+    public void ChangeUICameraCullingMask(int mask)
+    {
+        if (m_UICamera == null) return;
+        if (!m_CullingMaskChanged) { m_SavedCullingMask = m_UICamera.cullingMask; m_CullingMaskChanged = true; }
+        m_UICamera.cullingMask = mask;
+    }
+
+    /// <summary>Gives the UI camera back its own culling mask.</summary>
+    public void RecoveryUICameraCullingMask()
+    {
+        if (m_UICamera == null || !m_CullingMaskChanged) return;
+        m_UICamera.cullingMask = m_SavedCullingMask;
+        m_CullingMaskChanged = false;
+    }
+
     void Awake()
     {
         Instance = this;

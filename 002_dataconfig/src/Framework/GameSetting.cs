@@ -29,6 +29,8 @@ namespace Framework
 
         public static int DEVICEFRAME = 30;
         public static int EDITFRAME = 60;
+        /// <summary>Close shadows only: the shadow near offset changes at once, without the lerp.</summary>
+        public static bool isCloseShadow;
         /// <summary>
         /// Static, so every GameSetting shares one store; the enum and uint overloads use the same
         /// key space, so an enum member with value N and the uint N reach the same entry.

@@ -17,4 +17,12 @@ public class GlobalAssetCacheMgr
     public Best.AssetCache<GameObject> EquipCache { get; private set; } = new Best.AssetCache<GameObject>();
     public Best.AssetCache<GameObject> AvatarEffectCache { get; private set; } = new Best.AssetCache<GameObject>();
     public Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject> EffecetInfoCache { get; set; } = new Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject>();
+
+    /// <summary>Lets every cache go of the assets nothing holds any more.</summary>
+    public void ReleaseAllUnuseAsset()
+    {
+        EquipCache.CleanAllNoRefAsset();
+        AvatarEffectCache.CleanAllNoRefAsset();
+        EffecetInfoCache.CleanAllNoRefAsset();
+    }
 }

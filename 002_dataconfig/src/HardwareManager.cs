@@ -11,7 +11,8 @@ public enum HardwareLevel : int
     /// <summary>
     /// Far outside the 1–3 range that AutoQualityLevel can index.
     /// </summary>
-    FIALED = 0x4fffffff         //评定失败
+    FIALED = 0x4fffffff,        //评定失败
+    MidLow = 5                  //中低端机 (no rating here gives it)
 }
 
 //硬件信息管理器

@@ -6,6 +6,7 @@ using System.IO;
 using System;
 using Best;
 using NS_VersionUpdate;
+using Kernel.DownloadManage;
 
 public class PlayingDownloadMgr : MonoBehaviour
 {
@@ -890,7 +891,7 @@ public class PlayingDownloadMgr : MonoBehaviour
                 platformValue = 2;
                 break;
         }
-        dataconfig.PlayingDownloadSetting tempSetting = null;
+        dataconfig.PlayingDownloadSetting tempSetting = default;
 
         string ChannelID = SDKManager.GetSdkInstance().GetChannelId();
         tempSetting = Framework.GameKernel.GetDataCenter().GetResBinData().GetStateDownload(platformValue, ChannelID, (uint)Framework.GameKernel.GetHardwareMgr().GetNetType());

@@ -250,6 +250,18 @@ using System.IO;
             m_WorkingTasks.Clear();
         }
         /// <summary>
+        /// 关闭解压缩: stops, drops every task and resets the agents.
+        /// </summary>
+        public void ShutdownUnZip()
+        {
+            PauseUnZip();
+            RemoveAllUnZipTasks();
+            for (int i = 0; i < m_Agents.Count; i++)
+            {
+                m_Agents[i].Reset();
+            }
+        }
+        /// <summary>
         /// 开始解压缩。
         /// </summary>
         public void StartUnZip()

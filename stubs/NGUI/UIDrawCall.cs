@@ -7,4 +7,16 @@ public class UIDrawCall : MonoBehaviour
     public enum Clipping { None = 0, TextureMask = 1, SoftClip = 3, ConstrainButDontClip = 4 }
 
     public delegate void OnRenderCallback(Material mat);
+
+    /// <summary>Render queue the batch is drawn in.</summary>
+    public int renderQueue;
+
+    /// <summary>The renderer that draws the batch.</summary>
+    public Renderer Renderer { get { return GetComponent<Renderer>(); } }
+
+    /// <summary>Whether the batch was last refreshed for the 3D HUD buffer.</summary>
+    public bool isFor3DHUD { get; private set; }
+
+    /// <summary>Refreshes the batch so the 3D HUD buffer draws it.</summary>
+    public void RefreshFor3DHUD() { isFor3DHUD = true; }
 }

@@ -15,5 +15,15 @@ namespace UnityEngine
             hitInfo = default(RaycastHit);
             return false;
         }
+
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            return Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask);
+        }
+
+        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask)
+        {
+            return new RaycastHit[0];
+        }
     }
 }

@@ -33,6 +33,14 @@ namespace dataconfig
             return list;
         }
 
+        /// <summary>The values copied into an array.</summary>
+        public uint[] ToArray()
+        {
+            uint[] values = new uint[Count];
+            for (int i = 0; i < values.Length; ++i) values[i] = this[i];
+            return values;
+        }
+
         /// <summary>Lets callers foreach over the values.</summary>
         public System.Collections.Generic.List<uint>.Enumerator GetEnumerator()
         {

@@ -16,6 +16,16 @@ namespace UnityEngine.AI
             return false;
         }
 
+        /// <summary>The nearest navmesh point within maxDistance of sourcePosition: with no navmesh baked, the point itself.</summary>
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+        {
+            hit = new NavMeshHit();
+            hit.position = sourcePosition;
+            hit.distance = 0f;
+            hit.hit = true;
+            return true;
+        }
+
         /// <summary>The path from sourcePosition to targetPosition: with no navmesh baked, the straight line.</summary>
         public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
         {

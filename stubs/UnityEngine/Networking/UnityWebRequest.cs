@@ -29,6 +29,8 @@ namespace UnityEngine.Networking
 
         public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
 
+        public static UnityWebRequest Get(string uri) { return new UnityWebRequest(uri, "GET"); }
+
         public static UnityWebRequest Post(string uri, WWWForm formData)
         {
             var r = new UnityWebRequest(uri, "POST");

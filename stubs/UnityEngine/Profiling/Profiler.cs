@@ -8,5 +8,8 @@ namespace UnityEngine.Profiling
 
         /// <summary>Bytes the managed heap has reserved.</summary>
         public static uint GetMonoHeapSize() { return (uint)System.GC.GetGCMemoryInfo().HeapSizeBytes; }
+
+        /// <summary>Bytes of heap in use (the managed heap here).</summary>
+        public static long usedHeapSizeLong { get { return System.GC.GetTotalMemory(false); } }
     }
 }

@@ -158,6 +158,22 @@ namespace Best.ResourceSys
             uid = 0;
         }
 
+        /// <summary>Logs, for each asset held, how many handles still hold it.</summary>
+        public void AnalysisABRefCount()
+        {
+            Dictionary<UnityEngine.Object, int> counts = new Dictionary<UnityEngine.Object, int>();
+            foreach (UnityEngine.Object asset in m_Loaded.Values)
+            {
+                int n;
+                counts.TryGetValue(asset, out n);
+                counts[asset] = n + 1;
+            }
+            foreach (KeyValuePair<UnityEngine.Object, int> pair in counts)
+            {
+                Debug.Log("AnalysisABRefCount " + pair.Key.name + " refCount = " + pair.Value);
+            }
+        }
+
         public AsyncOperation UnloadUnusedAssets()
         {
             return Resources.UnloadUnusedAssets();

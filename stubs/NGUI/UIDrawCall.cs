@@ -9,7 +9,7 @@ public class UIDrawCall : MonoBehaviour
     public delegate void OnRenderCallback(Material mat);
 
     /// <summary>Render queue the batch is drawn in.</summary>
-    public int renderQueue;
+    public int renderQueue { get; set; } = 3000;
 
     /// <summary>The renderer that draws the batch.</summary>
     public Renderer Renderer { get { return GetComponent<Renderer>(); } }

@@ -1,4 +1,3 @@
-using Obsanex.JabakoAsset;
 using UnityEngine;
 public class OpenURLOnClick : MonoBehaviour
 {

@@ -1,7 +1,6 @@
 using CSProtocol;
 using Framework;
 using Network;
-using PlayerModule;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -68,4 +68,8 @@ public class UILabel : UIWidget
 
     /// <summary>Hands the settings to NGUIText only when asked to (the caller keeps a flag).</summary>
     public void SimpleUpdateNGUIText(bool update) { if (update) UpdateNGUIText(); }
+
+    /// <summary>The [url=...] link under a world point. No glyphs are laid out here, so no character
+    /// lies under any point and no link is found.</summary>
+    public string GetUrlAtPosition(Vector3 worldPos) { return null; }
 }

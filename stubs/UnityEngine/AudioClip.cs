@@ -5,5 +5,37 @@ namespace UnityEngine
     {
         /// <summary>Length in seconds; a placeholder clip has none unless set.</summary>
         public float length { get; set; }
+
+        float[] m_Data = new float[0];
+
+        /// <summary>Sample frames per channel, channel count and rate of a clip made by Create.</summary>
+        public int samples { get; private set; }
+        public int channels { get; private set; }
+        public int frequency { get; private set; }
+
+        /// <summary>A clip holding lengthSamples frames of silence; SetData/GetData keep its samples.</summary>
+        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
+        {
+            var clip = new AudioClip { name = name, samples = lengthSamples, channels = channels, frequency = frequency };
+            clip.m_Data = new float[lengthSamples * channels];
+            clip.length = frequency > 0 ? (float)lengthSamples / frequency : 0f;
+            return clip;
+        }
+
+        public bool SetData(float[] data, int offsetSamples)
+        {
+            int start = offsetSamples * channels;
+            if (data == null || start < 0 || start > m_Data.Length) return false;
+            System.Array.Copy(data, 0, m_Data, start, System.Math.Min(data.Length, m_Data.Length - start));
+            return true;
+        }
+
+        public bool GetData(float[] data, int offsetSamples)
+        {
+            int start = offsetSamples * channels;
+            if (data == null || start < 0 || start > m_Data.Length) return false;
+            System.Array.Copy(m_Data, start, data, 0, System.Math.Min(data.Length, m_Data.Length - start));
+            return true;
+        }
     }
 }

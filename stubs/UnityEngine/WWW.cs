@@ -34,6 +34,19 @@ namespace UnityEngine
 
         public override bool keepWaiting { get { return !m_Done; } }
 
+        public string error { get { return m_Error; } }
+
+        // A texture of the downloaded image; the size stays 2x2, as LoadImage cannot decode here.
+        public Texture2D texture
+        {
+            get
+            {
+                var tex = new Texture2D(2, 2);
+                if (m_Data != null) tex.LoadImage(m_Data);
+                return tex;
+            }
+        }
+
         public AudioClip GetAudioClip()
         {
             if (!m_Done || m_Error != null || m_Data == null || m_Data.Length == 0) return null;

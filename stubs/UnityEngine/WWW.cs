@@ -36,8 +36,6 @@ namespace UnityEngine
         public string error { get { return m_Error; } }
         public byte[] bytes { get { return m_Data ?? new byte[0]; } }
 
-        public string error { get { return m_Error; } }
-
         // A texture of the downloaded image; the size stays 2x2, as LoadImage cannot decode here.
         public Texture2D texture
         {

@@ -232,20 +232,20 @@ public class FaceBoneControl
                         switch (propertyEnum)
                         {
                             case FaceBonePropertyEnum.Position:
-                                maxList = bone.PosMax as List<int>;
-                                minList = bone.PosMin as List<int>;
+                                maxList = (List<int>)bone.PosMax;
+                                minList = (List<int>)bone.PosMin;
                                 break;
                             case FaceBonePropertyEnum.Rotation:
-                                maxList = bone.RotaMax as List<int>;
-                                minList = bone.RotaMin as List<int>;
+                                maxList = (List<int>)bone.RotaMax;
+                                minList = (List<int>)bone.RotaMin;
                                 break;
                             case FaceBonePropertyEnum.Scale:
-                                maxList = bone.ScaleMax as List<int>;
-                                minList = bone.ScaleMin as List<int>;
+                                maxList = (List<int>)bone.ScaleMax;
+                                minList = (List<int>)bone.ScaleMin;
                                 break;
                             default:
-                                maxList = bone.PosMax as List<int>;
-                                minList = bone.PosMin as List<int>;
+                                maxList = (List<int>)bone.PosMax;
+                                minList = (List<int>)bone.PosMin;
                                 break;
                         }
 

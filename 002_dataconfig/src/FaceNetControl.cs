@@ -70,9 +70,9 @@ class FaceNetControl
     private Dictionary<int, Dictionary<int, Texture2D>> m_NetTexDic = new Dictionary<int, Dictionary<int, Texture2D>>();
 
     facetypeArray m_facetypeArray = null;
-    facetype m_facetype = null;
+    facetype m_facetype = default;
 
-    facenet m_FaceNetConfig = null;
+    facenet m_FaceNetConfig = default;
 
     /// <summary>
     /// FaceType 脸型

@@ -29,7 +29,7 @@ public class InteractSitState : BehaviourStateBase
         if (IsNeedSendCmd())
         {
             LuaNotifier.Instance.dispatchCmd("MSG_STOP_AUTO_MOVE");
-            NS_Actor.Messenger.AddListener<NS_Actor.IActor, NS_Actor.EnumActorState, bool>("MSG_SKILL_STATE_CHANGE", OnSkillStateChange);
+            Messenger.AddListener<NS_Actor.IActor, NS_Actor.EnumActorState, bool>("MSG_SKILL_STATE_CHANGE", OnSkillStateChange);
         }
     }
 
@@ -92,7 +92,7 @@ public class InteractSitState : BehaviourStateBase
         if (IsNeedSendCmd())
         {
             LuaNotifier.Instance.dispatchCmd("MSG_END_HD_SIT");
-            NS_Actor.Messenger.RemoveListener<NS_Actor.IActor, NS_Actor.EnumActorState, bool>("MSG_SKILL_STATE_CHANGE", OnSkillStateChange);
+            Messenger.RemoveListener<NS_Actor.IActor, NS_Actor.EnumActorState, bool>("MSG_SKILL_STATE_CHANGE", OnSkillStateChange);
         }
     }
 

@@ -1,5 +1,3 @@
-using CChar = NS_DataCenter.CChar;
-using ClickResult = NS_MainPlayerControl.ClickResult;
 using DataCenter = NS_DataCenter.DataCenter;
 using GameKernel = Framework.GameKernel;
 using IActor = NS_Actor.IActor;

@@ -41,6 +41,12 @@ public static class UnGfx
         get { return Application.persistentDataPath; }
     }
 
+    /// <summary>The node of this name under root's transform (root included); null if none.</summary>
+    public static Transform FindNode(GameObject root, string name)
+    {
+        return root == null ? null : FindNode(root.transform, name);
+    }
+
     /// <summary>The node of this name under root (root included), searched depth first; null if none.</summary>
     public static Transform FindNode(Transform root, string name)
     {

@@ -35,6 +35,30 @@ public static class Utility_GameObject
         return GetComponentInChild<MOCTrigger>(go);
     }
 
+    /// <summary>Whether actorID is a hero (player profession): the hero table holds it.</summary>
+    public static bool IsHero(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetHeroAttrByID(actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is an NPC: the NPC table holds it.</summary>
+    public static bool IsNpc(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetNpcInfoByID((uint)actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is a mount: the ride table holds it.</summary>
+    public static bool IsRide(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetRideConfigByID((uint)actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is a pet: the pet battle table holds it.</summary>
+    public static bool IsPet(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetPetBattleInfoByID((uint)actorID).Invalid();
+    }
+
     /// <summary>Sets layer on trans and on its children down to depth levels (depth 1: trans only).</summary>
     public static void RecursiveSetLayerVal(Transform trans, int depth, int layer)
     {

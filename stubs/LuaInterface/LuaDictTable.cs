@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace LuaInterface
 {
-    public class LuaDictTable : IEnumerable<KeyValuePair<object, object>>
+    public class LuaDictTable : IEnumerable<DictionaryEntry>
     {
         private readonly Dictionary<object, object> dict;
 
@@ -21,9 +21,16 @@ namespace LuaInterface
 
         public int Count { get { return dict.Count; } }
 
-        public IEnumerator<KeyValuePair<object, object>> GetEnumerator() { return dict.GetEnumerator(); }
+        /// <summary>The pairs as tolua hands them out: key and value of each entry.</summary>
+        public IEnumerator<DictionaryEntry> GetEnumerator()
+        {
+            foreach (KeyValuePair<object, object> pair in dict)
+            {
+                yield return new DictionaryEntry(pair.Key, pair.Value);
+            }
+        }
 
-        IEnumerator IEnumerable.GetEnumerator() { return dict.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
         public void Dispose()
         {

@@ -84,6 +84,8 @@ public class UICamera : MonoBehaviour
     public EventType eventType = EventType.UI_3D;
     public LayerMask eventReceiverMask = -1;
     public float rangeDistance = -1f;
+    /// <summary>Whether the cursor is hidden while a touch or controller drives the UI (kept only; no cursor here).</summary>
+    public bool autoHideCursor = true;
 
     Camera mCam;
 

@@ -8,6 +8,8 @@ namespace UnityEngine
         public float time { get; set; }
 
         public void Play() { isPlaying = true; }
+        /// <summary>Plays this system and, with withChildren, the systems below it.</summary>
+        public void Play(bool withChildren) { isPlaying = true; if (withChildren) foreach (ParticleSystem ps in GetComponentsInChildren<ParticleSystem>(true)) ps.isPlaying = true; }
         public void Stop() { isPlaying = false; }
         /// <summary>Whether new particles are emitted (switched through the emission module).</summary>
         public bool emissionEnabled { get; set; } = true;

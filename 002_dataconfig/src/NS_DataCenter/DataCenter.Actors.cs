@@ -15,6 +15,16 @@ namespace NS_DataCenter
         private readonly HashSet<ulong> m_enemyList = new HashSet<ulong>();
         private readonly HashSet<ulong> m_foemanList = new HashSet<ulong>();
         private readonly HashSet<ulong> m_teamList = new HashSet<ulong>();
+        private bool m_monsterTrigger = false;
+
+        /// <summary>The kind of map the hero is on (a MapType value), set from Lua.</summary>
+        public int mapType = (int)MapType.HallMap;
+
+        /// <summary>Whether monsters' capsules are triggers (players pass through them) rather than solid.</summary>
+        public bool MonsterTriggerState()
+        {
+            return m_monsterTrigger;
+        }
 
         /// <summary>
         /// Takes the hero's player object; the caller binds its model with SetObject and the hero

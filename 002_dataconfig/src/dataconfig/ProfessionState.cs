@@ -3,7 +3,7 @@ namespace dataconfig{
 	/// Widest row here: 23 fixed slots from 2 to 90 and seven lists at indices 0 to 6, interleaved
 	/// in declaration order.
 	/// </summary>
-	public struct ProfessionState
+	public partial struct ProfessionState
 	{
 		System.IntPtr m_dataPtr;
 		public ProfessionState(System.IntPtr dataPtr) {

@@ -9,6 +9,8 @@ namespace JaltaVan
     {
         public float FireTime;
         public float Duration;
+        /// <summary>Whether the event still fires when the sequence skips past its time.</summary>
+        public bool FireOnSkip;
 
         /// <summary>The object the container of this event drives (null when none).</summary>
         public GameObject AffectedObject

@@ -9,16 +9,38 @@ namespace JaltaVan
     public class USSequencer : MonoBehaviour
     {
         public delegate void PlaybackDelegate(USSequencer sequencer);
+        public delegate void UpdateDelegate(USSequencer sequencer, float newRunningTime);
 
         public PlaybackDelegate PlaybackStarted = delegate { };
+        public PlaybackDelegate PlaybackStopped = delegate { };
+        public PlaybackDelegate PlaybackPaused = delegate { };
         public PlaybackDelegate PlaybackFinished = delegate { };
+        public UpdateDelegate BeforeUpdate = delegate { };
+        public UpdateDelegate AfterUpdate = delegate { };
+        public PlaybackDelegate OnRunningTimeSet = delegate { };
+
+        public int Version;
+        /// <summary>Kept as set; this stand-in advances the sequence from Update.</summary>
+        public bool UpdateOnFixedUpdate;
+        public bool IsLopping { get; set; }
+        public bool IsPingPonging { get; set; }
+        public bool IsComplete { get; set; }
 
         public float Duration = 10f;
         public float PlaybackRate = 1f;
 
         private readonly List<USEventBase> m_Fired = new List<USEventBase>();
 
-        public float RunningTime { get; private set; }
+        private float m_RunningTime;
+        public float RunningTime
+        {
+            get { return m_RunningTime; }
+            set
+            {
+                m_RunningTime = value;
+                OnRunningTimeSet(this);
+            }
+        }
         public bool IsPlaying { get; private set; }
 
         public void Play()
@@ -34,6 +56,7 @@ namespace JaltaVan
         public void Pause()
         {
             IsPlaying = false;
+            PlaybackPaused(this);
         }
 
         public void Stop()
@@ -44,7 +67,8 @@ namespace JaltaVan
             }
             m_Fired.Clear();
             IsPlaying = false;
-            RunningTime = 0f;
+            m_RunningTime = 0f;
+            PlaybackStopped(this);
         }
 
         private void Update()
@@ -53,7 +77,9 @@ namespace JaltaVan
             {
                 return;
             }
-            RunningTime += Time.deltaTime * PlaybackRate;
+            float newRunningTime = m_RunningTime + Time.deltaTime * PlaybackRate;
+            BeforeUpdate(this, newRunningTime);
+            m_RunningTime = newRunningTime;
 
             List<USEventBase> events = new List<USEventBase>(GetComponentsInChildren<USEventBase>());
             events.Sort((a, b) => a.FireTime.CompareTo(b.FireTime));
@@ -75,10 +101,31 @@ namespace JaltaVan
                 }
             }
 
+            AfterUpdate(this, m_RunningTime);
+
             if (RunningTime >= Duration)
             {
+                if (IsPingPonging)
+                {
+                    // Plays the sequence backwards from its end.
+                    m_RunningTime = Duration;
+                    PlaybackRate = -PlaybackRate;
+                    return;
+                }
+                if (IsLopping)
+                {
+                    Stop();
+                    Play();
+                    return;
+                }
                 Stop();
+                IsComplete = true;
                 PlaybackFinished(this);
+            }
+            else if (IsPingPonging && RunningTime <= 0f && PlaybackRate < 0f)
+            {
+                m_RunningTime = 0f;
+                PlaybackRate = -PlaybackRate;
             }
         }
     }

@@ -5,6 +5,16 @@ using UnityEngine;
 
 public static class NGUIText
 {
+    /// <summary>How lines of text are aligned.</summary>
+    public enum Alignment
+    {
+        Automatic,
+        Left,
+        Center,
+        Right,
+        Justified,
+    }
+
     public static Font dynamicFont;
     public static int fontSize = 16;
     public static float fontScale = 1f;

@@ -45,7 +45,7 @@ public class UICamera : MonoBehaviour
     public delegate bool GetKeyStateFunc(KeyCode key);
     public delegate float GetAxisFunc(string name);
     public delegate bool GetAnyKeyFunc();
-    public delegate MouseOrTouch GetTouchCallback(int id, bool createIfMissing);
+    public delegate MouseOrTouch GetTouchCallback(int id);
     public delegate int GetTouchCountCallback();
 
     public static List<UICamera> list = new List<UICamera>();

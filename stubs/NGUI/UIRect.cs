@@ -3,6 +3,19 @@ using UnityEngine;
 
 public abstract class UIRect : MonoBehaviour
 {
+    /// <summary>When anchors are updated.</summary>
+    public enum AnchorUpdate
+    {
+        OnEnable,
+        OnUpdate,
+        OnStart,
+    }
+
+    /// <summary>One side's anchor: a target and its relative and absolute offsets.</summary>
+    public class AnchorPoint
+    {
+    }
+
     Transform mTrans;
     GameObject mGo;
 

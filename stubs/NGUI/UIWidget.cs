@@ -8,7 +8,7 @@ public class UIWidget : UIRect
     public enum Pivot { TopLeft, Top, TopRight, Left, Center, Right, BottomLeft, Bottom, BottomRight }
 
     public delegate void OnDimensionsChanged();
-    public delegate void OnPostFillCallback(UIWidget widget, int bufferOffset, System.Collections.Generic.List<Vector3> verts, System.Collections.Generic.List<Vector2> uvs, System.Collections.Generic.List<Color> cols);
+    public delegate void OnPostFillCallback(UIWidget widget, int bufferOffset, BetterList<Vector3> verts, BetterList<Vector2> uvs, BetterList<Color> cols);
     public delegate bool HitCheck(Vector3 worldPos);
 
     public OnDimensionsChanged onChange;

@@ -8,6 +8,8 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        /// <summary>Called with the camera around its culling and rendering (onPreCull, onPreRender, onPostRender).</summary>
+        public delegate void CameraCallback(Camera cam);
         static readonly List<Camera> s_All = new List<Camera>();
         readonly List<CommandBuffer> m_Buffers = new List<CommandBuffer>();
 

@@ -4,6 +4,8 @@ namespace UnityEngine.AI
 {
     public static class NavMesh
     {
+        /// <summary>Called before the navmesh system updates.</summary>
+        public delegate void OnNavMeshPreUpdate();
         public const int AllAreas = -1;
 
         /// <summary>True when the path from sourcePosition to targetPosition leaves the navmesh; hit is where.</summary>

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes MaterialsOperationComp to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class MaterialsOperationCompWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::MaterialsOperationComp), typeof(global::BaseComponent), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes Scenario.SetGameEventAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class Scenario_SetGameEventActionWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::Scenario.SetGameEventAction), typeof(global::Scenario.BaseAction), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes Scenario.SetModelScaleAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class Scenario_SetModelScaleActionWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::Scenario.SetModelScaleAction), typeof(global::Scenario.BaseAction), null);
+		L.EndClass();
+	}
+}

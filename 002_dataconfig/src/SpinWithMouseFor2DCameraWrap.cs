@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes SpinWithMouseFor2DCamera to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class SpinWithMouseFor2DCameraWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::SpinWithMouseFor2DCamera), typeof(global::UnityEngine.MonoBehaviour), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes System.Collections.Generic.List&lt;NS_Beast.BeastSkillInfo&gt; to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class System_Collections_Generic_List_NS_Beast_BeastSkillInfoWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::System.Collections.Generic.List<global::NS_Beast.BeastSkillInfo>), typeof(object), "List_NS_Beast_BeastSkillInfo");
+		L.EndClass();
+	}
+}

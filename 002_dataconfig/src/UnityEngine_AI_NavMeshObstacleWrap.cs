@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.AI.NavMeshObstacle to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_AI_NavMeshObstacleWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.AI.NavMeshObstacle), typeof(global::UnityEngine.Behaviour), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.AI.NavMesh to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_AI_NavMeshWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginStaticLibs("NavMesh");
+		L.EndStaticLibs();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.Behaviour to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_BehaviourWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.Behaviour), typeof(global::UnityEngine.Component), null);
+		L.EndClass();
+	}
+}

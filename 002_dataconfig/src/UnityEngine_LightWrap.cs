@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.Light to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_LightWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.Light), typeof(global::UnityEngine.Behaviour), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.RenderSettings to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_RenderSettingsWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.RenderSettings), typeof(global::UnityEngine.Object), null);
+		L.EndClass();
+	}
+}

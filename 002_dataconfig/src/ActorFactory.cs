@@ -78,7 +78,7 @@ public class ActorFactory : IInitializeable
     }
 
     //创建用于游戏逻辑的同步创建Actor  异步新建资源
-    public IActor CreateActorByType(ActorType type, ulong guid, int roleConfigID, ActorData actorData, Action<GameObject, IActor> asyncCB, bool createModel = true, string tag = null, int layer = -1)
+    public IActor CreateActorByType(ActorType type, ulong guid, int roleConfigID, ActorData actorData = null, Action<GameObject, IActor> asyncCB = null, bool createModel = true, string tag = null, int layer = -1)
     {
         // For an unregistered type this returns null. The warning is logged only in non-release
         // builds.
@@ -107,7 +107,7 @@ public class ActorFactory : IInitializeable
     }
 
     //创建用于游戏逻辑的同步创建Actor
-    public IActor CreateActorSyncByType(ActorType type, ulong guid, int roleConfigID, ActorData actorData, string tag = null, int layer = -1)
+    public IActor CreateActorSyncByType(ActorType type, ulong guid, int roleConfigID, ActorData actorData = null, string tag = null, int layer = -1)
     {
         if (m_builderDic.ContainsKey((int)type))
         {

@@ -14,6 +14,10 @@ public class GlobalAssetCacheMgr
         }
     }
 
+    public Best.AssetCache<Texture2D> TextureCache { get; private set; } = new Best.AssetCache<Texture2D>();
+    public Best.AssetCache<GameObject> HeroCache { get; private set; } = new Best.AssetCache<GameObject>();
+    public Best.ObjectCache<MissileObject, GameObject> MissileCache { get; set; } = new Best.ObjectCache<MissileObject, GameObject>();
+
     public Best.AssetCache<GameObject> EquipCache { get; private set; } = new Best.AssetCache<GameObject>();
     public Best.AssetCache<GameObject> AvatarEffectCache { get; private set; } = new Best.AssetCache<GameObject>();
     public Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject> EffecetInfoCache { get; set; } = new Best.ObjectCache<NewEffectManager.PauseEffectInfo, GameObject>();

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Cinemachine;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 //----------------public fields begin-----------------//
 //动画赋值对象，Lua Table
@@ -44,7 +43,7 @@ public class TimeLineData : ScriptableObject
 [System.Serializable]
 public struct TimeLineActorData
 {
-    public ActorType ActorType;
+    public ActorFactory.ActorType ActorType;
     public int ActorGroup;
     public string GoPath;
 

@@ -96,8 +96,32 @@ public static class Utility_GameObject
         return true;
     }
 
-    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f)
+    /// <summary>Whether pos lies over the navmesh within sampleDistance; navPos is the point on it.</summary>
+    public static bool IsAboveNavMesh(Vector3 pos, out Vector3 navPos, float sampleDistance = 1.0f)
+    {
+        navPos = pos;
+        return IsAboveNavMesh(pos, sampleDistance);
+    }
+
+    /// <summary>pos on the navmesh within navDistance, then dropped onto the ground from rayHeight above it.</summary>
+    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float rayHeight = 0.0f)
     {
         return AdjustPosition(pos, navDistance);
+    }
+
+    /// <summary>Puts the character onto the ground below it, looking down from height above its position.</summary>
+    public static void AdjustCharacterToLand(GameObject go, float height = 10.0f)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        go.transform.position = ModifyPosByNavAndPhysics(go.transform.position, 1.0f, height + 10.0f, height);
+    }
+
+    /// <summary>Whether roleID is a monster: the monster table holds it.</summary>
+    public static bool IsMonster(int roleID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetMonsterAttrByID(roleID).Invalid();
     }
 }

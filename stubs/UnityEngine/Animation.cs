@@ -32,7 +32,16 @@ namespace UnityEngine
             m_Playing = animation; return true;
         }
 
-        public void Stop() { m_Playing = null; }
+        public void Stop() { m_Playing = null; m_Queued.Clear(); }
         public void Stop(string name) { if (m_Playing == name) m_Playing = null; }
+
+        /// <summary>Plays animation after the clips already playing; at once when none plays.</summary>
+        public void PlayQueued(string animation)
+        {
+            if (!m_Clips.ContainsKey(animation)) return;
+            if (m_Playing == null) m_Playing = animation;
+            else m_Queued.Enqueue(animation);
+        }
+        readonly Queue<string> m_Queued = new Queue<string>();
     }
 }

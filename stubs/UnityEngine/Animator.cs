@@ -12,6 +12,7 @@ namespace UnityEngine
         public RuntimeAnimatorController runtimeAnimatorController { get; set; }
         public Vector3 deltaPosition { get { return Vector3.zero; } }
         public float speed { get; set; } = 1f;
+        public AnimatorCullingMode cullingMode { get; set; }
 
         /// <summary>The state last asked for by CrossFade/Play, per layer.</summary>
         public Dictionary<int, string> CurrentStates { get; } = new Dictionary<int, string>();

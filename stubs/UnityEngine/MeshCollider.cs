@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public class MeshCollider : Collider
     {
+        public bool convex { get; set; }
     }
 }

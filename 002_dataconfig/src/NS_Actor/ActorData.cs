@@ -13,6 +13,33 @@ namespace NS_Actor
     /// </summary>
     public class ActorData
     {
+        /// <summary>
+        /// Keys of the role's values that the hurt calculation reads and writes. HP and MP are the
+        /// creature fields ActorData caches; bati is slot 42, where MonsterBatiCtrl mirrors it. The
+        /// EX keys are attribute codes (EnumPlayerExtraAttr): life steal up and down, and the slot
+        /// after the last code, where the damage shown is kept.
+        /// </summary>
+        public enum RoleIntType
+        {
+            ROLE_HP = (int)CREATURE_FIELD.CREATURE_FIELD_HEALTH,
+            ROLE_MP = (int)CREATURE_FIELD.CREATURE_FIELD_MP,
+            ROLE_BATI = 42,
+            ROLE_EX_SUCK = (int)cs.EnumPlayerExtraAttr.ENUM_HP_ABSORB_INCREASE,
+            ROLE_EX_CUS_SUCK = (int)cs.EnumPlayerExtraAttr.ENUM_HP_ABSORB_DECREASE,
+            ROLE_EX_END = (int)cs.EnumPlayerExtraAttr.ENUM_REDUCE_DAMAGE_DELILOVE + 1,
+        }
+
+        /// <summary>
+        /// Messages to a monster's AI (the 4000 block, which Monster hands to its blackboard):
+        /// BULLET_SPEED (4003) says whether this client works out the bullet's hurt, START_FLY
+        /// (4004) that the server moves it.
+        /// </summary>
+        public enum MONSTERMESSAGE
+        {
+            BULLET_SPEED = 4003,
+            START_FLY = 4004,
+        }
+
         private bool m_bIsHero;
 
         public bool IsHero

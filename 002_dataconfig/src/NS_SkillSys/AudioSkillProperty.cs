@@ -41,7 +41,7 @@ namespace NS_SkillSys
             {
                 return true;
             }
-            int ConfigID = ActorOwner.GetActorData().GetConfigID();
+            int ConfigID = (int)ActorOwner.GetActorData().GetConfigID();
             switch (ConfigID)
             {
                 case (int)EnumAliasType.Hero01:

@@ -219,7 +219,7 @@ namespace NS_SkillSys
             Monster monster = ActorOwner as Monster;
             if (monster != null)
             {
-                MonsterData monsterData = monster.GetMonsterData();
+                IMonsterData monsterData = monster.GetMonsterData();
                 if (monsterData != null)
                 {
                     if (monsterData.IsMonsterType((uint)dataconfig.EnumMonsterType.eAR_ATTACK_BOSS)

@@ -470,7 +470,7 @@ namespace NS_SkillSys
         /// </summary>
         private void GetBuffTarget(uint targetCount, uint buffIDSet)
         {
-            ResBinData resData = GameKernel.GetDataCenter().GetResBinData();
+            NS_DataCenter.IResBinData resData = GameKernel.GetDataCenter().GetResBinData();
             var idSet = resData.GetIDSetByID(buffIDSet);
             if (!idSet.Invalid())
             {

@@ -4,7 +4,6 @@ using UnityEngine.AI;
 using LuaInterface;
 using Object = UnityEngine.Object;
 using EnumBone = NS_Actor.EnumBone;
-using Actor = NS_Actor.Actor;
 
 namespace Scenario
 {

@@ -4,8 +4,6 @@ using System.IO;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using LuaInterface;
-using SceneMgr = NS_Scene.SceneMgr;
-using SpeechMgr = NS_Actor.SpeechMgr;
 using EnumBone = NS_Actor.EnumBone;
 using cs;
 using Network;
@@ -124,7 +122,7 @@ namespace Scenario
 			// what gets sent.
 			CSReportHeroLocation.Serialize(memoryStream, location);
 
-			NetChannel gameChnl = Network.NetEngine.Instance.GetGameChnl();
+			IDataChnl gameChnl = Network.NetEngine.Instance.GetGameChnl();
 			// The message is sent without expecting a reply, so the action finishes in the same
 			// frame.
 			gameChnl.SendMsgNoRes(1035u, memoryStream);

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using LuaInterface;
-using SceneMgr = NS_Scene.SceneMgr;
-using SpeechMgr = NS_Actor.SpeechMgr;
 using EnumBone = NS_Actor.EnumBone;
 using cs;
 using Network;

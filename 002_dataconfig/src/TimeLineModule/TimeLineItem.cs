@@ -316,7 +316,7 @@ namespace TimeLineModule
                 var setGo = timelineObj2HeroInstanceDict[oriTransform.gameObject];
 
                 // These steps run on every call, including for a clone that already exists.
-                var anAmoralCore = setGo.transform.GetComponentInChildren<AmoralCore>();
+                var anAmoralCore = setGo.transform.GetComponentInChildren<NS_Actor.AmoralCore>();
                 var llbs = setGo.transform.GetComponentsInChildren<LuaDestroyBundle>();
                 if (llbs != null)
                 {

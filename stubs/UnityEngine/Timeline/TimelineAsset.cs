@@ -13,11 +13,15 @@ namespace UnityEngine.Timeline
         {
             T track = CreateInstance<T>();
             track.name = name;
+            if (parent != null) parent.AddChild(track);
             m_Tracks.Add(track);
             return track;
         }
 
         public IEnumerable<TrackAsset> GetOutputTracks() { return m_Tracks; }
+
+        /// <summary>The tracks made without a parent, in the order they were made.</summary>
+        public IEnumerable<TrackAsset> GetRootTracks() { return m_Tracks.FindAll(t => t.parent == null); }
 
         public override Playable CreatePlayable(PlayableGraph graph, GameObject owner) { return Playable.Null; }
 

@@ -16,6 +16,11 @@ namespace UnityEngine.Timeline
 
         public IEnumerable<TrackAsset> GetChildTracks() { return m_Children; }
 
+        /// <summary>The group or track this track was made under; null for a root track.</summary>
+        public TrackAsset parent { get; private set; }
+
+        internal void AddChild(TrackAsset child) { child.parent = this; m_Children.Add(child); }
+
         public TimelineClip CreateClip(PlayableAsset asset, double start, double duration)
         {
             TimelineClip clip = new TimelineClip();

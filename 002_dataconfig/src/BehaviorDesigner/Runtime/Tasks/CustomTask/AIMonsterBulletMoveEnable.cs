@@ -47,7 +47,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             if (!GetMonsterProperty.Invalid())
             {
-                if (GetMonsterProperty.type == (uint)EnumMonsterType.BULLET)
+                if (GetMonsterProperty.type == (uint)dataconfig.EnumMonsterType.BULLET)
                 {
                     BulletMoveRouteComp comp = GetSelfAcotr.GetComponent(ComponentType.COMP_BULLET_ROUTE_CTRL) as BulletMoveRouteComp;
                     // Reuses an existing component so repeated runs never add a second one.

@@ -191,8 +191,8 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     // priority entry nor a slot.
                     if (tempInfo.m_skillList.Count == 1 && (
                         NS_Common.EnumConvert.ConvertToEnm<cs.ENMSkillType>(
-                            tempInfo.m_skillList[0].m_xlsData.enSkillType) == cs.ENMSkillType.Skill_Type_Restore
-                        || NS_Common.EnumConvert.ConvertToEnm<cs.ENMSkillType>(tempInfo.m_skillList[0].m_xlsData.enSkillType) == cs.ENMSkillType.Skill_Type_CallMonster))
+                            tempInfo.m_skillList[0].m_xlsData.uType) == cs.ENMSkillType.Skill_Type_Restore
+                        || NS_Common.EnumConvert.ConvertToEnm<cs.ENMSkillType>(tempInfo.m_skillList[0].m_xlsData.uType) == cs.ENMSkillType.Skill_Type_CallMonster))
                     {
                         continue;
                     }

@@ -103,8 +103,7 @@ public static class Utility_GameObject
         return IsAboveNavMesh(pos, sampleDistance);
     }
 
-    /// <summary>pos on the navmesh within navDistance, then dropped onto the ground from rayHeight above it.</summary>
-    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float rayHeight = 0.0f)
+    public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float physicsHeight = 10.0f)
     {
         return AdjustPosition(pos, navDistance);
     }

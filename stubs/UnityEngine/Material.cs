@@ -24,6 +24,7 @@ namespace UnityEngine
         public Shader shader { get; set; }
         /// <summary>-1 means the shader's own queue.</summary>
         public int renderQueue { get; set; } = -1;
+        public string[] shaderKeywords { get; set; }
 
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
         public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
@@ -54,5 +55,8 @@ namespace UnityEngine
         public Vector2 GetTextureOffset(string name) { Vector2 v; return m_Offsets.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.zero; }
         public void SetTextureScale(string name, Vector2 value) { m_Scales[Shader.PropertyToID(name)] = value; }
         public Vector2 GetTextureScale(string name) { Vector2 v; return m_Scales.TryGetValue(Shader.PropertyToID(name), out v) ? v : Vector2.one; }
+        // Tags live in shader source, which is not read here: every lookup gives the default.
+        public string GetTag(string tag, bool searchFallbacks, string defaultValue) { return defaultValue; }
+        public bool SetPass(int pass) { return true; }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.AnimatorCullingMode (Unity engine): what an Animator does when it is off screen.
+// Stand-in for UnityEngine.AnimatorCullingMode (Unity engine): whether an Animator keeps animating
+// while its renderers are off screen.
 namespace UnityEngine
 {
     public enum AnimatorCullingMode

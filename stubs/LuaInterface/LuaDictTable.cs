@@ -21,13 +21,9 @@ namespace LuaInterface
 
         public int Count { get { return dict.Count; } }
 
-        /// <summary>The pairs as tolua hands them out: key and value of each entry.</summary>
         public IEnumerator<DictionaryEntry> GetEnumerator()
         {
-            foreach (KeyValuePair<object, object> pair in dict)
-            {
-                yield return new DictionaryEntry(pair.Key, pair.Value);
-            }
+            foreach (KeyValuePair<object, object> pair in dict) yield return new DictionaryEntry(pair.Key, pair.Value);
         }
 
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

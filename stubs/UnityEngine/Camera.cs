@@ -8,6 +8,8 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        /// <summary>Called with the camera around its culling and rendering (onPreCull, onPreRender, onPostRender).</summary>
+        public delegate void CameraCallback(Camera cam);
         static readonly List<Camera> s_All = new List<Camera>();
         readonly List<CommandBuffer> m_Buffers = new List<CommandBuffer>();
 
@@ -38,6 +40,7 @@ namespace UnityEngine
         public DepthTextureMode depthTextureMode { get; set; }
         public bool allowHDR { get; set; } = true;
         public bool allowMSAA { get; set; } = true;
+        public bool allowDynamicResolution { get; set; }
         public bool useOcclusionCulling { get; set; } = true;
         public float[] layerCullDistances { get; set; } = new float[32];
         public bool layerCullSpherical { get; set; }

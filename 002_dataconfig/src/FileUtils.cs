@@ -5,7 +5,7 @@ using System.Text;
 /// <summary>
 /// File and digest helpers.
 /// </summary>
-public static class FileUtils
+public static partial class FileUtils
 {
     public static byte[] getFileBytes(string path)
     {
@@ -15,15 +15,6 @@ public static class FileUtils
     public static string getFileString(string path)
     {
         return File.ReadAllText(path);
-    }
-
-    /// <summary>
-    /// The sub-package folder a downloaded resource sits in under the persist path (see
-    /// PlayingDownloadMgr.GetResSubDic).
-    /// </summary>
-    public static string GetResSubDic(string resName)
-    {
-        return PlayingDownloadMgr.GetResSubDic(resName);
     }
 
     /// <summary>

@@ -132,7 +132,7 @@ public class UIWidget : UIRect
     // enabling runs OnInit.
     protected virtual void Awake() { }
     protected virtual void OnEnable() { OnInit(); }
-    protected virtual void OnInit() { if (mPanel == null) mPanel = UIPanel.Find(cachedTransform); }
+    protected virtual void OnInit() { }
     protected void Start() { OnStart(); }
     protected virtual void OnStart() { }
     public void Update() { OnUpdate(); }

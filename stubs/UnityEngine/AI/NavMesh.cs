@@ -4,6 +4,8 @@ namespace UnityEngine.AI
 {
     public static class NavMesh
     {
+        /// <summary>Called before the navmesh system updates.</summary>
+        public delegate void OnNavMeshPreUpdate();
         public const int AllAreas = -1;
 
         /// <summary>True when the path from sourcePosition to targetPosition leaves the navmesh; hit is where.</summary>
@@ -14,6 +16,16 @@ namespace UnityEngine.AI
             hit.distance = Vector3.Distance(sourcePosition, targetPosition);
             hit.hit = false;
             return false;
+        }
+
+        /// <summary>The nearest navmesh point within maxDistance of sourcePosition: with no navmesh baked, the point itself.</summary>
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+        {
+            hit = new NavMeshHit();
+            hit.position = sourcePosition;
+            hit.distance = 0f;
+            hit.hit = true;
+            return true;
         }
 
         /// <summary>The path from sourcePosition to targetPosition: with no navmesh baked, the straight line.</summary>

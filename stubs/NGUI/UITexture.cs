@@ -11,8 +11,6 @@ public class UITexture : UIBasicSprite
     Shader mShader;
 
     public ComponentDestoryDelegate onComponentDestory;
-    /// <summary>The texture is a loaded asset (not one made at run time), so it is not freed with the widget.</summary>
-    public bool isAssetRes;
     public Rect uvRect = new Rect(0f, 0f, 1f, 1f);
 
     /// <summary>Whether mainTexture is a loaded asset (kept) rather than one the game made (destroyed on clear).</summary>

@@ -7,7 +7,7 @@ using UnityEngine;
 /// bit tests, the "no position" and "far away" markers, and the conversion of positions to and
 /// from the protocol's Triple (whole centimetres, as the config tables store lengths).
 /// </summary>
-public static class UtilTool
+public static partial class UtilTool
 {
     /// <summary>Triple coordinates are whole hundredths of a unit.</summary>
     private const float TRIPLE_SCALE = 100f;

@@ -200,5 +200,17 @@ namespace Best.ResourceSys
                 }
             }
         }
+
+        /// <summary>The bundle's main asset: the first asset it names, as Resources gives it; null
+        /// for no bundle or a bundle that names none.</summary>
+        public UnityEngine.Object LoadAssetFromBundle(AssetBundle bundle)
+        {
+            if (bundle == null)
+            {
+                return null;
+            }
+            string[] names = bundle.GetAllAssetNames();
+            return names.Length == 0 ? null : Resources.Load(names[0], typeof(UnityEngine.Object));
+        }
     }
 }

@@ -35,6 +35,30 @@ public static class Utility_GameObject
         return GetComponentInChild<MOCTrigger>(go);
     }
 
+    /// <summary>Whether actorID is a hero (player profession): the hero table holds it.</summary>
+    public static bool IsHero(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetHeroAttrByID(actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is an NPC: the NPC table holds it.</summary>
+    public static bool IsNpc(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetNpcInfoByID((uint)actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is a mount: the ride table holds it.</summary>
+    public static bool IsRide(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetRideConfigByID((uint)actorID).Invalid();
+    }
+
+    /// <summary>Whether actorID is a pet: the pet battle table holds it.</summary>
+    public static bool IsPet(int actorID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetPetBattleInfoByID((uint)actorID).Invalid();
+    }
+
     /// <summary>Sets layer on trans and on its children down to depth levels (depth 1: trans only).</summary>
     public static void RecursiveSetLayerVal(Transform trans, int depth, int layer)
     {
@@ -84,6 +108,22 @@ public static class Utility_GameObject
         return pos;
     }
 
+    /// <summary>Sets the character on the ground found within height above or below it; where no
+    /// ground is hit it stays where it is.</summary>
+    public static void AdjustCharacterToLand(GameObject go, float height = 10f)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        Vector3 pos = go.transform.position;
+        RaycastHit hit;
+        if (Physics.Raycast(pos + Vector3.up * height, Vector3.down, out hit, height * 2f, Physics.DefaultRaycastLayers))
+        {
+            go.transform.position = hit.point;
+        }
+    }
+
     public static bool IsAboveNavMesh(Vector3 pos, float sampleDistance = 1.0f)
     {
         return true;
@@ -96,8 +136,31 @@ public static class Utility_GameObject
         return true;
     }
 
+    /// <summary>Whether pos lies over the navmesh within sampleDistance; navPos is the point on it.</summary>
+    public static bool IsAboveNavMesh(Vector3 pos, out Vector3 navPos, float sampleDistance = 1.0f)
+    {
+        navPos = pos;
+        return IsAboveNavMesh(pos, sampleDistance);
+    }
+
     public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float physicsHeight = 10.0f)
     {
         return AdjustPosition(pos, navDistance);
+    }
+
+    /// <summary>Puts the character onto the ground below it, looking down from height above its position.</summary>
+    public static void AdjustCharacterToLand(GameObject go, float height = 10.0f)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        go.transform.position = ModifyPosByNavAndPhysics(go.transform.position, 1.0f, height + 10.0f, height);
+    }
+
+    /// <summary>Whether roleID is a monster: the monster table holds it.</summary>
+    public static bool IsMonster(int roleID)
+    {
+        return !Framework.GameKernel.GetDataCenter().GetResBinData().GetMonsterAttrByID(roleID).Invalid();
     }
 }

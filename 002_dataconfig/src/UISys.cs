@@ -56,20 +56,33 @@ public class UISys : MonoBehaviour
         HurtTransVisible = isActive;
     }
 
-    /// <summary>Turns off every UI camera, so no UI is drawn.</summary>
+    void OnDestroy()
+    {
+        if (Instance == this) Instance = null;
+    }
+
+    private UICamera m_uiCameraComp;
+
+    /// <summary>The NGUI event camera on the UI camera's object.</summary>
+    public UICamera m_UICameraComp
+    {
+        get
+        {
+            if (m_uiCameraComp == null && m_UICamera != null) m_uiCameraComp = m_UICamera.GetComponent<UICamera>();
+            return m_uiCameraComp;
+        }
+        set { m_uiCameraComp = value; }
+    }
+
+    /// <summary>Turns off every camera of the UI, so no window is drawn (the GM hide key).</summary>
     public void HideUICameraAll()
     {
         foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = false;
     }
 
-    /// <summary>Turns every UI camera back on.</summary>
+    /// <summary>Turns every camera of the UI back on.</summary>
     public void ShowUICameraAll()
     {
         foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = true;
-    }
-
-    void OnDestroy()
-    {
-        if (Instance == this) Instance = null;
     }
 }

@@ -15,6 +15,15 @@ public class UVChainLightning : MonoBehaviour
     protected bool m_runing = false;
     // Length of the beam this frame.
     protected float m_tmpDis = 0f;
+    // Whether the beam is laid out against the length RecordDis kept (m_recordDis).
+    public bool fixbyDis = false;
+    protected float m_recordDis = 0f;
+
+    /// <summary>Keeps the beam's present length, from GetStartPos to GetEndPos.</summary>
+    public void RecordDis()
+    {
+        m_recordDis = Vector3.Distance(GetStartPos(), GetEndPos());
+    }
 
     protected virtual Vector3 GetStartPos()
     {

@@ -78,6 +78,8 @@ namespace LuaInterface
         public void Push(double n) { lua.PushNumber(n); }
         public void Push(string s) { LuaDLL.lua_pushstring(L, s); }
         public void Push(LuaBaseRef r) { ToLua.Push(L, r); }
+        /// <summary>Pushes no argument: the call that follows passes none.</summary>
+        public void Push() { }
         public void Push(LuaByteBuffer buffer) { ToLua.Push(L, buffer); }
         public void Push(LuaInteger64 n) { lua.PushInteger((long)n); }
         public void Push(Enum e) { ToLua.Push(L, e); }

@@ -58,6 +58,7 @@ namespace UnityEngine
 
         // Reading from the screen gives what was there before: nothing is rendered here.
         public void ReadPixels(Rect source, int destX, int destY) { }
+        public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps) { }
 
         // No image codec stands in: LoadImage keeps the size, EncodeToPNG gives an empty PNG body.
         public bool LoadImage(byte[] data) { return data != null && data.Length > 0; }

@@ -45,7 +45,7 @@ public class UICamera : MonoBehaviour
     public delegate bool GetKeyStateFunc(KeyCode key);
     public delegate float GetAxisFunc(string name);
     public delegate bool GetAnyKeyFunc();
-    public delegate MouseOrTouch GetTouchCallback(int id, bool createIfMissing);
+    public delegate MouseOrTouch GetTouchCallback(int id);
     public delegate int GetTouchCountCallback();
 
     public static List<UICamera> list = new List<UICamera>();
@@ -84,6 +84,8 @@ public class UICamera : MonoBehaviour
     public EventType eventType = EventType.UI_3D;
     public LayerMask eventReceiverMask = -1;
     public float rangeDistance = -1f;
+    /// <summary>Whether the cursor is hidden while a touch or controller drives the UI (kept only; no cursor here).</summary>
+    public bool autoHideCursor = true;
 
     Camera mCam;
 

@@ -23,5 +23,23 @@ namespace UnityEngine
         public string[] GetAllAssetNames() { return m_AssetNames.ToArray(); }
 
         public void Unload(bool unloadAllObjects) { s_Loaded.Remove(this); }
+
+        /// <summary>A bundle for an existing file (null when there is none); no bundle format is read, so it names no assets.</summary>
+        public static AssetBundle LoadFromFile(string path)
+        {
+            if (!System.IO.File.Exists(path)) return null;
+            var bundle = new AssetBundle { name = System.IO.Path.GetFileName(path) };
+            s_Loaded.Add(bundle);
+            return bundle;
+        }
+
+        /// <summary>A bundle for non-empty bundle bytes (null for none); no bundle format is read, so it names no assets.</summary>
+        public static AssetBundle LoadFromMemory(byte[] binary)
+        {
+            if (binary == null || binary.Length == 0) return null;
+            var bundle = new AssetBundle();
+            s_Loaded.Add(bundle);
+            return bundle;
+        }
     }
 }

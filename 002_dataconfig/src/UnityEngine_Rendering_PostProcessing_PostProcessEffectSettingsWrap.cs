@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class UnityEngine_Rendering_PostProcessing_PostProcessEffectSettingsWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings), typeof(global::UnityEngine.ScriptableObject), null);
+		L.EndClass();
+	}
+}

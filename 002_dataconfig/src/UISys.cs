@@ -77,18 +77,6 @@ public class UISys : MonoBehaviour
         HurtTransVisible = isActive;
     }
 
-    /// <summary>Turns off every UI camera, so no UI is drawn.</summary>
-    public void HideUICameraAll()
-    {
-        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = false;
-    }
-
-    /// <summary>Turns every UI camera back on.</summary>
-    public void ShowUICameraAll()
-    {
-        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = true;
-    }
-
     void OnDestroy()
     {
         if (Instance == this) Instance = null;

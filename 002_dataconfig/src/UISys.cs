@@ -94,4 +94,16 @@ public class UISys : MonoBehaviour
         }
         set { m_uiCameraComp = value; }
     }
+
+    /// <summary>Turns off every camera of the UI, so no window is drawn (the GM hide key).</summary>
+    public void HideUICameraAll()
+    {
+        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = false;
+    }
+
+    /// <summary>Turns every camera of the UI back on.</summary>
+    public void ShowUICameraAll()
+    {
+        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = true;
+    }
 }

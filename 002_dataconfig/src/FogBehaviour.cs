@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
 using LuaInterface;
-using CSObjectWrapEditor;
 
 //----------------public fields begin-----------------//
 public class FogBehaviour : PlayableBehaviour

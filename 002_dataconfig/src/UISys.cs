@@ -77,18 +77,6 @@ public class UISys : MonoBehaviour
         HurtTransVisible = isActive;
     }
 
-    /// <summary>Turns off every UI camera, so no UI is drawn.</summary>
-    public void HideUICameraAll()
-    {
-        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = false;
-    }
-
-    /// <summary>Turns every UI camera back on.</summary>
-    public void ShowUICameraAll()
-    {
-        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = true;
-    }
-
     void OnDestroy()
     {
         if (Instance == this) Instance = null;
@@ -105,5 +93,17 @@ public class UISys : MonoBehaviour
             return m_uiCameraComp;
         }
         set { m_uiCameraComp = value; }
+    }
+
+    /// <summary>Turns off every camera of the UI, so no window is drawn (the GM hide key).</summary>
+    public void HideUICameraAll()
+    {
+        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = false;
+    }
+
+    /// <summary>Turns every camera of the UI back on.</summary>
+    public void ShowUICameraAll()
+    {
+        foreach (Camera cam in GetComponentsInChildren<Camera>(true)) cam.enabled = true;
     }
 }

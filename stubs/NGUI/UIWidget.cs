@@ -15,6 +15,9 @@ public class UIWidget : UIRect
     public OnPostFillCallback onPostFill;
     public HitCheck hitCheck;
 
+    /// <summary>The draw call batching this widget (set by its panel; null until drawn).</summary>
+    public UIDrawCall drawCall;
+
     protected int mWidth = 100;
     protected int mHeight = 100;
     protected int mDepth;

@@ -11,6 +11,8 @@ public class UITexture : UIBasicSprite
     Shader mShader;
 
     public ComponentDestoryDelegate onComponentDestory;
+    /// <summary>The texture is a loaded asset (not one made at run time), so it is not freed with the widget.</summary>
+    public bool isAssetRes;
     public Rect uvRect = new Rect(0f, 0f, 1f, 1f);
 
     public override Texture mainTexture { get { return mTexture != null ? mTexture : (mMat != null ? mMat.mainTexture : null); } set { mTexture = value; } }

@@ -11,6 +11,64 @@ namespace Best
     /// </summary>
     public class AssetCache<T> where T : UnityEngine.Object
     {
+        /// <summary>
+        /// The entry of one asset path: the loaded asset, the callbacks waiting for its
+        /// asynchronous load, how many instances are out, and the pool they come back to.
+        /// </summary>
+        public class Bucket
+        {
+            public bool AsyncLoading;
+            public string Path;
+            public int RefCount;
+            public uint ResUID;
+            public T Asset;
+            public List<Action<T>> OnLoadeds = new List<Action<T>>();
+            public Best_Pool.InstancePool<T> Pool;
+            public AssetCache<T> Cache;
+
+            /// <summary>An instance of the asset (an idle one when the pool has one), counted as out.</summary>
+            public T GetAsset()
+            {
+                if (Asset == null) return null;
+                if (Pool == null) Pool = new Best_Pool.InstancePool<T>(Asset);
+                T obj = Pool.Spawn();
+                RefCount++;
+                return obj;
+            }
+
+            /// <summary>Takes an instance back into the pool.</summary>
+            public void RecoverObj(T obj)
+            {
+                if (obj == null) return;
+                if (RefCount > 0) RefCount--;
+                if (Pool == null) Pool = new Best_Pool.InstancePool<T>(Asset);
+                Pool.Despawn(obj);
+            }
+
+            /// <summary>The load has finished: each waiting callback gets an instance.</summary>
+            public void Invoke()
+            {
+                AsyncLoading = false;
+                List<Action<T>> waiting = new List<Action<T>>(OnLoadeds);
+                OnLoadeds.Clear();
+                foreach (Action<T> cb in waiting)
+                {
+                    if (cb != null) cb(GetAsset());
+                }
+            }
+
+            /// <summary>Drops the asset and destroys the idle instances.</summary>
+            public void Destroy()
+            {
+                if (Pool != null) Pool.Clear();
+                Pool = null;
+                OnLoadeds.Clear();
+                Asset = null;
+                RefCount = 0;
+                AsyncLoading = false;
+            }
+        }
+
         private readonly Dictionary<string, Stack<T>> m_Idle = new Dictionary<string, Stack<T>>();
         private readonly Dictionary<string, int> m_Refs = new Dictionary<string, int>();
 

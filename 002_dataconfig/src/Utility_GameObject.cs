@@ -148,16 +148,6 @@ public static class Utility_GameObject
         return AdjustPosition(pos, navDistance);
     }
 
-    /// <summary>Puts the character onto the ground below it, looking down from height above its position.</summary>
-    public static void AdjustCharacterToLand(GameObject go, float height = 10.0f)
-    {
-        if (go == null)
-        {
-            return;
-        }
-        go.transform.position = ModifyPosByNavAndPhysics(go.transform.position, 1.0f, height + 10.0f, height);
-    }
-
     /// <summary>Whether roleID is a monster: the monster table holds it.</summary>
     public static bool IsMonster(int roleID)
     {

@@ -108,6 +108,22 @@ public static class Utility_GameObject
         return pos;
     }
 
+    /// <summary>Sets the character on the ground found within height above or below it; where no
+    /// ground is hit it stays where it is.</summary>
+    public static void AdjustCharacterToLand(GameObject go, float height = 10f)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        Vector3 pos = go.transform.position;
+        RaycastHit hit;
+        if (Physics.Raycast(pos + Vector3.up * height, Vector3.down, out hit, height * 2f, Physics.DefaultRaycastLayers))
+        {
+            go.transform.position = hit.point;
+        }
+    }
+
     public static bool IsAboveNavMesh(Vector3 pos, float sampleDistance = 1.0f)
     {
         return true;

@@ -15,8 +15,6 @@ public class UITexture : UIBasicSprite
     public bool isAssetRes;
     public Rect uvRect = new Rect(0f, 0f, 1f, 1f);
 
-    /// <summary>Whether mainTexture is a loaded asset (kept) rather than one the game made (destroyed on clear).</summary>
-    public bool isAssetRes;
 
     public override Texture mainTexture { get { return mTexture != null ? mTexture : (mMat != null ? mMat.mainTexture : null); } set { mTexture = value; } }
 

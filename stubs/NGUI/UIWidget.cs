@@ -129,8 +129,6 @@ public class UIWidget : UIRect
     }
 
     public virtual void MakePixelPerfect() { }
-    /// <summary>The batch that draws this widget; null until its panel has drawn it.</summary>
-    public UIDrawCall drawCall;
     // The life cycle NGUI runs its widgets through: Start runs OnStart, Update runs OnUpdate,
     // enabling runs OnInit.
     protected virtual void Awake() { }

@@ -29,18 +29,21 @@ static class Program
         Environment.SetEnvironmentVariable("GAME_SERVER_ADDR", "127.0.0.1:" + gs.Port);
         Console.WriteLine("SDK back end at " + sdk.BaseUrl + ", game server at 127.0.0.1:" + gs.Port);
 
-        Type installer = Type.GetType("Framework.GameAppInstaller, dataconfig");
-        if (installer == null)
-        {
-            Console.WriteLine("Framework.GameAppInstaller is not in the build yet");
-            return 1;
-        }
         var boot = new GameObject("GameAppInstaller");
-        boot.AddComponent(installer);
+        boot.AddComponent(typeof(Framework.GameAppInstaller));
         bool up = EngineLoop.RunUntil(() => Framework.GameKernel.Kernel != null, frames);
         // One more frame lets the installer finish: updater UI shown, installer destroyed.
         EngineLoop.Frame();
         Console.WriteLine(up ? "Boot reached the kernel (" + Time.frameCount + " frames)" : "Boot did not reach the kernel in " + frames + " frames");
+        if (up)
+        {
+            // After the update stage the login scripts connect the game channel to the server
+            // they picked; the kernel does the same with the one GAME_SERVER_ADDR names.
+            bool connected = Framework.GameKernel.ConnectGameServer()
+                && EngineLoop.RunUntil(() => gs.ConnectCount > 0, frames);
+            Console.WriteLine(connected ? "Game channel connected to 127.0.0.1:" + gs.Port : "Game channel did not connect");
+            Framework.GameKernel.GetNetEngine().DestroyGameChnl();
+        }
         sdk.Stop();
         gs.Stop();
         return up ? 0 : 1;

@@ -184,4 +184,58 @@ public class BootTests
         Assert.Equal(EnumLocalize.China, (EnumLocalize)info.LocalizationID);
         Assert.Equal("China", info.LocalizationName);
     }
+
+    [Fact]
+    public void TheInstallerBootsThroughTheSdkToTheKernelAndTheUpdaterUI()
+    {
+        Tests.Sdk.SdkBackendHost.EnsureStarted();
+        // The shipped StreamingAssets (build manifest, version file) where the engine looks for them.
+        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
+        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+        {
+            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(to));
+            File.Copy(file, to, true);
+        }
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+
+        var boot = new GameObject("GameAppInstaller");
+        boot.AddComponent<GameAppInstaller>();
+        Assert.True(EngineLoop.RunUntil(() => GameKernel.Kernel != null, 300));
+        EngineLoop.Frame();
+
+        Assert.NotNull(GameObject.Find("UpdateUI"));
+        Assert.False(boot);
+        Assert.Equal("Chinese", Localization.language);
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+    }
+
+    [Fact]
+    public void QualityLevelIsTheDeviceDefaultUntilChosenAndTheResolutionKeepsToTheHardwareCap()
+    {
+        GameKernel.Shutdown();
+        NS_DataCenter.DataCenter dataCenter = GameKernel.GetDataCenter();
+        // No device grade row names this device: the code's default, low (0).
+        Assert.Equal(0, dataCenter.GetLuaQualityLevel());
+        dataCenter.QualitySettingChange(2, null);
+        Assert.Equal(2, dataCenter.GetLuaQualityLevel());
+
+        int cap = GameKernel.GetHardwareMgr().GetMaxResolution();
+        try
+        {
+            QualitySettingMgr.SetResolution(cap + 360);
+            Assert.Equal(cap, Screen.height);
+            QualitySettingMgr.SetResolution(cap / 2);
+            Assert.Equal(cap / 2, Screen.height);
+            QualitySettingMgr.RefreshResolution();
+            Assert.Equal(cap / 2, Screen.height);
+        }
+        finally
+        {
+            Screen.SetResolution(1920, 1080, true);
+            GameKernel.Shutdown();
+        }
+    }
 }

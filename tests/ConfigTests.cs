@@ -85,4 +85,21 @@ public class ConfigTests
         GDataCPPRelated.Init();
         Assert.Equal(250u, Row("dataconfig_globalconfig", "id", 1603051, GlobalConfig.Ctor).GlobalValue);
     }
+
+    [Fact]
+    public void KernelDataCenterLoadsTheConfigAtStartAndHandsRecordsToCallers()
+    {
+        Framework.GameKernel.Shutdown();
+        UnityEngine.StandIn.EngineLoop.Frame();
+        Assert.False(GData.IsLoaded);
+        Framework.GameKernel.CreateForVisionUpdate();
+        Assert.True(GData.IsLoaded);
+
+        NS_DataCenter.IResBinData tables = Framework.GameKernel.Get<NS_DataCenter.IDataCenter>().GetDataType<NS_DataCenter.IResBinData>();
+        Assert.Same(Framework.GameKernel.GetDataCenter().GetResBinData(), tables);
+        Assert.Equal("木人桩", tables.GetMonsterAttrByID(200001).name);
+        Assert.True(tables.GetGlobalConfig(12345).Invalid());
+        Framework.GameKernel.Shutdown();
+        UnityEngine.StandIn.EngineLoop.Frame();
+    }
 }

@@ -51,8 +51,16 @@ namespace UnityEngine
 
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {
-            logMessageReceived?.Invoke(condition, stackTrace, type);
-            logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
+            // As in Unity, an exception thrown by a log handler does not reach the code that logged.
+            try
+            {
+                logMessageReceived?.Invoke(condition, stackTrace, type);
+                logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine("[log handler failed] " + e);
+            }
         }
         public static void RegisterLogCallback(LogCallback handler) { logMessageReceived += handler; }
         public static void RegisterLogCallbackThreaded(LogCallback handler) { logMessageReceivedThreaded += handler; }

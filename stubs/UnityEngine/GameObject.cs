@@ -40,7 +40,7 @@ namespace UnityEngine
         public bool activeSelf { get { return m_ActiveSelf; } }
         public bool activeInHierarchy
         {
-            get { return m_ActiveSelf && !m_Destroyed && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); }
+            get { return m_ActiveSelf && !m_Destroyed && !m_IsAsset && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); }
         }
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public SceneManagement.Scene scene { get { return SceneManagement.SceneManager.GetActiveScene(); } }
@@ -191,7 +191,9 @@ namespace UnityEngine
         internal GameObject CloneHierarchy(Transform parent, bool worldPositionStays)
         {
             var copy = new GameObject(name + "(Clone)", false) { tag = tag, layer = layer, m_ActiveSelf = m_ActiveSelf };
-            copy.CopyFrom(this);
+            var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
+            copy.CopyFrom(this, map);
+            RemapReferences(map);
             if (worldPositionStays) { copy.transform.position = m_Transform.position; copy.transform.rotation = m_Transform.rotation; }
             else { copy.transform.localPosition = m_Transform.localPosition; copy.transform.localRotation = m_Transform.localRotation; }
             copy.transform.localScale = m_Transform.localScale;
@@ -199,12 +201,15 @@ namespace UnityEngine
             copy.WakeAfterClone();
             return copy;
         }
-        void CopyFrom(GameObject source)
+        void CopyFrom(GameObject source, Dictionary<Object, Object> map)
         {
+            map[source] = this;
+            map[source.m_Transform] = m_Transform;
             foreach (Component c in source.m_Components)
             {
                 if (c is Transform) continue;
                 Component cc = (Component)c.CloneForInstantiate();
+                map[c] = cc;
                 cc.m_GameObject = this;
                 m_Components.Add(cc);
                 if (cc is MonoBehaviour mb) StandIn.EngineLoop.Register(mb);
@@ -216,8 +221,27 @@ namespace UnityEngine
                 cg.transform.localPosition = child.localPosition;
                 cg.transform.localRotation = child.localRotation;
                 cg.transform.localScale = child.localScale;
-                cg.CopyFrom(child.gameObject);
+                cg.CopyFrom(child.gameObject, map);
             }
+        }
+        // As Unity does: a copied behaviour's fields (and arrays) that pointed into the original
+        // hierarchy point at the matching objects of the copy.
+        static void RemapReferences(Dictionary<Object, Object> map)
+        {
+            const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            foreach (MonoBehaviour mb in map.Values.OfType<MonoBehaviour>().ToArray())
+                for (Type t = mb.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
+                    foreach (FieldInfo f in t.GetFields(flags))
+                    {
+                        object v = f.GetValue(mb);
+                        if (v is Object o && map.TryGetValue(o, out Object n)) f.SetValue(mb, n);
+                        else if (v is Object[] arr && arr.Any(e => e is not null && map.ContainsKey(e)))
+                        {
+                            var copy = (Object[])arr.Clone();
+                            for (int i = 0; i < copy.Length; i++) if (copy[i] is not null && map.TryGetValue(copy[i], out Object m)) copy[i] = m;
+                            f.SetValue(mb, copy);
+                        }
+                    }
         }
         void WakeAfterClone()
         {

@@ -1,11 +1,118 @@
-// Tests of the actors part. The actor classes (IActor, the builders, the factory) compile only
-// together with the battle/skill system and the resource pools; until those are in, the rule
-// tested here is the attribute store every actor's data writes HP and attributes into.
+// Tests of the actors part: actors built by the kernel's factory from the shipped config tables
+// (hero 100001, monster 200001 with art 1001/3001; blank placeholder models), moved and updated by
+// the kernel's frame loop, their HP and attribute store.
+using Framework;
+using LuaInterface;
 using NS_Actor;
+using Tests.Config;
+using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 public class ActorsTests
 {
+    const int HeroId = 100001;
+    const int MonsterId = 200001;
+
+    static GameObject StartKernel()
+    {
+        ConfigData.Install();
+        GDataCPPRelated.Init();
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<GameKernel>();
+        return kernelGo;
+    }
+
+    [Fact]
+    public void KernelFactoryBuildsHeroMonsterAndBeastWithTheirComponents()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            ActorFactory factory = GameKernel.GetActorFactory();
+            IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
+            IActor monster = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 2, MonsterId);
+            IActor beast = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_BEAST, 3, MonsterId, new NS_Beast.BeastData());
+
+            Assert.IsType<NS_Player.Player>(hero);
+            Assert.True(hero.IsHero);
+            Assert.Equal("Player", hero.gameObject.tag);
+            Assert.NotNull(hero.GetComponent(ComponentType.COMP_SKILL_CTRL));
+            Assert.NotNull(hero.actorEffectCtrl);
+
+            Assert.IsType<NS_Monster.Monster>(monster);
+            Assert.True(monster.IsMonster);
+            Assert.Equal(2UL, monster.GetID());
+            Assert.Equal("Monster", monster.gameObject.tag);
+            Assert.Same(monster, monster.gameObject.GetComponent<ActorObjectData>().Actor);
+            Assert.NotNull(monster.GetComponent(ComponentType.COMP_SKILL_CTRL));
+            Assert.NotNull(monster.actorStateCtrl);
+
+            Assert.IsType<NS_Beast.Beast>(beast);
+            Assert.True(beast.IsBeast);
+            Assert.NotNull(beast.actorEffectCtrl);
+            Assert.NotNull(beast.GetActorData());
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
+    public void ServerPositionFarAwayIsReachedByTheForcedMoveTheKernelFramesDrive()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            IActor player = GameKernel.GetActorFactory().CreateActorByType(ActorFactory.ActorType.TYPE_PLAYER, 5, HeroId, NS_Player.PlayerData.Get());
+            BaseComponentFactory.AddComp2Actor(player, BaseComponentFactory.ActorType4Comp.FIGHT_PLAYER);
+            LevelActorMgr.Instance.AddActor(player, player.GetID());
+            player.SetPosition(Vector3.zero);
+            // Without a move skill only a feared or blinded actor is moved (pushed by the server).
+            player.actorStateCtrl.SetBitMaskState(EnumActorState.eFear);
+
+            Vector3 target = new Vector3(10f, 0f, 4f);
+            player.playerTransSyncComp.SetPlayerPos(target, Vector3.forward);
+            EngineLoop.Frame();
+            Vector3 halfway = player.GetPosition();
+            Assert.True(halfway.x > 0f && halfway.x < 10f, "lerping: " + halfway);
+
+            Assert.True(EngineLoop.RunUntil(() => player.GetPosition() == target, 10), "at " + player.GetPosition());
+            Assert.False(player.playerTransSyncComp.CheckTargetPosOutDist(target));
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
+    public void MonsterDamageAndHealingChangeHpWithinZeroAndMaxHp()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            IActor monster = GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 6, MonsterId);
+            ActorData data = monster.GetActorData();
+            data.MaxHp = 100;
+            data.Hp = 100;
+
+            Assert.True(monster.CastHp(0, -30));
+            Assert.Equal(70, data.Hp);
+            monster.CastHp(0, 500);
+            Assert.Equal(100, data.Hp);
+            // A blow that would kill leaves 1 HP when zero HP must not kill.
+            monster.CastHp(0, -500, null, false, false);
+            Assert.Equal(1, data.Hp);
+            Assert.False(monster.IsDied());
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
     [Fact]
     public void AttributeStoreAnswersAKeyByObjectThenStringThenUlongThenIntAndForgetsAllOnReset()
     {

@@ -90,6 +90,18 @@ def table(config_name, file, reader, rows):
     with open(os.path.join(OUT, config_name + ".bytes"), "wb") as f:
         f.write(out)
 
+# Actors: the hero and the monster name their art through the resource table; SkillCtrl gives every
+# actor the default skill sets 5 (monsters), 24 (mounts), 106 (players): none here.
+table("dataconfig_heroproperty", "HeroProperty.cs", "HeroProperty", [
+    {"id": 100001, "name": "hero", "belong": 1, "desc": "hero", "resID": 1001},
+])
+table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
+    {"ResID": 1001, "szResName": "hero", "szResFile": "Actor/Hero/hero_1001", "Scale": 100},
+    {"ResID": 3001, "szResName": "dummy", "szResFile": "Actor/Monster/monster_3001", "Scale": 150},
+])
+table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
+    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": []},
+])
 # The plainest rows the jobs need: global tuning values, common settings, one monster.
 table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 602, "GlobalValue": 0, "GlobalArry": [5, 10, 20], "Time": ["10:00", "22:00"]},

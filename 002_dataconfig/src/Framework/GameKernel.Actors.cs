@@ -9,11 +9,26 @@ namespace Framework
         /// <summary>The actor factory, created and initialized (its builders registered) on first ask.</summary>
         public static ActorFactory GetActorFactory()
         {
+            GetLevelActorMgr();
             return GetOrCreate(() =>
             {
                 ActorFactory factory = new ActorFactory();
                 factory.Initialize();
                 return factory;
+            });
+        }
+
+        /// <summary>
+        /// The manager of the level's actors, registered (and initialized) with the factory so that the
+        /// kernel's Update drives it: each frame it updates the components of every actor it holds.
+        /// </summary>
+        public static LevelActorMgr GetLevelActorMgr()
+        {
+            return GetOrCreate(() =>
+            {
+                LevelActorMgr mgr = LevelActorMgr.Instance;
+                mgr.Initialize();
+                return mgr;
             });
         }
 

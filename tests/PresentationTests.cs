@@ -149,4 +149,54 @@ public class PresentationTests
         Assert.True(EngineLoop.RunUntil(() => !effect.activeSelf, 100));
         Assert.InRange(Time.time - start, 0.5f - 1e-3f, 0.5f + 2 * EngineLoop.FrameTime);
     }
+    // An area in Transition mode blends the scene's FogController to its own fog over changeTime;
+    // the AmbientController puts its intensities into the
+    // render settings each frame and gives the reflection back when disabled.
+    [Fact]
+    public void AreaFogBlendsTheControllerToItsFogAndAmbientSetsItsValues()
+    {
+        FogController.HasChangeState = false;
+        FogController.instance = null;
+        var fog = new GameObject("Fog").AddComponent<FogController>();
+        fog.fogColor = Color.gray;
+        fog.fogStartDistance = 10f;
+        fog.fogEndDistance = 300f;
+        var area = new GameObject("Area").AddComponent<AreaFogChange>();
+        area.changeMode = AreaFogChange.FOGCHANGEMODE.Transition;
+        area.changeTime = 1f;
+        area.fogColor = Color.red;
+        area.fogStartDistance = 50f;
+        area.fogEndDistance = 800f;
+        try
+        {
+            EngineLoop.Frame();
+            area.LuaToControlFog(true);
+            for (int i = 0; i < 3; i++) EngineLoop.Frame();
+            Assert.InRange(fog.fogStartDistance, 10.5f, 49.5f);
+            float start = Time.time;
+            EngineLoop.RunUntil(() => Time.time - start > 1.5f, 200);
+            Assert.Equal(50f, fog.fogStartDistance, 3);
+            Assert.Equal(800f, fog.fogEndDistance, 3);
+            Near(new Vector3(1f, 0f, 0f), new Vector3(fog.fogColor.r, fog.fogColor.g, fog.fogColor.b));
+
+            RenderSettings.reflectionIntensity = 1f;
+            var ambient = new GameObject("Ambient").AddComponent<AmbientController>();
+            ambient.ambientIntensity = 1.3f;
+            ambient.reflectIntensity = 0.4f;
+            EngineLoop.Frame();
+            Assert.Equal(1.3f, RenderSettings.ambientIntensity, 3);
+            Assert.Equal(0.4f, RenderSettings.reflectionIntensity, 3);
+            ambient.enabled = false;
+            Assert.Equal(1f, RenderSettings.reflectionIntensity, 3);
+            Object.Destroy(ambient.gameObject);
+        }
+        finally
+        {
+            FogController.HasChangeState = false;
+            FogController.instance = null;
+            Object.Destroy(area.gameObject);
+            Object.Destroy(fog.gameObject);
+            EngineLoop.Frame();
+        }
+    }
 }

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Text;
 using Best;
+using Kernel.DownloadManage;
 using ICSharpCode.SharpZipLib.Zip;
 using Tests.Resources;
 using UnityEngine;
@@ -148,5 +149,72 @@ public class ResourcesTests
         Assert.NotEqual(0u, plain);
         mgr.Unload(ref plain);
         Assert.Equal(0u, plain);
+    }
+    // The download manager (DownloadComponent, as PlayingDownloadMgr makes it) fetches a file from
+    // the CDN in chunks, broadcasting progress and then success; a connection that breaks mid-file
+    // is tried again from the start. A file that keeps breaking is reported as a network error.
+    [Fact]
+    public void DownloadComponent_FetchesInPartsRetriesABreakAndReportsRepeatedFailure()
+    {
+        string dir = NewDir("cdn");
+        byte[] content = new byte[40000];
+        new System.Random(7).NextBytes(content);
+        File.WriteAllBytes(Path.Combine(dir, "pkg1.zip"), content);
+        var progress = new System.Collections.Generic.List<float>();
+        var done = new System.Collections.Generic.List<DownloadEventArgs>();
+        var failed = new System.Collections.Generic.List<DownloadEventArgs>();
+        Callback<DownloadEventArgs> onUpdate = e => progress.Add(e.DownloadProgress), onDone = e => done.Add(e), onFail = e => failed.Add(e);
+        Messenger.AddListener(DownloadComponent.MsgUpdate, onUpdate);
+        Messenger.AddListener(DownloadComponent.MsgSuccess, onDone);
+        Messenger.AddListener(DownloadComponent.MsgFailure, onFail);
+        var go = new GameObject("DownloadComponent");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                var mgr = go.AddComponent<DownloadComponent>();
+                mgr.CreateDownloadAgent(1);
+                string target = Path.Combine(dir, "local", "pkg1.zip");
+                cdn.BrokenResponses = 1;
+                int id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", target, Md5(content), content.Length);
+                mgr.StartDownload();
+                Assert.True(Pump(() => done.Count + failed.Count > 0));
+                Assert.Empty(failed);
+                Assert.Equal(id, done[0].SerialId);
+                Assert.Equal(content, File.ReadAllBytes(target));
+                Assert.True(progress.Count >= 3);
+                Assert.Equal(1f, progress[progress.Count - 1], 3);
+
+                cdn.BrokenResponses = DownloadAgentBase.MaxRetryCount;
+                id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "again.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => failed.Count > 0));
+                Assert.Equal(id, failed[0].SerialId);
+                Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
+                Assert.Single(done);
+            }
+            finally
+            {
+                Object.Destroy(go);
+                EngineLoop.Frame();
+                Messenger.RemoveListener(DownloadComponent.MsgUpdate, onUpdate);
+                Messenger.RemoveListener(DownloadComponent.MsgSuccess, onDone);
+                Messenger.RemoveListener(DownloadComponent.MsgFailure, onFail);
+            }
+        }
+    }
+
+    // Frames with real time between them: the agent's writer thread and the HTTP fetch run beside
+    // the frame loop.
+    static bool Pump(System.Func<bool> until)
+    {
+        var clock = System.Diagnostics.Stopwatch.StartNew();
+        while (clock.Elapsed.TotalSeconds < 20)
+        {
+            EngineLoop.Frame();
+            if (until()) return true;
+            System.Threading.Thread.Sleep(5);
+        }
+        return false;
     }
 }

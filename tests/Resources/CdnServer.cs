@@ -1,0 +1,1 @@
+../../stubs/servers/Cdn/CdnServer.cs

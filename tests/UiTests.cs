@@ -1,7 +1,12 @@
 // Tests of the ui part: the game's own widgets (loop scroll view, slider effect, drag-drop
-// exchange, console, word filter) on the NGUI stand-in, driven by the engine's frame loop.
+// exchange, console, word filter, HUD) on the NGUI stand-in, driven by the engine's frame loop,
+// and the UI root the boot sequence creates.
 using System.Collections.Generic;
+using Framework;
+using NS_Actor;
 using UnityEngine;
+using UnityEngine.Rendering.PostProcessing;
+using UnityEngine.SceneManagement;
 using UnityEngine.StandIn;
 using Xunit;
 
@@ -15,6 +20,98 @@ public class UiTests
         go.transform.parent = parent.transform;
         go.transform.localPosition = Vector3.zero;
         return go;
+    }
+
+    /// <summary>The UI root as the boot makes it (GameAppInstaller.CreateUIRoot), from its prefab as
+    /// the art holds it: a UIRoot whose child "Camera" is the UI camera carrying the UI system.</summary>
+    static GameObject BootUIRoot()
+    {
+        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/uiroot_wl");
+        if (prefab.GetComponent<UIRoot>() == null)
+        {
+            prefab.AddComponent<UIRoot>();
+            GameObject cam = Child(prefab, "Camera");
+            Camera c = cam.AddComponent<Camera>();
+            c.orthographic = true;
+            c.orthographicSize = 1f;
+            cam.AddComponent<UICamera>();
+            cam.AddComponent<UISys>();
+        }
+        GameObject old = GameObject.Find("uiroot_wl");
+        if (old != null) Object.DestroyImmediate(old);
+        GameAppInstaller.CreateUIRoot();
+        return GameAppInstaller.GetUIRoot();
+    }
+
+    [Fact]
+    public void UIRootTheBootCreatesCarriesTheUISystemWhichOpensItsWindowsUnderIt()
+    {
+        GameObject root = BootUIRoot();
+        Assert.Same(root, GameObject.Find("uiroot_wl"));
+        UISys ui = UISys.Instance;
+        Assert.Same(root.transform, ui.transform.parent);
+        Assert.Same(ui.GetComponent<Camera>(), ui.m_UICamera);
+        EngineLoop.Frame();
+        // The UIRoot makes the screen 720 units tall.
+        Assert.Equal(2f / 720f, root.transform.localScale.y, 6);
+
+        GameObject win = ui.CreateUIByName("UpdateUI");
+        Assert.Same(ui.transform, win.transform.parent);
+        Assert.Same(win, ui.CreateUIByName("UpdateUI"));
+        // The root and its windows outlive scene loads; a second boot reuses the root.
+        SceneManager.LoadScene("Login");
+        EngineLoop.Frame();
+        Assert.True(win != null);
+        GameAppInstaller.CreateUIRoot();
+        Assert.Same(root, GameAppInstaller.GetUIRoot());
+
+        ui.DestroyUIByName("UpdateUI");
+        EngineLoop.Frame();
+        Assert.True(win == null);
+    }
+
+    [Fact]
+    public void HudKeepsOverItsActorOnScreenAndItsHpBarDrainsToTheNewValue()
+    {
+        GameObject root = BootUIRoot();
+        // The game camera at the origin looking along +z.
+        GameObject camGo = new GameObject("MainCamera");
+        ThirdPersonCameraHall.mainCamera = camGo.AddComponent<Camera>();
+        ThirdPersonCameraHall.postProcessLayer = camGo.AddComponent<PostProcessLayer>();
+        IActor actor = new IActor();
+        actor.gameObject = new GameObject("Monster");
+        actor.transForm.position = new Vector3(0f, 0f, 10f);
+
+        // The HUD: an HP bar under the UI system, kept 2 units over the actor.
+        GameObject hud = Child(UISys.Instance.gameObject, "Hud");
+        GameObject barGo = Child(hud, "HpBar");
+        UIProgressBar bar = Add<UIProgressBar>(barGo);
+        HudEffectShow hp = Add<HudEffectShow>(barGo);
+        HudUpdater updater = Add<HudUpdater>(hud);
+        updater.SetTarget(actor.transForm, 2f);
+        EngineLoop.Frame();
+        Assert.Equal(0f, hud.transform.position.x, 4);
+        Assert.InRange(hud.transform.position.y, 0.01f, 1f);
+
+        // It follows the actor to the right, and is parked off screen when the actor is behind the camera.
+        actor.transForm.position = new Vector3(3f, 0f, 10f);
+        EngineLoop.Frame();
+        Assert.InRange(hud.transform.position.x, 0.01f, 1f);
+        actor.transForm.position = new Vector3(0f, 0f, -10f);
+        EngineLoop.Frame();
+        Assert.Equal(1000f, hud.transform.position.x);
+
+        // HP 100 -> 60 drains the bar over time down to 0.6; a rise shows at once.
+        ActorData data = new ActorData();
+        data.MaxHp = 100;
+        data.Hp = 60;
+        Assert.True(hp.SetCurrInfo(data.HP, data.MaxHP));
+        EngineLoop.Frame();
+        Assert.InRange(bar.value, 0.61f, 0.999f);
+        Assert.True(EngineLoop.RunUntil(() => bar.value == 0.6f, 1000000));
+        data.Hp = 80;
+        hp.SetCurrInfo(data.HP, data.MaxHP);
+        Assert.Equal(0.8f, bar.value, 5);
     }
 
     [Fact]

@@ -64,17 +64,21 @@ namespace UnityEngine
         }
         public void ResetProjectionMatrix() { m_Projection = null; }
 
+        /// <summary>The camera's place and turn; as in the engine, its transform's scale does not
+        /// change what it sees (NGUI's UI camera sits under the scaled UIRoot).</summary>
+        Matrix4x4 Pose { get { return Matrix4x4.TRS(transform.position, transform.rotation, Vector3.one); } }
+
         /// <summary>World to camera space (camera looks down -z, as in the engine).</summary>
         public Matrix4x4 worldToCameraMatrix
         {
-            get { return Matrix4x4.Scale(new Vector3(1, 1, -1)) * transform.worldToLocalMatrix; }
+            get { return Matrix4x4.Scale(new Vector3(1, 1, -1)) * Pose.inverse; }
             set { }
         }
         public Matrix4x4 cameraToWorldMatrix { get { return worldToCameraMatrix.inverse; } }
 
         public Vector3 WorldToViewportPoint(Vector3 position)
         {
-            Vector3 local = transform.InverseTransformPoint(position);
+            Vector3 local = Pose.inverse.MultiplyPoint(position);
             Vector4 clip = projectionMatrix * new Vector4(local.x, local.y, -local.z, 1f);
             float w = Mathf.Approximately(clip.w, 0f) ? 1f : clip.w;
             return new Vector3((clip.x / w + 1f) * 0.5f, (clip.y / w + 1f) * 0.5f, local.z);
@@ -83,9 +87,9 @@ namespace UnityEngine
         public Vector3 ViewportToWorldPoint(Vector3 position)
         {
             float h, w;
-            if (orthographic) { h = orthographicSize; w = h * aspect; return transform.TransformPoint(new Vector3((position.x * 2 - 1) * w, (position.y * 2 - 1) * h, position.z)); }
+            if (orthographic) { h = orthographicSize; w = h * aspect; return Pose.MultiplyPoint(new Vector3((position.x * 2 - 1) * w, (position.y * 2 - 1) * h, position.z)); }
             h = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * position.z; w = h * aspect;
-            return transform.TransformPoint(new Vector3((position.x * 2 - 1) * w, (position.y * 2 - 1) * h, position.z));
+            return Pose.MultiplyPoint(new Vector3((position.x * 2 - 1) * w, (position.y * 2 - 1) * h, position.z));
         }
 
         public Vector3 WorldToScreenPoint(Vector3 position)

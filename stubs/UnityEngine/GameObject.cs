@@ -38,9 +38,10 @@ namespace UnityEngine
         public int layer { get; set; }
         public bool isStatic { get; set; }
         public bool activeSelf { get { return m_ActiveSelf; } }
+        // A prefab asset (and what hangs under it) is never active in a scene: its scripts do not run.
         public bool activeInHierarchy
         {
-            get { return m_ActiveSelf && !m_Destroyed && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); }
+            get { return m_ActiveSelf && !m_Destroyed && !m_IsAsset && (m_Transform.parent == null || m_Transform.parent.gameObject.activeInHierarchy); }
         }
         public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
         public SceneManagement.Scene scene { get { return SceneManagement.SceneManager.GetActiveScene(); } }

@@ -114,6 +114,41 @@ public class ActorsTests
     }
 
     [Fact]
+    public void FaceShapingMovesTheBoneByItsSliderAndKeepsEachAxisOffset()
+    {
+        ConfigData.Install();
+        GDataCPPRelated.Init();
+        GameObject face = new GameObject("face_1");
+        GameObject nose = new GameObject("nose");
+        nose.transform.SetParent(face.transform, false);
+        nose.transform.localPosition = new Vector3(0f, 1f, 0f);
+        try
+        {
+            // What FaceSystem.SetBone hands on for each bone of a face part; -1 leaves an axis as it is.
+            FaceBoneControl bones = FaceBoneControl.GetInstance();
+            // The slider starts at 0.5; 0.8 moves the bone 0.3 of its 0.4 travel along its own x axis.
+            bones.ChangeBoneProperty(0.8f, -1f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0.12f, 1f, 0f), nose.transform.localPosition);
+            bones.ChangeBoneProperty(-1f, 0.25f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0.12f, 0.9f, 0f), nose.transform.localPosition);
+            // Back to the start value restores that axis only.
+            bones.ChangeBoneProperty(0.5f, -1f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0f, 0.9f, 0f), nose.transform.localPosition);
+            bones.ChangeBoneProperty(-1f, -1f, 1f, 12, FaceBonePropertyEnum.Rotation, 1, face);
+            AssertNear(new Vector3(0f, 0f, 30f), nose.transform.localEulerAngles);
+        }
+        finally
+        {
+            Object.DestroyImmediate(face);
+        }
+    }
+
+    static void AssertNear(Vector3 expected, Vector3 actual)
+    {
+        Assert.True((expected - actual).magnitude < 1e-4f, "expected " + expected + " got " + actual);
+    }
+
+    [Fact]
     public void AttributeStoreAnswersAKeyByObjectThenStringThenUlongThenIntAndForgetsAllOnReset()
     {
         ActorAttribute attr = new ActorAttribute();

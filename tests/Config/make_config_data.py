@@ -102,6 +102,13 @@ table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
     {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": []},
 ])
+# Face shaping: face type 1 has one bone (12, "nose") that moves +-0.2, turns +-30 degrees, scales +-0.5.
+table("dataconfig_facetype", "facetype.cs", "facetype", [{"Type": 1, "path": "Actor/Face/face_1"}])
+table("dataconfig_bone", "bone.cs", "bone", [
+    {"BoneID": 12, "ModelId": 1, "BoneName": "nose", "PosMax": [200, 200, 200], "PosMin": [-200, -200, -200],
+     "RotaMax": [30000, 30000, 30000], "RotaMin": [-30000, -30000, -30000],
+     "ScaleMax": [500, 500, 500], "ScaleMin": [-500, -500, -500]},
+])
 # The plainest rows the jobs need: global tuning values, common settings, one monster.
 table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 602, "GlobalValue": 0, "GlobalArry": [5, 10, 20], "Time": ["10:00", "22:00"]},

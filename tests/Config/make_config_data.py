@@ -122,3 +122,13 @@ table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
      "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
      "skilllist": [110001, 110002], "fightAttrID": 200001},
 ])
+# Battle: a buff (logic 0: attributes) lasting 2 s whose trigger (9101) fires on a 0.5 s timer and adds buff
+# 9002 (1 s) to its owner.
+table("dataconfig_buffconfig", "DataConfig.cs", "BuffConfig", [
+    {"nBuffID": 9001, "nBuffLogicID": 0, "mutexID": 1, "nLastTime": 2000, "buffRate": 10000, "buffTriggerID": [9101]},
+    {"nBuffID": 9002, "nBuffLogicID": 0, "mutexID": 2, "nLastTime": 1000, "buffRate": 10000},
+])
+table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
+    {"ID": 9101, "lv": 1, "triggerCondition": 3, "triggerParams1": [500], "probability": 10000,
+     "triggerLogicID": 210, "logicParams2": [9002], "triggerTarget": [1]},
+])

@@ -1,0 +1,118 @@
+// Tests of the battle part: buffs and their triggers, hurt statistics, missiles. The fighters are
+// training-dummy monsters built by the kernel's actor factory from the shipped config tables.
+using System;
+using System.Collections.Generic;
+using Framework;
+using NS_Actor;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+
+public class BattleTests
+{
+    static void Fight(Action<IActor, IActor> fight)
+    {
+        Tests.Config.ConfigData.Install();
+        GDataCPPRelated.Init();
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<GameKernel>();
+        IActor a = null, b = null;
+        try
+        {
+            a = GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 11UL, 200001);
+            b = GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 12UL, 200001);
+            LevelActorMgr.Instance.AddActor(a, a.GetID());
+            LevelActorMgr.Instance.AddActor(b, b.GetID());
+            fight(a, b);
+        }
+        finally
+        {
+            LevelActorMgr.Instance.DestroyAllActors();
+            UnityEngine.Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
+    public void BuffFiresItsTimerTriggerWhoseActionAddsASecondBuffAndBothExpire()
+    {
+        Fight((a, b) =>
+        {
+            b.AddBuffOrPerf(9001, a, 1, true);
+            // The trigger's timer fires at once: its action adds buff 9002 to the owner.
+            Assert.True(b.BuffCtrl.IsHadBuff(9001));
+            Assert.True(b.BuffCtrl.IsHadBuff(9002));
+
+            // 9002 runs out after its second, and the next 0.5 s tick of the trigger adds it again
+            // (the tick and the expiry fall on the same frame, so either may come first).
+            float start = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => !b.BuffCtrl.IsHadBuff(9002), 300));
+            Assert.InRange(Time.time - start, 0.9f, 1.1f);
+            Assert.True(EngineLoop.RunUntil(() => b.BuffCtrl.IsHadBuff(9002), 300));
+            Assert.InRange(Time.time - start, 0.9f, 1.6f);
+            Assert.True(b.BuffCtrl.IsHadBuff(9001));
+
+            Assert.True(EngineLoop.RunUntil(() => !b.BuffCtrl.IsHadBuff(9001), 300));
+            Assert.InRange(Time.time - start, 1.9f, 2.1f);
+            Assert.True(EngineLoop.RunUntil(() => !b.BuffCtrl.IsHadBuff(9002), 300));
+            Assert.InRange(Time.time - start, 1.9f, 2.7f);
+        });
+    }
+
+    [Fact]
+    public void HurtStatisticsRecordAHitForTheCasterAndTheTargetOnlyWhileActive()
+    {
+        Fight((a, b) =>
+        {
+            HurtStatisticsMgr stats = HurtStatisticsMgr.Instance;
+            stats.ClearAllData();
+            uint map = SceneMgr.Instance.SceneId;
+            stats.Statictis(b, a, 110001, 1, -50);
+            Assert.Empty(stats.GetActorList(map));
+
+            stats.IsActive = true;
+            try
+            {
+                stats.Statictis(b, a, 110001, 1, -50);
+                stats.Statictis(b, a, 110001, 1, -30);
+                Assert.Equal(new[] { a, b }, stats.GetActorList(map));
+                HurtStatisticsData dealt = stats.GetSkillList(map, (long)a.GetID(), 0)[0];
+                Assert.Equal(110001u, dealt.ID);
+                Assert.Equal(80L, dealt.Hurt);
+                Assert.Equal(80L, stats.GetSkillList(map, (long)b.GetID(), 2)[0].Hurt);
+                Assert.Empty(stats.GetSkillList(map, (long)b.GetID(), 0));
+            }
+            finally
+            {
+                stats.IsActive = false;
+                stats.ClearAllData();
+            }
+        });
+    }
+
+    [Fact]
+    public void MissileFliesFromTheCasterToItsTargetAndHits()
+    {
+        Fight((a, b) =>
+        {
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 10f);
+            var data = new MissileBaseDataStruct();
+            data.initPos = a.transForm.position;
+            data.initDir = Vector3.forward;
+            data.initSpeed = 10f;
+            data.durationTime = 1f;
+            data.effectTime = 0.2f;
+            data.targetID = b.GetID();
+            data.endOffsetType = 1;
+            data.maxDis = 20f;
+            var hits = new List<Vector3>();
+            Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_test", data, a, m => hits.Add(m.CurrentPos));
+            Assert.NotNull(missile);
+
+            float start = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => hits.Count > 0, 300));
+            Assert.InRange(Time.time - start, 0.1f, 1.1f);
+            Assert.True(Vector3.Distance(hits[0], b.transForm.position) < 0.5f, "hit at " + hits[0]);
+        });
+    }
+}

@@ -3,6 +3,13 @@
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Basic.UnityVector3;
+using BehaviorDesigner.Runtime.Tasks.CustomTask;
+using Framework;
+using NS_Actor;
+using NS_AI;
+using NS_Level;
+using NS_Monster;
+using Tests.Config;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -90,5 +97,145 @@ public class AiTests
         Object.Destroy(b.gameObject);
         EngineLoop.Frame();
         Assert.False(BehaviorManager.instance.IsBehaviorEnabled(b));
+    }
+
+    const int MonsterId = 200001; // shipped monsterproperty row, AI = "AI_Monster_Normal"
+
+    /// <summary>
+    /// The level scene as a monster is born into it: kernel, config tables, a hero registered in
+    /// the level, and the tree asset CreateAI loads for the monster (its content authored here,
+    /// as the tree editor would, since the asset bundles are not shipped).
+    /// </summary>
+    static IActor SetUpLevel(Task root, params SharedVariable[] variables)
+    {
+        ConfigData.Install();
+        GameKernel.Create();
+        GDataCPPRelated.Init();
+        ExternalBehaviorTree asset = Resources.Load<ExternalBehaviorTree>("BehaviourTree/Actor/ai_monster_normal");
+        asset.BehaviorSource.RootTask = root;
+        foreach (SharedVariable v in variables) asset.SetVariable(v.Name, v);
+        const ulong heroId = 777;
+        ((NS_Player.PlayerData)GameKernel.GetDataCenter().GetDataType<NS_Player.IPlayerData>()).Initialize(heroId, 1, true);
+        IActor hero = MonsterBuilder.Instance.CreateMonsterSync(heroId, MonsterId, null);
+        hero.SetPosition(new Vector3(6f, 0f, 0f));
+        LevelActorMgr.Instance.AddActor(hero, heroId);
+        return hero;
+    }
+
+    static SharedInt SkillVar() { return new SharedInt { Name = "SkillID" }; }
+
+    static ChooseSkill Choose(int skill)
+    {
+        return new ChooseSkill
+        {
+            skillIDVariable = Shared<SharedInt>("SkillID"),
+            skillIDValue = new SharedInt { Value = skill },
+            frequenceVariable = new SharedFloat(),
+            frequenceValue = new SharedFloat { Value = 1f },
+            BB_rangeVariable = "range",
+        };
+    }
+
+    [Fact]
+    public void MonsterBornWithAiRunsItsTreeFromStartChoosingTargetSkillAndMove()
+    {
+        var chase = new Sequence();
+        chase.AddChild(new AISelectNearestTargetInRange { TargetType = EnumScopeTargetType.eEnemyInRange }, 0);
+        chase.AddChild(Choose(110002), 1);
+        chase.AddChild(new MoveTo { AimPosition = Shared<SharedVector3>("AimPos"), SkillId = Shared<SharedInt>("SkillID") }, 2);
+        var repeat = new Repeater { repeatForever = true };
+        repeat.AddChild(chase, 0);
+        IActor hero = SetUpLevel(repeat, SkillVar(), new SharedVector3 { Name = "AimPos", Value = new Vector3(5f, 0f, 0f) });
+        hero.GetActorData().m_FactionID = 2;
+        try
+        {
+            // The level spawns the monster with its AI; the scenario's StartAI action starts it.
+            IMonster monster = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
+            monster.GetActorData().m_FactionID = 1;
+            monster.gameObject.AddComponent<UnityEngine.AI.NavMeshAgent>(); // part of the monster prefab
+            EngineLoop.Frame();
+            BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();
+            Assert.Equal("ai_monster_normal", tree.ExternalBehavior.name);
+            Assert.False(GameKernel.GetAISystem().IsBehaviorEnabled(monster));
+
+            GameKernel.GetAISystem().StartAI(monster);
+            EngineLoop.Frame();
+            EngineLoop.Frame();
+
+            Assert.True(GameKernel.GetAISystem().IsBehaviorEnabled(monster));
+            Assert.Equal(hero.GetID(), monster.GetBlackBoard.GetULong(BattleValueType.HIT_ID));
+            Assert.Equal(110002, (int)tree.GetVariable("SkillID").GetValue());
+            AISystem.ActorDestData dest = GameKernel.GetAISystem().GetDestDataxById(monster.GetID());
+            Assert.NotNull(dest);
+            Assert.Equal(5f, dest.destination.x, 3);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void ConditionalFailingSendsTheSelectorToItsNextBranch()
+    {
+        // Selector { Sequence { IsAlived(target), ChooseSkill 1 }, ChooseSkill 2 }: no target on
+        // the blackboard, so the conditional fails and the second branch chooses.
+        var withTarget = new Sequence();
+        withTarget.AddChild(new IsAlived(), 0);
+        withTarget.AddChild(Choose(1), 1);
+        var root = new Selector();
+        root.AddChild(withTarget, 0);
+        root.AddChild(Choose(2), 1);
+        SetUpLevel(root, SkillVar());
+        try
+        {
+            IMonster monster = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
+            EngineLoop.Frame();
+            GameKernel.GetAISystem().StartAI(monster);
+            EngineLoop.Frame();
+            BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();
+            Assert.Equal(2, (int)tree.GetVariable("SkillID").GetValue());
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void HeroBehaviourStateGoesToReadyFightOnASkillAndBackToIdleAfterTheQuietTime()
+    {
+        ConfigData.Install();
+        GameKernel.Create();
+        GDataCPPRelated.Init();
+        try
+        {
+            IActor hero = GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, 100001);
+            LevelActorMgr.Instance.AddActor(hero, hero.GetID());
+            Assert.Equal(enumBehaviourType.eIdle, hero.behaviourCtrl.GetCurrentState());
+
+            hero.behaviourCtrl.Event(BehaviourEvent.eCastSkill);
+            Assert.Equal(enumBehaviourType.eReadyFight, hero.behaviourCtrl.GetCurrentState());
+            Assert.True(hero.actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight));
+
+            // A hit taken inside the window restarts it; 5 s without one returns to idle.
+            float entered = Time.time;
+            EngineLoop.RunUntil(() => Time.time > entered + 4f, 1000);
+            hero.behaviourCtrl.Event(BehaviourEvent.eSkillHurt);
+            float hurt = Time.time;
+            EngineLoop.RunUntil(() => Time.time > entered + 6f, 1000);
+            Assert.Equal(enumBehaviourType.eReadyFight, hero.behaviourCtrl.GetCurrentState());
+            Assert.True(EngineLoop.RunUntil(() => hero.behaviourCtrl.GetCurrentState() == enumBehaviourType.eIdle, 1000));
+            Assert.InRange(Time.time, hurt + 5f, hurt + 5.1f);
+            Assert.False(hero.actorStateCtrl.IsBitMaskState(EnumActorState.eReadyFight));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
     }
 }

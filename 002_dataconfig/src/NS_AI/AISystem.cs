@@ -548,6 +548,7 @@ namespace NS_AI
             BehaviorCacheMgr.InitBB(tree);
             InitConfigData(actor, tree);
             BehaviorCacheMgr.SetSelfActor(tree, actor);
+            BehaviorCacheMgr.SetComponient<UnityEngine.AI.NavMeshAgent>(tree, actor.gameObject.GetComponent<UnityEngine.AI.NavMeshAgent>());
             // A group pause wins over a start: an actor that matches the paused type is disabled
             // instead of enabled.
             if (allPaused && IsMatch(actor, pausedType))

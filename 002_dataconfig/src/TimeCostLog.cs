@@ -46,7 +46,7 @@ public class TimeCostLog : MonoBehaviour
     }
 
     /// <summary>As WiriteLog, timed separately for each id (e.g. a scene id).</summary>
-    public void WriteLog(uint id, eTimeCost type, bool start)
+    public void WriteLog(uint id, eTimeCost type, bool start = true)
     {
         ulong key = ((ulong)id << 32) | (uint)type;
         if (start)
@@ -60,5 +60,29 @@ public class TimeCostLog : MonoBehaviour
             m_costStarted.Remove(key);
             Debug.Log("TimeCost " + type + " " + id + ": " + (Time.realtimeSinceStartup - begin) + "s");
         }
+    }
+
+    private bool m_recording;
+    private readonly List<string> m_records = new List<string>();
+
+    /// <summary>true starts keeping the lines WriteLog(string) is given; false stops (what is kept stays).</summary>
+    public void Record(bool record)
+    {
+        m_recording = record;
+    }
+
+    /// <summary>A free line stamped with the seconds since start, kept while recording.</summary>
+    public void WriteLog(string msg)
+    {
+        string line = Time.realtimeSinceStartup + "s " + msg;
+        Debug.Log("TimeCost " + line);
+        if (m_recording) m_records.Add(line);
+    }
+
+    /// <summary>Writes the kept lines to TimeCost.log under the persistent data path and clears them.</summary>
+    public void WriteLogToFile()
+    {
+        System.IO.File.AppendAllLines(System.IO.Path.Combine(Application.persistentDataPath, "TimeCost.log"), m_records);
+        m_records.Clear();
     }
 }

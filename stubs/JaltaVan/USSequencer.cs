@@ -50,6 +50,7 @@ namespace JaltaVan
                 return;
             }
             IsPlaying = true;
+            HasSequenceBeenStarted = true;
             PlaybackStarted(this);
         }
 
@@ -67,8 +68,109 @@ namespace JaltaVan
             }
             m_Fired.Clear();
             IsPlaying = false;
+            HasSequenceBeenStarted = false;
             m_RunningTime = 0f;
             PlaybackStopped(this);
+        }
+
+        /// <summary>The rate (frames a second) sequences are updated at.</summary>
+        public static float SequenceUpdateRate { get { return 60f; } }
+
+        public float MinPlaybackRate { get { return -100f; } }
+        public float MaxPlaybackRate { get { return 100f; } }
+
+        /// <summary>True from the first Play until Stop.</summary>
+        public bool HasSequenceBeenStarted { get; private set; }
+
+        /// <summary>The objects the sequence drives: the affected object of each container.</summary>
+        public List<Transform> ObservedObjects
+        {
+            get
+            {
+                List<Transform> list = new List<Transform>();
+                foreach (USTimelineContainer c in TimelineContainers)
+                    if (c.AffectedObject != null) list.Add(c.AffectedObject);
+                return list;
+            }
+        }
+
+        public int ObservedObjectCount { get { return ObservedObjects.Count; } }
+
+        public USTimelineContainer[] TimelineContainers { get { return GetComponentsInChildren<USTimelineContainer>(); } }
+
+        /// <summary>The containers ordered by name.</summary>
+        public USTimelineContainer[] SortedTimelineContainers
+        {
+            get
+            {
+                USTimelineContainer[] containers = TimelineContainers;
+                System.Array.Sort(containers, (a, b) => string.CompareOrdinal(a.name, b.name));
+                return containers;
+            }
+        }
+
+        public int TimelineContainerCount { get { return TimelineContainers.Length; } }
+
+        public void TogglePlayback()
+        {
+            if (IsPlaying) Pause();
+            else Play();
+        }
+
+        /// <summary>A new container under the sequence driving actor.</summary>
+        public USTimelineContainer CreateNewTimelineContainer(Transform actor)
+        {
+            GameObject go = new GameObject("Timeline for " + (actor != null ? actor.name : "nothing"));
+            go.transform.parent = transform;
+            USTimelineContainer container = go.AddComponent<USTimelineContainer>();
+            container.AffectedObject = actor;
+            return container;
+        }
+
+        public bool HasTimelineContainerFor(Transform actor)
+        {
+            return GetTimelineContainerFor(actor) != null;
+        }
+
+        public USTimelineContainer GetTimelineContainerFor(Transform actor)
+        {
+            foreach (USTimelineContainer c in TimelineContainers)
+                if (c.AffectedObject == actor) return c;
+            return null;
+        }
+
+        public void DeleteTimelineContainer(USTimelineContainer container)
+        {
+            Object.DestroyImmediate(container.gameObject);
+        }
+
+        /// <summary>Deletes the container that drives actor, if any.</summary>
+        public void RemoveObservedObject(Transform actor)
+        {
+            USTimelineContainer container = GetTimelineContainerFor(actor);
+            if (container != null) DeleteTimelineContainer(container);
+        }
+
+        /// <summary>Moves the running time to timelinePoint, firing the events passed on the way.</summary>
+        public void SkipTimelineTo(float timelinePoint)
+        {
+            UpdateSequencer((timelinePoint - m_RunningTime) / (PlaybackRate == 0f ? 1f : PlaybackRate));
+        }
+
+        public void SetPlaybackRate(float newRate)
+        {
+            PlaybackRate = Mathf.Clamp(newRate, MinPlaybackRate, MaxPlaybackRate);
+        }
+
+        public void SetPlaybackTime(float newTime)
+        {
+            RunningTime = newTime;
+        }
+
+        /// <summary>Forgets the events already fired, so they fire again.</summary>
+        public void ResetCachedData()
+        {
+            m_Fired.Clear();
         }
 
         private void Update()
@@ -77,7 +179,13 @@ namespace JaltaVan
             {
                 return;
             }
-            float newRunningTime = m_RunningTime + Time.deltaTime * PlaybackRate;
+            UpdateSequencer(Time.deltaTime);
+        }
+
+        /// <summary>Runs the sequence deltaTime further (scaled by PlaybackRate).</summary>
+        public void UpdateSequencer(float deltaTime)
+        {
+            float newRunningTime = m_RunningTime + deltaTime * PlaybackRate;
             BeforeUpdate(this, newRunningTime);
             m_RunningTime = newRunningTime;
 

@@ -24,10 +24,10 @@ namespace NS_Level
             patrolPointCount = patrolPoints != null ? patrolPoints.Length : 0;
         }
 
-        public Vector3Serializer AddPatrolPoint(Vector3 point)
+        /// <summary>Appends a new patrol point (at the origin, to be moved after) and returns it.</summary>
+        public Vector3Serializer AddPatrolPoint()
         {
             Vector3Serializer value = new Vector3Serializer();
-            value.V3 = point;
             LevelDataCommFunc.Add<Vector3Serializer>(ref value, ref patrolPoints, ref patrolPointCount);
             return value;
         }

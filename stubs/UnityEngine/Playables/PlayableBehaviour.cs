@@ -13,5 +13,7 @@ namespace UnityEngine.Playables
         public virtual void OnBehaviourDelay(Playable playable, FrameData info) { }
         public virtual void PrepareFrame(Playable playable, FrameData info) { }
         public virtual void ProcessFrame(Playable playable, FrameData info, object playerData) { }
+        public virtual void PrepareData(Playable playable, FrameData info) { }
+        public virtual object Clone() { return MemberwiseClone(); }
     }
 }

@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes MultiLabelBase to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class MultiLabelBaseWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::MultiLabelBase), typeof(UnityEngine.MonoBehaviour), null);
+		L.EndClass();
+	}
+}

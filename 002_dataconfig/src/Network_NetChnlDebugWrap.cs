@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes Network.NetChnlDebug to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class Network_NetChnlDebugWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::Network.NetChnlDebug), typeof(System.Object), null);
+		L.EndClass();
+	}
+}

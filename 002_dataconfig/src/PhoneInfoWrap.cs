@@ -1,0 +1,12 @@
+/// <summary>
+/// Exposes PhoneInfo to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// the type's table and its base; its own members are not bound here.
+/// </summary>
+public class PhoneInfoWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(global::PhoneInfo), typeof(System.Object), null);
+		L.EndClass();
+	}
+}

@@ -1,0 +1,17 @@
+// The scenario action that shows or hides the owner's weapon (as LuaBinder registers it and
+// Scenario_SetWeaponVisibleActionWrap binds it); the first commit holds only the wrap. Written like
+// its neighbour SetBattleWeaponAction.
+namespace Scenario
+{
+    public class SetWeaponVisibleAction : BaseAction
+    {
+        public bool isVisiable;
+
+        public override void Start()
+        {
+            base.Start();
+            OwnerActor.AvatarDataCtrl.SetWeaponVisible(isVisiable);
+            Finish();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// The scenario action that makes the owner cast a skill (as LuaBinder registers it and
+// Scenario_SkillActionWrap binds it); the first commit holds only the wrap. Written like its
+// neighbours: Start does the step, then Finish.
+namespace Scenario
+{
+    public class SkillAction : BaseAction
+    {
+        public int SkillID;
+
+        public override void Start()
+        {
+            base.Start();
+            OwnerActor.CastSkill((uint)SkillID);
+            Finish();
+        }
+    }
+}

@@ -55,19 +55,27 @@ public class UiTests
         // The UIRoot makes the screen 720 units tall.
         Assert.Equal(2f / 720f, root.transform.localScale.y, 6);
 
-        GameObject win = ui.CreateUIByName("UpdateUI");
-        Assert.Same(ui.transform, win.transform.parent);
-        Assert.Same(win, ui.CreateUIByName("UpdateUI"));
-        // The root and its windows outlive scene loads; a second boot reuses the root.
+        // A window (the tip, from its prefab) opens under the UI system once, hides and shows by
+        // name, outlives scene loads with the root, and closes itself through the UI system.
+        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/Tip");
+        if (prefab.GetComponent<Tip>() == null) { Add<TweenAlpha>(prefab); Add<Tip>(prefab); }
+        Tip tip = Assert.IsType<Tip>(ui.CreateUIByName("Tip"));
+        Assert.Same(ui.transform, tip.transform.parent);
+        Assert.Same(tip, ui.CreateUIByName("Tip"));
+        ui.SetVisableByUIName("Tip", false);
+        Assert.False(tip.gameObject.activeSelf);
+        ui.SetVisableByUIName("Tip", true);
         SceneManager.LoadScene("Login");
         EngineLoop.Frame();
-        Assert.True(win != null);
+        Assert.True(tip != null);
+        // A second boot reuses the root.
         GameAppInstaller.CreateUIRoot();
         Assert.Same(root, GameAppInstaller.GetUIRoot());
 
-        ui.DestroyUIByName("UpdateUI");
+        tip.TweenFinish();
         EngineLoop.Frame();
-        Assert.True(win == null);
+        Assert.True(tip == null);
+        Assert.NotSame(tip, ui.CreateUIByName("Tip"));
     }
 
     [Fact]

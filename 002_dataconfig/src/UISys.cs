@@ -14,14 +14,24 @@ public class UISys : MonoBehaviour
     /// <summary>The windows made by CreateUIByName, by name.</summary>
     private readonly System.Collections.Generic.Dictionary<string, GameObject> m_CreatedUI = new System.Collections.Generic.Dictionary<string, GameObject>();
 
+    /// <summary>The parents the HUDs of heroes, monsters, NPCs, pets, speech bubbles and the
+    /// world-space HUDs are put under (set on the prefab or by Lua).</summary>
+    public Transform hudRoot;
+    public Transform monsterRoot;
+    public Transform npcRoot;
+    public Transform petRoot;
+    public Transform bubbleRoot;
+    public Transform hud3DRoot;
+
     /// <summary>
     /// Makes the window of the given name from its prefab under RootUIPrefab/ and puts it under
-    /// the UI system; a window already made is handed back as it is.
+    /// the UI system; a window already made is handed back as it is. Gives the window's component
+    /// (null for a window without one, or without a prefab).
     /// </summary>
-    public GameObject CreateUIByName(string name)
+    public UIComponentBase CreateUIByName(string name)
     {
         GameObject ui;
-        if (m_CreatedUI.TryGetValue(name, out ui) && ui != null) return ui;
+        if (m_CreatedUI.TryGetValue(name, out ui) && ui != null) return ui.GetComponent<UIComponentBase>();
         Object prefab = Resources.Load("RootUIPrefab/" + name);
         if (prefab == null) return null;
         ui = Object.Instantiate(prefab) as GameObject;
@@ -29,7 +39,47 @@ public class UISys : MonoBehaviour
         ui.name = name;
         ui.transform.SetParent(transform, false);
         m_CreatedUI[name] = ui;
-        return ui;
+        return ui.GetComponent<UIComponentBase>();
+    }
+
+    /// <summary>Shows or hides the window made under this name, if any.</summary>
+    public void SetVisableByUIName(string name, bool visable)
+    {
+        GameObject ui;
+        if (m_CreatedUI.TryGetValue(name, out ui) && ui != null) ui.SetActive(visable);
+    }
+
+    /// <summary>Destroys a panel Lua put under the UI system by its name (a window made here
+    /// under that name included).</summary>
+    public void DestroyLuaPanel(string name)
+    {
+        DestroyUIByName(name);
+        Transform panel = transform.Find(name);
+        if (panel != null) Object.Destroy(panel.gameObject);
+    }
+
+    /// <summary>Stops the UI from taking touches (the NGUI event camera is off) until ActiveTouch.</summary>
+    public void BlockTouch()
+    {
+        if (m_UICameraComp != null) m_UICameraComp.enabled = false;
+    }
+
+    /// <summary>Lets the UI take touches again.</summary>
+    public void ActiveTouch()
+    {
+        if (m_UICameraComp != null) m_UICameraComp.enabled = true;
+    }
+
+    /// <summary>Turns the UI camera on.</summary>
+    public void EnableUICamera()
+    {
+        if (m_UICamera != null) m_UICamera.enabled = true;
+    }
+
+    /// <summary>Turns the UI camera off.</summary>
+    public void DisableUICamera()
+    {
+        if (m_UICamera != null) m_UICamera.enabled = false;
     }
 
     /// <summary>Destroys the window made under this name, if any.</summary>
@@ -71,10 +121,30 @@ public class UISys : MonoBehaviour
     /// <summary>Whether the floating hurt numbers are shown (HideHurtTrans(false) hides them).</summary>
     public bool HurtTransVisible { get; private set; } = true;
 
+    /// <summary>The parents of the floating hurt numbers, by hurt type.</summary>
+    private readonly System.Collections.Generic.Dictionary<int, Transform> m_HurtTrans = new System.Collections.Generic.Dictionary<int, Transform>();
+
     /// <summary>Shows (true) or hides (false) the floating hurt numbers.</summary>
     public void HideHurtTrans(bool isActive)
     {
         HurtTransVisible = isActive;
+        foreach (Transform t in m_HurtTrans.Values)
+        {
+            if (t != null) t.gameObject.SetActive(isActive);
+        }
+    }
+
+    /// <summary>The parent the hurt numbers of a type go under, made under the UI system on
+    /// first ask; it is shown or hidden with the hurt numbers.</summary>
+    public Transform GetHurtTrans(int type)
+    {
+        Transform t;
+        if (m_HurtTrans.TryGetValue(type, out t) && t != null) return t;
+        GameObject go = new GameObject("HurtTrans" + type);
+        go.transform.SetParent(transform, false);
+        go.SetActive(HurtTransVisible);
+        m_HurtTrans[type] = go.transform;
+        return go.transform;
     }
 
     void OnDestroy()

@@ -5,7 +5,7 @@ using UnityEngine;
 
 public class UIInput : MonoBehaviour
 {
-    public enum Validation { None, Integer, Float, Alphanumeric, Username, Name, Filename }
+    public enum Validation { None, Integer, Float, Alphanumeric, Username, Name, Filename, Account, Phone, Chiness, Vietnam }
     public enum InputType { Standard, AutoCorrect, Password }
     public enum KeyboardType { Default, ASCIICapable, NumbersAndPunctuation, URL, NumberPad, PhonePad, NamePhonePad, EmailAddress }
 

@@ -24,14 +24,15 @@ public class ActorsTests
     }
 
     [Fact]
-    public void KernelFactoryBuildsHeroMonsterAndBeastWithTheirComponents()
+    public void KernelFactoryAndLevelBuildHeroMonsterAndBeastWithTheirComponents()
     {
         GameObject kernelGo = StartKernel();
         try
         {
             ActorFactory factory = GameKernel.GetActorFactory();
             IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
-            IActor monster = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 2, MonsterId);
+            // The level spawns a monster through the same factory; its model arrives in a later frame.
+            IActor monster = GameKernel.GetLevelSys().CreateMonster(MonsterId, new Vector3(3f, 0f, 4f));
             IActor beast = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_BEAST, 3, MonsterId, new NS_Beast.BeastData());
 
             Assert.IsType<NS_Player.Player>(hero);
@@ -42,9 +43,13 @@ public class ActorsTests
 
             Assert.IsType<NS_Monster.Monster>(monster);
             Assert.True(monster.IsMonster);
-            Assert.Equal(2UL, monster.GetID());
             Assert.Equal("Monster", monster.gameObject.tag);
-            Assert.Same(monster, monster.gameObject.GetComponent<ActorObjectData>().Actor);
+            Assert.Same(monster, LevelActorMgr.Instance.GetActor(monster.GetID()));
+            Assert.True(EngineLoop.RunUntil(() => monster.IsResReady, 10));
+            ActorObjectData aod = monster.gameObject.GetComponent<ActorObjectData>();
+            Assert.Same(monster, aod.Actor);
+            Assert.NotNull(aod.ModelRootGo);
+            Assert.Equal(new Vector3(3f, 0f, 4f), monster.GetPosition());
             Assert.NotNull(monster.GetComponent(ComponentType.COMP_SKILL_CTRL));
             Assert.NotNull(monster.actorStateCtrl);
 

@@ -110,6 +110,10 @@ namespace NS_DataCenter
             m_animatorControllerConfig = null;
             m_moduleConfigArray = null; ;
             m_ProfessionStateList = null;
+            faceChangeArray = null;
+            boneConfig = null;
+            facetypes = null;
+            facevaluearray = null;
         }
 
         public LocalizationConfig GetLocaleByID(int id)

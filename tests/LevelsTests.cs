@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using JaltaVan;
+using Framework;
 using NS_Level;
 using SceneSystem;
 using TimeLineModule;
@@ -41,7 +42,7 @@ public class LevelsTests
     [Fact]
     public void ShippedLevelDataReadsBackIntoTheLevelClasses()
     {
-        string path = Path.Combine(AppContext.BaseDirectory, "data", "StreamingAssets", "LocalConfig", "SubLevelData",
+        string path = Path.Combine(AppContext.BaseDirectory, "data", "Resources", "LocalConfig", "SubLevelData",
             LevelDataFile.Name + ".bytes");
         LevelDataInfo info;
         using (FileStream fs = File.OpenRead(path))
@@ -60,6 +61,54 @@ public class LevelsTests
         index._index = 1;
         Assert.Equal(new Vector3(26f, 0f, 24f), info.GetMosnter(index).normalAttr.Position.V3);
         Assert.Equal(300001, info.LevelNpcs[info.NpcCount - 1].RoleID);
+    }
+
+    [Fact]
+    public void LevelEnteredFromTheKernelLoadsItsDataAndSpawnsTheFlockWhenTheHeroWalksIntoItsTrigger()
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        // Boot's part: the SDK is set up before the kernel (GameAppInstaller.StartInit), then the kernel.
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        try
+        {
+            // The hero as the login scripts make it (the shadow prefab's art carries its component) and
+            // hand it to the data center.
+            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
+            NS_Player.IPlayer hero = LevelObjectMgr.Instance.CreateHero(100001, GameKernel.GetDataCenter().GetPlayerData());
+            typeof(NS_DataCenter.DataCenter).GetField("m_hero", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(GameKernel.GetDataCenter(), hero);
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+
+            // What the level scripts call on entering level 1001: its data, the level system, the flocks.
+            LevelObjectMgr.Instance.Initialize(1001);
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+
+            Assert.Equal(1001, GameKernel.GetCurMapId());
+            Assert.Equal(2, LevelObjectMgr.Instance.GetLevelBatchDataCenter().GetDataInfo().Flock[0].MonsterCount);
+            GameObject trigger = GameObject.Find("MonsterGroupTrigger_1_0");
+            Assert.Equal(new Vector3(20f, 0f, 20f), trigger.transform.position);
+            Assert.Empty(GameKernel.GetLevelSys().GetAllAliveMonster());
+
+            // The hero walks into the flock's trigger: its monsters are born where the level data puts them.
+            hero.gameObject.AddComponent<CharacterController>().Move(new Vector3(12f, 0f, 12f));
+            var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2 && monsters[1].GetPosition() != Vector3.zero, 100));
+            Assert.False(trigger.activeSelf);
+            Assert.All(monsters, m => Assert.Equal(200001u, m.GetConfigID()));
+            Assert.True(monsters[1].GetPosition() == new Vector3(26f, 0f, 24f));
+
+            GameKernel.GetLevelSys().Exit();
+            Assert.Equal(0, GameKernel.GetCurMapId());
+            Assert.Empty(GameKernel.GetLevelSys().GetAllAliveMonster());
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
     }
 
     [Fact]

@@ -129,3 +129,8 @@ table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
      "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
      "skilllist": [110001, 110002], "fightAttrID": 200001},
 ])
+# The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
+table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
+    {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",
+     "name": "training ground", "allowMaxMonster": 10},
+])

@@ -1,5 +1,6 @@
 // The plainest level the jobs need, built with the game's own level-data classes. The shipped file
-// 002_dataconfig/data/StreamingAssets/LocalConfig/SubLevelData/level_1001.bytes is Write's output
+// 002_dataconfig/data/Resources/LocalConfig/SubLevelData/level_1001.bytes (a Resources asset, as
+// BundleConfig.LoadConfigFile finds it) is Write's output
 // (BinaryFormatter, as LevelBatchDataCenter reads it).
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -41,6 +42,16 @@ static class LevelDataFile
         npc.RoleID = 300001;
         npc.normalAttr.Set(new Vector3(10f, 0f, 12f), new Vector3(0f, 180f, 0f), Vector3.one);
         return info;
+    }
+
+    /// <summary>Puts the shipped level data (copied to the test output as data/Resources) where the
+    /// engine stand-in's Resources root points.</summary>
+    public static void Install()
+    {
+        string rel = Path.Combine("LocalConfig", "SubLevelData", Name + ".bytes");
+        string to = Path.Combine(Resources.Root, rel);
+        Directory.CreateDirectory(Path.GetDirectoryName(to));
+        File.Copy(Path.Combine(System.AppContext.BaseDirectory, "data", "Resources", rel), to, true);
     }
 
     public static void Write(string path)

@@ -17,7 +17,7 @@ namespace NS_Level
         [Omit]
         public int patrolPointCount;
         [FixedArray]
-        public Vector3Serializer[] patrolPoints;
+        public Vector3Serializer[] patrolPoints = new Vector3Serializer[0];
         public float patrolRadius;
 
         public LevelMonster Clone()

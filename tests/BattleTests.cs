@@ -7,6 +7,7 @@ using NS_Actor;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
+using cs;
 
 public class BattleTests
 {
@@ -55,6 +56,41 @@ public class BattleTests
             Assert.InRange(Time.time - start, 1.9f, 2.1f);
             Assert.True(EngineLoop.RunUntil(() => !b.BuffCtrl.IsHadBuff(9002), 300));
             Assert.InRange(Time.time - start, 1.9f, 2.7f);
+        });
+    }
+
+    [Fact]
+    public void BuffTriggerDoesHurtToItsOwnerByTheCastersAttribute()
+    {
+        Fight((a, b) =>
+        {
+            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
+            ActorData data = b.GetActorData();
+            data.MaxHp = 1000;
+            data.Hp = 1000;
+
+            b.AddBuffOrPerf(9003, a, 1, true);
+            // Half the caster's outer attack, taken at once by the trigger's do-hurt action.
+            Assert.Equal(850L, (long)data.Hp);
+        });
+    }
+
+    [Fact]
+    public void AHitOnATargetThatDodgesWhatTheCasterCannotHitMissesAndDealsNothing()
+    {
+        Fight((a, b) =>
+        {
+            // The caster has no hit rating against the target's dodge: the hit rate is 0.
+            b.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_DODGE_RATE, 1000);
+            UnityEngine.Random.InitState(7);
+            var hurtType = new List<int> { 1, 1 };
+            double bati = 0;
+            double value = new AttributeCalcSys.Calc211Componet().CalcValue(a, a.AttributeCalcCtrl, b.AttributeCalcCtrl, null,
+                CalcDamageStruct.Creator(1, 1, 0), dataconfig.SkillPerfConfig.DummyObj, 1, ref hurtType, ref bati);
+
+            Assert.Equal(0d, value);
+            Assert.Equal((int)EnumHpHurtType.DodgeOut, hurtType[0]);
+            Assert.Equal(0d, bati);
         });
     }
 

@@ -111,6 +111,8 @@ table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 1603054, "GlobalValue": 1000},
     {"id": 1603055, "GlobalValue": 1500},
     {"id": 1700000, "GlobalValue": 0, "GlobalArry": [3, 2, 1]},
+    # battle: hit rate = hit * 1.0 / (hit * 1.0 + dodge * 1.0)
+    {"id": 329, "GlobalValue": 10000}, {"id": 330, "GlobalValue": 10000}, {"id": 331, "GlobalValue": 10000},
 ])
 table("dataconfig_generalconfig", "Data.GeneralConfig.cs", "GeneralConfig", [
     {"id": 1, "desc": "monster body stay seconds", "para1": "3"},
@@ -123,12 +125,16 @@ table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
      "skilllist": [110001, 110002], "fightAttrID": 200001},
 ])
 # Battle: a buff (logic 0: attributes) lasting 2 s whose trigger (9101) fires on a 0.5 s timer and adds buff
-# 9002 (1 s) to its owner.
+# 9002 (1 s) to its owner; a buff (9003) whose trigger (9102) hurts its owner at once by half the
+# caster's outer attack (attribute 258).
 table("dataconfig_buffconfig", "DataConfig.cs", "BuffConfig", [
     {"nBuffID": 9001, "nBuffLogicID": 0, "mutexID": 1, "nLastTime": 2000, "buffRate": 10000, "buffTriggerID": [9101]},
     {"nBuffID": 9002, "nBuffLogicID": 0, "mutexID": 2, "nLastTime": 1000, "buffRate": 10000},
+    {"nBuffID": 9003, "nBuffLogicID": 0, "mutexID": 3, "nLastTime": 1000, "buffRate": 10000, "buffTriggerID": [9102]},
 ])
 table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
     {"ID": 9101, "lv": 1, "triggerCondition": 3, "triggerParams1": [500], "probability": 10000,
      "triggerLogicID": 210, "logicParams2": [9002], "triggerTarget": [1]},
+    {"ID": 9102, "lv": 1, "triggerCondition": 3, "triggerParams1": [10000], "probability": 10000,
+     "triggerLogicID": 101, "logicParams2": [258], "logicParams3": [5000], "triggerTarget": [1]},
 ])

@@ -131,6 +131,11 @@ table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
      "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
      "skilllist": [110001, 110002], "fightAttrID": 200001},
 ])
+# The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
+table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
+    {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",
+     "name": "training ground", "allowMaxMonster": 10},
+])
 # Battle: a buff (logic 0: attributes) lasting 2 s whose trigger (9101) fires on a 0.5 s timer and adds buff
 # 9002 (1 s) to its owner; a buff (9003) whose trigger (9102) hurts its owner at once by half the
 # caster's outer attack (attribute 258).

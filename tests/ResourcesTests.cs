@@ -217,4 +217,46 @@ public class ResourcesTests
         }
         return false;
     }
+    // The startup version check posts the local version to the version service (the SDK may name
+    // its address) and, when the answer says no update (-1), hands over to the Lua function it was
+    // given; an answer asking for a resource update does not.
+    [Fact]
+    public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeeded()
+    {
+        string shipped = Path.Combine(Application.streamingAssetsPath, "AssetBundles", BundleConfig.Instance.BundlePlatformStr);
+        Directory.CreateDirectory(shipped);
+        File.WriteAllText(Path.Combine(shipped, "version.txt"), "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.3\",\"ChannelNum\":\"21\"}");
+        string dir = NewDir("version");
+        File.WriteAllText(Path.Combine(dir, "latest"), "{\"status\":-1,\"message\":\"\"}");
+        File.WriteAllText(Path.Combine(dir, "behind"), "{\"status\":0,\"message\":\"\",\"data\":{\"type\":\"res\"}}");
+        var kernel = new GameObject("kernel");
+        kernel.AddComponent<LuaClient>();
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                if (SDKManager.GetSdkInstance() == null) SDKManager.InitEnv();
+                LuaClient.GetMainState().DoString("checked = 0 function OnVersionChecked() checked = checked + 1 end");
+                foreach (string answer in new[] { "latest", "behind" })
+                {
+                    ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + answer;
+                    NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                    Assert.Equal("1.0.3", VersionInfoData.CurrentVersionInfo.VersionNum);
+                    for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                }
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
+                GameObject box = GameObject.Find("MessageBox");
+                Assert.True(box != null && box.activeSelf);
+            }
+            finally
+            {
+                ProjectConfigUtility.sdkVersionUpdataUrl = null;
+                VersionInfoData.CurrentVersionInfo = null;
+                Object.DestroyImmediate(kernel);
+                foreach (string name in new[] { "CheckVersionManager", "MessageBox" })
+                    for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
+            }
+        }
+    }
 }

@@ -27,6 +27,11 @@ public class MessageBox : MonoBehaviour
         {
             box = go.AddComponent<MessageBox>();
         }
+        // The prefab's root also carries the scale-in tween its callers play.
+        if (go.GetComponent<TweenScale>() == null)
+        {
+            go.AddComponent<TweenScale>();
+        }
         return box;
     }
 

@@ -1,5 +1,6 @@
-// Tests of the battle part: buffs and their triggers, hurt statistics, missiles. The fighters are
-// training-dummy monsters built by the kernel's actor factory from the shipped config tables.
+// Tests of the battle part: buffs and their triggers (add buff, do hurt), hurt statistics, missiles, the
+// dodge branch of the damage calculation. The fighters are training-dummy monsters built by the
+// kernel's actor factory from the shipped config tables.
 using System;
 using System.Collections.Generic;
 using Framework;
@@ -28,7 +29,12 @@ public class BattleTests
         }
         finally
         {
-            LevelActorMgr.Instance.DestroyAllActors();
+            foreach (IActor actor in new[] { a, b })
+            {
+                if (actor == null) continue;
+                LevelActorMgr.Instance.RemoveActor(actor);
+                if (actor.gameObject != null) UnityEngine.Object.DestroyImmediate(actor.gameObject);
+            }
             UnityEngine.Object.DestroyImmediate(kernelGo);
         }
     }

@@ -259,4 +259,30 @@ public class ResourcesTests
             }
         }
     }
+    // The scene preload step reads the scene's prefab list (LocalConfig/LevelPrefabs) and puts one
+    // copy of each prefab (a placeholder here, the art is missing) into the scene, keeping the
+    // loads for UnloadPreloadedAssets.
+    [Fact]
+    public void PreloadSceneAsset_PutsTheListedPrefabsIntoTheScene()
+    {
+        string list = BundleConfig.Instance.BundlesPathForPersist + "LocalConfig/LevelPrefabs.bytes";
+        Directory.CreateDirectory(Path.GetDirectoryName(list));
+        File.WriteAllText(list, "Town$Prefabs/Scene/Tree;Prefabs/Scene/Rock;\nCave$Prefabs/Scene/Bat;\n");
+        LevelPrefabData.Clear();
+        try
+        {
+            PreloadManager.Instance.PreloadSceneAsset("Town");
+            Assert.NotNull(GameObject.Find("Tree"));
+            Assert.NotNull(GameObject.Find("Rock"));
+            Assert.Null(GameObject.Find("Bat"));
+            PreloadManager.Instance.UnloadPreloadedAssets(0);
+        }
+        finally
+        {
+            File.Delete(list);
+            LevelPrefabData.Clear();
+            foreach (string name in new[] { "Tree", "Rock" })
+                for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
+        }
+    }
 }

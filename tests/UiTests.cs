@@ -123,6 +123,30 @@ public class UiTests
     }
 
     [Fact]
+    public void HudHelperHandsTheHudDrawCallsToThePostProcessLayerTwoFramesAfterTheRefreshMessage()
+    {
+        GameObject camGo = new GameObject("GameCamera");
+        ThirdPersonCameraHall.postProcessLayer = Add<PostProcessLayer>(camGo);
+        Add<HUDHelper>(camGo);
+        EngineLoop.Frame();
+        EngineLoop.Frame();
+
+        // A HUD widget drawn by a batch with a material, registered after the start-up refresh.
+        GameObject dcGo = new GameObject("DrawCall");
+        UIDrawCall dc = Add<UIDrawCall>(dcGo);
+        Add<MeshRenderer>(dcGo).sharedMaterial = new Material((Shader)null);
+        UIWidget bar = Add<UIWidget>(new GameObject("HpBar"));
+        bar.drawCall = dc;
+        HUDHelper.AddWidgets(new[] { bar });
+        Messenger.Broadcast("MSG_HUB_WIDGET_ACTIVE_REFRESH", true);
+        EngineLoop.Frame();
+        Assert.False(dc.isFor3DHUD);
+        EngineLoop.Frame();
+        Assert.True(dc.isFor3DHUD);
+        HUDHelper.RemoveWidgets(new[] { bar });
+    }
+
+    [Fact]
     public void LoopScrollViewFillsThePanelThenRecyclesRowsAsItScrolls()
     {
         // A 200x300 clipped panel (y -150..150) showing rows 100 high, first row at y 100.

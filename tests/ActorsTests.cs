@@ -24,14 +24,15 @@ public class ActorsTests
     }
 
     [Fact]
-    public void KernelFactoryBuildsHeroMonsterAndBeastWithTheirComponents()
+    public void KernelFactoryAndLevelBuildHeroMonsterAndBeastWithTheirComponents()
     {
         GameObject kernelGo = StartKernel();
         try
         {
             ActorFactory factory = GameKernel.GetActorFactory();
             IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
-            IActor monster = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 2, MonsterId);
+            // The level spawns a monster through the same factory; its model arrives in a later frame.
+            IActor monster = GameKernel.GetLevelSys().CreateMonster(MonsterId, new Vector3(3f, 0f, 4f));
             IActor beast = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_BEAST, 3, MonsterId, new NS_Beast.BeastData());
 
             Assert.IsType<NS_Player.Player>(hero);
@@ -42,9 +43,13 @@ public class ActorsTests
 
             Assert.IsType<NS_Monster.Monster>(monster);
             Assert.True(monster.IsMonster);
-            Assert.Equal(2UL, monster.GetID());
             Assert.Equal("Monster", monster.gameObject.tag);
-            Assert.Same(monster, monster.gameObject.GetComponent<ActorObjectData>().Actor);
+            Assert.Same(monster, LevelActorMgr.Instance.GetActor(monster.GetID()));
+            Assert.True(EngineLoop.RunUntil(() => monster.IsResReady, 10));
+            ActorObjectData aod = monster.gameObject.GetComponent<ActorObjectData>();
+            Assert.Same(monster, aod.Actor);
+            Assert.NotNull(aod.ModelRootGo);
+            Assert.Equal(new Vector3(3f, 0f, 4f), monster.GetPosition());
             Assert.NotNull(monster.GetComponent(ComponentType.COMP_SKILL_CTRL));
             Assert.NotNull(monster.actorStateCtrl);
 
@@ -111,6 +116,41 @@ public class ActorsTests
         {
             Object.DestroyImmediate(kernelGo);
         }
+    }
+
+    [Fact]
+    public void FaceShapingMovesTheBoneByItsSliderAndKeepsEachAxisOffset()
+    {
+        ConfigData.Install();
+        GDataCPPRelated.Init();
+        GameObject face = new GameObject("face_1");
+        GameObject nose = new GameObject("nose");
+        nose.transform.SetParent(face.transform, false);
+        nose.transform.localPosition = new Vector3(0f, 1f, 0f);
+        try
+        {
+            // What FaceSystem.SetBone hands on for each bone of a face part; -1 leaves an axis as it is.
+            FaceBoneControl bones = FaceBoneControl.GetInstance();
+            // The slider starts at 0.5; 0.8 moves the bone 0.3 of its 0.4 travel along its own x axis.
+            bones.ChangeBoneProperty(0.8f, -1f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0.12f, 1f, 0f), nose.transform.localPosition);
+            bones.ChangeBoneProperty(-1f, 0.25f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0.12f, 0.9f, 0f), nose.transform.localPosition);
+            // Back to the start value restores that axis only.
+            bones.ChangeBoneProperty(0.5f, -1f, -1f, 12, FaceBonePropertyEnum.Position, 1, face);
+            AssertNear(new Vector3(0f, 0.9f, 0f), nose.transform.localPosition);
+            bones.ChangeBoneProperty(-1f, -1f, 1f, 12, FaceBonePropertyEnum.Rotation, 1, face);
+            AssertNear(new Vector3(0f, 0f, 30f), nose.transform.localEulerAngles);
+        }
+        finally
+        {
+            Object.DestroyImmediate(face);
+        }
+    }
+
+    static void AssertNear(Vector3 expected, Vector3 actual)
+    {
+        Assert.True((expected - actual).magnitude < 1e-4f, "expected " + expected + " got " + actual);
     }
 
     [Fact]

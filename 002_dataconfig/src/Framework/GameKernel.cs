@@ -74,11 +74,16 @@ namespace Framework
             go.AddComponent<GameKernel>();
             DontDestroyOnLoad(go);
             StartDataCenter();
+            StartAudio();
         }
 
         /// <summary>Creates the data center, which loads the config data, as the kernel starts
         /// (GameKernel.Config.cs).</summary>
         static partial void StartDataCenter();
+
+        /// <summary>Starts the audio system with the kernel, whose Update then drives its fades
+        /// (GameKernel.Presentation.cs).</summary>
+        static partial void StartAudio();
 
         /// <summary>Stops every system, empties the registry and destroys the kernel object.</summary>
         public static void Shutdown()

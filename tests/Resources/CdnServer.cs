@@ -1,1 +1,0 @@
-../../stubs/servers/Cdn/CdnServer.cs

@@ -68,7 +68,10 @@ public class LevelsTests
     {
         Tests.Config.ConfigData.Install();
         LevelDataFile.Install();
-        // Boot's part: the SDK is set up before the kernel (GameAppInstaller.StartInit), then the kernel.
+        // Boot's part, from an empty registry: the SDK is set up before the kernel
+        // (GameAppInstaller.StartInit), then the kernel.
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
         SDKManager.InitEnv();
         GameKernel.Create();
         try

@@ -150,8 +150,3 @@ table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
     {"ID": 9102, "lv": 1, "triggerCondition": 3, "triggerParams1": [10000], "probability": 10000,
      "triggerLogicID": 101, "logicParams2": [258], "logicParams3": [5000], "triggerTarget": [1]},
 ])
-# The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
-table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
-    {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",
-     "name": "training ground", "allowMaxMonster": 10},
-])

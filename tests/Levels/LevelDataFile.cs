@@ -45,13 +45,26 @@ static class LevelDataFile
     }
 
     /// <summary>Puts the shipped level data (copied to the test output as data/Resources) where the
-    /// engine stand-in's Resources root points.</summary>
+    /// engine stand-in's Resources root points, and the build manifest and localization list the
+    /// level code asks about (iOS check environment) where its StreamingAssets are.</summary>
     public static void Install()
     {
+        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data");
         string rel = Path.Combine("LocalConfig", "SubLevelData", Name + ".bytes");
         string to = Path.Combine(Resources.Root, rel);
         Directory.CreateDirectory(Path.GetDirectoryName(to));
-        File.Copy(Path.Combine(System.AppContext.BaseDirectory, "data", "Resources", rel), to, true);
+        File.Copy(Path.Combine(shipped, "Resources", rel), to, true);
+        Directory.CreateDirectory(Application.streamingAssetsPath);
+        foreach (string name in new[] { "BuildManifest.bytes", "ALLLocalizationInfo.bytes" })
+        {
+            File.Copy(Path.Combine(shipped, "StreamingAssets", name), Path.Combine(Application.streamingAssetsPath, name), true);
+        }
+        // Read them anew: another test may have read them (or their absence) before they were there.
+        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+        typeof(BuildManifestUtility).GetField("s_Manifest", flags).SetValue(null, null);
+        typeof(Best.LocalizationInfoUtility).GetField("_allLocalizationInfo", flags).SetValue(null, null);
+        typeof(Best.LocalizationInfoUtility).GetField("_currLocalizationInfo", flags).SetValue(null, null);
+        LocalizationMgr.Instance().Uninitialize();
     }
 
     public static void Write(string path)

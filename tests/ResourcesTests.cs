@@ -223,6 +223,8 @@ public class ResourcesTests
     [Fact]
     public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeeded()
     {
+        // The channel id the check posts comes from the shipped manifest's localization.
+        LevelDataFile.Install();
         string shipped = Path.Combine(Application.streamingAssetsPath, "AssetBundles", BundleConfig.Instance.BundlePlatformStr);
         Directory.CreateDirectory(shipped);
         File.WriteAllText(Path.Combine(shipped, "version.txt"), "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.3\",\"ChannelNum\":\"21\"}");

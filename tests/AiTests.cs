@@ -114,11 +114,12 @@ public class AiTests
         ExternalBehaviorTree asset = Resources.Load<ExternalBehaviorTree>("BehaviourTree/Actor/ai_monster_normal");
         asset.BehaviorSource.RootTask = root;
         foreach (SharedVariable v in variables) asset.SetVariable(v.Name, v);
-        const ulong heroId = 777;
-        ((NS_Player.PlayerData)GameKernel.GetDataCenter().GetDataType<NS_Player.IPlayerData>()).Initialize(heroId, 1, true);
-        IActor hero = MonsterBuilder.Instance.CreateMonsterSync(heroId, MonsterId, null);
+        // The hero as the login scripts make it: its data from the login data, then the data center
+        // builds it (the shadow prefab's art carries its component).
+        Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
+        GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(777), 100001);
+        IActor hero = GameKernel.GetDataCenter().CreateHero();
         hero.SetPosition(new Vector3(6f, 0f, 0f));
-        LevelActorMgr.Instance.AddActor(hero, heroId);
         return hero;
     }
 
@@ -146,12 +147,12 @@ public class AiTests
         var repeat = new Repeater { repeatForever = true };
         repeat.AddChild(chase, 0);
         IActor hero = SetUpLevel(repeat, SkillVar(), new SharedVector3 { Name = "AimPos", Value = new Vector3(5f, 0f, 0f) });
-        hero.GetActorData().m_FactionID = 2;
+        hero.GetActorData().GroupCampID = 2;
         try
         {
             // The level spawns the monster with its AI; the scenario's StartAI action starts it.
             IMonster monster = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
-            monster.GetActorData().m_FactionID = 1;
+            monster.GetActorData().GroupCampID = 1;
             monster.gameObject.AddComponent<UnityEngine.AI.NavMeshAgent>(); // part of the monster prefab
             EngineLoop.Frame();
             BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();

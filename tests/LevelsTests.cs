@@ -76,12 +76,11 @@ public class LevelsTests
         GameKernel.Create();
         try
         {
-            // The hero as the login scripts make it (the shadow prefab's art carries its component) and
-            // hand it to the data center.
+            // The hero as the login scripts make it (the shadow prefab's art carries its component):
+            // the hero data from the login data, then the data center builds the hero.
             Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
-            NS_Player.IPlayer hero = LevelObjectMgr.Instance.CreateHero(100001, GameKernel.GetDataCenter().GetPlayerData());
-            typeof(NS_DataCenter.DataCenter).GetField("m_hero", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(GameKernel.GetDataCenter(), hero);
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
             hero.SetPosition(new Vector3(8f, 0f, 8f));
 
             // What the level scripts call on entering level 1001: its data, the level system, the flocks.

@@ -27,14 +27,21 @@ namespace NS_DataCenter
         }
 
         /// <summary>
-        /// Takes the hero's player object; the caller binds its model with SetObject and the hero
-        /// data (GetPlayerData). A second call returns the same hero.
+        /// Builds the hero from the hero data (GetPlayerData, initialized from the login data): the
+        /// level's object manager makes the full hero with the data's config ID as its role, and the
+        /// level's actor manager holds it under the data's ID, where LevelActorMgr.GetHero looks.
+        /// A second call returns the same hero; null if the hero's model could not be made.
         /// </summary>
         public NS_Player.IPlayer CreateHero()
         {
             if (m_hero == null)
             {
-                m_hero = NS_Player.Player.Get();
+                NS_Player.PlayerData playerData = GetPlayerData();
+                m_hero = NS_Level.LevelObjectMgr.Instance.CreateHero((int)playerData.GetConfigID(), playerData);
+                if (m_hero != null)
+                {
+                    LevelActorMgr.Instance.AddActor(m_hero, playerData.GetID());
+                }
             }
             return m_hero;
         }
@@ -48,6 +55,7 @@ namespace NS_DataCenter
         {
             if (m_hero != null)
             {
+                LevelActorMgr.Instance.RemoveActor(m_hero);
                 m_hero.ClearData();
                 m_hero = null;
             }

@@ -1,5 +1,5 @@
 // Tests of the presentation part: the art camera following its target and answering orbit/zoom
-// input, the audio fades on a sound's source.
+// input, the audio fades on a sound's source, the kernel starting the audio system.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.StandIn;
@@ -128,6 +128,35 @@ public class PresentationTests
         Assert.True(Time.time - outStart >= 1.5f);
         Assert.False(source.isPlaying);
         Assert.True(source.volume < 0.1f);
+    }
+
+    [Fact]
+    public void KernelStartsAudioSysWhichStaysSilentWhileItsShippedSwitchIsOffAndStopsItAtShutdown()
+    {
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        AudioSys audio = Framework.GameKernel.Get<AudioSys>();
+        Assert.Same(AudioSys.Instance, audio);
+        Assert.Equal(1f, audio.SceneMscVol * audio.SceneVolumPer);
+
+        // AudioSys.isEnabled is false as shipped: with a camera to play on, requests are refused
+        // (id 0) and no audio object is made, while the kernel's frames keep updating the system.
+        var camGo = new GameObject("MainCamera");
+        ThirdPersonCameraHall.mainCamera = camGo.AddComponent<Camera>();
+        try
+        {
+            Assert.Equal(0, audio.PlayNormalMusic("Sound/ui/click", 1f));
+            Assert.Equal(0, audio.PlaySound("Sound/ui/click", 1));
+            EngineLoop.Frame();
+            Assert.Null(GameObject.Find("AudioRoot"));
+            Assert.Null(camGo.GetComponentInChildren<AudioSource>());
+        }
+        finally { ThirdPersonCameraHall.mainCamera = null; }
+
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Assert.NotSame(audio, AudioSys.Instance);
     }
 
     [Fact]

@@ -1,4 +1,4 @@
-// Tests of the battle part: buffs and their triggers (add buff, do hurt), hurt statistics, missiles, the
+// Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), hurt statistics, missiles, the
 // dodge branch of the damage calculation. The fighters are training-dummy monsters built by the
 // kernel's actor factory from the shipped config tables.
 using System;
@@ -155,6 +155,29 @@ public class BattleTests
             Assert.True(EngineLoop.RunUntil(() => hits.Count > 0, 300));
             Assert.InRange(Time.time - start, 0.1f, 1.1f);
             Assert.True(Vector3.Distance(hits[0], b.transForm.position) < 0.5f, "hit at " + hits[0]);
+        });
+    }
+
+    [Fact]
+    public void ASkillHitFromOneActorOnAnEnemyDealsTheDamageTheCalculationGives()
+    {
+        Fight((a, b) =>
+        {
+            // Monsters of different factions are enemies. Skill 110001's first hit puts perf 9201 (the
+            // 211 calculation at 100% of the outer attack) on its enemy targets.
+            a.GetActorData().m_FactionID = 1;
+            b.GetActorData().m_FactionID = 2;
+            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
+            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ATT_HIT, 100);
+            ActorData data = b.GetActorData();
+            data.MaxHp = 1000;
+            data.Hp = 1000;
+
+            GameKernel.GetSkillSys().SendNodeMsg2Srv(a, 110001, 1, new List<IActor> { b }, null, null);
+            // 300 attack, no defence, a +-5% spread; the caster shows what it dealt.
+            long dealt = (long)a.AttributeCalcCtrl.GetFinalVal((uint)ActorData.RoleIntType.ROLE_EX_END);
+            Assert.InRange(dealt, 285L, 315L);
+            Assert.Equal(1000L - dealt, (long)data.Hp);
         });
     }
 }

@@ -6,6 +6,9 @@ namespace UnityEngine
     {
         Color[] m_Pixels;
 
+        // A blank texture, what Resources.Load hands out for missing art.
+        Texture2D() : this(1, 1) { }
+
         public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
 
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)

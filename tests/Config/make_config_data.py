@@ -29,7 +29,7 @@ def layout(file, name):
         body = body.replace(inner, "")
     fixed, lists = {}, {}
     for part in re.split(r"(?=\bpublic\s)", body):
-        d = re.match(r"public\s+([\w<>.]+)\s+(\w+)\s*\{", part)
+        d = re.match(r"public\s+([\w<>.]+)\s+(\w+)\s*(?://[^\n]*)?\s*\{", part)
         if not d:
             continue
         r = re.search(r"GData\.(Read\w+)\(\s*(?:this\.)?m_dataPtr\s*,\s*(0x[0-9a-fA-F]+|\d+)\s*\)", part)
@@ -67,6 +67,10 @@ def record(fixed, lists, values):
                 pos = link(at, struct.pack("<i", len(value)) + bytes(4 * len(value)))
                 for i, s in enumerate(value):
                     link(pos + 4 + 4 * i, text(s))
+            elif kind.startswith("StructArray"):   # value: element records made by element()
+                pos = link(at, struct.pack("<i", len(value)) + bytes(4 * len(value)))
+                for i, rec in enumerate(value):
+                    link(pos + 4 + 4 * i, rec)
             else:
                 fmt = {"UInt32Array": "I", "Int32Array": "i", "UInt64Array": "Q"}[kind]
                 link(at, struct.pack("<i%d%s" % (len(value), fmt), len(value), *value))
@@ -75,6 +79,11 @@ def record(fixed, lists, values):
     if nlists:
         struct.pack_into("<i", buf, end, nlists)
     return bytes(buf)
+
+def element(file, name, values):
+    """One nested record (an element of a StructArray list) of the reader struct `name`."""
+    fixed, lists = layout(file, name)
+    return record(fixed, lists, values)
 
 def table(config_name, file, reader, rows):
     fixed, lists = layout(file, reader)
@@ -120,6 +129,10 @@ table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 1700000, "GlobalValue": 0, "GlobalArry": [3, 2, 1]},
     # battle: hit rate = hit * 1.0 / (hit * 1.0 + dodge * 1.0)
     {"id": 329, "GlobalValue": 10000}, {"id": 330, "GlobalValue": 10000}, {"id": 331, "GlobalValue": 10000},
+    # attack hurt = (attack - 0) * 1.0 (406, 315) with no defence to reduce it (304, 306 keep the divisors
+    # from 0)
+    {"id": 304, "GlobalValue": 10000}, {"id": 306, "GlobalValue": 10000},
+    {"id": 315, "GlobalValue": 10000}, {"id": 406, "GlobalValue": 10000},
 ])
 table("dataconfig_generalconfig", "Data.GeneralConfig.cs", "GeneralConfig", [
     {"id": 1, "desc": "monster body stay seconds", "para1": "3"},
@@ -149,4 +162,13 @@ table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
      "triggerLogicID": 210, "logicParams2": [9002], "triggerTarget": [1]},
     {"ID": 9102, "lv": 1, "triggerCondition": 3, "triggerParams1": [10000], "probability": 10000,
      "triggerLogicID": 101, "logicParams2": [258], "logicParams3": [5000], "triggerTarget": [1]},
+])
+# A skill (110001, the dummy's first) whose first hit (order 1) puts skill perf 9201 on enemies: the 211
+# damage calculation at 100% of the outer attack (attribute 280, the skill's correction rate).
+table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
+    {"nID": 9201, "sType": 211,
+     "paramList": [element("SkillPerfConfig.cs", "InternalType_paramList", {"nKey": 280, "nParam": 10000})]},
+])
+table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
+    {"nSkillID": 110001, "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
 ])

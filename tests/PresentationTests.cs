@@ -65,6 +65,41 @@ public class PresentationTests
     }
 
     [Fact]
+    public void GameCameraHallCreatesItsDefaultModeWhichFollowsTheKernelsHero()
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        try
+        {
+            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
+            Framework.GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(5), 100001);
+            NS_Player.IPlayer hero = Framework.GameKernel.GetDataCenter().CreateHero();
+            hero.SetPosition(new Vector3(4f, 0f, 6f));
+
+            // The scene's camera object: enabling its hall makes the default mode through the factory.
+            var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+            owner.AddComponent<Camera>();
+            ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            BaseCamera cam = hall.GetCurCamera();
+            Assert.Same(CameraFactory.Instance.CreateFullView3DCamera(owner.GetComponent<Camera>(), out bool isNew), cam);
+            Transform root = owner.transform.parent;
+
+            EngineLoop.RunUntil(() => false, 60);
+            Vector3 offset = root.position - hero.GetPosition();
+            hero.SetPosition(hero.GetPosition() + new Vector3(3f, 0f, -2f));
+            EngineLoop.RunUntil(() => false, 120);
+            Near(hero.GetPosition() + offset, root.position, 1e-2f);
+        }
+        finally
+        {
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void WheelZoomAndMouseDragChangeTheViewAsTheCameraCodeSays()
     {
         Rig r = MakeRig(Vector3.zero);

@@ -16,6 +16,9 @@ public class BattleTests
     {
         Tests.Config.ConfigData.Install();
         GDataCPPRelated.Init();
+        // The dummies' skill 110001 is one circle hit (order 1, radius 5) at its start.
+        Tests.Battle.SkillFile.Write("skill_110001", Tests.Battle.SkillFile.CircleHit(1, 5f, 5));
+        SkillCfgDataMgr.Instance.UnInitialize();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<GameKernel>();
         IActor a = null, b = null;
@@ -163,8 +166,8 @@ public class BattleTests
     {
         Fight((a, b) =>
         {
-            // Monsters of different factions are enemies. Skill 110001's first hit puts perf 9201 (the
-            // 211 calculation at 100% of the outer attack) on its enemy targets.
+            // Monsters of different factions are enemies. Skill 110001's first hit (its file's circle)
+            // puts perf 9201 (the 211 calculation at 100% of the outer attack) on its enemy targets.
             a.GetActorData().m_FactionID = 1;
             b.GetActorData().m_FactionID = 2;
             a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
@@ -173,7 +176,12 @@ public class BattleTests
             data.MaxHp = 1000;
             data.Hp = 1000;
 
-            GameKernel.GetSkillSys().SendNodeMsg2Srv(a, 110001, 1, new List<IActor> { b }, null, null);
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 2f);
+
+            // Cast through the actor's skill control; the frames run the skill's circle hit.
+            a.skillCtrl.CastSkill(110001, false);
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
             // 300 attack, no defence, a +-5% spread; the caster shows what it dealt.
             long dealt = (long)a.AttributeCalcCtrl.GetFinalVal((uint)ActorData.RoleIntType.ROLE_EX_END);
             Assert.InRange(dealt, 285L, 315L);

@@ -165,10 +165,11 @@ table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
 ])
 # A skill (110001, the dummy's first) whose first hit (order 1) puts skill perf 9201 on enemies: the 211
 # damage calculation at 100% of the outer attack (attribute 280, the skill's correction rate).
+# Its actions (a circle hit) are in LocalConfig/Spell/ActionData/BIN/skill_110001, which the battle tests write.
 table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
     {"nID": 9201, "sType": 211,
      "paramList": [element("SkillPerfConfig.cs", "InternalType_paramList", {"nKey": 280, "nParam": 10000})]},
 ])
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
-    {"nSkillID": 110001, "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
+    {"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
 ])

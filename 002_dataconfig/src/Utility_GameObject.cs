@@ -102,10 +102,11 @@ public static class Utility_GameObject
         }
     }
 
-    /// <summary>pos moved onto the ground within sampleDistance; the ground is everywhere here.</summary>
+    /// <summary>pos moved onto the navmesh within sampleDistance; pos itself where none is near.</summary>
     public static Vector3 AdjustPosition(this Vector3 pos, float sampleDistance = 1.0f)
     {
-        return pos;
+        Vector3 navPos;
+        return IsAboveNavMesh(pos, out navPos, sampleDistance) ? navPos : pos;
     }
 
     /// <summary>Sets the character on the ground found within height above or below it; where no
@@ -126,21 +127,34 @@ public static class Utility_GameObject
 
     public static bool IsAboveNavMesh(Vector3 pos, float sampleDistance = 1.0f)
     {
-        return true;
+        Vector3 navPos;
+        return IsAboveNavMesh(pos, out navPos, sampleDistance);
     }
 
-    /// <summary>Whether pos lies over the navmesh; pos becomes the point on it.</summary>
+    /// <summary>Whether pos lies over the navmesh; navPos becomes the point on it.</summary>
     public static bool IsAboveNavMesh(Vector3 pos, ref Vector3 navPos)
     {
-        navPos = pos;
+        Vector3 onMesh;
+        if (!IsAboveNavMesh(pos, out onMesh))
+        {
+            return false;
+        }
+        navPos = onMesh;
         return true;
     }
 
-    /// <summary>Whether pos lies over the navmesh within sampleDistance; navPos is the point on it.</summary>
+    /// <summary>Whether pos lies over the navmesh within sampleDistance; navPos is the point on it
+    /// (pos where there is none).</summary>
     public static bool IsAboveNavMesh(Vector3 pos, out Vector3 navPos, float sampleDistance = 1.0f)
     {
+        UnityEngine.AI.NavMeshHit hit;
+        if (UnityEngine.AI.NavMesh.SamplePosition(pos, out hit, sampleDistance, -1))
+        {
+            navPos = hit.position;
+            return true;
+        }
         navPos = pos;
-        return IsAboveNavMesh(pos, sampleDistance);
+        return false;
     }
 
     public static Vector3 ModifyPosByNavAndPhysics(Vector3 pos, float navDistance = 1.0f, float physicsDistance = 10.0f, float physicsHeight = 10.0f)

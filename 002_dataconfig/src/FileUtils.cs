@@ -5,7 +5,7 @@ using System.Text;
 /// <summary>
 /// File and digest helpers.
 /// </summary>
-public static partial class FileUtils
+public static class FileUtils
 {
     public static byte[] getFileBytes(string path)
     {
@@ -57,5 +57,14 @@ public static partial class FileUtils
     public static void renameFile(string from, string to, bool overwrite)
     {
         File.Move(from, to, overwrite);
+    }
+
+    /// <summary>
+    /// The sub-package folder a downloaded resource sits in under the persist path (see
+    /// PlayingDownloadMgr.GetResSubDic).
+    /// </summary>
+    public static string GetResSubDic(string resName)
+    {
+        return PlayingDownloadMgr.GetResSubDic(resName);
     }
 }

@@ -142,7 +142,7 @@ public class HttpUtilWrap
             LuaInterface.ToLua.CheckArgsCount(L, 3);
             HttpUtil obj = (HttpUtil)LuaInterface.ToLua.CheckObject<HttpUtil>(L, 1);
             System.String arg0 = LuaInterface.ToLua.CheckString(L, 2);
-            HttpUtil.RequestState arg1 = (HttpUtil.RequestState)LuaInterface.ToLua.CheckObject<HttpUtil.RequestState>(L, 3);
+            RequestMsg arg1 = (RequestMsg)LuaInterface.ToLua.CheckObject<RequestMsg>(L, 3);
             obj.RequestAsync(arg0, arg1);
             return 0;
         }

@@ -11,7 +11,7 @@ namespace Best.ResourceSys
     /// that Unload gives back. Without asset bundles (UseAssetBundle false) assets come through
     /// Resources.Load. Async loads finish in Update, in the order asked, important ones first.
     /// </summary>
-    public class ResourceManager : MonoBehaviour
+    public partial class ResourceManager : MonoBehaviour
     {
         private class PendingLoad
         {
@@ -35,7 +35,7 @@ namespace Best.ResourceSys
             return s_Instance;
         }
 
-        private void Awake()
+        public void Awake()
         {
             s_Instance = this;
         }
@@ -84,7 +84,7 @@ namespace Best.ResourceSys
             asset = Resources.Load(path, type);
             if (asset == null)
             {
-                Debug.LogWarning("ResourceManager: can't load " + path);
+                Warn("ResourceManager: can't load " + path);
                 return 0;
             }
             uint uid = NewUid();
@@ -192,13 +192,15 @@ namespace Best.ResourceSys
 
         public void Update()
         {
+            RunCallBacks();
             if (m_Pending.Count == 0)
             {
                 return;
             }
-            List<PendingLoad> loads = new List<PendingLoad>(m_Pending);
-            m_Pending.Clear();
-            m_ImportantCount = 0;
+            int n = m_AsyncLoadCountLimit == 0 ? m_Pending.Count : Math.Min(m_Pending.Count, (int)m_AsyncLoadCountLimit);
+            List<PendingLoad> loads = m_Pending.GetRange(0, n);
+            m_Pending.RemoveRange(0, n);
+            m_ImportantCount = Math.Max(0, m_ImportantCount - n);
             foreach (PendingLoad load in loads)
             {
                 UnityEngine.Object asset = Resources.Load(load.Path, load.Type);
@@ -208,7 +210,7 @@ namespace Best.ResourceSys
                 }
                 else
                 {
-                    Debug.LogWarning("ResourceManager: can't load " + load.Path);
+                    Warn("ResourceManager: can't load " + load.Path);
                 }
                 if (load.Callback != null)
                 {

@@ -1,5 +1,5 @@
 // Tests of the presentation part: the art camera following its target and answering orbit/zoom
-// input, the audio fades on a sound's source, the kernel starting the audio system.
+// input, the audio fades on a sound's source, the kernel starting the Wwise front end the game plays through.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.StandIn;
@@ -165,33 +165,56 @@ public class PresentationTests
         Assert.True(source.volume < 0.1f);
     }
 
+    // The Wwise front end the game plays through: the kernel starts it (after the SDK, as the boot
+    // does) with the event catalogue; a skill's audio property plays its sound on its source (the
+    // hero's sounds on the camera), a volume RTPC lands on the playing event, and stopping by object
+    // or shutting the kernel down stops it.
     [Fact]
-    public void KernelStartsAudioSysWhichStaysSilentWhileItsShippedSwitchIsOffAndStopsItAtShutdown()
+    public void KernelStartsTheWwiseFrontEndOnWhichASkillSoundPlaysOnItsSourceUntilStopped()
     {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        string dir = Best.BundleConfig.Instance.BundlesPathForPersist + "Audio/";
+        System.IO.Directory.CreateDirectory(dir);
+        System.IO.File.WriteAllText(dir + "SoundbanksInfo.xml", "<SoundBanksInfo><SoundBanks><SoundBank Id=\"1\" Language=\"SFX\"><ShortName>Skill</ShortName>"
+            + "<IncludedEvents><Event Id=\"2\" Name=\"Play_slash\"/></IncludedEvents></SoundBank></SoundBanks></SoundBanksInfo>");
+        if (SDKManager.GetSdkInstance() == null) SDKManager.InitEnv();
         Framework.GameKernel.Shutdown();
         EngineLoop.Frame();
         Framework.GameKernel.Create();
-        AudioSys audio = Framework.GameKernel.Get<AudioSys>();
-        Assert.Same(AudioSys.Instance, audio);
-        Assert.Equal(1f, audio.SceneMscVol * audio.SceneVolumPer);
-
-        // AudioSys.isEnabled is false as shipped: with a camera to play on, requests are refused
-        // (id 0) and no audio object is made, while the kernel's frames keep updating the system.
         var camGo = new GameObject("MainCamera");
-        ThirdPersonCameraHall.mainCamera = camGo.AddComponent<Camera>();
         try
         {
-            Assert.Equal(0, audio.PlayNormalMusic("Sound/ui/click", 1f));
-            Assert.Equal(0, audio.PlaySound("Sound/ui/click", 1));
-            EngineLoop.Frame();
-            Assert.Null(GameObject.Find("AudioRoot"));
-            Assert.Null(camGo.GetComponentInChildren<AudioSource>());
-        }
-        finally { ThirdPersonCameraHall.mainCamera = null; }
+            AudioSysNew audio = Framework.GameKernel.Get<AudioSysNew>();
+            Assert.Same(AudioSysNew.Instance, audio);
+            Assert.Same(AudioSys.Instance, Framework.GameKernel.Get<AudioSys>());
+            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
+            Framework.GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(5), 100001);
+            NS_Player.IPlayer hero = Framework.GameKernel.GetDataCenter().CreateHero();
+            ThirdPersonCameraHall.mainCamera = camGo.AddComponent<Camera>();
 
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        Assert.NotSame(audio, AudioSys.Instance);
+            new NS_SkillSys.AudioSkillProperty { m_strAudioName = "fx/skill/slash", ActorOwner = hero }.PlayAudio();
+            Assert.Equal(new[] { "Play_slash" }, AkSoundEngine.GetPlayingEvents(camGo));
+            var wolf = new GameObject("Wolf");
+            Assert.Equal(0u, audio.PlaySkillSound("Play_howl", wolf));
+            uint id = audio.PlaySkillSound("Play_slash", wolf);
+            audio.SetRTPCValueByPlayingID("Volume", 0.5f, id);
+            Assert.Equal(0.5f, AkSoundEngine.GetRTPCValueByPlayingID("Volume", id));
+            audio.StopByGameObject(wolf);
+            Assert.Empty(AkSoundEngine.GetPlayingEvents(wolf));
+            Assert.Single(AkSoundEngine.GetPlayingEvents(camGo));
+
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+            Assert.Empty(AkSoundEngine.GetPlayingEvents(camGo));
+        }
+        finally
+        {
+            ThirdPersonCameraHall.mainCamera = null;
+            Framework.GameKernel.Shutdown();
+            Object.Destroy(camGo);
+            EngineLoop.Frame();
+        }
     }
 
     [Fact]

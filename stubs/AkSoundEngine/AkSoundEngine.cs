@@ -1,7 +1,8 @@
 // Stand-in for AkSoundEngine (Wwise Unity integration): the sound engine's static API. Nothing is heard:
 // the engine keeps the language, base paths, global states, per-object switches and RTPC values the code
-// sets, and hands out a new playing ID per posted event. With no audio output an event ends at once, so a
-// requested AK_EndOfEvent callback is called before PostEvent returns.
+// sets, and hands out a new playing ID per posted event, which plays on its game object until it is
+// stopped (there is no sound data to say how long it lasts); stopping it ends it with the requested
+// AK_EndOfEvent callback.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -18,7 +19,15 @@ public static class AkSoundEngine
     static readonly Dictionary<KeyValuePair<GameObject, string>, float> s_Rtpc = new Dictionary<KeyValuePair<GameObject, string>, float>();
     static readonly Dictionary<KeyValuePair<GameObject, uint>, float> s_RtpcIDs = new Dictionary<KeyValuePair<GameObject, uint>, float>();
     static readonly Dictionary<KeyValuePair<uint, string>, float> s_RtpcByPlaying = new Dictionary<KeyValuePair<uint, string>, float>();
-    static readonly HashSet<uint> s_Playing = new HashSet<uint>();
+    static readonly Dictionary<uint, Playing> s_Playing = new Dictionary<uint, Playing>();
+
+    class Playing
+    {
+        public string EventName;
+        public GameObject GameObject;
+        public AkCallbackManager.EventCallback Callback;
+        public object Cookie;
+    }
 
     public static string CurrentLanguage { get; private set; }
     public static string ProfilerCapturePath { get; private set; }
@@ -75,7 +84,7 @@ public static class AkSoundEngine
 
     public static AKRESULT SetRTPCValueByPlayingID(string rtpcName, float value, uint playingID)
     {
-        if (!s_Playing.Contains(playingID)) return AKRESULT.AK_Fail;
+        if (!s_Playing.ContainsKey(playingID)) return AKRESULT.AK_Fail;
         s_RtpcByPlaying[new KeyValuePair<uint, string>(playingID, rtpcName)] = value;
         return AKRESULT.AK_Success;
     }
@@ -93,28 +102,54 @@ public static class AkSoundEngine
 
     public static void StopAll()
     {
-        s_Playing.Clear();
+        StopAll(null);
     }
 
+    /// <summary>Stops the events playing on the object, or every event when it is null.</summary>
     public static void StopAll(GameObject gameObject)
     {
-        // Events end as soon as they are posted, so nothing is left playing on any object.
-        if (gameObject == null) s_Playing.Clear();
+        foreach (uint playingID in new List<uint>(s_Playing.Keys))
+        {
+            if ((object)gameObject == null || ReferenceEquals(s_Playing[playingID].GameObject, gameObject)) StopPlayingID(playingID);
+        }
     }
 
     public static void StopPlayingID(uint playingID)
     {
+        Playing playing;
+        if (!s_Playing.TryGetValue(playingID, out playing)) return;
         s_Playing.Remove(playingID);
+        foreach (KeyValuePair<uint, string> key in new List<KeyValuePair<uint, string>>(s_RtpcByPlaying.Keys))
+        {
+            if (key.Key == playingID) s_RtpcByPlaying.Remove(key);
+        }
+        if (playing.Callback != null) playing.Callback(playing.Cookie, AkCallbackType.AK_EndOfEvent, null);
+    }
+
+    /// <summary>Hook of the stand-in (not in Wwise): the names of the events playing on the object.</summary>
+    public static List<string> GetPlayingEvents(GameObject gameObject)
+    {
+        List<string> names = new List<string>();
+        foreach (Playing playing in s_Playing.Values)
+        {
+            if (ReferenceEquals(playing.GameObject, gameObject)) names.Add(playing.EventName);
+        }
+        return names;
+    }
+
+    /// <summary>Hook of the stand-in (not in Wwise): the value of an RTPC set for a playing event, or null.</summary>
+    public static float? GetRTPCValueByPlayingID(string rtpcName, uint playingID)
+    {
+        float value;
+        return s_RtpcByPlaying.TryGetValue(new KeyValuePair<uint, string>(playingID, rtpcName), out value) ? value : (float?)null;
     }
 
     public static uint PostEvent(string eventName, GameObject gameObject, uint flags, AkCallbackManager.EventCallback callback, object cookie)
     {
         if (string.IsNullOrEmpty(eventName)) return AK_INVALID_PLAYING_ID;
         uint playingID = s_NextPlayingID++;
-        if (callback != null && (flags & (uint)AkCallbackType.AK_EndOfEvent) != 0)
-        {
-            callback(cookie, AkCallbackType.AK_EndOfEvent, null);
-        }
+        bool endCallback = callback != null && (flags & (uint)AkCallbackType.AK_EndOfEvent) != 0;
+        s_Playing[playingID] = new Playing { EventName = eventName, GameObject = gameObject, Callback = endCallback ? callback : null, Cookie = cookie };
         return playingID;
     }
 

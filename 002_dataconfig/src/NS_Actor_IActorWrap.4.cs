@@ -275,7 +275,7 @@ public partial class NS_Actor_IActorWrap
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
-			NS_Battle.AmoralCore getAmoralCore = ((NS_Actor.IActor)obj).GetAmoralCore;
+			NS_Actor.AmoralCore getAmoralCore = ((NS_Actor.IActor)obj).GetAmoralCore;
 			// Uses ToLua.Push like actorObjectData. The overload follows the declared type of
 			// GetAmoralCore.
 			ToLua.Push(L, getAmoralCore);
@@ -452,7 +452,7 @@ public partial class NS_Actor_IActorWrap
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
-			NS_Battle.HpAbsorbCtrl hurtAbsorbCalllBackCtrl = ((NS_Actor.IActor)obj).HurtAbsorbCalllBackCtrl;
+			NS_Actor.HpAbsorbCtrl hurtAbsorbCalllBackCtrl = ((NS_Actor.IActor)obj).HurtAbsorbCalllBackCtrl;
 			ToLua.PushObject(L, hurtAbsorbCalllBackCtrl);
 			return 1;
 		}

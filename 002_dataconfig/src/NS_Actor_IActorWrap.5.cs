@@ -206,7 +206,7 @@ public partial class NS_Actor_IActorWrap
             NS_Actor.IActor obj = (NS_Actor.IActor)o;
             // This uses the non-generic type check against typeof(ModelType). The result is boxed,
             // so the explicit cast is still needed.
-            ModelType arg0 = (ModelType)ToLua.CheckObject(L, 2, typeof(ModelType));
+            NS_Actor.ModelType arg0 = (NS_Actor.ModelType)ToLua.CheckObject(L, 2, typeof(NS_Actor.ModelType));
             obj.modelType = arg0;
             return 0;
         }
@@ -966,7 +966,7 @@ public partial class NS_Actor_IActorWrap
         {
             o = ToLua.ToObject(L, 1);
             NS_Actor.IActor obj = (NS_Actor.IActor)o;
-            NS_Battle.HpAbsorbCtrl arg0 = (NS_Battle.HpAbsorbCtrl)ToLua.CheckObject<NS_Battle.HpAbsorbCtrl>(L, 2);
+            NS_Actor.HpAbsorbCtrl arg0 = (NS_Actor.HpAbsorbCtrl)ToLua.CheckObject<NS_Actor.HpAbsorbCtrl>(L, 2);
             obj.HurtAbsorbCalllBackCtrl = arg0;
             return 0;
         }

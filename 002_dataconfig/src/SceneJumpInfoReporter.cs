@@ -26,6 +26,10 @@ public enum SceneJumpTimePoint
     /// Count of the stages above (13), not a stage itself.
     /// </summary>
     SCENE_JUMP_13_MAX                   = 13,
+    // The names the Lua scripts use (a version with 14 stages): the same points by position.
+    First = 0, Second = 1, Third = 2, Fourth = 3, Fifth = 4, Sixth = 5, Seventh = 6,
+    Eighth = 7, Ninth = 8, Tenth = 9, Eleventh = 10, Twelfth = 11, Thirteenth = 12,
+    Fourteenth = 13, max = 14,
 };
 
 public enum SubTimePoint

@@ -6,7 +6,7 @@ using UnityEngine;
 /// navmesh is baked and no physics scene is built here, so a position is already on the ground
 /// and on the navmesh.
 /// </summary>
-public static class Utility_GameObject
+public static partial class Utility_GameObject
 {
     /// <summary>The component of type T on go, added when go has none.</summary>
     public static T AddMonoBehaviour<T>(GameObject go) where T : Component

@@ -67,9 +67,7 @@ public class Utility_GameObjectWrap
 
 			if (count == 0)
 			{
-				Utility_GameObject obj = new Utility_GameObject();
-				LuaInterface.ToLua.PushObject(L, obj);
-				return 1;
+				return LuaInterface.LuaDLL.luaL_throw(L, "Utility_GameObject class does not have a constructor function");
 			}
 			else
 			{
@@ -735,7 +733,7 @@ public class Utility_GameObjectWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
 			UnityEngine.GameObject arg0 = (UnityEngine.GameObject)LuaInterface.ToLua.CheckObject(L, 1, typeof(UnityEngine.GameObject));
-			Utility_GameObject.ModifyUIShader(arg0);
+			NS_Actor.AvatarUtils.ChangeToUIShader(arg0);
 			return 0;
 		}
 		catch(System.Exception e)

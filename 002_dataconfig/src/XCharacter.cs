@@ -6,7 +6,7 @@ using UnityEngine;
 /// syncShadow, shadowed) for the camera given by SetCamera until OnMainCameraEnd. No light or
 /// shadow is rendered here; the objects under each use are kept.
 /// </summary>
-public class XCharacter : MonoBehaviour
+public partial class XCharacter : MonoBehaviour
 {
     private static Camera s_Camera;
     private static readonly Dictionary<XCharacterType, List<GameObject>> s_Shown = new Dictionary<XCharacterType, List<GameObject>>();

@@ -37,4 +37,7 @@ public abstract class UIRect : MonoBehaviour
     }
 
     public virtual void MarkAsChanged() { }
+
+    /// <summary>Moves the rect to its anchors; this stand-in keeps no anchor targets, so it stays put.</summary>
+    public void UpdateAnchors() { }
 }

@@ -14,5 +14,6 @@ namespace UnityEngine
         public static ShadowResolution shadowResolution { get; set; } = ShadowResolution.Medium;
         public static ShadowmaskMode shadowmaskMode { get; set; }
         public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
+        public static bool streamingMipmapsActive { get; set; }
     }
 }

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using Framework;
 using LuaInterface;
 using UnityEngine;
+using UnityEngine.StandIn;
 using Xunit;
 
 /// <summary>
@@ -10,67 +12,53 @@ using Xunit;
 /// </summary>
 public class LuaTests
 {
-    /// <summary>Registers the wraps that compile, in LuaBinder's module layout.</summary>
-    private static void BindCompiledWraps(LuaState L)
-    {
-        L.BeginModule(null);
-        LuaDevLoggerWrap.Register(L);
-        CmdTableWrap.Register(L);
-        L.BeginModule("UnityEngine");
-        UnityEngine_SpaceWrap.Register(L);
-        L.EndModule();
-        L.BeginModule("System");
-        L.BeginModule("Collections");
-        L.BeginModule("Generic");
-        System_Collections_Generic_List_LuaInterface_LuaInteger64Wrap.Register(L);
-        L.EndModule();
-        L.EndModule();
-        L.EndModule();
-        L.EndModule();
-    }
-
-    /// <summary>The kernel is a LuaClient: waking it creates the main state (then Bind runs).</summary>
+    /// <summary>
+    /// The kernel is the game's LuaClient: creating it (as the boot does) makes the main state and
+    /// binds every wrap and delegate creator into it, in LuaBinder's module layout.
+    /// </summary>
     [Fact]
-    public void ClientStart_CreatesTheMainState()
+    public void KernelStart_BindsTheWrapsIntoItsMainState()
     {
-        GameObject go = new GameObject("kernel");
-        LuaClient client = go.AddComponent<LuaClient>();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
         try
         {
-            Assert.Same(client, LuaClient.Instance);
-            LuaState state = LuaClient.GetMainState();
-            Assert.NotNull(state);
-            Assert.Equal(3, state.DoString<int>("return 1 + 2"));
+            Assert.Same(GameKernel.Kernel, LuaClient.Instance);
+            LuaState L = LuaClient.GetMainState();
+            Assert.True(L.DoString<bool>(@"
+                return type(Framework.GameKernel.GetDataCenter) == 'function'
+                   and type(NS_Actor.IActor.GetPositionXYZ) == 'function'
+                   and type(Best.ResourceSys.ResourceManager.LoadSyncImplicitly) == 'function'
+                   and type(Utility_GameObject.IsBeast) == 'function'
+                   and type(CmdTable.RegisterLuaCmd) == 'function'
+                   and UnityEngine.Space.World ~= UnityEngine.Space.Self
+                   and System.Collections.Generic.List_LuaInterface_LuaInteger64 ~= nil"));
+            Assert.True(DelegateFactory.dict.ContainsKey(typeof(CollisionDetector.ConllisionCallBack)));
         }
         finally
         {
-            UnityEngine.Object.DestroyImmediate(go);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
         }
         Assert.Null(LuaClient.GetMainState());
     }
 
-    [Fact]
-    public void Binding_PutsWrapsIntoTheirModules()
+    /// <summary>A state bound the way the kernel binds its own.</summary>
+    private static LuaState BoundState()
     {
-        using (LuaState L = new LuaState())
-        {
-            BindCompiledWraps(L);
-            Assert.True(L.DoString<bool>(@"
-                return type(CmdTable.RegisterLuaCmd) == 'function'
-                   and type(LuaDevLogger.Log) == 'function'
-                   and UnityEngine.Space.World == UnityEngine.Space.World
-                   and UnityEngine.Space.World ~= UnityEngine.Space.Self
-                   and System.Collections.Generic.List_LuaInterface_LuaInteger64 ~= nil"));
-        }
+        LuaState L = new LuaState();
+        LuaBinder.Bind(L);
+        DelegateFactory.Init();
+        return L;
     }
 
     [Fact]
     public void Chunk_CallsStaticAndInstanceMethods_ReadsAndSetsMembers_AndIsCalledBack()
     {
         Dictionary<string, List<CmdTable.Command>> table = CmdTable.cmdTable;
-        using (LuaState L = new LuaState())
+        using (LuaState L = BoundState())
         {
-            BindCompiledWraps(L);
             try
             {
                 L.DoString(@"
@@ -96,6 +84,12 @@ public class LuaTests
                 L.DoString("CmdTable.RegisterLuaCmd('Fail', function() error('no such item') end)");
                 LuaException e = Assert.Throws<LuaException>(() => CmdTable.GetCommand("fail")[0]());
                 Assert.Contains("no such item", e.Message);
+
+                // A typed delegate made from a Lua function by DelegateFactory calls back into Lua.
+                var onEnter = L.DoString<CollisionDetector.ConllisionCallBack>(
+                    "return CollisionDetector.ConllisionCallBack(function(actor) entered = (actor == nil) end)");
+                onEnter(null);
+                Assert.Equal(true, L["entered"]);
             }
             finally
             {
@@ -109,9 +103,8 @@ public class LuaTests
     [Fact]
     public void WrongArgumentCountOrType_RaisesTheWrapsLuaError()
     {
-        using (LuaState L = new LuaState())
+        using (LuaState L = BoundState())
         {
-            BindCompiledWraps(L);
             L.DoString(@"
                 local ok
                 ok, e1 = pcall(CmdTable.GetCommand)

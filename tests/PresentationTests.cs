@@ -1,5 +1,6 @@
 // Tests of the presentation part: the art camera following its target and answering orbit/zoom
-// input, the audio fades on a sound's source, the kernel starting the Wwise front end the game plays through.
+// input, the audio fades on a sound's source, the kernel starting the Wwise front end the game plays through,
+// a skill effect taken from the effect pool and given back after its time.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.StandIn;
@@ -217,24 +218,44 @@ public class PresentationTests
         }
     }
 
+    // A skill's actor-effect property asks its owner's ActorEffectCtrl, which takes the effect from
+    // NewEffectManager's pool onto the owner; the kernel's actor updates give it back after the
+    // property's last time, parked under the pool root; the next cast takes the same instance.
     [Fact]
-    public void EffectLivesItsTimeThenTurnsOffAndARestartedOneLivesItAgain()
+    public void ASkillEffectIsTakenFromThePoolLivesItsTimeAndReturnsForTheNextCast()
     {
-        var effect = new GameObject("fx_hit");
-        var life = effect.AddComponent<ActiveTimeController>();
-        life.Initialize(1f);
-        float start = Time.time;
-        Assert.True(EngineLoop.RunUntil(() => !effect.activeSelf, 100));
-        Assert.InRange(Time.time - start, 1f - 1e-3f, 1f + 2 * EngineLoop.FrameTime);
+        Tests.Config.ConfigData.Install();
+        Resources.Provide("Prefabs/effect/Skill/ef_slash", new GameObject("ef_slash"));
+        var kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        NS_Actor.IActor owner = Framework.GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 21UL, 200001);
+        LevelActorMgr.Instance.AddActor(owner, owner.GetID());
+        try
+        {
+            var fx = new NS_SkillSys.ActorEffectProperty { ActorOwner = owner, m_strEffectPath = "Prefabs/effect/Skill/ef_slash", m_fEffectLastTime = 1f, m_bIsNotFollow = false };
+            EngineLoop.Frame();
+            int count = NewEffectManager.EffectNum;
+            fx.PlayEffect(7);
+            Transform effect = owner.transForm.Find("ef_slash(Clone)");
+            Assert.NotNull(effect);
+            Assert.Equal(count + 1, NewEffectManager.EffectNum);
+            float start = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => effect.parent == NewEffectManager.EffectParent, 100));
+            Assert.InRange(Time.time - start, 1f, 1f + 2 * EngineLoop.FrameTime);
+            Assert.Equal(UtilTool.VECTOR3_FARAWAY, effect.localPosition);
+            Assert.Equal(count, NewEffectManager.EffectNum);
 
-        // Taken again from a pool: Initialize restarts the clock before it is shown.
-        life.Initialize(0.5f);
-        effect.SetActive(true);
-        start = Time.time;
-        EngineLoop.Frame();
-        Assert.True(effect.activeSelf);
-        Assert.True(EngineLoop.RunUntil(() => !effect.activeSelf, 100));
-        Assert.InRange(Time.time - start, 0.5f - 1e-3f, 0.5f + 2 * EngineLoop.FrameTime);
+            fx.PlayEffect(7);
+            Assert.Same(effect, owner.transForm.Find("ef_slash(Clone)"));
+            Assert.Equal(Vector3.zero, effect.localPosition);
+        }
+        finally
+        {
+            LevelActorMgr.Instance.RemoveActor(owner);
+            Object.DestroyImmediate(owner.gameObject);
+            Object.DestroyImmediate(kernelGo);
+            EngineLoop.Frame();
+        }
     }
     // An area in Transition mode blends the scene's FogController to its own fog over changeTime;
     // the AmbientController puts its intensities into the

@@ -16,6 +16,9 @@ namespace Best
         public interface ITOjectCache
         {
             void AssignAsset(TAsset asset);
+            bool HasAssign();
+            /// <summary>Parks the holder when it goes back to the cache.</summary>
+            void ReturnCache();
         }
 
         private readonly Dictionary<string, Stack<TObj>> m_Idle = new Dictionary<string, Stack<TObj>>();
@@ -24,7 +27,13 @@ namespace Best
         public TObj GetSync(string path)
         {
             Stack<TObj> idle;
-            if (m_Idle.TryGetValue(path, out idle) && idle.Count > 0) return idle.Pop();
+            if (m_Idle.TryGetValue(path, out idle) && idle.Count > 0)
+            {
+                TObj reused = idle.Pop();
+                Best_Pool.IPoolSpawn spawn = reused as Best_Pool.IPoolSpawn;
+                if (spawn != null) spawn.PoolSpawn();
+                return reused;
+            }
             TObj obj = new TObj();
             TAsset asset = Resources.Load(path, typeof(TAsset)) as TAsset;
             if (asset != null) obj.AssignAsset(asset is GameObject ? UnityEngine.Object.Instantiate(asset) : asset);
@@ -50,6 +59,7 @@ namespace Best
             if (obj == null) return false;
             Stack<TObj> idle;
             if (!m_Idle.TryGetValue(path, out idle)) m_Idle[path] = idle = new Stack<TObj>();
+            obj.ReturnCache();
             idle.Push(obj);
             return true;
         }

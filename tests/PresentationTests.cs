@@ -226,8 +226,9 @@ public class PresentationTests
     {
         Tests.Config.ConfigData.Install();
         Resources.Provide("Prefabs/effect/Skill/ef_slash", new GameObject("ef_slash"));
-        var kernelGo = new GameObject("kernel");
-        kernelGo.AddComponent<Framework.GameKernel>();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
         NS_Actor.IActor owner = Framework.GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 21UL, 200001);
         LevelActorMgr.Instance.AddActor(owner, owner.GetID());
         try
@@ -253,7 +254,7 @@ public class PresentationTests
         {
             LevelActorMgr.Instance.RemoveActor(owner);
             Object.DestroyImmediate(owner.gameObject);
-            Object.DestroyImmediate(kernelGo);
+            Framework.GameKernel.Shutdown();
             EngineLoop.Frame();
         }
     }

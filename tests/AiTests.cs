@@ -146,32 +146,43 @@ public class AiTests
         chase.AddChild(new MoveTo { AimPosition = Shared<SharedVector3>("AimPos"), SkillId = Shared<SharedInt>("SkillID") }, 2);
         var repeat = new Repeater { repeatForever = true };
         repeat.AddChild(chase, 0);
-        IActor hero = SetUpLevel(repeat, SkillVar(), new SharedVector3 { Name = "AimPos", Value = new Vector3(5f, 0f, 0f) });
+        LevelDataFile.Install();
+        SDKManager.InitEnv(); // as boot does before the kernel
+        IActor hero = SetUpLevel(repeat, SkillVar(), new SharedVector3 { Name = "AimPos", Value = new Vector3(25f, 0f, 22f) });
         hero.GetActorData().GroupCampID = 2;
+        Utility_GameObject.AddMonoBehaviour<UnityEngine.AI.NavMeshAgent>(Resources.Load<GameObject>(BuilderHelper.GetAssetPath(MonsterId))); // part of the monster prefab
+        Callback<IMonster> toCamp1 = m => m.GetActorData().GroupCampID = 1; // the camp the scripts give a born monster
+        Messenger.AddListener("MSG_MONSTER_BORN", toCamp1);
         try
         {
-            // The level spawns the monster with its AI; the scenario's StartAI action starts it.
-            IMonster monster = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
-            monster.GetActorData().GroupCampID = 1;
-            monster.gameObject.AddComponent<UnityEngine.AI.NavMeshAgent>(); // part of the monster prefab
+            // The level scripts enter level 1001; the hero walks into its flock's trigger and the
+            // level spawns the monsters, whose trees start when their resources are complete.
+            LevelObjectMgr.Instance.Initialize(1001);
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+            hero.gameObject.AddComponent<CharacterController>().Move(new Vector3(14f, 0f, 20f));
+            var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2, 100));
+            IMonster monster = monsters[0];
             EngineLoop.Frame();
+            EngineLoop.Frame();
+
             BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();
             Assert.Equal("ai_monster_normal", tree.ExternalBehavior.name);
-            Assert.False(GameKernel.GetAISystem().IsBehaviorEnabled(monster));
-
-            GameKernel.GetAISystem().StartAI(monster);
-            EngineLoop.Frame();
-            EngineLoop.Frame();
-
             Assert.True(GameKernel.GetAISystem().IsBehaviorEnabled(monster));
             Assert.Equal(hero.GetID(), monster.GetBlackBoard.GetULong(BattleValueType.HIT_ID));
             Assert.Equal(110002, (int)tree.GetVariable("SkillID").GetValue());
             AISystem.ActorDestData dest = GameKernel.GetAISystem().GetDestDataxById(monster.GetID());
             Assert.NotNull(dest);
-            Assert.Equal(5f, dest.destination.x, 3);
+            Assert.Equal(25f, dest.destination.x, 3);
         }
         finally
         {
+            Messenger.RemoveListener("MSG_MONSTER_BORN", toCamp1);
+            // Leaving the level unloads its scene and the monsters in it.
+            foreach (IMonster m in GameKernel.GetLevelSys().GetAllAliveMonster().ToArray()) Object.DestroyImmediate(m.gameObject);
+            GameKernel.GetLevelSys().Exit();
+            Resources.Load<ExternalBehaviorTree>("BehaviourTree/Actor/ai_monster_normal").BehaviorSource.RootTask = null; // not for later levels
             GameKernel.Shutdown();
             EngineLoop.Frame();
         }

@@ -8,22 +8,17 @@ public static class NGUITools
 
     public static GameObject AddChild(GameObject parent, bool undo)
     {
-        GameObject go = new GameObject();
-        if (parent != null)
-        {
-            Transform t = go.transform;
-            t.parent = parent.transform;
-            t.localPosition = Vector3.zero;
-            t.localRotation = Quaternion.identity;
-            t.localScale = Vector3.one;
-            go.layer = parent.layer;
-        }
-        return go;
+        return Attach(new GameObject(), parent);
     }
 
     public static GameObject AddChild(GameObject parent, GameObject prefab)
     {
-        GameObject go = Object.Instantiate(prefab) as GameObject;
+        return Attach(Object.Instantiate(prefab) as GameObject, parent);
+    }
+
+    /// <summary>Puts go under parent at its origin, unrotated and unscaled, on the parent's layer.</summary>
+    static GameObject Attach(GameObject go, GameObject parent)
+    {
         if (go != null && parent != null)
         {
             Transform t = go.transform;

@@ -19,11 +19,13 @@ static class Program
             Environment.SetEnvironmentVariable("UNITY_DATA_ROOT", AppContext.BaseDirectory);
         }
 
-        // Servers the boot talks to (the SDK back end, the game server) are started here, before
-        // the first frame, and found by the game through their settings (environment variables).
+        // Servers the boot talks to (the SDK back end with the PC platform service, the game
+        // server) are started here, before the first frame, and found by the game through their
+        // settings (environment variables). The back end knows the accounts SDK_ACCOUNTS names.
         var sdk = new SdkBackend.Server();
         sdk.Start(FreePort());
         Environment.SetEnvironmentVariable("SDK_BASE_URL", sdk.BaseUrl);
+        Environment.SetEnvironmentVariable("SDK_PC_URL", sdk.BaseUrl + "pc/");
         var gs = new GameServer.GameServerHost();
         gs.Start(0);
         Environment.SetEnvironmentVariable("GAME_SERVER_ADDR", "127.0.0.1:" + gs.Port);
@@ -35,6 +37,10 @@ static class Program
         // One more frame lets the installer finish: updater UI shown, installer destroyed.
         EngineLoop.Frame();
         Console.WriteLine(up ? "Boot reached the kernel (" + Time.frameCount + " frames)" : "Boot did not reach the kernel in " + frames + " frames");
+        Console.WriteLine("PC platform service saw: " + string.Join(", ", sdk.Pc.Requests.ConvertAll(r => r.Split(' ')[0])));
+        // The SDK's own start-up requests (online, install or open tracking) go out without waiting.
+        EngineLoop.RunUntil(() => sdk.Events.Count >= 2, frames);
+        Console.WriteLine("SDK back end saw: " + string.Join(", ", sdk.Events.ConvertAll(e => e["event"].ToString())));
         if (up)
         {
             // After the update stage the login scripts connect the game channel to the server

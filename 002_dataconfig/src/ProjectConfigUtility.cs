@@ -38,6 +38,12 @@ public static class ProjectConfigUtility
             {
                 s_Config.PlayingDownLoadUrl = cdnUrl;
             }
+            // SDK_PC_URL, when set, names the PC platform service (BaseUrlInPc) in place of the file's.
+            string pcUrl = Environment.GetEnvironmentVariable("SDK_PC_URL");
+            if (!string.IsNullOrEmpty(pcUrl))
+            {
+                s_Config.BaseUrlInPc = pcUrl;
+            }
         }
         return s_Config;
     }

@@ -168,8 +168,8 @@ using UnityEngine;
 
         public void OfLanding()
         {
-            // A missing "isInstall" key reads as 0, which takes the install branch.
-            int installed = SomebodyBottleneck.InexpensiveSalt<int>("isInstall", 0);
+            // A missing "inInstall" key reads as 0, which takes the install branch.
+            int installed = SomebodyBottleneck.InexpensiveSalt<int>("inInstall", 0);
             if (installed == 0)
             {
                 OverlappingReign();
@@ -195,7 +195,7 @@ using UnityEngine;
 
         public void OverlappingReign()
         {
-            AlongCitizenship.AnyoneBreadearner().Start();
+            AlongCitizenship.AnyoneBreadearner().UsFurrow((request, result, json) => { if (result == NoneAcrobatics.RequestResult.SUCCESS) SomebodyBottleneck.ThemselvesExhibition("inInstall", (object)1); }).Start();
         }
 
         public void AmongChapter(string serverId, string serverName)

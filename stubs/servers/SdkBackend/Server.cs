@@ -1,6 +1,8 @@
 // Stand-in for the SDK's back end (the service behind PerVault's base address): sign-in, guest,
 // token, tracking, feedback and billing requests, on 127.0.0.1 only. It knows only the accounts it
-// is told of (sign-up and guest requests, or AddAccount), and answers every payment unpaid.
+// is told of (sign-up and guest requests, AddAccount, or the setting SDK_ACCOUNTS read at Start:
+// "email:password,email:password"), and answers every payment unpaid. Its path "pc/" is the PC
+// platform service's stand-in (PcPlatform).
 //
 // Wire format, as the SDK's PerVault and NoneAcrobatics build it: a url-encoded form POST with one
 // field (random name) whose value is the base64 of a JSON object carrying "event" and the event's
@@ -35,6 +37,9 @@ namespace SdkBackend
         HttpListener m_Listener;
         int m_NextId = 100001;
 
+        /// <summary>The PC platform service, under BaseUrl + "pc/" (the game's SDK_PC_URL setting).</summary>
+        public PcPlatform Pc { get; private set; }
+
         public int Port { get; private set; }
         /// <summary>The base address to give the SDK (its SDK_BASE_URL setting).</summary>
         public string BaseUrl { get { return "http://127.0.0.1:" + Port + "/"; } }
@@ -42,6 +47,12 @@ namespace SdkBackend
         public void Start(int port)
         {
             Port = port;
+            Pc = new PcPlatform(BaseUrl + "pc/");
+            foreach (string entry in (Environment.GetEnvironmentVariable("SDK_ACCOUNTS") ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries))
+            {
+                int colon = entry.IndexOf(':');
+                if (colon > 0) AddAccount(entry.Substring(0, colon).Trim(), entry.Substring(colon + 1));
+            }
             m_Listener = new HttpListener();
             m_Listener.Prefixes.Add(BaseUrl);
             m_Listener.Start();
@@ -77,6 +88,11 @@ namespace SdkBackend
 
         void Serve(HttpListenerContext ctx)
         {
+            if (ctx.Request.Url.AbsolutePath.StartsWith("/pc/"))
+            {
+                Pc.Serve(ctx, ctx.Request.Url.AbsolutePath.Substring(4));
+                return;
+            }
             JsonObject reply;
             try
             {

@@ -233,24 +233,19 @@ public class BootTests
 
         Best.BuildManifest manifest = BuildManifestUtility.GetBuildManifest();
         Assert.False(manifest.IsReleaseVer);
-        Assert.Equal("test", manifest.SDKTag);
+        Assert.Equal("W1203", manifest.SDKTag);
         Best.LocalizationInfo info = Best.LocalizationInfoUtility.GetLocalizationInfo(manifest.LocalizationID);
         Assert.Equal(EnumLocalize.China, (EnumLocalize)info.LocalizationID);
         Assert.Equal("China", info.LocalizationName);
+        Tests.Sdk.PcBuild.InstallDevelopment();
     }
 
     [Fact]
     public void TheInstallerBootsThroughTheSdkToTheKernelAndTheUpdaterUI()
     {
-        Tests.Sdk.SdkBackendHost.EnsureStarted();
-        // The shipped StreamingAssets (build manifest, version file) where the engine looks for them.
-        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
-        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
-        {
-            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
-            Directory.CreateDirectory(Path.GetDirectoryName(to));
-            File.Copy(file, to, true);
-        }
+        // The shipped PC build (build manifest, version file, project config) where the engine looks
+        // for them, with its SDK back end and platform service.
+        Tests.Sdk.PcBuild.Install();
         GameKernel.Shutdown();
         EngineLoop.Frame();
 
@@ -264,6 +259,8 @@ public class BootTests
         Assert.Equal("Chinese", Localization.language);
         GameKernel.Shutdown();
         EngineLoop.Frame();
+        Tests.Sdk.PcBuild.InstallDevelopment();
+        SDKManager.InitEnv();
     }
 
     [Fact]

@@ -2,6 +2,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Framework;
+using LuaInterface;
 using Tests.Sdk;
 using UnityEngine.StandIn;
 using Xunit;
@@ -43,11 +45,90 @@ public class SdkTests
     }
 
     [Fact]
-    public void InitReportsInstallAndStartsTheHeartbeat()
+    public void InitReportsInstallAndStartsTheHeartbeatThenLaterStartsReportOpening()
     {
         Assert.Contains(s_InitLog, l => l.StartsWith("Request tracking-install, Response") && l.Contains("\"resultCode\":200"));
         Assert.Contains(s_InitLog, l => l.StartsWith("Request online, response") && l.Contains("\"interval\":120"));
         Assert.Contains(s_InitLog, l => l.StartsWith("Request-params:") && l.Contains("\"package\":\"com.test.sdk\""));
+        // Once the install was reported, a later start reports an opening (and first_open), not an install.
+        ThemselvesHarmony.DisappointedPoliteness().OfLanding();
+        var log = Pump(l => l.StartsWith("Request tracking-open, Response"));
+        Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"trackingCustomerEvent\":\"first_open\""));
+        Assert.DoesNotContain(log, l => l.StartsWith("Request tracking-install"));
+    }
+
+    // The shipped PC build's SDK as the boot sets it up (SDKManager.InitEnv, Init), with the
+    // kernel's Lua state defining the login scripts' callback; returns the component.
+    static SDKBaseComponent StartPcBuild()
+    {
+        PcBuild.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        bool? inited = null;
+        SDKManager.GetSdkInstance().Init((ok, message) => inited = ok);
+        Assert.True(inited);
+        GameKernel.Create();
+        LuaClient.GetMainState().DoString("logins = 0 renlevel_account_login = { OnLoginCallBack = function() logins = logins + 1 end }");
+        return SDKManager.GetSdkInstance();
+    }
+
+    static void StopPcBuild()
+    {
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        PcBuild.InstallDevelopment();
+        SDKManager.InitEnv();
+    }
+
+    [Fact]
+    public void ThePcBuildRunsTheSdkFromSDKManagerThroughItsPlatformToTheBackEnd()
+    {
+        string email = SignUp();
+        SDKBaseComponent sdk = StartPcBuild();
+        try
+        {
+            Assert.Contains(SdkBackendHost.Server.Pc.Requests, r => r.StartsWith("init ") && r.Contains("channel_id=W1203"));
+            sdk.ShowLogin(email, "secret1");
+            Pump(l => l.StartsWith("Request token, Response"));
+            Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return logins"));
+            string accountId = ThemselvesHarmony.DisappointedPoliteness().ItsContrast();
+            Assert.Contains("\"accountId\":\"" + accountId + "\"", sdk.GetLoginInfo());
+            Assert.Contains("\"isLogin\":\"true\"", sdk.GetLoginInfo());
+
+            // A pay request: the platform service creates the order, the billing stand-in answers unpaid.
+            sdk.EnterServer("{\"serverId\":\"s1\",\"serverName\":\"One\"}");
+            sdk.Pay("{\"accId\":\"" + accountId + "\",\"price\":99,\"goodId\":\"gem60\",\"productName\":\"60 gems\",\"roleId\":\"r1\",\"roleName\":\"Hero\",\"server_id\":\"s1\",\"version\":\"1.0.0\",\"extBase\":\"x\"}", "OnPay");
+            var log = Pump(l => l.StartsWith("Request tpp, Response"));
+            Assert.Contains(SdkBackendHost.Server.Pc.Requests, r => r.StartsWith("order ") && r.Contains("account_id=" + accountId) && r.Contains("item_id=gem60"));
+            Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"extra\":\"W1203") && l.Contains("\"serverId\":\"s1\""));
+            Assert.Contains(log, l => l.StartsWith("Request tpp, Response") && l.Contains("\"message\":\"unpaid\""));
+            for (int i = 0; i < 3; i++) EngineLoop.Frame();
+            Assert.DoesNotContain(SdkBackendHost.TakeLog(), l => l.StartsWith("OpenURL"));
+        }
+        finally
+        {
+            StopPcBuild();
+        }
+    }
+
+    [Fact]
+    public void AWrongPasswordThroughThePcPlatformReportsAFailedLoginToTheScripts()
+    {
+        string email = SignUp();
+        SDKBaseComponent sdk = StartPcBuild();
+        try
+        {
+            sdk.ShowLogin(email, "wrong");
+            Pump(l => l.StartsWith("Request signin, Response"));
+            EngineLoop.Frame();
+            Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return logins"));
+            Assert.Equal("{\"accountId\":\"\",\"tokenId\":\"\",\"isLogin\":\"false\"}", sdk.GetLoginInfo());
+        }
+        finally
+        {
+            StopPcBuild();
+        }
     }
 
     [Fact]

@@ -62,6 +62,7 @@ static class LevelDataFile
         // Read them anew: another test may have read them (or their absence) before they were there.
         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
         typeof(BuildManifestUtility).GetField("s_Manifest", flags).SetValue(null, null);
+        Tests.Sdk.PcBuild.InstallDevelopment(); // the level tests run a development build's SDK
         typeof(Best.LocalizationInfoUtility).GetField("_allLocalizationInfo", flags).SetValue(null, null);
         typeof(Best.LocalizationInfoUtility).GetField("_currLocalizationInfo", flags).SetValue(null, null);
         LocalizationMgr.Instance().Uninitialize();

@@ -1,5 +1,5 @@
 // Test helper: runs the SDK back-end stand-in (stubs/servers/SdkBackend) once for the test run,
-// points the SDK at it through SDK_BASE_URL, and collects the engine log the SDK writes.
+// points the SDK and the game's PC platform at it through SDK_BASE_URL and SDK_PC_URL, and collects the engine log the SDK writes.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -11,6 +11,8 @@ namespace Tests.Sdk
     public static class SdkBackendHost
     {
         static SdkBackend.Server s_Server;
+
+        public static SdkBackend.Server Server { get { return s_Server; } }
         static readonly List<string> s_Log = new List<string>();
 
         public static void EnsureStarted()
@@ -23,6 +25,7 @@ namespace Tests.Sdk
             s_Server = new SdkBackend.Server();
             s_Server.Start(port);
             Environment.SetEnvironmentVariable("SDK_BASE_URL", s_Server.BaseUrl);
+            Environment.SetEnvironmentVariable("SDK_PC_URL", s_Server.BaseUrl + "pc/");
             Application.logMessageReceived += (text, stack, type) => { lock (s_Log) s_Log.Add(text); };
         }
 

@@ -2,6 +2,7 @@
 // exchange, console, word filter, HUD) on the NGUI stand-in, driven by the engine's frame loop,
 // and the UI root the boot sequence creates.
 using System.Collections.Generic;
+using System.IO;
 using Framework;
 using NS_Actor;
 using UnityEngine;
@@ -314,18 +315,66 @@ public class UiTests
     [Fact]
     public void WordFilterFindsTheWordsItHoldsInEitherScriptAndLeavesOthers()
     {
+        ShippedData.Install(); // the character table
         TrieFilter filter = TrieFilter.GetInstance();
         filter.AddKey("badword", TrieNode.DIRTY_WORD_TYPE.COMMON);
         filter.AddKey("開關", TrieNode.DIRTY_WORD_TYPE.COMMON);
         filter.AddKey("spam", TrieNode.DIRTY_WORD_TYPE.CHAT);
+        filter.AddKey("體育老師", TrieNode.DIRTY_WORD_TYPE.COMMON);
 
         Assert.Equal("badword", filter.FindOne("a BadWord here"));
         Assert.Equal("", filter.FindOne("all good words"));
         // Held in traditional script, found in simplified text (and the other way round).
         Assert.Equal("开关", filter.FindOne("按开关"));
+        Assert.Equal("体育老师", filter.FindOne("我的体育老师"));
         // A chat word counts only when chat text is checked.
         Assert.Equal("", filter.FindOne("no spam", 0));
         Assert.Equal("spam", filter.FindOne("no spam", 2));
         Assert.Equal(new List<string> { "badword" }, filter.FindAll("badword, spam"));
+    }
+
+    [Fact]
+    public void LoopTitleGridFilledFromLuaShowsATitleRowPerKeyThenItsItemsAndReusesItsRows()
+    {
+        // The grid as a screen holds it: a title template 40 high, item cells 100 x 100, two a line.
+        GameObject view = new GameObject("Grid");
+        LuaUILoopTitleGrid grid = Add<LuaUILoopTitleGrid>(view);
+        grid.titlePrefab = Child(view, "Title");
+        Add<UIWidget>(grid.titlePrefab).SetDimensions(300, 40);
+        grid.itemPrefab = Child(view, "Item");
+        Add<UIWidget>(grid.itemPrefab).SetDimensions(100, 100);
+        grid.maxPerLine = 2;
+        using (LuaInterface.LuaState L = new LuaInterface.LuaState())
+        {
+            LuaBinder.Bind(L);
+            DelegateFactory.Init();
+            L["grid"] = grid;
+            L.DoString(@"
+                shown = {}
+                grid.OnTitleUpdate = function(go, key) shown[#shown + 1] = 'title ' .. key end
+                grid.OnItemUpdate = function(go, value) shown[#shown + 1] = 'item ' .. value end
+                grid:Clear()
+                grid:AddDicDataByKey(2, 21)
+                grid:AddDicDataByKey(1, 11)
+                grid:AddDicDataByKey(1, 12)
+                grid:AddDicDataByKey(1, 13)
+                grid:CreateScrollDicView()
+                first = table.concat(shown, ',')");
+            Assert.Equal("title 1,item 11,item 12,item 13,title 2,item 21", L["first"]);
+            var rows = new List<Vector3>();
+            foreach (Transform t in view.transform) if (t.gameObject.activeSelf) rows.Add(t.localPosition);
+            Assert.Equal(new[] { new Vector3(0f, 0f, 0f), new Vector3(0f, -40f, 0f), new Vector3(100f, -40f, 0f),
+                new Vector3(0f, -140f, 0f), new Vector3(0f, -240f, 0f), new Vector3(0f, -280f, 0f) }, rows);
+            Assert.False(grid.titlePrefab.activeSelf);
+
+            // A second view takes the rows the first showed and hides those it does not need.
+            L.DoString("shown = {} grid:Clear() grid:AddDicDataByKey(5, 51) grid:CreateScrollDicView() second = table.concat(shown, ',')");
+            Assert.Equal("title 5,item 51", L["second"]);
+            Assert.Equal(8, view.transform.childCount);
+            int active = 0;
+            foreach (Transform t in view.transform) if (t.gameObject.activeSelf) active++;
+            Assert.Equal(2, active);
+        }
+        Object.Destroy(view);
     }
 }

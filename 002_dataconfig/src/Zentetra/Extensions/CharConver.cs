@@ -1,16 +1,17 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace Zentetra.Extensions
 {
     /// <summary>
     /// Character conversion for text matching: a traditional Chinese character is taken as its
-    /// simplified form, so that words stored in one script are found in the other.
+    /// simplified form, so that words stored in one script are found in the other. The table is the
+    /// shipped data file Resources/LocalConfig/TSCharacters (OpenCC's one-to-one traditional to
+    /// simplified characters: "traditional TAB simplified" a line, '#' lines are comments).
     /// </summary>
     public static class CharConver
     {
-        // Pairs of (traditional, simplified) characters, position by position.
-        const string Traditional = "個們來時們說國會這過對還學開關長問間頭體東車門馬鳥魚見貝風飛語話讀書買賣電腦網絡愛發現實際經濟歡樂動點進後從無與當義";
-        const string Simplified = "个们来时们说国会这过对还学开关长问间头体东车门马鸟鱼见贝风飞语话读书买卖电脑网络爱发现实际经济欢乐动点进后从无与当义";
+        const string TablePath = "LocalConfig/TSCharacters";
 
         static Dictionary<char, char> s_Map;
 
@@ -20,7 +21,14 @@ namespace Zentetra.Extensions
             if (s_Map == null)
             {
                 var map = new Dictionary<char, char>();
-                for (int i = 0; i < Traditional.Length && i < Simplified.Length; i++) map[Traditional[i]] = Simplified[i];
+                TextAsset table = Resources.Load<TextAsset>(TablePath);
+                if (table != null)
+                {
+                    foreach (string line in table.text.Split('\n'))
+                    {
+                        if (line.Length >= 3 && line[0] != '#' && line[1] == '\t') map[line[0]] = line[2];
+                    }
+                }
                 s_Map = map;
             }
             char s;

@@ -166,34 +166,9 @@ public class BootTests
         Assert.Null(CmdTable.GetCommand("showdev"));
     }
 
-    // The console prefab at Resources "RootUIPrefab/Console", laid out as the project's asset is.
-    static GameObject ConsolePrefab()
-    {
-        GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.parent = parent.transform; return go; }
-        var ui = new GameObject("Console");
-        ui.SetActive(false);
-        ui.AddComponent<UIPanel>();
-        foreach (string b in new[] { "BtnEnter", "BtnClear", "BtnWatch" }) Child(ui, b).AddComponent<UIEventListener>();
-        UIConsole console = ui.AddComponent<UIConsole>();
-        console.input = Child(ui, "Input").AddComponent<UIInput>();
-        console.watchTitle = Child(ui, "Title").AddComponent<UILabel>();
-        GameObject text = Child(ui, "Text");
-        UIEndlessLabel endless = text.AddComponent<UIEndlessLabel>();
-        endless.panel = text.AddComponent<UIPanel>();
-        endless.scrollView = text.AddComponent<UIScrollView>();
-        endless.wrapContent = Child(text, "Wrap").AddComponent<UIWrapContent2>();
-        endless.wrapContent.minIndex = -3;
-        for (int i = 0; i < 4; i++) Child(endless.wrapContent.gameObject, "Line" + i).AddComponent<UILabel>().trueTypeFont = new Font();
-        console.fastLabel = endless;
-        Resources.Provide("RootUIPrefab/Console", ui);
-        ui.SetActive(true);
-        return ui;
-    }
-
     [Fact]
     public void ACommandTypedIntoTheConsoleThatAnErrorOpenedSetsTheConsoleVariable()
     {
-        ConsolePrefab();
         CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
         // As GameAppInstaller.Awake joins them: the logger hands its lines to the console.
         var logger = new Logger();

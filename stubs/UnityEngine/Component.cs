@@ -13,7 +13,13 @@ namespace UnityEngine
         public override string name { get { return m_GameObject?.name; } set { if (m_GameObject != null) m_GameObject.name = value; } }
         public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
 
-        internal virtual object CloneForInstantiate() { var c = (Component)MemberwiseClone(); c.ResetIdentity(); return c; }
+        internal virtual object CloneForInstantiate()
+        {
+            var c = (Component)MemberwiseClone();
+            c.ResetIdentity();
+            StandIn.SerializedCopy.OwnValues(c, typeof(Component));
+            return c;
+        }
         internal override void DestroyNow()
         {
             if (m_Destroyed) return;

@@ -225,24 +225,44 @@ namespace UnityEngine
                 cg.CopyFrom(child.gameObject, map);
             }
         }
-        // As Unity does: a copied behaviour's fields (and arrays) that pointed into the original
-        // hierarchy point at the matching objects of the copy.
+        // As Unity does: a copied component's fields (and the lists, arrays and serializable
+        // objects it holds) that pointed into the original hierarchy point at the matching objects
+        // of the copy. The copy owns those values already (SerializedCopy), so they change in place.
         static void RemapReferences(Dictionary<Object, Object> map)
         {
+            var seen = new HashSet<object>(ReferenceEqualityComparer.Instance);
+            foreach (Component c in map.Values.OfType<Component>().Where(c => !(c is Transform)).ToArray())
+                Remap(c, typeof(Component), map, seen);
+        }
+        static void Remap(object o, Type stopAt, Dictionary<Object, Object> map, HashSet<object> seen)
+        {
             const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
-            foreach (MonoBehaviour mb in map.Values.OfType<MonoBehaviour>().ToArray())
-                for (Type t = mb.GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
-                    foreach (FieldInfo f in t.GetFields(flags))
+            if (!seen.Add(o)) return;
+            for (Type t = o.GetType(); t != null && t != stopAt; t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(flags))
+                {
+                    object v = f.GetValue(o);
+                    object n = RemapValue(v, map, seen);
+                    if (!ReferenceEquals(n, v)) f.SetValue(o, n);
+                }
+        }
+        static object RemapValue(object v, Dictionary<Object, Object> map, HashSet<object> seen)
+        {
+            if (v is Object o) return map.TryGetValue(o, out Object n) ? n : v;
+            if (v == null || v is string || v is Delegate || v.GetType().IsValueType) return v;
+            Type type = v.GetType();
+            if ((v is Array a && !type.GetElementType().IsValueType) || (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)))
+            {
+                var list = (System.Collections.IList)v;
+                if (seen.Add(v))
+                    for (int i = 0; i < list.Count; i++)
                     {
-                        object v = f.GetValue(mb);
-                        if (v is Object o && map.TryGetValue(o, out Object n)) f.SetValue(mb, n);
-                        else if (v is Object[] arr && arr.Any(e => e is not null && map.ContainsKey(e)))
-                        {
-                            var copy = (Object[])arr.Clone();
-                            for (int i = 0; i < copy.Length; i++) if (copy[i] is not null && map.TryGetValue(copy[i], out Object m)) copy[i] = m;
-                            f.SetValue(mb, copy);
-                        }
+                        object e = list[i], m = RemapValue(e, map, seen);
+                        if (!ReferenceEquals(e, m)) list[i] = m;
                     }
+            }
+            else if (type.IsSerializable && type.Namespace?.StartsWith("System") != true && !(v is Type)) Remap(v, typeof(object), map, seen);
+            return v;
         }
         void WakeAfterClone()
         {

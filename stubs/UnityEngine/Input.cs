@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Input (Unity engine): no input devices; no key is pressed and the
-// device lies still. Mouse, axes and touches report what the host set on StandIn.InputDevice.
+// Stand-in for UnityEngine.Input (Unity engine): no input devices; the device lies still. Keys,
+// typed text, mouse, axes and touches report what the host set on StandIn.InputDevice.
 using UnityEngine.StandIn;
 
 namespace UnityEngine
@@ -8,11 +8,13 @@ namespace UnityEngine
     {
         public static Vector3 acceleration { get { return Vector3.zero; } }
 
-        public static bool GetKeyDown(KeyCode key) { return false; }
-        /// <summary>Any key or mouse button held; keys are never held here.</summary>
-        public static bool anyKey { get { return InputDevice.Held(0) || InputDevice.Held(1) || InputDevice.Held(2); } }
-        public static bool GetKey(KeyCode key) { return false; }
-        public static bool GetKeyUp(KeyCode key) { return false; }
+        public static bool GetKeyDown(KeyCode key) { return InputDevice.KeyHeld(key) && InputDevice.KeyChanged(key); }
+        /// <summary>Any key or mouse button held.</summary>
+        public static bool anyKey { get { return InputDevice.AnyKeyHeld || InputDevice.Held(0) || InputDevice.Held(1) || InputDevice.Held(2); } }
+        public static bool GetKey(KeyCode key) { return InputDevice.KeyHeld(key); }
+        public static bool GetKeyUp(KeyCode key) { return !InputDevice.KeyHeld(key) && InputDevice.KeyChanged(key); }
+        /// <summary>The text typed this frame.</summary>
+        public static string inputString { get { return InputDevice.Typed; } }
 
         public static Vector3 mousePosition { get { return InputDevice.mousePosition; } }
         public static bool GetMouseButton(int button) { return InputDevice.Held(button); }

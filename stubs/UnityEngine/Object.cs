@@ -82,6 +82,7 @@ namespace UnityEngine
             if (original is GameObject || original is Component) return Instantiate(original, null, false);
             Object copy = (Object)original.MemberwiseClone();
             copy.ResetIdentity();
+            StandIn.SerializedCopy.OwnValues(copy, typeof(Object));
             copy.name = original.name + "(Clone)";
             return copy;
         }

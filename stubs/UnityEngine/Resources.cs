@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Resources (Unity engine). Art is missing: a load gives a blank
-// placeholder of the asked type. A data file that exists under Application.dataPath/Resources
+// Stand-in for UnityEngine.Resources (Unity engine). An asset with a shipped description
+// (Resources/P.prefab.json, see StandIn.AssetDescription) is built from it; other art is missing: a
+// load gives a blank placeholder of the asked type. A data file that exists under Application.dataPath/Resources
 // (with any extension) is loaded as a TextAsset with its bytes.
 using System;
 using System.Collections.Generic;
@@ -12,6 +13,7 @@ namespace UnityEngine
     {
         static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
         static readonly Dictionary<string, Object> s_Provided = new Dictionary<string, Object>();
+        static readonly Dictionary<string, Object> s_Described = new Dictionary<string, Object>();
 
         public static string Root { get { return Path.Combine(Application.dataPath, "Resources"); } }
 
@@ -25,6 +27,14 @@ namespace UnityEngine
             {
                 if (systemTypeInstance.IsInstanceOfType(o)) return o;
                 if (o is GameObject go && typeof(Component).IsAssignableFrom(systemTypeInstance)) return go.GetComponent(systemTypeInstance);
+            }
+            string described = systemTypeInstance == typeof(TextAsset) ? null : StandIn.AssetDescription.FileFor(path);
+            if (described != null)
+            {
+                if (!s_Described.TryGetValue(path, out o) || !o) s_Described[path] = o = StandIn.AssetDescription.Load(described);
+                if (systemTypeInstance.IsInstanceOfType(o)) return o;
+                if (o is GameObject go && typeof(Component).IsAssignableFrom(systemTypeInstance)) return go.GetComponent(systemTypeInstance);
+                return null;
             }
             o = Placeholder(path, systemTypeInstance);
             if (o != null) s_Loaded[key] = o;
@@ -47,7 +57,7 @@ namespace UnityEngine
             if (type == typeof(Object) || type == typeof(TextAsset))
             {
                 string dir = Path.GetDirectoryName(Path.Combine(Root, path));
-                string file = Directory.Exists(dir) ? Directory.GetFiles(dir, name + ".*").FirstOrDefault() : null;
+                string file = Directory.Exists(dir) ? Directory.GetFiles(dir, name + ".*").FirstOrDefault(f => !f.EndsWith(StandIn.AssetDescription.Extension)) : null;
                 if (file != null) return new TextAsset(File.ReadAllBytes(file)) { name = name };
                 if (type == typeof(TextAsset)) return null;
             }
@@ -66,7 +76,8 @@ namespace UnityEngine
         {
             string dir = Path.Combine(Root, path);
             if (!Directory.Exists(dir)) return new Object[0];
-            return Directory.GetFiles(dir).Select(f => Load(Path.Combine(path, Path.GetFileNameWithoutExtension(f)), systemTypeInstance)).Where(o => o != null).ToArray();
+            return Directory.GetFiles(dir).Select(f => f.EndsWith(StandIn.AssetDescription.Extension) ? f.Substring(0, f.Length - StandIn.AssetDescription.Extension.Length) : f)
+                .Select(f => Load(Path.Combine(path, Path.GetFileNameWithoutExtension(f)), systemTypeInstance)).Where(o => o != null).Distinct().ToArray();
         }
         public static ResourceRequest LoadAsync<T>(string path) where T : Object { return LoadAsync(path, typeof(T)); }
         public static ResourceRequest LoadAsync(string path) { return LoadAsync(path, typeof(Object)); }
@@ -75,11 +86,12 @@ namespace UnityEngine
         public static Object[] FindObjectsOfTypeAll(Type type)
         {
             var all = GameObject.s_All.Where(g => !g.m_Destroyed).SelectMany(g => new Object[] { g }.Concat(g.m_Components));
-            return all.Concat(s_Loaded.Values).Where(o => o && type.IsInstanceOfType(o)).Distinct().ToArray();
+            return all.Concat(s_Loaded.Values).Concat(s_Described.Values).Where(o => o && type.IsInstanceOfType(o)).Distinct().ToArray();
         }
         public static void UnloadAsset(Object assetToUnload)
         {
             foreach (var kv in s_Loaded.Where(kv => ReferenceEquals(kv.Value, assetToUnload)).ToList()) s_Loaded.Remove(kv.Key);
+            foreach (var kv in s_Described.Where(kv => ReferenceEquals(kv.Value, assetToUnload)).ToList()) s_Described.Remove(kv.Key);
         }
         public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(true); }
     }

@@ -1,0 +1,21 @@
+// Puts the shipped Resources (002_dataconfig/data/Resources, copied to the test output as
+// data/Resources: asset descriptions, level data) where the engine stand-in's Resources root points,
+// as the start finds them next to the program, before any test runs.
+using System;
+using System.IO;
+using System.Runtime.CompilerServices;
+
+static class ShippedResources
+{
+    [ModuleInitializer]
+    internal static void Install()
+    {
+        string from = Path.Combine(AppContext.BaseDirectory, "data", "Resources");
+        foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+        {
+            string to = Path.Combine(UnityEngine.Resources.Root, Path.GetRelativePath(from, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(to));
+            File.Copy(file, to, true);
+        }
+    }
+}

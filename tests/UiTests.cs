@@ -315,7 +315,6 @@ public class UiTests
     [Fact]
     public void WordFilterFindsTheWordsItHoldsInEitherScriptAndLeavesOthers()
     {
-        ShippedData.Install(); // the character table
         TrieFilter filter = TrieFilter.GetInstance();
         filter.AddKey("badword", TrieNode.DIRTY_WORD_TYPE.COMMON);
         filter.AddKey("開關", TrieNode.DIRTY_WORD_TYPE.COMMON);
@@ -376,5 +375,53 @@ public class UiTests
             Assert.Equal(2, active);
         }
         Object.Destroy(view);
+    }
+
+    [Fact]
+    public void VersionCheckBoxShowsItsTextAndItsButtonRetriesTheCheck()
+    {
+        LevelDataFile.Install(); // the shipped manifest and localization
+        string version = Path.Combine("AssetBundles", Best.BundleConfig.Instance.BundlePlatformStr, "version.txt");
+        Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Application.streamingAssetsPath, version)));
+        File.Copy(Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets", version), Path.Combine(Application.streamingAssetsPath, version), true);
+        string dir = Path.Combine(Application.temporaryCachePath, "version-" + System.Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        var kernel = new GameObject("kernel");
+        kernel.AddComponent<LuaClient>();
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                if (SDKManager.GetSdkInstance() == null) SDKManager.InitEnv();
+                LuaClient.GetMainState().DoString("checked = 0 function OnVersionChecked() checked = checked + 1 end");
+                // The service fails (a folder stands where its answer should be): the check offers a retry.
+                Directory.CreateDirectory(Path.Combine(dir, "latest"));
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "latest";
+                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                GameObject box = GameObject.Find("MessageBox");
+                Assert.True(box != null && box.activeSelf);
+                Assert.Equal(LocalizationMgr.GetLocalizedStrWithCodeByID(5607), box.transform.Find("Content").GetComponent<UILabel>().text);
+                GameObject retry = box.transform.Find("Btn0").gameObject;
+                Assert.Equal(LocalizationMgr.Instance().GetLocalizeStrByID(32), retry.transform.Find("Label").GetComponent<UILabel>().text);
+                Assert.False(box.transform.Find("Btn1").gameObject.activeSelf);
+
+                Directory.Delete(Path.Combine(dir, "latest"));
+                File.WriteAllText(Path.Combine(dir, "latest"), "{\"status\":-1,\"message\":\"\"}");
+                UICamera.Notify(retry, "OnClick", null);
+                Assert.False(box.activeSelf);
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
+            }
+            finally
+            {
+                ProjectConfigUtility.sdkVersionUpdataUrl = null;
+                VersionInfoData.CurrentVersionInfo = null;
+                Object.DestroyImmediate(kernel);
+                foreach (string name in new[] { "CheckVersionManager", "MessageBox" })
+                    for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
+            }
+        }
     }
 }

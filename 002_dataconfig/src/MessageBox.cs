@@ -3,13 +3,14 @@ using UnityEngine;
 
 /// <summary>
 /// The startup message box (prefab RootUIPrefab/MessageBox under the UI root uiroot_wl): a title, a text
-/// and up to two buttons. A click on a button runs its event; the event decides whether the box
-/// hides.
+/// and up to two buttons (children Title, Content, Btn0 and Btn1, each button with its Label). A click
+/// on a button runs its event; the event decides whether the box hides.
 /// </summary>
 public class MessageBox : MonoBehaviour
 {
-    private string m_Title;
-    private string m_Content;
+    private UILabel m_TitleLabel;
+    private UILabel m_ContentLabel;
+    private readonly List<GameObject> m_BtnObjs = new List<GameObject>();
     private List<ButtonEvent> m_Buttons = new List<ButtonEvent>();
 
     public static MessageBox CreateMessageBox()
@@ -22,29 +23,38 @@ public class MessageBox : MonoBehaviour
             go.transform.parent = root.transform;
             go.transform.localScale = Vector3.one;
         }
-        MessageBox box = go.GetComponent<MessageBox>();
-        if (box == null)
+        return go.GetComponent<MessageBox>();
+    }
+
+    void Awake()
+    {
+        m_TitleLabel = transform.Find("Title").GetComponent<UILabel>();
+        m_ContentLabel = transform.Find("Content").GetComponent<UILabel>();
+        for (Transform btn; (btn = transform.Find("Btn" + m_BtnObjs.Count)) != null;)
         {
-            box = go.AddComponent<MessageBox>();
+            int index = m_BtnObjs.Count;
+            UIEventListener.Get(btn.gameObject).onClick = delegate (GameObject go) { OnButtonClick(index); };
+            m_BtnObjs.Add(btn.gameObject);
         }
-        // The prefab's root also carries the scale-in tween its callers play.
-        if (go.GetComponent<TweenScale>() == null)
-        {
-            go.AddComponent<TweenScale>();
-        }
-        return box;
     }
 
     public void ShowMessageBox(string title, string content, List<ButtonEvent> btnEventList)
     {
-        m_Title = title;
-        m_Content = content;
         m_Buttons = btnEventList ?? new List<ButtonEvent>();
+        m_TitleLabel.text = title;
+        m_ContentLabel.text = content;
+        for (int i = 0; i < m_BtnObjs.Count; i++)
+        {
+            m_BtnObjs[i].SetActive(i < m_Buttons.Count);
+            if (i < m_Buttons.Count)
+            {
+                m_BtnObjs[i].transform.Find("Label").GetComponent<UILabel>().text = m_Buttons[i].btnText;
+            }
+        }
         gameObject.SetActive(true);
-        Debug.Log(string.Format("[MessageBox] {0}: {1}", title, content));
     }
 
-    /// <summary>The click handler of the box's buttons (wired in the prefab), by button index.</summary>
+    /// <summary>The click handler of the box's buttons, by button index.</summary>
     public void OnButtonClick(int index)
     {
         if (index >= 0 && index < m_Buttons.Count && m_Buttons[index].btnEvent != null)

@@ -1,9 +1,9 @@
 // Test helper: which build a test runs. Install puts the shipped PC build (build manifest with tag
-// W1203, ProjectConfig) where the engine stand-in looks, with the back-end stand-in and its PC
-// platform service running (SDK_BASE_URL, SDK_PC_URL) and the game server whose address the
-// platform's gateway hands out (GAME_SERVER_ADDR); InstallDevelopment puts a development
-// build's manifest (tag "test", DevelopSDKComp) in place of the shipped one, for tests that run the
-// game without the PC platform service.
+// W1203; its ProjectConfig is among the shipped Resources) where the engine stand-in looks, with
+// the back-end stand-in and its PC platform service running (SDK_BASE_URL, SDK_PC_URL) and the game
+// server whose address the platform's gateway hands out (GAME_SERVER_ADDR). InstallDevelopment
+// puts a development build's manifest (tag "test", DevelopSDKComp) in place of the shipped one,
+// for tests that run the game without the PC platform service.
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -27,11 +27,13 @@ namespace Tests.Sdk
             }
             // A new process holds no SDK callback object of an earlier start of the build.
             for (GameObject left; (left = GameObject.Find("W1203")) != null;) Object.DestroyImmediate(left);
-            foreach (string file in Directory.GetFiles(Path.Combine(Shipped, "StreamingAssets"), "*", SearchOption.AllDirectories))
+            string from = Path.Combine(Shipped, "StreamingAssets");
+            foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
             {
-                Copy(file, Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(Path.Combine(Shipped, "StreamingAssets"), file)));
+                string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(from, file));
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                File.Copy(file, to, true);
             }
-            Copy(Path.Combine(Shipped, "Resources", "ProjectConfig.json"), Path.Combine(UnityEngine.Resources.Root, "ProjectConfig.json"));
             // Read both anew: another test may have read them (or their absence) before.
             Reset(typeof(BuildManifestUtility), "s_Manifest");
             Reset(typeof(ProjectConfigUtility), "s_Config");
@@ -43,12 +45,6 @@ namespace Tests.Sdk
             Directory.CreateDirectory(Application.streamingAssetsPath);
             File.WriteAllText(Path.Combine(Application.streamingAssetsPath, "BuildManifest.bytes"), manifest.Replace("\"SDKTag\":\"W1203\"", "\"SDKTag\":\"test\""));
             Reset(typeof(BuildManifestUtility), "s_Manifest");
-        }
-
-        static void Copy(string from, string to)
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(to));
-            File.Copy(from, to, true);
         }
 
         static void Reset(System.Type type, string field)

@@ -1,5 +1,6 @@
 // Test helper: runs the SDK back-end stand-in (stubs/servers/SdkBackend) once for the test run,
-// points the SDK and the game's PC platform at it through SDK_BASE_URL and SDK_PC_URL, and collects the engine log the SDK writes.
+// points the SDK and the game's PC platform at it through SDK_BASE_URL and SDK_PC_URL, and
+// collects the engine log the SDK writes.
 using System;
 using System.Collections.Generic;
 using System.Net;

@@ -17,6 +17,7 @@ public class SdkTests
     {
         SdkBackendHost.EnsureStarted();
         if (s_InitLog != null) return;
+        UnityEngine.PlayerPrefs.DeleteKey("inInstall"); // as on a new install (an earlier boot may have reported one)
         ZallaNo.Init("com.test.sdk");
         s_InitLog = Pump(l => l.StartsWith("Request online, response"));
         if (!s_InitLog.Any(l => l.StartsWith("Request tracking-install, Response")))

@@ -38,8 +38,14 @@ public static class ProjectConfigUtility
             {
                 s_Config.PlayingDownLoadUrl = cdnUrl;
             }
-            // SDK_PC_URL, when set, names the PC platform service (BaseUrlInPc) in place of the file's.
+            // SDK_PC_URL, when set, names the PC platform service (BaseUrlInPc) in place of the file's;
+            // else the service under the SDK back end's pc/ (SDK_BASE_URL), where the stand-in serves it.
             string pcUrl = Environment.GetEnvironmentVariable("SDK_PC_URL");
+            string sdkUrl = Environment.GetEnvironmentVariable("SDK_BASE_URL");
+            if (string.IsNullOrEmpty(pcUrl) && !string.IsNullOrEmpty(sdkUrl))
+            {
+                pcUrl = sdkUrl.TrimEnd('/') + "/pc/";
+            }
             if (!string.IsNullOrEmpty(pcUrl))
             {
                 s_Config.BaseUrlInPc = pcUrl;

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using BehaviorDesigner.Runtime.Tasks;
 using Framework;
 using LuaInterface;
+using NS_BehaviorTree;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -110,11 +112,109 @@ public class LuaTests
                 ok, e1 = pcall(CmdTable.GetCommand)
                 ok, e2 = pcall(CmdTable.GetCommand, {})
                 ok, e3 = pcall(LuaDevLogger.Log, 'a', 'b', 'c')
-                ok, e4 = pcall(function() local l = System.Collections.Generic.List_LuaInterface_LuaInteger64.New(); l:Add('x') end)");
+                ok, e4 = pcall(function() local l = System.Collections.Generic.List_LuaInterface_LuaInteger64.New(); l:Add('x') end)
+                ok, e5 = pcall(Utility_GameObject.AdjustPosition, 'x')
+                ok, e6 = pcall(Utility_GameObject.AdjustPosition, nil)
+                ok, e7 = pcall(function() StateVar.New().Float = 'lots' end)
+                named = tostring(StateVar) .. ' ' .. tostring(UnityEngine.Space)");
             Assert.Equal("no overload for method takes '0' arguments", L["e1"]);
             Assert.Equal("bad argument #1 (string expected, got table)", L["e2"]);
             Assert.Equal("invalid arguments to method: LuaDevLogger.Log", L["e3"]);
             Assert.Contains("bad argument #2 (long expected, got string)", (string)L["e4"]);
+            // A value where a Vector3 is read is the wrap's error too, not a crash of the VM.
+            Assert.Equal("bad argument #1 (UnityEngine.Vector3 expected, got string)", L["e5"]);
+            Assert.Equal("bad argument #1 (UnityEngine.Vector3 expected, got nil)", L["e6"]);
+            // A setter on a live object reports what went wrong, not its nil-target text.
+            Assert.Contains("bad argument #2 (number expected, got string)", (string)L["e7"]);
+            // A class prints as its name.
+            Assert.Equal("StateVar UnityEngine.Space", L["named"]);
+        }
+    }
+
+    /// <summary>
+    /// The kernel as the boot ends with it (shipped config tables, SDK set up first), and its own
+    /// Lua state.
+    /// </summary>
+    private static LuaState KernelState()
+    {
+        Tests.Config.ConfigData.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        return LuaClient.GetMainState();
+    }
+
+    [Fact]
+    public void ScriptOnTheKernelsStateSummonsAMonsterWhereItSays()
+    {
+        LuaState L = KernelState();
+        NS_Monster.IMonster monster = null;
+        try
+        {
+            // As a scenario script summons one: the role, then position, facing and scale as Lua vectors.
+            monster = L.DoString<NS_Monster.IMonster>(@"
+                return NS_Level.LevelObjectMgr.Instance:CreateMontserObject(200001,
+                    { x = 3, y = 0, z = 4 }, { x = 0, y = 0, z = 1 }, { x = 1, y = 1, z = 1 })");
+            Assert.Equal(200001u, monster.GetConfigID());
+            Assert.True(EngineLoop.RunUntil(() => monster.GetPosition() == new Vector3(3f, 0f, 4f), 10), "at " + monster.GetPosition());
+        }
+        finally
+        {
+            if (monster != null) UnityEngine.Object.DestroyImmediate(monster.gameObject);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
+    /// A Lua task class in the form scripts write them (methods on the class, instances made with
+    /// setmetatable): AIActionLuaBase finds its hooks through __index, skips the ones it lacks, and
+    /// reports a class without New; a vector the script hands a tree variable arrives as a Vector3.
+    /// </summary>
+    [Fact]
+    public void LuaTaskClassRunsThroughItsMetatableAndSetsATreeVector()
+    {
+        LuaState L = KernelState();
+        var go = new GameObject("lua task owner");
+        try
+        {
+            var tree = go.AddComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+            tree.SetVariable("AimPos", new BehaviorDesigner.Runtime.SharedVector3());
+            L.DoString(@"
+                package.preload['AI/ChaseTest'] = function()
+                    ChaseTest = { log = {} }
+                    ChaseTest.__index = ChaseTest
+                    function ChaseTest.New(actor, bb, owner, agent) return setmetatable({ owner = owner }, ChaseTest) end
+                    function ChaseTest:OnAwake()
+                        table.insert(self.log, 'awake')
+                        self.owner:SetVariableValue('AimPos', Utility_GameObject.AdjustPosition({ x = 1, y = 2, z = 3 }))
+                    end
+                    function ChaseTest:OnStart() table.insert(self.log, 'start') end
+                    function ChaseTest:OnUpdate() return 2 end
+                    function ChaseTest:OnEnd() table.insert(self.log, 'end') end
+                end
+                package.preload['AI/NoNewTest'] = function() NoNewTest = {} end");
+
+            // The tree runs the task: awake, start, update (Success) and end; OnReset and
+            // OnBehaviorComplete, which the class lacks, are skipped.
+            tree.GetBehaviorSource().RootTask = new AIActionLuaBase { fullLuaFileName = "AI/ChaseTest" };
+            tree.EnableBehavior();
+            EngineLoop.Frame();
+            Assert.Equal("awake start end", L.DoString<string>("return table.concat(ChaseTest.log, ' ')"));
+            Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
+            Assert.Equal(new Vector3(1f, 2f, 3f), tree.GetVariable("AimPos").GetValue());
+
+            var noNew = go.AddComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+            noNew.GetBehaviorSource().RootTask = new AIActionLuaBase { fullLuaFileName = "AI/NoNewTest" };
+            LuaException e = Assert.Throws<LuaException>(() => noNew.EnableBehavior());
+            Assert.Contains("NoNewTest does not have a New function", e.Message);
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(go);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
         }
     }
 }

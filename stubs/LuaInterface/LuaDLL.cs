@@ -158,10 +158,13 @@ namespace LuaInterface
             return 2;
         }
 
-        /// <summary>The exception e as a Lua error (see luaL_throw).</summary>
+        /// <summary>
+        /// The exception e as a Lua error (see luaL_throw). msg is the wrap's text for a nil target
+        /// o; with a target, the error is e's own.
+        /// </summary>
         public static int toluaL_exception(IntPtr L, Exception e, object o = null, string msg = null)
         {
-            string text = msg;
+            string text = o == null ? msg : null;
             if (text == null)
             {
                 Exception inner = e;

@@ -82,7 +82,8 @@ local function bindthis(obj, get, set)
         __newindex = function(_, k, v) return set(obj, k, v) end,
     })
 end
-return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis = bindthis }
+local function get(t, k) return t[k] end
+return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis = bindthis, get = get }
 ";
 
         public IntPtr L;
@@ -307,7 +308,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             l.Call(1, 1);
         }
 
-        private void PushBootField(Lua l, string field)
+        internal void PushBootField(Lua l, string field)
         {
             l.RawGetInteger(LuaRegistry.Index, bootRef);
             l.PushString(field);
@@ -536,7 +537,8 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
         private static int EnumToString(IntPtr L)
         {
             object a = ToLua.ToObject(L, 1);
-            LuaDLL.lua_pushstring(L, a == null ? "nil" : a.ToString());
+            if (a == null) return ToLua.op_ToString(L);
+            LuaDLL.lua_pushstring(L, a.ToString());
             return 1;
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for tolua's ToLua (tolua runtime): moving C# values to and from the Lua stack. Numbers,
 // strings and booleans are Lua values; LuaFunction/LuaTable are their Lua values; vectors, colors
 // and quaternions are tables with fields (x, y, z, w / r, g, b, a), with the script's global class
-// table (Vector3, Color, ...) as metatable when the scripts define one; byte buffers are strings;
+// table (Vector3, Color, ...) as metatable when the scripts define one, else a registry metatable
+// named after the type (which tells ToVarObject what the table stands for); byte buffers are strings;
 // every other object is a userdata of its class (see LuaState).
 using System;
 using System.Collections;
@@ -132,12 +133,43 @@ namespace LuaInterface
                 l.PushNumber(values[i]);
                 l.RawSet(-3);
             }
+            if (!PushClassOf(l, className))
+            {
+                l.Pop(1);
+                l.NewMetaTable(TagPrefix + className);
+            }
+            l.SetMetaTable(-2);
+        }
+
+        // The value types a Lua table stands for, told by its metatable (see PushFields).
+        private static readonly string[] ValueTypes = { "Vector3", "Vector2", "Vector4", "Quaternion", "Color" };
+        private const string TagPrefix = "UnityEngine.";
+
+        /// <summary>Pushes the script's global class table className; false (nil pushed) if none.</summary>
+        private static bool PushClassOf(Lua l, string className)
+        {
             l.PushGlobalTable();
             l.PushString(className);
             l.RawGet(-2);
             l.Remove(-2);
-            if (l.Type(-1) == LuaType.Table) l.SetMetaTable(-2);
-            else l.Pop(1);
+            return l.Type(-1) == LuaType.Table;
+        }
+
+        /// <summary>The value type whose metatable the table at p has (null: a plain table).</summary>
+        private static string ValueTypeOf(Lua l, int p)
+        {
+            if (!l.GetMetaTable(p)) return null;
+            string found = null;
+            foreach (string name in ValueTypes)
+            {
+                PushClassOf(l, name);
+                l.GetField(LuaRegistry.Index, TagPrefix + name);
+                if (l.RawEqual(-1, -3) || l.RawEqual(-2, -3)) found = name;
+                l.Pop(2);
+                if (found != null) break;
+            }
+            l.Pop(1);
+            return found;
         }
 
         public static void PushLayerMask(IntPtr L, LayerMask mask) { LuaDLL.lua_pushinteger(L, mask.value); }
@@ -175,6 +207,14 @@ namespace LuaInterface
                 case LuaType.String:
                     return LuaDLL.lua_tostring(L, stackPos);
                 case LuaType.Table:
+                    switch (ValueTypeOf(l, l.AbsIndex(stackPos)))
+                    {
+                        case "Vector3": return ToVector3(L, stackPos);
+                        case "Vector2": return ToVector2(L, stackPos);
+                        case "Vector4": return ToVector4(L, stackPos);
+                        case "Quaternion": return ToQuaternion(L, stackPos);
+                        case "Color": return ToColor(L, stackPos);
+                    }
                     return ToLuaTable(L, stackPos);
                 case LuaType.Function:
                     return ToLuaFunction(L, stackPos);
@@ -235,51 +275,65 @@ namespace LuaInterface
 
         public static Vector3 ToVector3(IntPtr L, int stackPos)
         {
-            object boxed;
-            if (TryBoxed(L, stackPos, out boxed) && boxed is Vector3) return (Vector3)boxed;
+            Vector3 boxed;
+            if (Boxed(L, stackPos, out boxed)) return boxed;
             int p = Abs(L, stackPos);
             return new Vector3(Field(L, p, "x"), Field(L, p, "y"), Field(L, p, "z"));
         }
 
         public static Vector2 ToVector2(IntPtr L, int stackPos)
         {
-            object boxed;
-            if (TryBoxed(L, stackPos, out boxed) && boxed is Vector2) return (Vector2)boxed;
+            Vector2 boxed;
+            if (Boxed(L, stackPos, out boxed)) return boxed;
             int p = Abs(L, stackPos);
             return new Vector2(Field(L, p, "x"), Field(L, p, "y"));
         }
 
         public static Vector4 ToVector4(IntPtr L, int stackPos)
         {
+            Vector4 boxed;
+            if (Boxed(L, stackPos, out boxed)) return boxed;
             int p = Abs(L, stackPos);
             return new Vector4(Field(L, p, "x"), Field(L, p, "y"), Field(L, p, "z"), Field(L, p, "w"));
         }
 
         public static Quaternion ToQuaternion(IntPtr L, int stackPos)
         {
+            Quaternion boxed;
+            if (Boxed(L, stackPos, out boxed)) return boxed;
             int p = Abs(L, stackPos);
             return new Quaternion(Field(L, p, "x"), Field(L, p, "y"), Field(L, p, "z"), Field(L, p, "w"));
         }
 
         public static Color ToColor(IntPtr L, int stackPos)
         {
+            Color boxed;
+            if (Boxed(L, stackPos, out boxed)) return boxed;
             int p = Abs(L, stackPos);
             return new Color(Field(L, p, "r"), Field(L, p, "g"), Field(L, p, "b"), Field(L, p, "a"));
         }
 
+        /// <summary>A layer mask is a number in Lua; anything else is an argument error.</summary>
         public static LayerMask ToLayerMask(IntPtr L, int stackPos)
         {
             LayerMask mask = new LayerMask();
-            mask.value = (int)LuaDLL.lua_tonumber(L, stackPos);
+            mask.value = (int)LuaDLL.luaL_checknumber(L, stackPos);
             return mask;
         }
 
-        private static bool TryBoxed(IntPtr L, int stackPos, out object boxed)
+        /// <summary>
+        /// False for a table (its fields are read); true for a T held in a userdata. Any other
+        /// value is the wrap's argument error (reading fields off it would crash the VM).
+        /// </summary>
+        private static bool Boxed<T>(IntPtr L, int stackPos, out T value)
         {
-            boxed = null;
-            if (S(L).Type(stackPos) != LuaType.UserData) return false;
-            boxed = ToObject(L, stackPos);
-            return boxed != null;
+            value = default(T);
+            LuaType type = S(L).Type(stackPos);
+            if (type == LuaType.Table) return false;
+            object o = type == LuaType.UserData ? ToObject(L, stackPos) : null;
+            if (!(o is T)) throw new LuaException(LuaDLL.ArgError(L, stackPos, typeof(T).FullName));
+            value = (T)o;
+            return true;
         }
 
         public static string[] ToStringArray(IntPtr L, int stackPos)
@@ -520,8 +574,22 @@ namespace LuaInterface
         public static int op_ToString(IntPtr L)
         {
             object obj = ToObject(L, 1);
-            if (obj != null) LuaDLL.lua_pushstring(L, obj.ToString());
-            else LuaDLL.lua_pushnil(L);
+            if (obj != null)
+            {
+                LuaDLL.lua_pushstring(L, obj.ToString());
+                return 1;
+            }
+            // A class table (print(SomeClass)) or an emptied userdata: its class name, else its type.
+            Lua l = S(L);
+            string name = null;
+            if (l.Type(1) == LuaType.Table)
+            {
+                l.PushString(".name");
+                l.RawGet(1);
+                name = LuaDLL.lua_tostring(L, -1);
+                l.Pop(1);
+            }
+            LuaDLL.lua_pushstring(L, name ?? l.TypeName(l.Type(1)));
             return 1;
         }
     }

@@ -4,8 +4,8 @@ using UnityEngine;
 
 /// <summary>
 /// The download manager: hands the added tasks to its agents (ThreadDownloadAgent, each with its
-/// own DownloadHelper), drives them every frame while not paused, and broadcasts each task's start,
-/// progress, success and failure through Messenger as DownloadEventArgs.
+/// own DownloadHelper), drives them every frame once started and while not paused, and broadcasts
+/// each task's start, progress, success and failure through Messenger as DownloadEventArgs.
 /// </summary>
 public class DownloadComponent : MonoBehaviour
 {
@@ -26,7 +26,8 @@ public class DownloadComponent : MonoBehaviour
 
     private long m_SpeedBytes;
 
-    public bool Paused { get; private set; }
+    /// <summary>A new component waits paused until StartDownload (its owner starts it once it listens).</summary>
+    public bool Paused { get; private set; } = true;
 
     /// <summary>Bytes per second over the last second.</summary>
     public double CurrentSpeed { get; private set; }
@@ -43,6 +44,7 @@ public class DownloadComponent : MonoBehaviour
             agent.DownloadAgentUpdate = OnAgentUpdate;
             agent.DownloadAgentSuccess = OnAgentSuccess;
             agent.DownloadAgentFailure = OnAgentFailure;
+            agent.Paused = Paused;
             m_Agents.Add(agent);
         }
     }
@@ -99,9 +101,15 @@ public class DownloadComponent : MonoBehaviour
         {
             return;
         }
+        // One agent works at a time: ThreadDownloadAgent keeps its writer status and lock in static
+        // fields that all agents share, so two running at once would take each other's signals.
         for (int i = 0; i < m_Agents.Count; i++)
         {
-            m_Agents[i].Update(Time.unscaledDeltaTime);
+            if (m_Agents[i].GetTaskQueueCount() > 0)
+            {
+                m_Agents[i].Update(Time.unscaledDeltaTime);
+                break;
+            }
         }
         m_SpeedTime += Time.unscaledDeltaTime;
         if (m_SpeedTime >= 1f)

@@ -203,7 +203,7 @@ public class ImageUpDownTool : MonoBehaviour
     {
         if (thread != null)
         {
-            thread.Abort();
+            // Clearing the field ends the worker loop (Thread.Abort is not supported on this runtime).
             thread = null;
         }
         if (coroutineSetImage != null)
@@ -228,8 +228,10 @@ public class ImageUpDownTool : MonoBehaviour
             Directory.CreateDirectory(pathCache);
         }
 
-        // The worker loop never returns on its own, so OnDestroy aborts it.
+        // The worker loop runs until OnDestroy clears the field; a background thread does not keep
+        // the process alive.
         thread = new Thread(OnUpdate);
+        thread.IsBackground = true;
         thread.Start();
     }
 
@@ -554,7 +556,7 @@ public class ImageUpDownTool : MonoBehaviour
     /// </summary>
     void OnUpdate()
     {
-        while (true)
+        while (thread != null)
         {
             lock(lockObj)
             {

@@ -49,11 +49,20 @@ public class Loom : MonoBehaviour
             m_Running.AddRange(s_Queued);
             s_Queued.Clear();
         }
-        for (int i = 0; i < m_Running.Count; i++)
-        {
-            m_Running[i]();
-        }
+        // Each action runs once: one that throws is logged and the ones after it still run.
+        List<Action> running = new List<Action>(m_Running);
         m_Running.Clear();
+        foreach (Action action in running)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                Debug.LogException(e);
+            }
+        }
     }
 
     void OnDestroy()

@@ -52,8 +52,8 @@ public abstract class ObjectPreload<T> where T : IActor, new() {
         public int total;
     }
     /// <summary>
-    /// The callback is invoked only when there is nothing to preload. Per-entry work goes to
-    /// InitPreloadObjects, which is empty here.
+    /// The callback is invoked once per entry, with its ID, after InitPreloadObjects (empty here)
+    /// has taken it, or once when there is nothing to preload.
     /// </summary>
     public virtual void PreCreateObject(Dictionary<int, int> extraPreloadDict, bool isSrvContorl, Callback<string> callback, float multiple = 1) {
         using (var enumerator = extraPreloadDict.GetEnumerator()) {
@@ -67,6 +67,9 @@ public abstract class ObjectPreload<T> where T : IActor, new() {
             }
             while (enumerator.MoveNext()) {
                 InitPreloadObjects(enumerator.Current.Key, enumerator.Current.Value, isSrvContorl, multiple);
+                if (callback != null) {
+                    callback(enumerator.Current.Key.ToString());
+                }
             }
         }
     }

@@ -830,6 +830,7 @@ public class PlayingDownloadMgr : MonoBehaviour
             m_UnZipObj = new GameObject("UnZipComponent");
             m_UnZipComponent = m_UnZipObj.AddComponent<UnZipComponent>();
             m_UnZipComponent.CreateUnZipAgent(1);
+            m_UnZipComponent.PauseUnZip();
             DontDestroyOnLoad(m_UnZipObj);
         }
     }

@@ -144,6 +144,11 @@ using System.IO;
         private List<UnZipTask> m_WorkingTasks = null;
         private List<UnZipTask> m_FreeTasks = null;
         /// <summary>
+        /// Given to every added task: broadcasts its start, success and failure through Messenger
+        /// (MSG_ON_UNZIP_START/SUCCESS/FAILURE with UnZipEventArgs); the agents report no progress.
+        /// </summary>
+        private UnZipTaskCallbacks m_Callbacks = null;
+        /// <summary>
         /// The counter is pre-incremented before use, so serial ids start at 1. The 0 that Clear
         /// gives a pooled task never names a live task.
         /// </summary>
@@ -197,6 +202,7 @@ using System.IO;
             // The serial is incremented first, so the returned id equals the task's SerialId and
             // is the handle for RemoveUnZipTask.
             UnZipTask unzipTask = UnZipTask.Create(++m_Serial, this, sourceFileName, unZipFilePath, priority);
+            unzipTask.Callbacks = m_Callbacks;
             m_FreeTasks.Add(unzipTask);
             return m_Serial;
         }
@@ -211,6 +217,7 @@ using System.IO;
         public int AddUnZipTask(string sourceFileName, string unZipFilePath, int priority,bool clearFlag)
         {
             UnZipTask unzipTask = UnZipTask.Create(++m_Serial, this, sourceFileName, unZipFilePath,priority, clearFlag);
+            unzipTask.Callbacks = m_Callbacks;
             m_FreeTasks.Add(unzipTask);
             return m_Serial;
         }
@@ -292,8 +299,7 @@ using System.IO;
             // returns null while paused, so nothing starts then.
             while ((freeAgent = GetFreeAgent()) != null && (UnZipTask = GetWaitingTask()) != null)
             {
-                // Create always sets Callbacks to null, so every task added through this component
-                // is logged here.
+                // Tasks without callbacks (none added through this component) are logged here.
                 if (UnZipTask.Callbacks == null)
                 {
                     Debug.Log("UnZipTaskData 文件="+ UnZipTask.SourceFilePath + " 存储路径=" + UnZipTask.UnZipPath + " 任务序列编号=" + UnZipTask.SerialId + " 压缩文件名=" + UnZipTask.SourceFilePath);
@@ -333,6 +339,11 @@ using System.IO;
             m_WaitingTasks = new LinkedList<UnZipTask>();
             m_WorkingTasks = new List<UnZipTask>();
             m_FreeTasks = new List<UnZipTask>();
+            m_Callbacks = new UnZipTaskCallbacks(
+                (id, source, dir, type, data) => Messenger.Broadcast("MSG_ON_UNZIP_SUCCESS", UnZipEventArgs.CreateSuccessEventArgs(id, source, dir, type, data)),
+                (id, source, dir, type, code, message, data) => Messenger.Broadcast("MSG_ON_UNZIP_FAILURE", UnZipEventArgs.CreateFailureEventArgs(id, source, dir, type, code, message, data)),
+                null,
+                (id, source, dir, type, data) => Messenger.Broadcast("MSG_ON_UNZIP_START", UnZipEventArgs.CreateStartEventArgs(id, source, dir, type, data)));
 
             Paused = false;
         }
@@ -710,6 +721,10 @@ using System.IO;
             try
             {
                 BeginExtract();
+                if (m_Task.Callbacks != null && m_Task.Callbacks.UnZipStartCallback != null)
+                {
+                    m_Task.Callbacks.UnZipStartCallback(m_Task.SerialId, m_SourceFileName, m_UnZipTargetPath, m_Task.UnZipType, null);
+                }
             }
             catch (Exception e)
             {

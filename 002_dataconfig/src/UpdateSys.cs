@@ -4,7 +4,8 @@ namespace NS_GAMELOGIC
 {
     /// <summary>
     /// The app updater's UI: shown once the kernel is up (prefab RootUIPrefab/UpdateUI under the
-    /// UI root uiroot_wl); the version check and download run behind it.
+    /// UI root uiroot_wl); the version check and download run behind it, and showing it readies the
+    /// update record they write.
     /// </summary>
     public class UpdateSys
     {
@@ -26,6 +27,10 @@ namespace NS_GAMELOGIC
 
         public void ShowUpdateUI()
         {
+            // The update steps behind the UI (patches, unpacked packages) write the update record
+            // in persistent/<platform>/; its path is set here, on the main thread.
+            AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
+            System.IO.Directory.CreateDirectory(Application.persistentDataPath + "/" + Best.BundleConfig.Instance.BundlePlatformStr);
             if (m_UpdateUI == null)
             {
                 m_UpdateUI = Object.Instantiate(Resources.Load("RootUIPrefab/UpdateUI")) as GameObject;

@@ -36,7 +36,7 @@ namespace UnityEngine
         public string error { get { return m_Error; } }
         public byte[] bytes { get { return m_Data ?? new byte[0]; } }
 
-        // A texture of the downloaded image; the size stays 2x2, as LoadImage cannot decode here.
+        // A texture of the downloaded image (2x2 when the bytes are no image).
         public Texture2D texture
         {
             get

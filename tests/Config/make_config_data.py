@@ -173,3 +173,12 @@ table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     {"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
 ])
+# Strings the version check's message boxes show: the button (32) and the texts 5606-5609 (5608 is
+# formatted with the error code).
+table("dataconfig_localchinese", "LocalChinese.cs", "LocalChinese", [
+    {"ID": 32, "LanguageStr": "确定"},
+    {"ID": 5606, "LanguageStr": "未找到本地版本信息，请重新安装游戏"},
+    {"ID": 5607, "LanguageStr": "网络连接失败，请检查网络后重试"},
+    {"ID": 5608, "LanguageStr": "版本检查失败，错误码：{0}"},
+    {"ID": 5609, "LanguageStr": "发现新的资源版本，请更新游戏后再进入"},
+])

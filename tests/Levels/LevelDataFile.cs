@@ -17,6 +17,8 @@ static class LevelDataFile
         info.LevelID = 1001;
         info.SceneName = "se_level_1001";
         info.AddBirth().Set(new Vector3(8f, 0f, 8f), Vector3.zero, Vector3.one);
+        // No monsters stand in the scene itself (the preload reads the list).
+        info.SetSceneMonster(new LevelMonster[0]);
 
         // One flock, born as soon as the level starts, of two monsters (the shipped monster 200001).
         var flock = new LevelFlock();

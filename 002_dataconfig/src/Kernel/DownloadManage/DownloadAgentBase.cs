@@ -132,6 +132,8 @@ namespace Kernel.DownloadManage
             DequeueTaskQueue();
             Reset();
             failed.Status = DownloadTaskStatus.Stop;
+            // The dropped task is no longer the agent's: a later error report finds no task.
+            CurTask = null;
             if (DownloadAgentFailure != null)
             {
                 DownloadAgentFailure(this, failed, e.ErrorCode, e.ErrorMessage);

@@ -39,23 +39,23 @@ public class ResourcesTests
         }
     }
 
-    // The patch step the in-game download runs after fetching diffs: bsdiff_config.txt lists
-    // "diff|old md5|new md5"; the old bundle is patched and replaced, the diff removed, and the
-    // bundle written to the update record.
+    // The patch step the in-game download runs after fetching diffs, here as the scripts call it
+    // after the boot (TestScript.testCheckBsdiffFiles): bsdiff_config.txt lists "diff|old md5|new
+    // md5"; the old bundle is patched and replaced, the diff removed, and the bundle written to the
+    // update record, which the boot readied.
     [Fact]
     public void BsPatchManager_AppliesTheListedPatchAndRecordsTheBundle()
     {
+        Boot();
         string root = BundleConfig.Instance.BundlesPathForPersist;
         Directory.CreateDirectory(root);
-        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
-        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
         byte[] oldData = Encoding.UTF8.GetBytes("hero bundle, version one");
         byte[] newData = Encoding.UTF8.GetBytes("hero bundle, version two, with more");
         File.WriteAllBytes(Path.Combine(root, "hero"), oldData);
         File.WriteAllBytes(Path.Combine(root, "hero.diff"), BsDiffPatch.Make(oldData, newData));
         File.WriteAllText(Path.Combine(root, BundleConfig.Instance.BsDiffConfigFileName), "hero.diff|" + Md5(oldData) + "|" + Md5(newData) + "\n");
 
-        BsPatchManager.CheckBsdiffFiles();
+        LuaClient.GetMainState().DoString("NS_Test.TestScript.Instance:testCheckBsdiffFiles()");
 
         Assert.Equal(newData, File.ReadAllBytes(Path.Combine(root, "hero")));
         Assert.False(File.Exists(Path.Combine(root, "hero.diff")));
@@ -67,10 +67,9 @@ public class ResourcesTests
     [Fact]
     public void BsPatchManager_LeavesABundleWhoseOldMd5DoesNotMatch()
     {
+        NS_GAMELOGIC.UpdateSys.Instance.ShowUpdateUI();
         string root = BundleConfig.Instance.BundlesPathForPersist;
         Directory.CreateDirectory(root);
-        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
-        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
         byte[] oldData = Encoding.UTF8.GetBytes("map bundle, local copy");
         byte[] newData = Encoding.UTF8.GetBytes("map bundle, new");
         File.WriteAllBytes(Path.Combine(root, "map"), oldData);
@@ -206,10 +205,10 @@ public class ResourcesTests
 
     // Frames with real time between them: the agent's writer thread and the HTTP fetch run beside
     // the frame loop.
-    static bool Pump(System.Func<bool> until)
+    static bool Pump(System.Func<bool> until, double seconds = 20)
     {
         var clock = System.Diagnostics.Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < 20)
+        while (clock.Elapsed.TotalSeconds < seconds)
         {
             EngineLoop.Frame();
             if (until()) return true;
@@ -217,45 +216,60 @@ public class ResourcesTests
         }
         return false;
     }
-    // The startup version check posts the local version to the version service (the SDK may name
-    // its address) and, when the answer says no update (-1), hands over to the Lua function it was
-    // given; an answer asking for a resource update does not.
+    // The startup version check, as the scripts start it after the boot, posts the local version to
+    // the version service (the SDK may name its address): no update (-1) hands over to the Lua
+    // function it was given; a resource update shows its box (the shipped strings); an unreachable
+    // service shows the network box, whose button sends the request again.
     [Fact]
-    public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeeded()
+    public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeededAndRetriesWhenUnreachable()
     {
-        // The channel id the check posts comes from the shipped manifest's localization.
-        LevelDataFile.Install();
-        string shipped = Path.Combine(Application.streamingAssetsPath, "AssetBundles", BundleConfig.Instance.BundlePlatformStr);
-        Directory.CreateDirectory(shipped);
-        File.WriteAllText(Path.Combine(shipped, "version.txt"), "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.3\",\"ChannelNum\":\"21\"}");
+        Boot();
         string dir = NewDir("version");
         File.WriteAllText(Path.Combine(dir, "latest"), "{\"status\":-1,\"message\":\"\"}");
         File.WriteAllText(Path.Combine(dir, "behind"), "{\"status\":0,\"message\":\"\",\"data\":{\"type\":\"res\"}}");
-        var kernel = new GameObject("kernel");
-        kernel.AddComponent<LuaClient>();
         using (var cdn = new Cdn.CdnServer(dir))
         {
             try
             {
                 cdn.Start();
-                if (SDKManager.GetSdkInstance() == null) SDKManager.InitEnv();
                 LuaClient.GetMainState().DoString("checked = 0 function OnVersionChecked() checked = checked + 1 end");
-                foreach (string answer in new[] { "latest", "behind" })
-                {
-                    ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + answer;
-                    NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
-                    Assert.Equal("1.0.3", VersionInfoData.CurrentVersionInfo.VersionNum);
-                    for (int i = 0; i < 10; i++) EngineLoop.Frame();
-                }
+                Tests.Sdk.SdkBackendHost.TakeLog();
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "latest";
+                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                Assert.Equal("1.0.0", VersionInfoData.CurrentVersionInfo.VersionNum);
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
                 Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
-                GameObject box = GameObject.Find("MessageBox");
-                Assert.True(box != null && box.activeSelf);
+                Assert.Null(GameObject.Find("MessageBox"));
+
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "behind";
+                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
+                Assert.Contains("[MessageBox] : 发现新的资源版本，请更新游戏后再进入", Tests.Sdk.SdkBackendHost.TakeLog());
+
+                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                ProjectConfigUtility.sdkVersionUpdataUrl = "http://127.0.0.1:" + port + "/version";
+                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                var log = Tests.Sdk.SdkBackendHost.TakeLog();
+                Assert.Single(log, l => l.StartsWith("CheckVersionManager httpUrl="));
+                Assert.Contains("[MessageBox] : 网络连接失败，请检查网络后重试[C5607]", log);
+                MessageBox box = null;
+                foreach (MessageBox b in Object.FindObjectsOfType<MessageBox>()) if (b.gameObject.activeSelf) box = b;
+                box.OnButtonClick(0);
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                log = Tests.Sdk.SdkBackendHost.TakeLog();
+                Assert.Single(log, l => l.StartsWith("CheckVersionManager httpUrl="));
+                Assert.Contains("[MessageBox] : 网络连接失败，请检查网络后重试[C5607]", log);
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
             }
             finally
             {
                 ProjectConfigUtility.sdkVersionUpdataUrl = null;
                 VersionInfoData.CurrentVersionInfo = null;
-                Object.DestroyImmediate(kernel);
                 foreach (string name in new[] { "CheckVersionManager", "MessageBox" })
                     for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
             }
@@ -285,6 +299,138 @@ public class ResourcesTests
             LevelPrefabData.Clear();
             foreach (string name in new[] { "Tree", "Rock" })
                 for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
+        }
+    }
+
+    // The in-game download as the scripts drive it: the manager (made by a script) reads the package
+    // list from the download server and waits; once the script says StartWork it downloads both
+    // packages, unpacks each into its folder and records it: download and unzip records, the
+    // package's bundles in the update record, the counts handed to the script's SynchroData.
+    [Fact]
+    public void PlayingDownload_FetchesUnzipsAndRecordsBothPackages()
+    {
+        Boot();
+        string dir = NewDir("pd");
+        var packages = new LitJson.JsonData();
+        var md5Files = new LitJson.JsonData();
+        packages.SetJsonType(LitJson.JsonType.Array);
+        md5Files.SetJsonType(LitJson.JsonType.Array);
+        foreach (int n in new[] { 1, 2 })
+        {
+            byte[] bundle = Encoding.UTF8.GetBytes("bundle " + n + " bytes");
+            string zipPath = Path.Combine(dir, "pkg_" + n + ".zip");
+            using (var zip = new ZipOutputStream(File.Create(zipPath)))
+            {
+                zip.PutNextEntry(new ZipEntry("bundle_" + n));
+                zip.Write(bundle, 0, bundle.Length);
+            }
+            File.WriteAllText(Path.Combine(dir, "md5_" + n + ".txt"), "bundle_" + n + "|" + Md5(bundle) + "\n");
+            byte[] zipBytes = File.ReadAllBytes(zipPath);
+            packages.Add(Entry("pkg_" + n + ".zip", zipBytes, bundle.Length));
+            md5Files.Add(Entry("md5_" + n + ".txt", File.ReadAllBytes(Path.Combine(dir, "md5_" + n + ".txt")), 0));
+        }
+        GameObject go = null;
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                var list = new LitJson.JsonData();
+                list["subPackageList"] = packages;
+                list["md5FileList"] = md5Files;
+                list["hasPatch"] = 0;
+                var answer = new LitJson.JsonData();
+                answer["status"] = 0;
+                answer["message"] = "";
+                answer["data"] = new LitJson.JsonData();
+                answer["data"]["domain"] = cdn.Url;
+                answer["data"]["resource_list"] = list;
+                File.WriteAllText(Path.Combine(dir, "subpackages"), answer.ToJson());
+                ProjectConfigUtility.sdkPlayingDownloadUrl = cdn.Url + "subpackages";
+                LuaClient.GetMainState().DoString("synced = '' playingDownloadLuaMgr = { SynchroData = function(index, size, downloaded, unzipped) synced = downloaded .. '/' .. unzipped end }");
+
+                go = new GameObject("PlayingDownloadMgr");
+                var pd = go.AddComponent<PlayingDownloadMgr>();
+                Pump(() => false, 0.5);
+                Assert.True(pd.IsWorking);
+                Assert.Equal(0, pd.GetAlreadyDownloadCount());
+
+                pd.LuaGetReady();
+                pd.StartWork();
+                Assert.True(Pump(() => pd.IsUnzipFinish));
+                Assert.Equal(2, pd.GetAlreadyUnZipCount());
+                Assert.Equal("2/2", LuaClient.GetMainState().DoString<string>("return synced"));
+                string root = BundleConfig.Instance.BundlesPathForPersist;
+                Assert.Equal("bundle 2 bytes", File.ReadAllText(Path.Combine(root, "pkg_2", "bundle_2")));
+                string[] unzipped = File.ReadAllLines(Path.Combine(root, "UnZipFileRecord.txt"));
+                Assert.Equal(new[] { "pkg_1.zip", "pkg_2.zip" }, System.Array.ConvertAll(unzipped, l => l.Split('|')[0]));
+                Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_1"));
+                Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_2"));
+            }
+            finally
+            {
+                ProjectConfigUtility.sdkPlayingDownloadUrl = null;
+                if (go != null) Object.DestroyImmediate(go);
+            }
+        }
+    }
+
+    /// <summary>A real boot, as the start does: the shipped StreamingAssets where the engine looks,
+    /// the SDK back end, the installer run until the kernel and the updater UI are up.</summary>
+    static void Boot()
+    {
+        Tests.Sdk.SdkBackendHost.EnsureStarted();
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
+        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+        {
+            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(to));
+            File.Copy(file, to, true);
+        }
+        VersionInfoData.CurrentVersionInfo = null;
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        new GameObject("GameAppInstaller").AddComponent<Framework.GameAppInstaller>();
+        Assert.True(EngineLoop.RunUntil(() => Framework.GameKernel.Kernel != null, 300));
+        EngineLoop.Frame();
+    }
+
+    static LitJson.JsonData Entry(string name, byte[] data, long originalSize)
+    {
+        var entry = new LitJson.JsonData();
+        entry["name"] = name;
+        entry["md5"] = Md5(data);
+        entry["size"] = data.Length.ToString();
+        entry["originalSize"] = originalSize.ToString();
+        return entry;
+    }
+
+    // A broken archive is reported to the unzip listeners (MSG_ON_UNZIP_FAILURE), as is a missing one.
+    [Fact]
+    public void UnZipComponent_ReportsABrokenOrMissingArchive()
+    {
+        string dir = NewDir("broken");
+        File.WriteAllBytes(Path.Combine(dir, "pkg.zip"), Encoding.UTF8.GetBytes("not a zip archive at all"));
+        var failed = new System.Collections.Generic.List<UnZipEventArgs>();
+        Callback<UnZipEventArgs> onFail = e => failed.Add(e);
+        Messenger.AddListener("MSG_ON_UNZIP_FAILURE", onFail);
+        var go = new GameObject("UnZip");
+        try
+        {
+            var unzip = go.AddComponent<UnZipComponent>();
+            unzip.CreateUnZipAgent(1);
+            int broken = unzip.AddUnZipTask(Path.Combine(dir, "pkg.zip"), Path.Combine(dir, "out"), 1, true);
+            int missing = unzip.AddUnZipTask(Path.Combine(dir, "none.zip"), Path.Combine(dir, "out2"), 1, true);
+            Assert.True(EngineLoop.RunUntil(() => failed.Count == 2, 10));
+            Assert.Equal(new[] { broken, missing }, failed.ConvertAll(e => e.SerialId));
+            Assert.False(File.Exists(Path.Combine(dir, "out", "pkg.zip")));
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_ON_UNZIP_FAILURE", onFail);
+            Object.Destroy(go);
         }
     }
 }

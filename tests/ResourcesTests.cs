@@ -1,3 +1,4 @@
+using LuaInterface;
 using System.IO;
 using System.Text;
 using Best;
@@ -151,7 +152,8 @@ public class ResourcesTests
     }
     // The download manager (DownloadComponent, as PlayingDownloadMgr makes it) fetches a file from
     // the CDN in chunks, broadcasting progress and then success; a connection that breaks mid-file
-    // is tried again from the start. A file that keeps breaking is reported as a network error.
+    // is tried again from the start. A file that keeps breaking is reported as a network error. Tasks
+    // are shared out over the agents.
     [Fact]
     public void DownloadComponent_FetchesInPartsRetriesABreakAndReportsRepeatedFailure()
     {
@@ -173,7 +175,7 @@ public class ResourcesTests
             {
                 cdn.Start();
                 var mgr = go.AddComponent<DownloadComponent>();
-                mgr.CreateDownloadAgent(1);
+                mgr.CreateDownloadAgent(2);
                 string target = Path.Combine(dir, "local", "pkg1.zip");
                 cdn.BrokenResponses = 1;
                 int id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", target, Md5(content), content.Length);
@@ -191,6 +193,13 @@ public class ResourcesTests
                 Assert.Equal(id, failed[0].SerialId);
                 Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
                 Assert.Single(done);
+
+                // Two tasks at once, one per agent: both complete.
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b1.zip"), Md5(content), content.Length);
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b2.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => done.Count == 3));
+                Assert.Single(failed);
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "b2.zip")));
             }
             finally
             {
@@ -375,8 +384,9 @@ public class ResourcesTests
         }
     }
 
-    /// <summary>A real boot, as the start does: the shipped StreamingAssets where the engine looks,
-    /// the SDK back end, the installer run until the kernel and the updater UI are up.</summary>
+    /// <summary>The boot's steps up to the updater, as GameAppInstaller takes them (the shipped
+    /// StreamingAssets where the engine looks, the SDK set up and initialised against its back end,
+    /// the kernel, the updater UI), without the installer's process-wide logger and console.</summary>
     static void Boot()
     {
         Tests.Sdk.SdkBackendHost.EnsureStarted();
@@ -392,8 +402,12 @@ public class ResourcesTests
         VersionInfoData.CurrentVersionInfo = null;
         Framework.GameKernel.Shutdown();
         EngineLoop.Frame();
-        new GameObject("GameAppInstaller").AddComponent<Framework.GameAppInstaller>();
-        Assert.True(EngineLoop.RunUntil(() => Framework.GameKernel.Kernel != null, 300));
+        SDKManager.InitEnv();
+        bool sdkReady = false;
+        SDKManager.GetSdkInstance().Init((ok, error) => sdkReady = ok);
+        Assert.True(EngineLoop.RunUntil(() => sdkReady, 100));
+        Framework.GameKernel.CreateForVisionUpdate();
+        NS_GAMELOGIC.UpdateSys.Instance.ShowUpdateUI();
         EngineLoop.Frame();
     }
 
@@ -432,5 +446,92 @@ public class ResourcesTests
             Messenger.RemoveListener("MSG_ON_UNZIP_FAILURE", onFail);
             Object.Destroy(go);
         }
+    }
+
+    // An image the scripts ask for (SetAsyncImage) is fetched from the file server on the tool's
+    // worker thread and decoded into the widget at its real size; bytes that are no image are
+    // refused and leave the widget empty.
+    [Fact]
+    public void ImageUpDownTool_DownloadsAnImageAndDecodesItAtItsRealSize()
+    {
+        string dir = NewDir("images");
+        var picture = new Texture2D(37, 23);
+        picture.SetPixel(5, 7, Color.red);
+        File.WriteAllBytes(Path.Combine(dir, "photo.png"), picture.EncodeToPNG());
+        File.WriteAllBytes(Path.Combine(dir, "junk.png"), Encoding.UTF8.GetBytes("no image here"));
+        var widgets = new GameObject("Widgets");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                UITexture photo = widgets.AddComponent<UITexture>(), junk = new GameObject("Junk").AddComponent<UITexture>();
+                photo.SetDimensions(64, 64);
+                junk.SetDimensions(64, 64);
+                ImageUpDownTool.Instance.SetAsyncImage("SOURCE", cdn.Url + "photo.png", photo, false, false, true, 1, 0, null);
+                ImageUpDownTool.Instance.SetAsyncImage("SOURCE", cdn.Url + "junk.png", junk, false, false, true, 1, 0, null);
+                Assert.True(Pump(() => photo.mainTexture != null));
+                var tex = (Texture2D)photo.mainTexture;
+                Assert.Equal(37, tex.width);
+                Assert.Equal(23, tex.height);
+                Assert.Equal(Color.red, tex.GetPixel(5, 7));
+                Pump(() => false, 0.5);
+                Assert.Null(junk.mainTexture);
+                Object.DestroyImmediate(junk.gameObject);
+            }
+            finally
+            {
+                ImageUpDownTool.Clear();
+                Object.DestroyImmediate(widgets);
+                EngineLoop.Frame();
+            }
+        }
+    }
+
+    // A main-thread action queued through Loom runs once: one that throws is reported and not run
+    // again, and the actions queued after it still run.
+    [Fact]
+    public void Loom_RunsEachQueuedActionOnceEvenWhenOneThrows()
+    {
+        int failing = 0, later = 0;
+        Loom.RunAsync(() => { });
+        Loom.QueueOnMainThread(() => { failing++; throw new System.InvalidOperationException("bad action"); });
+        Loom.QueueOnMainThread(() => later++);
+        for (int i = 0; i < 5; i++) EngineLoop.Frame();
+        Assert.Equal(1, failing);
+        Assert.Equal(1, later);
+    }
+
+    // The SDK may name other addresses for the version check; they are used while it does, and the
+    // project's own settings come back once it no longer does.
+    [Fact]
+    public void ProjectConfig_SdkAddressesDoNotReplaceTheProjectSettings()
+    {
+        string own = ProjectConfigUtility.GetProjectConfigWithoutSDK().VersionCheckUrl;
+        try
+        {
+            ProjectConfigUtility.sdkVersionUpdataUrl = "http://127.0.0.1:1/sdk-version";
+            Assert.Equal("http://127.0.0.1:1/sdk-version", ProjectConfigUtility.GetProjectConfig().VersionCheckUrl);
+        }
+        finally
+        {
+            ProjectConfigUtility.sdkVersionUpdataUrl = null;
+        }
+        Assert.Equal(own, ProjectConfigUtility.GetProjectConfig().VersionCheckUrl);
+        Assert.NotEqual("http://127.0.0.1:1/sdk-version", own);
+    }
+
+    // The level preload as the level scripts call it after the boot: the shipped level 1001 is read
+    // for its assets, and the monster preload reports each of its monsters to the script's callback.
+    [Fact]
+    public void Preload_ReadsTheShippedLevelAndReportsEachMonsterToTheScript()
+    {
+        Boot();
+        LuaState L = LuaClient.GetMainState();
+        L.DoString("PreloadManager.Instance:PreloadSyncAssets(1001) reported = {} "
+            + "count = PreloadManager.Instance:PreLoadSyncAllAsset(1001, function(name) table.insert(reported, name) end)");
+        Assert.Equal(1, L.DoString<int>("return count"));
+        Assert.Equal("200001", L.DoString<string>("return table.concat(reported, ',')"));
+        PreloadManager.Instance.UnloadPreloadedAssets(1001);
     }
 }

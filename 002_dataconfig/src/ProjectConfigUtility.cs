@@ -7,8 +7,8 @@ using LitJson;
 /// The project's settings (ProjectConfigInfo): the config file ConfigFileName.ConfigFilePostfix
 /// under the resource root (JSON), read once. The SDK may hand other version-check and download
 /// addresses (sdkVersionUpdataUrl, sdkPlayingDownloadUrl), which GetProjectConfig puts in place of
-/// the file's in the copy it returns. The environment variables GAME_VERSION_URL and GAME_CDN_URL, when set, name the
-/// version-check service and the download server in place of the file's.
+/// the file's in the copy it returns. The environment variables GAME_VERSION_URL and GAME_CDN_URL,
+/// when set, name the version-check service and the download server in place of the file's.
 /// </summary>
 public static class ProjectConfigUtility
 {

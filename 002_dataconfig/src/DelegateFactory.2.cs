@@ -763,5 +763,6 @@ public partial class DelegateFactory
         LuaInterface.StackTraits<System.Predicate<NS_Beast.BeastSkillInfo>>.Push = new System.Action<System.IntPtr, System.Predicate<NS_Beast.BeastSkillInfo>>(factory.Push_System_Predicate_NS_Beast_BeastSkillInfo);
         LuaInterface.StackTraits<System.Action<NS_Beast.BeastSkillInfo>>.Push = new System.Action<System.IntPtr, System.Action<NS_Beast.BeastSkillInfo>>(factory.Push_System_Action_NS_Beast_BeastSkillInfo);
         LuaInterface.StackTraits<System.Comparison<NS_Beast.BeastSkillInfo>>.Push = new System.Action<System.IntPtr, System.Comparison<NS_Beast.BeastSkillInfo>>(factory.Push_System_Comparison_NS_Beast_BeastSkillInfo);
+        RegisterWraps();
     }
 }

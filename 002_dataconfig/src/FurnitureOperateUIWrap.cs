@@ -1,12 +1,53 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes FurnitureOperateUI to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class FurnitureOperateUIWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::FurnitureOperateUI), typeof(global::UnityEngine.MonoBehaviour), null);
+		L.RegFunction("SetTarget", SetTarget);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetTarget(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			global::FurnitureOperateUI obj = (global::FurnitureOperateUI)ToLua.CheckObject(L, 1, typeof(global::FurnitureOperateUI));
+			global::UnityEngine.Transform arg0 = (global::UnityEngine.Transform)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Transform));
+			obj.SetTarget(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int op_Equality(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			global::UnityEngine.Object arg0 = (global::UnityEngine.Object)ToLua.ToObject(L, 1);
+			global::UnityEngine.Object arg1 = (global::UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

@@ -1,10 +1,13 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes LAYER to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class LAYERWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginStaticLibs("LAYER");
 		L.EndStaticLibs();

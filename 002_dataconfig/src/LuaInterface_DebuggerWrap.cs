@@ -2,50 +2,54 @@ using System;
 using LuaInterface;
 
 /// <summary>
-/// Lua bindings for tolua's Debugger, registered by LuaBinder as the global "Debugger" table: the
-/// scripts log through the same sink as the C# side. Each callback returns how many values it
-/// pushed.
+/// Exposes LuaInterface.Debugger to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// its public members.
 /// </summary>
 public class LuaInterface_DebuggerWrap
 {
 	public static void Register(LuaState L)
 	{
 		L.BeginStaticLibs("Debugger");
-		L.RegFunction("Log", new LuaCSFunction(LuaInterface_DebuggerWrap.Log));
-		L.RegFunction("LogWarning", new LuaCSFunction(LuaInterface_DebuggerWrap.LogWarning));
-		L.RegFunction("LogError", new LuaCSFunction(LuaInterface_DebuggerWrap.LogError));
-		L.RegVar("useLog", new LuaCSFunction(LuaInterface_DebuggerWrap.get_useLog), new LuaCSFunction(LuaInterface_DebuggerWrap.set_useLog));
+		L.RegFunction("Log", Log);
+		L.RegFunction("LogWarning", LogWarning);
+		L.RegFunction("LogError", LogError);
+		L.RegFunction("LogException", LogException);
+		L.RegVar("useLog", get_useLog, set_useLog);
+		L.RegVar("logger", get_logger, set_logger);
+		L.RegVar("threadStack", get_threadStack, set_threadStack);
 		L.EndStaticLibs();
 	}
 
-	/// <summary>One argument logs it as it is; more format the first with the rest.</summary>
-	private static string Message(IntPtr L)
-	{
-		int count = LuaDLL.lua_gettop(L);
-		string str = ToLua.ToString(L, 1);
-		if (count == 1)
-		{
-			return str;
-		}
-		object[] args = new object[count - 1];
-		for (int i = 2; i <= count; i++)
-		{
-			args[i - 2] = ToLua.ToVarObject(L, i);
-		}
-		return string.Format(str, args);
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	private static int Log(IntPtr L)
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Log(IntPtr L)
 	{
 		try
 		{
-			if (LuaDLL.lua_gettop(L) < 1)
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
+			{
+				string arg0 = ToLua.ToString(L, 1);
+				global::LuaInterface.Debugger.Log(arg0);
+				return 0;
+			}
+			else if (count == 1 && TypeChecker.CheckTypes<object>(L, 1))
+			{
+				object arg0 = ToLua.ToVarObject(L, 1);
+				global::LuaInterface.Debugger.Log(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				object[] arg1 = ToLua.CheckObjectArray<object>(L, 2);
+				global::LuaInterface.Debugger.Log(arg0, arg1);
+				return 0;
+			}
+			else
 			{
 				return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaInterface.Debugger.Log");
 			}
-			Debugger.Log(Message(L));
-			return 0;
 		}
 		catch (Exception e)
 		{
@@ -53,17 +57,36 @@ public class LuaInterface_DebuggerWrap
 		}
 	}
 
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	private static int LogWarning(IntPtr L)
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int LogWarning(IntPtr L)
 	{
 		try
 		{
-			if (LuaDLL.lua_gettop(L) < 1)
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
+			{
+				string arg0 = ToLua.ToString(L, 1);
+				global::LuaInterface.Debugger.LogWarning(arg0);
+				return 0;
+			}
+			else if (count == 1 && TypeChecker.CheckTypes<object>(L, 1))
+			{
+				object arg0 = ToLua.ToVarObject(L, 1);
+				global::LuaInterface.Debugger.LogWarning(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				object[] arg1 = ToLua.CheckObjectArray<object>(L, 2);
+				global::LuaInterface.Debugger.LogWarning(arg0, arg1);
+				return 0;
+			}
+			else
 			{
 				return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaInterface.Debugger.LogWarning");
 			}
-			Debugger.LogWarning(Message(L));
-			return 0;
 		}
 		catch (Exception e)
 		{
@@ -71,16 +94,51 @@ public class LuaInterface_DebuggerWrap
 		}
 	}
 
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	private static int LogError(IntPtr L)
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int LogError(IntPtr L)
 	{
 		try
 		{
-			if (LuaDLL.lua_gettop(L) < 1)
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1 && TypeChecker.CheckTypes<string>(L, 1))
+			{
+				string arg0 = ToLua.ToString(L, 1);
+				global::LuaInterface.Debugger.LogError(arg0);
+				return 0;
+			}
+			else if (count == 1 && TypeChecker.CheckTypes<object>(L, 1))
+			{
+				object arg0 = ToLua.ToVarObject(L, 1);
+				global::LuaInterface.Debugger.LogError(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				object[] arg1 = ToLua.CheckObjectArray<object>(L, 2);
+				global::LuaInterface.Debugger.LogError(arg0, arg1);
+				return 0;
+			}
+			else
 			{
 				return LuaDLL.luaL_throw(L, "invalid arguments to method: LuaInterface.Debugger.LogError");
 			}
-			Debugger.LogError(Message(L));
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int LogException(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::System.Exception arg0 = (global::System.Exception)ToLua.CheckObject<global::System.Exception>(L, 1);
+			global::LuaInterface.Debugger.LogException(arg0);
 			return 0;
 		}
 		catch (Exception e)
@@ -89,19 +147,85 @@ public class LuaInterface_DebuggerWrap
 		}
 	}
 
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	private static int get_useLog(IntPtr L)
-	{
-		LuaDLL.lua_pushboolean(L, Debugger.useLog);
-		return 1;
-	}
-
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	private static int set_useLog(IntPtr L)
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_useLog(IntPtr L)
 	{
 		try
 		{
-			Debugger.useLog = LuaDLL.luaL_checkboolean(L, 2);
+			LuaDLL.lua_pushboolean(L, global::LuaInterface.Debugger.useLog);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_useLog(IntPtr L)
+	{
+		try
+		{
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			global::LuaInterface.Debugger.useLog = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_logger(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, global::LuaInterface.Debugger.logger);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_logger(IntPtr L)
+	{
+		try
+		{
+			global::LuaInterface.ILogger arg0 = (global::LuaInterface.ILogger)ToLua.CheckObject<global::LuaInterface.ILogger>(L, 2);
+			global::LuaInterface.Debugger.logger = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_threadStack(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, global::LuaInterface.Debugger.threadStack);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_threadStack(IntPtr L)
+	{
+		try
+		{
+			string arg0 = ToLua.CheckString(L, 2);
+			global::LuaInterface.Debugger.threadStack = arg0;
 			return 0;
 		}
 		catch (Exception e)

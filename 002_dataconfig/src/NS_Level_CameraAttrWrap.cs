@@ -1,12 +1,41 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes NS_Level.CameraAttr to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class NS_Level_CameraAttrWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::NS_Level.CameraAttr), null);
+		L.RegFunction("New", _CreateNS_Level_CameraAttr);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateNS_Level_CameraAttr(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::NS_Level.CameraAttr obj = new global::NS_Level.CameraAttr();
+				ToLua.PushValue(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: NS_Level.CameraAttr.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

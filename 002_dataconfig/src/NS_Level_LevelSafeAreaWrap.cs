@@ -1,12 +1,41 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes NS_Level.LevelSafeArea to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class NS_Level_LevelSafeAreaWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::NS_Level.LevelSafeArea), typeof(object), null);
+		L.RegFunction("New", _CreateNS_Level_LevelSafeArea);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateNS_Level_LevelSafeArea(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::NS_Level.LevelSafeArea obj = new global::NS_Level.LevelSafeArea();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: NS_Level.LevelSafeArea.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

@@ -1,12 +1,115 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes Scenario.PauseAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class Scenario_PauseActionWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::Scenario.PauseAction), typeof(global::Scenario.BaseAction), null);
+		L.RegFunction("Start", Start);
+		L.RegFunction("OnMsg", OnMsg);
+		L.RegFunction("New", _CreateScenario_PauseAction);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("tag", get_tag, set_tag);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Start(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::Scenario.PauseAction obj = (global::Scenario.PauseAction)ToLua.CheckObject<global::Scenario.PauseAction>(L, 1);
+			obj.Start();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int OnMsg(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			global::Scenario.PauseAction obj = (global::Scenario.PauseAction)ToLua.CheckObject<global::Scenario.PauseAction>(L, 1);
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.OnMsg(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateScenario_PauseAction(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::Scenario.PauseAction obj = new global::Scenario.PauseAction();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Scenario.PauseAction.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_tag(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::Scenario.PauseAction obj = (global::Scenario.PauseAction)o;
+			string ret = obj.tag;
+			LuaDLL.lua_pushstring(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index tag on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_tag(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::Scenario.PauseAction obj = (global::Scenario.PauseAction)o;
+			string arg0 = ToLua.CheckString(L, 2);
+			obj.tag = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index tag on a nil value");
+		}
 	}
 }

@@ -1,12 +1,58 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes Scenario.RecoveryModelScaleAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class Scenario_RecoveryModelScaleActionWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::Scenario.RecoveryModelScaleAction), typeof(global::Scenario.BaseAction), null);
+		L.RegFunction("Start", Start);
+		L.RegFunction("New", _CreateScenario_RecoveryModelScaleAction);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Start(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::Scenario.RecoveryModelScaleAction obj = (global::Scenario.RecoveryModelScaleAction)ToLua.CheckObject<global::Scenario.RecoveryModelScaleAction>(L, 1);
+			obj.Start();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateScenario_RecoveryModelScaleAction(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::Scenario.RecoveryModelScaleAction obj = new global::Scenario.RecoveryModelScaleAction();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Scenario.RecoveryModelScaleAction.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

@@ -1,12 +1,97 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes Scenario.ScreenBlockAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class Scenario_ScreenBlockActionWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::Scenario.ScreenBlockAction), typeof(global::Scenario.BaseAction), null);
+		L.RegFunction("Start", Start);
+		L.RegFunction("New", _CreateScenario_ScreenBlockAction);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("isActive", get_isActive, set_isActive);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Start(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::Scenario.ScreenBlockAction obj = (global::Scenario.ScreenBlockAction)ToLua.CheckObject<global::Scenario.ScreenBlockAction>(L, 1);
+			obj.Start();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateScenario_ScreenBlockAction(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::Scenario.ScreenBlockAction obj = new global::Scenario.ScreenBlockAction();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Scenario.ScreenBlockAction.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_isActive(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::Scenario.ScreenBlockAction obj = (global::Scenario.ScreenBlockAction)o;
+			bool ret = obj.isActive;
+			LuaDLL.lua_pushboolean(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index isActive on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_isActive(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::Scenario.ScreenBlockAction obj = (global::Scenario.ScreenBlockAction)o;
+			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+			obj.isActive = arg0;
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index isActive on a nil value");
+		}
 	}
 }

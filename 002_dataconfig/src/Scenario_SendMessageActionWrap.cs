@@ -1,12 +1,41 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes Scenario.SendMessageAction to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class Scenario_SendMessageActionWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::Scenario.SendMessageAction), typeof(global::Scenario.BaseAction), null);
+		L.RegFunction("New", _CreateScenario_SendMessageAction);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateScenario_SendMessageAction(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::Scenario.SendMessageAction obj = new global::Scenario.SendMessageAction();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Scenario.SendMessageAction.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

@@ -1,12 +1,130 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes System.Collections.Generic.KeyValuePair&lt;uint, System.Collections.Generic.List&lt;int&gt;&gt; to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class System_Collections_Generic_KeyValuePair_uint_System_Collections_Generic_List_intWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>), null, "KeyValuePair_uint_System_Collections_Generic_List_int");
+		L.RegFunction("ToString", ToString);
+		L.RegFunction("Deconstruct", Deconstruct);
+		L.RegFunction("New", _CreateSystem_Collections_Generic_KeyValuePair_uint_System_Collections_Generic_List_int);
+		L.RegFunction("__tostring", ToLua.op_ToString);
+		L.RegVar("Key", get_Key, null);
+		L.RegVar("Value", get_Value, null);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ToString(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = (global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>)ToLua.CheckObject(L, 1, typeof(global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>));
+			string o = obj.ToString();
+			LuaDLL.lua_pushstring(L, o);
+			ToLua.SetBack(L, 1, obj);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Deconstruct(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = (global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>)ToLua.CheckObject(L, 1, typeof(global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>));
+			uint arg0;
+			global::System.Collections.Generic.List<int> arg1;
+			obj.Deconstruct(out arg0, out arg1);
+			ToLua.SetBack(L, 1, obj);
+			LuaDLL.lua_pushinteger(L, arg0);
+			ToLua.PushSealed(L, arg1);
+			return 2;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateSystem_Collections_Generic_KeyValuePair_uint_System_Collections_Generic_List_int(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = new global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>();
+				ToLua.PushValue(L, obj);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
+				global::System.Collections.Generic.List<int> arg1 = (global::System.Collections.Generic.List<int>)ToLua.CheckObject<global::System.Collections.Generic.List<int>>(L, 2);
+				global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = new global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>(arg0, arg1);
+				ToLua.PushValue(L, obj);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: System.Collections.Generic.KeyValuePair<uint, System.Collections.Generic.List<int>>.New");
+			}
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Key(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = (global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>)o;
+			uint ret = obj.Key;
+			LuaDLL.lua_pushinteger(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Key on a nil value");
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_Value(IntPtr L)
+	{
+		object o = null;
+
+		try
+		{
+			o = ToLua.ToObject(L, 1);
+			global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>> obj = (global::System.Collections.Generic.KeyValuePair<uint, global::System.Collections.Generic.List<int>>)o;
+			global::System.Collections.Generic.List<int> ret = obj.Value;
+			ToLua.PushSealed(L, ret);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index Value on a nil value");
+		}
 	}
 }

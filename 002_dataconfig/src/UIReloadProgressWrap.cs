@@ -1,12 +1,87 @@
+using System;
+using LuaInterface;
+
 /// <summary>
 /// Exposes UIReloadProgress to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
-/// the type's table and its base; its own members are not bound here.
+/// its public members.
 /// </summary>
 public class UIReloadProgressWrap
 {
-	public static void Register(LuaInterface.LuaState L)
+	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::UIReloadProgress), typeof(global::UnityEngine.MonoBehaviour), null);
+		L.RegFunction("ReStart", ReStart);
+		L.RegFunction("SetProgressEnd", SetProgressEnd);
+		L.RegFunction("SetTotalTime", SetTotalTime);
+		L.RegFunction("__eq", op_Equality);
+		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.EndClass();
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int ReStart(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::UIReloadProgress obj = (global::UIReloadProgress)ToLua.CheckObject(L, 1, typeof(global::UIReloadProgress));
+			obj.ReStart();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetProgressEnd(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::UIReloadProgress obj = (global::UIReloadProgress)ToLua.CheckObject(L, 1, typeof(global::UIReloadProgress));
+			obj.SetProgressEnd();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int SetTotalTime(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			global::UIReloadProgress obj = (global::UIReloadProgress)ToLua.CheckObject(L, 1, typeof(global::UIReloadProgress));
+			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+			obj.SetTotalTime(arg0);
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int op_Equality(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 2);
+			global::UnityEngine.Object arg0 = (global::UnityEngine.Object)ToLua.ToObject(L, 1);
+			global::UnityEngine.Object arg1 = (global::UnityEngine.Object)ToLua.ToObject(L, 2);
+			bool o = arg0 == arg1;
+			LuaDLL.lua_pushboolean(L, o);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
 	}
 }

@@ -11,6 +11,9 @@ public class UnityEngine_RuntimePlatformWrap
 		L.RegVar("OSXPlayer", get_OSXPlayer, null);
 		L.RegVar("WindowsPlayer", get_WindowsPlayer, null);
 		L.RegVar("WindowsEditor", get_WindowsEditor, null);
+		L.RegVar("OSXWebPlayer", get_OSXWebPlayer, null);
+		L.RegVar("OSXDashboardPlayer", get_OSXDashboardPlayer, null);
+		L.RegVar("WindowsWebPlayer", get_WindowsWebPlayer, null);
 		L.RegVar("IPhonePlayer", get_IPhonePlayer, null);
 		L.RegVar("Android", get_Android, null);
 		L.RegVar("LinuxPlayer", get_LinuxPlayer, null);
@@ -64,6 +67,27 @@ public class UnityEngine_RuntimePlatformWrap
 	static int get_WindowsEditor(System.IntPtr L)
 	{
 		LuaInterface.ToLua.Push(L, global::UnityEngine.RuntimePlatform.WindowsEditor);
+		return 1;
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int get_OSXWebPlayer(System.IntPtr L)
+	{
+		LuaInterface.ToLua.Push(L, global::UnityEngine.RuntimePlatform.OSXWebPlayer);
+		return 1;
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int get_OSXDashboardPlayer(System.IntPtr L)
+	{
+		LuaInterface.ToLua.Push(L, global::UnityEngine.RuntimePlatform.OSXDashboardPlayer);
+		return 1;
+	}
+
+	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
+	static int get_WindowsWebPlayer(System.IntPtr L)
+	{
+		LuaInterface.ToLua.Push(L, global::UnityEngine.RuntimePlatform.WindowsWebPlayer);
 		return 1;
 	}
 

@@ -10,29 +10,9 @@ public class UnityEngine_Rendering_PostProcessing_FloatParameterWrap
 	public static void Register(LuaState L)
 	{
 		L.BeginClass(typeof(global::UnityEngine.Rendering.PostProcessing.FloatParameter), typeof(global::UnityEngine.Rendering.PostProcessing.ParameterOverride<float>), null);
-		L.RegFunction("Override", Override);
 		L.RegFunction("New", _CreateUnityEngine_Rendering_PostProcessing_FloatParameter);
 		L.RegFunction("__tostring", ToLua.op_ToString);
-		L.RegVar("value", get_value, set_value);
-		L.RegVar("overrideState", get_overrideState, set_overrideState);
 		L.EndClass();
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int Override(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 2);
-			global::UnityEngine.Rendering.PostProcessing.FloatParameter obj = (global::UnityEngine.Rendering.PostProcessing.FloatParameter)ToLua.CheckObject<global::UnityEngine.Rendering.PostProcessing.FloatParameter>(L, 1);
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.Override(arg0);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
@@ -56,82 +36,6 @@ public class UnityEngine_Rendering_PostProcessing_FloatParameterWrap
 		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int get_value(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Rendering.PostProcessing.FloatParameter obj = (global::UnityEngine.Rendering.PostProcessing.FloatParameter)o;
-			float ret = obj.value;
-			LuaDLL.lua_pushnumber(L, ret);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index value on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_value(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Rendering.PostProcessing.FloatParameter obj = (global::UnityEngine.Rendering.PostProcessing.FloatParameter)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.value = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index value on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int get_overrideState(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Rendering.PostProcessing.FloatParameter obj = (global::UnityEngine.Rendering.PostProcessing.FloatParameter)o;
-			bool ret = obj.overrideState;
-			LuaDLL.lua_pushboolean(L, ret);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index overrideState on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_overrideState(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Rendering.PostProcessing.FloatParameter obj = (global::UnityEngine.Rendering.PostProcessing.FloatParameter)o;
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			obj.overrideState = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index overrideState on a nil value");
 		}
 	}
 }

@@ -244,14 +244,14 @@ public class ResourcesTests
                 LuaClient.GetMainState().DoString("checked = 0 function OnVersionChecked() checked = checked + 1 end");
                 Tests.Sdk.SdkBackendHost.TakeLog();
                 ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "latest";
-                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
                 Assert.Equal("1.0.0", VersionInfoData.CurrentVersionInfo.VersionNum);
                 for (int i = 0; i < 10; i++) EngineLoop.Frame();
                 Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
                 Assert.Null(GameObject.Find("MessageBox"));
 
                 ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "behind";
-                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
                 for (int i = 0; i < 10; i++) EngineLoop.Frame();
                 Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
                 Assert.Contains("[MessageBox] : 发现新的资源版本，请更新游戏后再进入", Tests.Sdk.SdkBackendHost.TakeLog());
@@ -261,7 +261,7 @@ public class ResourcesTests
                 int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
                 ProjectConfigUtility.sdkVersionUpdataUrl = "http://127.0.0.1:" + port + "/version";
-                NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
                 for (int i = 0; i < 10; i++) EngineLoop.Frame();
                 var log = Tests.Sdk.SdkBackendHost.TakeLog();
                 Assert.Single(log, l => l.StartsWith("CheckVersionManager httpUrl="));
@@ -311,7 +311,7 @@ public class ResourcesTests
         }
     }
 
-    // The in-game download as the scripts drive it: the manager (made by a script) reads the package
+    // The in-game download as the scripts drive it: the manager (a script adds it) reads the package
     // list from the download server and waits; once the script says StartWork it downloads both
     // packages, unpacks each into its folder and records it: download and unzip records, the
     // package's bundles in the update record, the counts handed to the script's SynchroData.
@@ -364,8 +364,7 @@ public class ResourcesTests
                 Assert.True(pd.IsWorking);
                 Assert.Equal(0, pd.GetAlreadyDownloadCount());
 
-                pd.LuaGetReady();
-                pd.StartWork();
+                LuaClient.GetMainState().DoString("PlayingDownloadMgr.Instance:LuaGetReady() PlayingDownloadMgr.Instance:StartWork()");
                 Assert.True(Pump(() => pd.IsUnzipFinish));
                 Assert.Equal(2, pd.GetAlreadyUnZipCount());
                 Assert.Equal("2/2", LuaClient.GetMainState().DoString<string>("return synced"));
@@ -448,12 +447,13 @@ public class ResourcesTests
         }
     }
 
-    // An image the scripts ask for (SetAsyncImage) is fetched from the file server on the tool's
+    // An image a script asks for (SetAsyncImage, on widgets of its UI) is fetched from the file server on the tool's
     // worker thread and decoded into the widget at its real size; bytes that are no image are
     // refused and leave the widget empty.
     [Fact]
     public void ImageUpDownTool_DownloadsAnImageAndDecodesItAtItsRealSize()
     {
+        Boot();
         string dir = NewDir("images");
         var picture = new Texture2D(37, 23);
         picture.SetPixel(5, 7, Color.red);
@@ -468,8 +468,12 @@ public class ResourcesTests
                 UITexture photo = widgets.AddComponent<UITexture>(), junk = new GameObject("Junk").AddComponent<UITexture>();
                 photo.SetDimensions(64, 64);
                 junk.SetDimensions(64, 64);
-                ImageUpDownTool.Instance.SetAsyncImage("SOURCE", cdn.Url + "photo.png", photo, false, false, true, 1, 0, null);
-                ImageUpDownTool.Instance.SetAsyncImage("SOURCE", cdn.Url + "junk.png", junk, false, false, true, 1, 0, null);
+                LuaState L = LuaClient.GetMainState();
+                L["photo"] = photo;
+                L["junk"] = junk;
+                L["base"] = cdn.Url;
+                L.DoString("ImageUpDownTool.Instance:SetAsyncImage('SOURCE', base .. 'photo.png', photo, false, false, true, 1, 0, nil) "
+                    + "ImageUpDownTool.Instance:SetAsyncImage('SOURCE', base .. 'junk.png', junk, false, false, true, 1, 0, nil)");
                 Assert.True(Pump(() => photo.mainTexture != null));
                 var tex = (Texture2D)photo.mainTexture;
                 Assert.Equal(37, tex.width);

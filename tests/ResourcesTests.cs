@@ -1,3 +1,4 @@
+using LuaInterface;
 using System.IO;
 using System.Text;
 using Best;
@@ -39,23 +40,23 @@ public class ResourcesTests
         }
     }
 
-    // The patch step the in-game download runs after fetching diffs: bsdiff_config.txt lists
-    // "diff|old md5|new md5"; the old bundle is patched and replaced, the diff removed, and the
-    // bundle written to the update record.
+    // The patch step the in-game download runs after fetching diffs, here as the scripts call it
+    // after the boot (TestScript.testCheckBsdiffFiles): bsdiff_config.txt lists "diff|old md5|new
+    // md5"; the old bundle is patched and replaced, the diff removed, and the bundle written to the
+    // update record, which the boot readied.
     [Fact]
     public void BsPatchManager_AppliesTheListedPatchAndRecordsTheBundle()
     {
+        Boot();
         string root = BundleConfig.Instance.BundlesPathForPersist;
         Directory.CreateDirectory(root);
-        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
-        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
         byte[] oldData = Encoding.UTF8.GetBytes("hero bundle, version one");
         byte[] newData = Encoding.UTF8.GetBytes("hero bundle, version two, with more");
         File.WriteAllBytes(Path.Combine(root, "hero"), oldData);
         File.WriteAllBytes(Path.Combine(root, "hero.diff"), BsDiffPatch.Make(oldData, newData));
         File.WriteAllText(Path.Combine(root, BundleConfig.Instance.BsDiffConfigFileName), "hero.diff|" + Md5(oldData) + "|" + Md5(newData) + "\n");
 
-        BsPatchManager.CheckBsdiffFiles();
+        LuaClient.GetMainState().DoString("NS_Test.TestScript.Instance:testCheckBsdiffFiles()");
 
         Assert.Equal(newData, File.ReadAllBytes(Path.Combine(root, "hero")));
         Assert.False(File.Exists(Path.Combine(root, "hero.diff")));
@@ -67,10 +68,9 @@ public class ResourcesTests
     [Fact]
     public void BsPatchManager_LeavesABundleWhoseOldMd5DoesNotMatch()
     {
+        NS_GAMELOGIC.UpdateSys.Instance.ShowUpdateUI();
         string root = BundleConfig.Instance.BundlesPathForPersist;
         Directory.CreateDirectory(root);
-        Directory.CreateDirectory(Path.Combine(Application.persistentDataPath, BundleConfig.Instance.BundlePlatformStr));
-        AssetUpdateRecord.Instance.InitPathData(Application.persistentDataPath);
         byte[] oldData = Encoding.UTF8.GetBytes("map bundle, local copy");
         byte[] newData = Encoding.UTF8.GetBytes("map bundle, new");
         File.WriteAllBytes(Path.Combine(root, "map"), oldData);
@@ -152,7 +152,8 @@ public class ResourcesTests
     }
     // The download manager (DownloadComponent, as PlayingDownloadMgr makes it) fetches a file from
     // the CDN in chunks, broadcasting progress and then success; a connection that breaks mid-file
-    // is tried again from the start. A file that keeps breaking is reported as a network error.
+    // is tried again from the start. A file that keeps breaking is reported as a network error. Tasks
+    // are shared out over the agents.
     [Fact]
     public void DownloadComponent_FetchesInPartsRetriesABreakAndReportsRepeatedFailure()
     {
@@ -174,7 +175,7 @@ public class ResourcesTests
             {
                 cdn.Start();
                 var mgr = go.AddComponent<DownloadComponent>();
-                mgr.CreateDownloadAgent(1);
+                mgr.CreateDownloadAgent(2);
                 string target = Path.Combine(dir, "local", "pkg1.zip");
                 cdn.BrokenResponses = 1;
                 int id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", target, Md5(content), content.Length);
@@ -192,6 +193,13 @@ public class ResourcesTests
                 Assert.Equal(id, failed[0].SerialId);
                 Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
                 Assert.Single(done);
+
+                // Two tasks at once, one per agent: both complete.
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b1.zip"), Md5(content), content.Length);
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b2.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => done.Count == 3));
+                Assert.Single(failed);
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "b2.zip")));
             }
             finally
             {
@@ -206,10 +214,10 @@ public class ResourcesTests
 
     // Frames with real time between them: the agent's writer thread and the HTTP fetch run beside
     // the frame loop.
-    static bool Pump(System.Func<bool> until)
+    static bool Pump(System.Func<bool> until, double seconds = 20)
     {
         var clock = System.Diagnostics.Stopwatch.StartNew();
-        while (clock.Elapsed.TotalSeconds < 20)
+        while (clock.Elapsed.TotalSeconds < seconds)
         {
             EngineLoop.Frame();
             if (until()) return true;
@@ -217,45 +225,60 @@ public class ResourcesTests
         }
         return false;
     }
-    // The startup version check posts the local version to the version service (the SDK may name
-    // its address) and, when the answer says no update (-1), hands over to the Lua function it was
-    // given; an answer asking for a resource update does not.
+    // The startup version check, as the scripts start it after the boot, posts the local version to
+    // the version service (the SDK may name its address): no update (-1) hands over to the Lua
+    // function it was given; a resource update shows its box (the shipped strings); an unreachable
+    // service shows the network box, whose button sends the request again.
     [Fact]
-    public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeeded()
+    public void CheckVersion_HandsOverToLuaOnlyWhenNoUpdateIsNeededAndRetriesWhenUnreachable()
     {
-        // The channel id the check posts comes from the shipped manifest's localization.
-        LevelDataFile.Install();
-        string shipped = Path.Combine(Application.streamingAssetsPath, "AssetBundles", BundleConfig.Instance.BundlePlatformStr);
-        Directory.CreateDirectory(shipped);
-        File.WriteAllText(Path.Combine(shipped, "version.txt"), "{\"OsType\":\"windows\",\"VersionNum\":\"1.0.3\",\"ChannelNum\":\"21\"}");
+        Boot();
         string dir = NewDir("version");
         File.WriteAllText(Path.Combine(dir, "latest"), "{\"status\":-1,\"message\":\"\"}");
         File.WriteAllText(Path.Combine(dir, "behind"), "{\"status\":0,\"message\":\"\",\"data\":{\"type\":\"res\"}}");
-        var kernel = new GameObject("kernel");
-        kernel.AddComponent<LuaClient>();
         using (var cdn = new Cdn.CdnServer(dir))
         {
             try
             {
                 cdn.Start();
-                if (SDKManager.GetSdkInstance() == null) SDKManager.InitEnv();
                 LuaClient.GetMainState().DoString("checked = 0 function OnVersionChecked() checked = checked + 1 end");
-                foreach (string answer in new[] { "latest", "behind" })
-                {
-                    ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + answer;
-                    NS_VersionUpdate.CheckVersionManager.Create("OnVersionChecked");
-                    Assert.Equal("1.0.3", VersionInfoData.CurrentVersionInfo.VersionNum);
-                    for (int i = 0; i < 10; i++) EngineLoop.Frame();
-                }
+                Tests.Sdk.SdkBackendHost.TakeLog();
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "latest";
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
+                Assert.Equal("1.0.0", VersionInfoData.CurrentVersionInfo.VersionNum);
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
                 Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
-                GameObject box = GameObject.Find("MessageBox");
-                Assert.True(box != null && box.activeSelf);
+                Assert.Null(GameObject.Find("MessageBox"));
+
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "behind";
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
+                Assert.Equal("发现新的资源版本，请更新游戏后再进入", ShownBox().transform.Find("Content").GetComponent<UILabel>().text);
+                ShownBox().gameObject.SetActive(false);
+                Tests.Sdk.SdkBackendHost.TakeLog();
+
+                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                ProjectConfigUtility.sdkVersionUpdataUrl = "http://127.0.0.1:" + port + "/version";
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                var log = Tests.Sdk.SdkBackendHost.TakeLog();
+                Assert.Single(log, l => l.StartsWith("CheckVersionManager httpUrl="));
+                Assert.Equal("网络连接失败，请检查网络后重试[C5607]", ShownBox().transform.Find("Content").GetComponent<UILabel>().text);
+                ShownBox().OnButtonClick(0);
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                log = Tests.Sdk.SdkBackendHost.TakeLog();
+                Assert.Single(log, l => l.StartsWith("CheckVersionManager httpUrl="));
+                Assert.Equal("网络连接失败，请检查网络后重试[C5607]", ShownBox().transform.Find("Content").GetComponent<UILabel>().text);
+                Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return checked"));
             }
             finally
             {
                 ProjectConfigUtility.sdkVersionUpdataUrl = null;
                 VersionInfoData.CurrentVersionInfo = null;
-                Object.DestroyImmediate(kernel);
                 foreach (string name in new[] { "CheckVersionManager", "MessageBox" })
                     for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
             }
@@ -286,5 +309,240 @@ public class ResourcesTests
             foreach (string name in new[] { "Tree", "Rock" })
                 for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
         }
+    }
+
+    // The in-game download as the scripts drive it: the manager (a script adds it) reads the package
+    // list from the download server and waits; once the script says StartWork it downloads both
+    // packages, unpacks each into its folder and records it: download and unzip records, the
+    // package's bundles in the update record, the counts handed to the script's SynchroData.
+    [Fact]
+    public void PlayingDownload_FetchesUnzipsAndRecordsBothPackages()
+    {
+        Boot();
+        string dir = NewDir("pd");
+        var packages = new LitJson.JsonData();
+        var md5Files = new LitJson.JsonData();
+        packages.SetJsonType(LitJson.JsonType.Array);
+        md5Files.SetJsonType(LitJson.JsonType.Array);
+        foreach (int n in new[] { 1, 2 })
+        {
+            byte[] bundle = Encoding.UTF8.GetBytes("bundle " + n + " bytes");
+            string zipPath = Path.Combine(dir, "pkg_" + n + ".zip");
+            using (var zip = new ZipOutputStream(File.Create(zipPath)))
+            {
+                zip.PutNextEntry(new ZipEntry("bundle_" + n));
+                zip.Write(bundle, 0, bundle.Length);
+            }
+            File.WriteAllText(Path.Combine(dir, "md5_" + n + ".txt"), "bundle_" + n + "|" + Md5(bundle) + "\n");
+            byte[] zipBytes = File.ReadAllBytes(zipPath);
+            packages.Add(Entry("pkg_" + n + ".zip", zipBytes, bundle.Length));
+            md5Files.Add(Entry("md5_" + n + ".txt", File.ReadAllBytes(Path.Combine(dir, "md5_" + n + ".txt")), 0));
+        }
+        GameObject go = null;
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                var list = new LitJson.JsonData();
+                list["subPackageList"] = packages;
+                list["md5FileList"] = md5Files;
+                list["hasPatch"] = 0;
+                var answer = new LitJson.JsonData();
+                answer["status"] = 0;
+                answer["message"] = "";
+                answer["data"] = new LitJson.JsonData();
+                answer["data"]["domain"] = cdn.Url;
+                answer["data"]["resource_list"] = list;
+                File.WriteAllText(Path.Combine(dir, "subpackages"), answer.ToJson());
+                ProjectConfigUtility.sdkPlayingDownloadUrl = cdn.Url + "subpackages";
+                LuaClient.GetMainState().DoString("synced = '' playingDownloadLuaMgr = { SynchroData = function(index, size, downloaded, unzipped) synced = downloaded .. '/' .. unzipped end }");
+
+                go = new GameObject("PlayingDownloadMgr");
+                var pd = go.AddComponent<PlayingDownloadMgr>();
+                Pump(() => false, 0.5);
+                Assert.True(pd.IsWorking);
+                Assert.Equal(0, pd.GetAlreadyDownloadCount());
+
+                LuaClient.GetMainState().DoString("PlayingDownloadMgr.Instance:LuaGetReady() PlayingDownloadMgr.Instance:StartWork()");
+                Assert.True(Pump(() => pd.IsUnzipFinish));
+                Assert.Equal(2, pd.GetAlreadyUnZipCount());
+                Assert.Equal("2/2", LuaClient.GetMainState().DoString<string>("return synced"));
+                string root = BundleConfig.Instance.BundlesPathForPersist;
+                Assert.Equal("bundle 2 bytes", File.ReadAllText(Path.Combine(root, "pkg_2", "bundle_2")));
+                string[] unzipped = File.ReadAllLines(Path.Combine(root, "UnZipFileRecord.txt"));
+                Assert.Equal(new[] { "pkg_1.zip", "pkg_2.zip" }, System.Array.ConvertAll(unzipped, l => l.Split('|')[0]));
+                Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_1"));
+                Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_2"));
+            }
+            finally
+            {
+                ProjectConfigUtility.sdkPlayingDownloadUrl = null;
+                if (go != null) Object.DestroyImmediate(go);
+            }
+        }
+    }
+
+    /// <summary>The boot's steps up to the updater, as GameAppInstaller takes them (the shipped
+    /// StreamingAssets where the engine looks, the SDK set up and initialised against its back end,
+    /// the kernel, the updater UI), without the installer's process-wide logger and console.</summary>
+    static void Boot()
+    {
+        Tests.Sdk.SdkBackendHost.EnsureStarted();
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
+        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
+        {
+            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
+            Directory.CreateDirectory(Path.GetDirectoryName(to));
+            File.Copy(file, to, true);
+        }
+        Tests.Sdk.PcBuild.InstallDevelopment();
+        VersionInfoData.CurrentVersionInfo = null;
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        bool sdkReady = false;
+        SDKManager.GetSdkInstance().Init((ok, error) => sdkReady = ok);
+        Assert.True(EngineLoop.RunUntil(() => sdkReady, 100));
+        Framework.GameKernel.CreateForVisionUpdate();
+        NS_GAMELOGIC.UpdateSys.Instance.ShowUpdateUI();
+        EngineLoop.Frame();
+    }
+
+    static MessageBox ShownBox()
+    {
+        foreach (MessageBox b in Object.FindObjectsOfType<MessageBox>()) if (b.gameObject.activeSelf) return b;
+        return null;
+    }
+
+    static LitJson.JsonData Entry(string name, byte[] data, long originalSize)
+    {
+        var entry = new LitJson.JsonData();
+        entry["name"] = name;
+        entry["md5"] = Md5(data);
+        entry["size"] = data.Length.ToString();
+        entry["originalSize"] = originalSize.ToString();
+        return entry;
+    }
+
+    // A broken archive is reported to the unzip listeners (MSG_ON_UNZIP_FAILURE), as is a missing one.
+    [Fact]
+    public void UnZipComponent_ReportsABrokenOrMissingArchive()
+    {
+        string dir = NewDir("broken");
+        File.WriteAllBytes(Path.Combine(dir, "pkg.zip"), Encoding.UTF8.GetBytes("not a zip archive at all"));
+        var failed = new System.Collections.Generic.List<UnZipEventArgs>();
+        Callback<UnZipEventArgs> onFail = e => failed.Add(e);
+        Messenger.AddListener("MSG_ON_UNZIP_FAILURE", onFail);
+        var go = new GameObject("UnZip");
+        try
+        {
+            var unzip = go.AddComponent<UnZipComponent>();
+            unzip.CreateUnZipAgent(1);
+            int broken = unzip.AddUnZipTask(Path.Combine(dir, "pkg.zip"), Path.Combine(dir, "out"), 1, true);
+            int missing = unzip.AddUnZipTask(Path.Combine(dir, "none.zip"), Path.Combine(dir, "out2"), 1, true);
+            Assert.True(EngineLoop.RunUntil(() => failed.Count == 2, 10));
+            Assert.Equal(new[] { broken, missing }, failed.ConvertAll(e => e.SerialId));
+            Assert.False(File.Exists(Path.Combine(dir, "out", "pkg.zip")));
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_ON_UNZIP_FAILURE", onFail);
+            Object.Destroy(go);
+        }
+    }
+
+    // An image a script asks for (SetAsyncImage, on widgets of its UI) is fetched from the file server on the tool's
+    // worker thread and decoded into the widget at its real size; bytes that are no image are
+    // refused and leave the widget empty.
+    [Fact]
+    public void ImageUpDownTool_DownloadsAnImageAndDecodesItAtItsRealSize()
+    {
+        Boot();
+        string dir = NewDir("images");
+        var picture = new Texture2D(37, 23);
+        picture.SetPixel(5, 7, Color.red);
+        File.WriteAllBytes(Path.Combine(dir, "photo.png"), picture.EncodeToPNG());
+        File.WriteAllBytes(Path.Combine(dir, "junk.png"), Encoding.UTF8.GetBytes("no image here"));
+        var widgets = new GameObject("Widgets");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                UITexture photo = widgets.AddComponent<UITexture>(), junk = new GameObject("Junk").AddComponent<UITexture>();
+                photo.SetDimensions(64, 64);
+                junk.SetDimensions(64, 64);
+                LuaState L = LuaClient.GetMainState();
+                L["photo"] = photo;
+                L["junk"] = junk;
+                L["base"] = cdn.Url;
+                L.DoString("ImageUpDownTool.Instance:SetAsyncImage('SOURCE', base .. 'photo.png', photo, false, false, true, 1, 0, nil) "
+                    + "ImageUpDownTool.Instance:SetAsyncImage('SOURCE', base .. 'junk.png', junk, false, false, true, 1, 0, nil)");
+                Assert.True(Pump(() => photo.mainTexture != null));
+                var tex = (Texture2D)photo.mainTexture;
+                Assert.Equal(37, tex.width);
+                Assert.Equal(23, tex.height);
+                Assert.Equal(Color.red, tex.GetPixel(5, 7));
+                Pump(() => false, 0.5);
+                Assert.Null(junk.mainTexture);
+                Object.DestroyImmediate(junk.gameObject);
+            }
+            finally
+            {
+                ImageUpDownTool.Clear();
+                Object.DestroyImmediate(widgets);
+                EngineLoop.Frame();
+            }
+        }
+    }
+
+    // A main-thread action queued through Loom runs once: one that throws is reported and not run
+    // again, and the actions queued after it still run.
+    [Fact]
+    public void Loom_RunsEachQueuedActionOnceEvenWhenOneThrows()
+    {
+        int failing = 0, later = 0;
+        Loom.RunAsync(() => { });
+        Loom.QueueOnMainThread(() => { failing++; throw new System.InvalidOperationException("bad action"); });
+        Loom.QueueOnMainThread(() => later++);
+        for (int i = 0; i < 5; i++) EngineLoop.Frame();
+        Assert.Equal(1, failing);
+        Assert.Equal(1, later);
+    }
+
+    // The SDK may name other addresses for the version check; they are used while it does, and the
+    // project's own settings come back once it no longer does.
+    [Fact]
+    public void ProjectConfig_SdkAddressesDoNotReplaceTheProjectSettings()
+    {
+        string own = ProjectConfigUtility.GetProjectConfigWithoutSDK().VersionCheckUrl;
+        try
+        {
+            ProjectConfigUtility.sdkVersionUpdataUrl = "http://127.0.0.1:1/sdk-version";
+            Assert.Equal("http://127.0.0.1:1/sdk-version", ProjectConfigUtility.GetProjectConfig().VersionCheckUrl);
+        }
+        finally
+        {
+            ProjectConfigUtility.sdkVersionUpdataUrl = null;
+        }
+        Assert.Equal(own, ProjectConfigUtility.GetProjectConfig().VersionCheckUrl);
+        Assert.NotEqual("http://127.0.0.1:1/sdk-version", own);
+    }
+
+    // The level preload as the level scripts call it after the boot: the shipped level 1001 is read
+    // for its assets, and the monster preload reports each of its monsters to the script's callback.
+    [Fact]
+    public void Preload_ReadsTheShippedLevelAndReportsEachMonsterToTheScript()
+    {
+        Boot();
+        LuaState L = LuaClient.GetMainState();
+        L.DoString("PreloadManager.Instance:PreloadSyncAssets(1001) reported = {} "
+            + "count = PreloadManager.Instance:PreLoadSyncAllAsset(1001, function(name) table.insert(reported, name) end)");
+        Assert.Equal(1, L.DoString<int>("return count"));
+        Assert.Equal("200001", L.DoString<string>("return table.concat(reported, ',')"));
+        PreloadManager.Instance.UnloadPreloadedAssets(1001);
     }
 }

@@ -22,21 +22,10 @@ public class UiTests
         return go;
     }
 
-    /// <summary>The UI root as the boot makes it (GameAppInstaller.CreateUIRoot), from its prefab as
-    /// the art holds it: a UIRoot whose child "Camera" is the UI camera carrying the UI system.</summary>
+    /// <summary>The UI root as the boot makes it (GameAppInstaller.CreateUIRoot), from its shipped
+    /// prefab: a UIRoot whose child is the UI camera carrying the UI system.</summary>
     static GameObject BootUIRoot()
     {
-        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/uiroot_wl");
-        if (prefab.GetComponent<UIRoot>() == null)
-        {
-            prefab.AddComponent<UIRoot>();
-            GameObject cam = Child(prefab, "Camera");
-            Camera c = cam.AddComponent<Camera>();
-            c.orthographic = true;
-            c.orthographicSize = 1f;
-            cam.AddComponent<UICamera>();
-            cam.AddComponent<UISys>();
-        }
         GameObject old = GameObject.Find("uiroot_wl");
         if (old != null) Object.DestroyImmediate(old);
         GameAppInstaller.CreateUIRoot();
@@ -57,8 +46,6 @@ public class UiTests
 
         // A window (the tip, from its prefab) opens under the UI system once, hides and shows by
         // name, outlives scene loads with the root, and closes itself through the UI system.
-        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/Tip");
-        if (prefab.GetComponent<Tip>() == null) { Add<TweenAlpha>(prefab); Add<Tip>(prefab); }
         Tip tip = Assert.IsType<Tip>(ui.CreateUIByName("Tip"));
         Assert.Same(ui.transform, tip.transform.parent);
         Assert.Same(tip, ui.CreateUIByName("Tip"));
@@ -90,12 +77,12 @@ public class UiTests
         actor.gameObject = new GameObject("Monster");
         actor.transForm.position = new Vector3(0f, 0f, 10f);
 
-        // The HUD: an HP bar under the UI system, kept 2 units over the actor.
-        GameObject hud = Child(UISys.Instance.gameObject, "Hud");
-        GameObject barGo = Child(hud, "HpBar");
-        UIProgressBar bar = Add<UIProgressBar>(barGo);
-        HudEffectShow hp = Add<HudEffectShow>(barGo);
-        HudUpdater updater = Add<HudUpdater>(hud);
+        // The HUD board (its shipped prefab, with an HP bar) under the UI system's HUD parent,
+        // kept 2 units over the actor.
+        GameObject hud = (GameObject)Object.Instantiate(Resources.Load("RootUIPrefab/Hud"), UISys.Instance.hudRoot);
+        UIProgressBar bar = hud.GetComponentInChildren<UIProgressBar>();
+        HudEffectShow hp = bar.GetComponent<HudEffectShow>();
+        HudUpdater updater = hud.GetComponent<HudUpdater>();
         updater.SetTarget(actor.transForm, 2f);
         EngineLoop.Frame();
         Assert.Equal(0f, hud.transform.position.x, 4);

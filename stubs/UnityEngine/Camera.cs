@@ -16,6 +16,7 @@ namespace UnityEngine
         public Camera() { s_All.Add(this); }
 
         internal override void DestroyNow() { s_All.Remove(this); base.DestroyNow(); }
+        internal override object CloneForInstantiate() { var c = (Camera)base.CloneForInstantiate(); s_All.Add(c); return c; }
 
         static bool Live(Camera c) { return c != null && !c.m_Destroyed && c.isActiveAndEnabled; }
 

@@ -88,13 +88,33 @@ namespace UnityEngine.StandIn
         {
             string key = baseType.FullName + ":" + name;
             if (s_Types.TryGetValue(key, out Type found)) return found;
-            var types = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+            var types = Assemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
                 .Where(t => baseType.IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition).ToList();
             var matches = types.Where(t => t.FullName == name).ToList();
             if (matches.Count == 0) matches = types.Where(t => t.Name == name).ToList();
             if (matches.Count == 0) throw new InvalidDataException("asset description: no type " + name + " (a " + baseType.Name + ")");
             if (matches.Count > 1) throw new InvalidDataException("asset description: type " + name + " is ambiguous (" + string.Join(", ", matches.Select(t => t.FullName)) + "); give its full name");
             return s_Types[key] = matches[0];
+        }
+
+        // The loaded assemblies and those they reference (the runtime loads an assembly only when
+        // its code first runs; a type named here may not have run yet).
+        static IEnumerable<Assembly> Assemblies()
+        {
+            var seen = new Dictionary<string, Assembly>();
+            var todo = new Stack<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            while (todo.Count > 0)
+            {
+                Assembly a = todo.Pop();
+                if (a.IsDynamic || seen.ContainsKey(a.FullName)) continue;
+                seen[a.FullName] = a;
+                foreach (AssemblyName r in a.GetReferencedAssemblies())
+                {
+                    if (seen.ContainsKey(r.FullName) || r.Name.StartsWith("System") || r.Name.StartsWith("Microsoft")) continue;
+                    try { todo.Push(Assembly.Load(r)); } catch (IOException) { }
+                }
+            }
+            return seen.Values;
         }
 
         /// <summary>Sets each field named in the JSON object on the target; references are looked

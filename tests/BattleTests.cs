@@ -17,8 +17,7 @@ public class BattleTests
         Tests.Config.ConfigData.Install();
         GDataCPPRelated.Init();
         // The dummies' skill 110001 is one circle hit (order 1, radius 5) at its start.
-        Tests.Battle.SkillFile.Write("skill_110001", Tests.Battle.SkillFile.CircleHit(1, 5f, 5));
-        SkillCfgDataMgr.Instance.UnInitialize();
+        Tests.Battle.SkillFile.Install();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<GameKernel>();
         IActor a = null, b = null;

@@ -1,32 +1,66 @@
 using System.IO;
+using System.Xml;
 using NS_SkillSys;
 
 namespace Tests.Battle
 {
     /// <summary>
-    /// Writes a skill's action file (LocalConfig/Spell/ActionData/BIN/name) under the engine
-    /// stand-in's Resources folder with the game's own writer, SkillConfData.SaveBIN.
+    /// How the shipped skill action files (002_dataconfig/data/Resources/LocalConfig/Spell/ActionData/BIN)
+    /// were written: with the game's own writer, SkillConfData.SaveBIN. Write(root) writes them anew
+    /// under a resource root; the tests read the shipped ones.
     /// </summary>
     static class SkillFile
     {
-        public static void Write(string name, params SkillProperty[] properties)
+        /// <summary>Puts the shipped skill files (copied to the test output as data/Resources) where the
+        /// engine stand-in's Resources root points, and drops the skills read before.</summary>
+        public static void Install()
+        {
+            string rel = Path.Combine("LocalConfig", "Spell", "ActionData", "BIN");
+            string from = Path.Combine(System.AppContext.BaseDirectory, "data", "Resources", rel);
+            string to = Path.Combine(UnityEngine.Resources.Root, rel);
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+            {
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+            }
+            SkillCfgDataMgr.Instance.UnInitialize();
+        }
+
+        public static void Write(string root)
+        {
+            // 110001: one circle hit (order 1, radius 5, up to 5 targets) at its start.
+            Save(root, "skill_110001", Atom(new SkillScopeCircleProperty { SkillPropertyType = eSkillPro.eSkillPro_ScopeCircle },
+                "order", "1", "outRadius", "5", "targetCount", "5"));
+            // 110002: a missile (effect 5001) at 10 m/s for at most 20 m to the pre-target, whose landing
+            // hits (order 1) within 2 m.
+            Save(root, "skill_110002", Atom(new SkillMissileProperty { SkillPropertyType = eSkillPro.eSkillPro_Missile },
+                "order", "1", "outRadius", "2", "targetCount", "1", "bulletEffectId", "5001", "flyingSpeed", "10",
+                "flyingTime", "2", "maxDis", "20", "endOffset", "1,0,0,0"));
+        }
+
+        // The atom as the skill editor's XML holds it (its own Save), with the given attributes, read
+        // back by its own Load.
+        static SkillProperty Atom(SkillProperty property, params string[] attributes)
+        {
+            var doc = new XmlDocument();
+            XmlElement root = doc.CreateElement("Skill");
+            doc.AppendChild(root);
+            XmlElement atom = property.Save(doc, root);
+            for (int i = 0; i < attributes.Length; i += 2)
+            {
+                atom.SetAttribute(attributes[i], attributes[i + 1]);
+            }
+            property.Load(atom);
+            return property;
+        }
+
+        static void Save(string root, string name, params SkillProperty[] properties)
         {
             var data = new SkillConfData();
             data.m_lstSkillProperty.AddRange(properties);
-            string path = Path.Combine(UnityEngine.Resources.Root, "LocalConfig", "Spell", "ActionData", "BIN", name + ".bytes");
+            string path = Path.Combine(root, "LocalConfig", "Spell", "ActionData", "BIN", name + ".bytes");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             data.SaveBIN(path);
-        }
-
-        /// <summary>A circle hit of the given order at the start of the skill.</summary>
-        public static SkillProperty CircleHit(int order, float radius, int targetCount)
-        {
-            var hit = new SkillScopeCircleProperty();
-            hit.SkillPropertyType = eSkillPro.eSkillPro_ScopeCircle;
-            hit.PropertyOrder = order;
-            hit.m_fOutRadius = radius;
-            hit.m_nTargetCount = targetCount;
-            return hit;
         }
     }
 }

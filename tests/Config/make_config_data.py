@@ -107,7 +107,10 @@ table("dataconfig_heroproperty", "HeroProperty.cs", "HeroProperty", [
 table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
     {"ResID": 1001, "szResName": "hero", "szResFile": "Actor/Hero/hero_1001", "Scale": 100},
     {"ResID": 3001, "szResName": "dummy", "szResFile": "Actor/Monster/monster_3001", "Scale": 150},
+    {"ResID": 4001, "szResName": "npc", "szResFile": "Actor/Npc/npc_4001", "Scale": 100},
 ])
+# Level 1001's NPC (its art through the resource table).
+table("dataconfig_npcinfo", "NpcInfo.cs", "NpcInfo", [{"ID": 300001, "Name": "guide", "ResID": 4001}])
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
     {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": []},
 ])
@@ -139,11 +142,22 @@ table("dataconfig_generalconfig", "Data.GeneralConfig.cs", "GeneralConfig", [
     {"id": 4, "desc": "broken screen", "para1": "10", "para2": "60", "para3": "5"},
     {"id": 5, "desc": "splash blood", "para1": "1"},
 ])
+# Speeds in ten-thousandths of a metre a second (ActorData.runSpeed/walkSpeed).
 table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
-    {"id": 200001, "name": "木人桩", "type": 1, "IsCanBattle": True, "resID": 3001, "speed": 300,
-     "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
+    {"id": 200001, "name": "木人桩", "type": 1, "IsCanBattle": True, "resID": 3001, "speed": 35000,
+     "walkSpeed": 15000, "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
      "skilllist": [110001, 110002], "fightAttrID": 200001},
 ])
+# The monster's fight attributes (a fixed row, level 1): 1000 HP, 300 outer attack, hit 100, no dodge.
+FIGHT = ["OutDefence", "InterAttack", "InterDefence", "FireAttack", "FireDefence", "WaterAttack", "WaterDefence",
+         "EarthAttack", "EarthDefence", "WoodAttack", "WoodDefence", "CritRate", "AntiCritRate", "AntiBlock"]
+table("dataconfig_monsterfightattr", "MonsterFightAttr.cs", "MonsterFightAttr", [
+    dict({"ID": 200001, "AttrType": 0, "level": 1, "exp": "0", "Hp": "1000", "OutAttack": "300", "HitRate": "100",
+          "Dodge": "0"}, **{k: "0" for k in FIGHT}),
+])
+# Role base attributes of level 1 (weapon type 1, ActorData's default): no conversions, so the
+# components take each attribute as the role/fight rows give it.
+table("dataconfig_rolebaseattr", "data_define.cs", "RoleBaseAttr", [{"level": 1, "Weapon": 1}])
 # The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
 table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
     {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",
@@ -165,11 +179,24 @@ table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
 ])
 # A skill (110001, the dummy's first) whose first hit (order 1) puts skill perf 9201 on enemies: the 211
 # damage calculation at 100% of the outer attack (attribute 280, the skill's correction rate).
-# Its actions (a circle hit) are in LocalConfig/Spell/ActionData/BIN/skill_110001, which the battle tests write.
+# Its actions (a circle hit) are in Resources/LocalConfig/Spell/ActionData/BIN/skill_110001 (tests/Battle/SkillFile.cs).
 table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
     {"nID": 9201, "sType": 211,
      "paramList": [element("SkillPerfConfig.cs", "InternalType_paramList", {"nKey": 280, "nParam": 10000})]},
 ])
+# Skill 110002 (the dummy's second) shoots a missile (effect 5001) whose landing hits like 110001.
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     {"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
+    {"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
+])
+table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
+    {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},
+])
+# Quality 0 (the default when no device row names one): all effects at normal quality, full models
+# (LOD level 3: no LOD suffix).
+table("dataconfig_qualitysetting", "QualitySetting.cs", "QualitySetting", [
+    {"quality": 0, "DeviceGradeLevel": [1], "audio_num": 10, "effect_num": 30, "selfBehitEffect_num": 3,
+     "behitEffect_num": 3, "selfEffect": 3, "theOthersEffect": 3, "selfEffectInMultiplayer": 3,
+     "theOthersEffectInMultiplayer": 3, "showModelNum": 20, "showModelMax": 30,
+     "ModelLod": 3, "otherModelLod": 3, "mainHallLod": 3, "otherHallLod": 3},
 ])

@@ -44,10 +44,29 @@ namespace Best
 
         /// <summary>
         /// The bytes of a config file (path under the resource root, without its extension ext);
-        /// null when it is missing.
+        /// null when it is missing. A file an update brought is read from the persistent folders in
+        /// the order the scene quadtree reads its files (QTree.ReadSceneTree), any other from Resources.
         /// </summary>
         public static byte[] LoadConfigFile(string path, string ext)
         {
+            string fileName = string.Format("{0}.{1}", path, ext);
+            if (FileFixType.Normal == AssetBundleExistsInfo.CheckFileType(fileName))
+            {
+                string file = null;
+                if (IsUrgentVerHighest(false))
+                {
+                    file = Instance.BundlesUrgentPathForPersist + fileName;
+                }
+                if (string.IsNullOrEmpty(file) || !File.Exists(file))
+                {
+                    file = Instance.BundlesPathForPersist + fileName;
+                    if (!File.Exists(file) && !IsUrgentVerHighest(false))
+                    {
+                        file = Instance.BundlesUrgentPathForPersist + fileName;
+                    }
+                }
+                return File.ReadAllBytes(file);
+            }
             TextAsset asset = Resources.Load(path, typeof(TextAsset)) as TextAsset;
             if (asset == null)
             {

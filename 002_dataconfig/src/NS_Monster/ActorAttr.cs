@@ -1,14 +1,14 @@
 namespace NS_Monster
 {
     // Keys a monster writes into its attribute store (MonsterData.SetIntValue/SetUlongValue). HP,
-    // max HP and the config id are the creature fields that ActorData caches and reads back.
+    // max HP, the config id and the speeds are the creature fields that ActorData caches and reads back.
     public static class ActorAttr
     {
         public const uint unitID = (uint)NS_Actor.CREATURE_FIELD.CREATURE_FIELD_CONFIGID;
         public const uint hp = (uint)NS_Actor.CREATURE_FIELD.CREATURE_FIELD_HEALTH;
         public const uint maxHP = (uint)NS_Actor.CREATURE_FIELD.CREATURE_FIELD_MAX_HEALTH;
-        public const uint isAct = 2000;
-        public const uint walkSpeed = 2001;
+        public const uint isAct = (uint)NS_Actor.CREATURE_FIELD.CREATURE_FIELD_RUN_SPEED_BASE; // the row's speed, read as ActorData.runSpeed
+        public const uint walkSpeed = (uint)NS_Actor.CREATURE_FIELD.CREATURE_FIELD_WALK_SPEED_BASE;
         public const uint belong = 2002;
         public const uint grade_out_atk = 2003;
         public const uint grade_out_def = 2004;

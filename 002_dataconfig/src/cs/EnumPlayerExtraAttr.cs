@@ -701,7 +701,6 @@ namespace cs
         // Codes the battle code reads that the list above lacks; each takes a free code after 889.
         ENUM_ATTACK_DEFPENETRATE = 890,
         ENUM_ATTACK_DEFPENETRATE_RATE,
-        ENUM_ATT_HIT,
         ENUM_BLOCK_DAMAGE_VAL,
         ENUM_BLOCK_RATE,
         ENUM_BLOCK_REDUCE_DAMAGE_VAL,
@@ -711,7 +710,6 @@ namespace cs
         ENUM_DEFCOEFFICIENT,
         ENUM_DEFEND_DEFPENETRATE,
         ENUM_DEFEND_DEFPENETRATE_RATE,
-        ENUM_DEF_DODGE_RATE,
         ENUM_EQUIP_SUIT_ATTACK_ADD_RATE,
         ENUM_HOLY_ATT,
         ENUM_HOLY_DEF,
@@ -727,6 +725,9 @@ namespace cs
         ENUM_OUT_ATT_SKILL_SHOW_CORRECTION,
         ENUM_POWER_REDUCE_CRIT_HPBEILV,
         ENUM_REDUCE_DAMAGE_DELILOVE,
+        // The hit roll's names of the hit and dodge rates the attribute components publish.
+        ENUM_ATT_HIT = ENUM_HIT_RATE,
+        ENUM_DEF_DODGE_RATE = ENUM_DODGE,
     }
 
 }

@@ -107,7 +107,8 @@ public class SceneMgr
         NextProcess();
     }
 
-    /// <summary>Starts the next step; after the last one the switch is over.</summary>
+    /// <summary>Starts the next step; after the last one the target scene is loaded (unless it is
+    /// already the active one, as on an additive switch) and the switch is over.</summary>
     public void NextProcess()
     {
         m_ProcessIndex++;
@@ -116,6 +117,10 @@ public class SceneMgr
         {
             m_ProcessIndex = -1;
             m_Processes.Clear();
+            if (SceneManager.GetActiveScene().name != CurrentScene)
+            {
+                Framework.GameKernel.ResourceMgr.LoadScene(CurrentScene);
+            }
             Messenger.Broadcast<string>("MSG_SCENE_LOAD_COMPLETE", CurrentScene);
             return;
         }

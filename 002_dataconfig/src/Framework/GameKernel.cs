@@ -9,7 +9,8 @@ namespace Framework
     /// The game's kernel: the MonoBehaviour that drives the logic world and hands out its systems.
     /// Its pieces lie in GameKernel.*.cs, one per part of the game: each piece holds the typed
     /// getters of its part's systems, which create a system on first ask and register it, so that
-    /// Get&lt;T&gt;() finds it by its interface too.
+    /// Get&lt;T&gt;() finds it by its interface too. The entry points create, from the start, the
+    /// systems their stage runs, which the kernel then updates each frame.
     /// </summary>
     public partial class GameKernel : LuaClient
     {
@@ -27,7 +28,6 @@ namespace Framework
 
         private static CreateMode s_CreateMode = CreateMode.None;
         private static bool s_ResourceReload;
-        private static bool s_RemoteDebugServer;
         private static readonly List<KeyValuePair<string, long>> s_MemorySnapshots = new List<KeyValuePair<string, long>>();
 
         /// <summary>Set by Lua once the player has entered the game.</summary>
@@ -38,26 +38,28 @@ namespace Framework
 
         /// <summary>
         /// Creates the kernel for the version update stage: the kernel object (kept across scene
-        /// loads) is up, the game's systems are created when first asked for.
+        /// loads) with its data center and audio; the game's systems start with Create.
         /// </summary>
         public static void CreateForVisionUpdate()
         {
             CreateKernel(CreateMode.VisionUpdate);
         }
 
-        /// <summary>Creates the kernel for the game (or switches an existing one to it).</summary>
+        /// <summary>Creates the kernel for the game (or switches an existing one to it) and starts the
+        /// game's systems: actors, levels, skills, AI, timers and pools.</summary>
         public static void Create()
         {
             CreateKernel(CreateMode.Game);
         }
 
-        /// <summary>Creates the kernel only to load and check the config data.</summary>
+        /// <summary>Creates the kernel only to load and check the config data: no audio, no game systems.</summary>
         public static void CreateForInitData()
         {
             CreateKernel(CreateMode.InitData);
         }
 
-        /// <summary>Creates the kernel for the skill designer.</summary>
+        /// <summary>Creates the kernel for the skill designer: the config data, audio, and the actors and
+        /// skill system the designer plays skills with (no levels, no AI).</summary>
         public static void CreateForSkillDesigner()
         {
             CreateKernel(CreateMode.SkillDesigner);
@@ -66,15 +68,39 @@ namespace Framework
         private static void CreateKernel(CreateMode mode)
         {
             s_CreateMode = mode;
-            if (Kernel != null)
+            if (Kernel == null)
+            {
+                GameObject go = new GameObject("GameKernel");
+                go.AddComponent<GameKernel>();
+                DontDestroyOnLoad(go);
+            }
+            if (s_ResourceReload && s_CreateMode == CreateMode.Game)
+            {
+                // An update was applied since the tables were read: read them again.
+                s_ResourceReload = false;
+                GDataCPPRelated.UnloadResBinData();
+            }
+            StartDataCenter();
+            if (s_CreateMode == CreateMode.InitData)
             {
                 return;
             }
-            GameObject go = new GameObject("GameKernel");
-            go.AddComponent<GameKernel>();
-            DontDestroyOnLoad(go);
-            StartDataCenter();
             StartAudio();
+            if (s_CreateMode == CreateMode.Game || s_CreateMode == CreateMode.SkillDesigner)
+            {
+                GetActorFactory();
+                GetSkillSys();
+                GetGlobalTimer();
+            }
+            if (s_CreateMode == CreateMode.Game)
+            {
+                GetLevelSys();
+                GetAISystem();
+                GetAIBeastSystem();
+                GetProfessionalRestraint();
+                GetSceneSliceData();
+                GetPoolManager();
+            }
         }
 
         /// <summary>Creates the data center, which loads the config data, as the kernel starts
@@ -98,6 +124,8 @@ namespace Framework
             }
             s_Systems.Clear();
             s_CreateMode = CreateMode.None;
+            // The console variables are saved as the game shuts down, so they are back after a restart.
+            CVarTable.Destroy();
             GameKernel kernel = Kernel;
             if (kernel != null)
             {
@@ -120,13 +148,17 @@ namespace Framework
         }
 
         /// <summary>
-        /// Drives the logic world once a frame: the queued asynchronous events, then every
-        /// registered system that updates.
+        /// Drives the logic world once a frame: the queued asynchronous events, the debug console's
+        /// keys, then every registered system that updates.
         /// </summary>
         protected virtual void Update()
         {
             Messenger.DispatchAsync();
             FPSCounter.Instance.CountFrame();
+            if (ConsoleMgr.Instance != null)
+            {
+                ConsoleMgr.Instance.Update();
+            }
             foreach (object system in DistinctSystems())
             {
                 IUpdateable updateable = system as IUpdateable;
@@ -157,16 +189,17 @@ namespace Framework
             Application.runInBackground = b;
         }
 
-        /// <summary>Marks that the resources are to be reloaded (after an update was applied).</summary>
+        /// <summary>Marks that the resources are to be reloaded (after an update was applied): the
+        /// game's kernel (Create) reads the config tables again.</summary>
         public static void SetResourceReload()
         {
             s_ResourceReload = true;
         }
 
-        /// <summary>Turns the remote debug server on or off for the named UI root.</summary>
+        /// <summary>Asks for the remote debug server for the named UI root; no such server is in the
+        /// tree, so the request is only logged.</summary>
         public static void LoadRemoteDebugServer(bool isDebug, string baseFileName)
         {
-            s_RemoteDebugServer = isDebug;
             if (isDebug)
             {
                 Debug.Log("RemoteDebugServer on " + baseFileName);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Framework;
 
 namespace NS_DataCenter
 {
@@ -28,7 +29,7 @@ namespace NS_DataCenter
 
         /// <summary>
         /// Builds the hero from the hero data (GetPlayerData, initialized from the login data): the
-        /// level's object manager makes the full hero with the data's config ID as its role, and the
+        /// kernel's actor factory makes the full hero with the data's config ID as its role, and the
         /// level's actor manager holds it under the data's ID, where LevelActorMgr.GetHero looks.
         /// A second call returns the same hero; null if the hero's model could not be made.
         /// </summary>
@@ -37,7 +38,9 @@ namespace NS_DataCenter
             if (m_hero == null)
             {
                 NS_Player.PlayerData playerData = GetPlayerData();
-                m_hero = NS_Level.LevelObjectMgr.Instance.CreateHero((int)playerData.GetConfigID(), playerData);
+                // Built by the game's actor factory, with every component its hero builder gives.
+                m_hero = GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO,
+                    playerData.GetID(), (int)playerData.GetConfigID(), playerData) as NS_Player.IPlayer;
                 if (m_hero != null)
                 {
                     LevelActorMgr.Instance.AddActor(m_hero, playerData.GetID());

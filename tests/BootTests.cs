@@ -2,6 +2,7 @@
 using System.Collections;
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 using Framework;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -166,11 +167,40 @@ public class BootTests
         Assert.Null(CmdTable.GetCommand("showdev"));
     }
 
+    // A click of the mouse on a UI object, through the UI camera of the boot's UI root.
+    static void Click(Transform target)
+    {
+        InputDevice.mousePosition = UICamera.mainCamera.WorldToScreenPoint(target.position);
+        InputDevice.SetMouseButton(0, true);
+        EngineLoop.Frame();
+        InputDevice.SetMouseButton(0, false);
+        EngineLoop.Frame();
+    }
+
+    static void Type(string text)
+    {
+        InputDevice.Type(text);
+        EngineLoop.Frame();
+    }
+
+    static void Press(KeyCode key)
+    {
+        InputDevice.SetKey(key, true);
+        EngineLoop.Frame();
+        InputDevice.SetKey(key, false);
+        EngineLoop.Frame();
+    }
+
     [Fact]
-    public void ACommandTypedIntoTheConsoleThatAnErrorOpenedSetsTheConsoleVariable()
+    public void AnErrorOpensTheShippedConsoleWhereTypedCommandsRunAndTheBackquoteKeyReopensIt()
     {
         CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
-        // As GameAppInstaller.Awake joins them: the logger hands its lines to the console.
+        // As GameAppInstaller.Awake joins them: the UI root, the logger handing its lines to the
+        // console; the kernel ticks the console's keys.
+        GameObject old = GameObject.Find("uiroot_wl");
+        if (old != null) Object.DestroyImmediate(old);
+        GameAppInstaller.CreateUIRoot();
+        GameKernel.CreateForVisionUpdate();
         var logger = new Logger();
         logger.Start();
         var consoleMgr = new ConsoleMgr();
@@ -178,19 +208,37 @@ public class BootTests
         try
         {
             Debug.LogError("opens the console");
-            GameObject ui = GameObject.Find("Console");
-            UIConsole console = ui.GetComponent<UIConsole>();
             EngineLoop.Frame();
+            UIConsole console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
 
-            console.input.value = "set bootTestVolume 5";
-            ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
+            // Click the input field, type, press Enter.
+            Click(console.input.transform);
+            Type("set bootTestVolume 5");
+            Press(KeyCode.Return);
             Assert.Equal(5, volume.Int);
             Assert.Same(volume, CVarTable.GetWatchVar("bootTestVolume"));
+
+            console.input.value = "";
+            Type("list");
+            Click(console.transform.Find("BtnEnter"));
+            ConsoleData rows = console.fastLabel.LabelData;
+            Assert.Contains("= End Of Command List", Enumerable.Range(rows.Head, rows.Count).Select(i => rows.GetParagraph(i).text));
+
+            Click(console.input.transform);
+            Type("\b\b\b\bclose");
+            Press(KeyCode.Return);
+            Assert.True(console == null);
+            // The backquote opens it again, its own rows showing the text.
+            Press(KeyCode.BackQuote);
+            console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
+            Assert.All(console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>(), l => Assert.NotEqual("", l.text.Trim()));
         }
         finally
         {
+            InputDevice.Reset();
             consoleMgr.Destroy();
             logger.Destroy();
+            GameKernel.Shutdown();
             EngineLoop.Frame();
         }
     }

@@ -1,6 +1,8 @@
 // Stand-in for NGUI's UICamera: the event system of the UI. It keeps the touch/mouse states,
-// the last raycast hit and the global event hooks (onClick, onDrag ...). Input devices do
-// nothing here, so events come from the code that calls Notify or the hooks.
+// the last raycast hit and the global event hooks (onClick, onDrag ...). Each frame the first UI
+// camera reads the mouse (Input, from the engine stand-in's InputDevice): a press picks the
+// collider under the pointer (OnPress, OnSelect), a release over the same object clicks it
+// (OnClick). The pick tests the boxes of the UI's colliders along the camera's ray.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -146,8 +148,9 @@ public class UICamera : MonoBehaviour
             if (cam == null || !cam.enabled || cam.cachedCamera == null) continue;
             Ray ray = cam.cachedCamera.ScreenPointToRay(inPos);
             float dist = cam.rangeDistance > 0f ? cam.rangeDistance : cam.cachedCamera.farClipPlane - cam.cachedCamera.nearClipPlane;
+            int mask = cam.cachedCamera.cullingMask & (int)cam.eventReceiverMask;
             RaycastHit hit;
-            if (Physics.Raycast(ray.origin, ray.direction, out hit, dist, cam.cachedCamera.cullingMask & (int)cam.eventReceiverMask))
+            if (Physics.Raycast(ray.origin, ray.direction, out hit, dist, mask))
             {
                 lastHit = hit;
                 lastWorldPosition = hit.point;
@@ -155,9 +158,88 @@ public class UICamera : MonoBehaviour
                 currentCamera = cam.cachedCamera;
                 return true;
             }
+            GameObject picked = PickBox(ray, mask);
+            if (picked != null)
+            {
+                hoveredObject = picked;
+                currentCamera = cam.cachedCamera;
+                return true;
+            }
         }
         hoveredObject = null;
         return false;
+    }
+
+    // The active box collider on the mask that the ray meets first (the last in the hierarchy on a
+    // tie, as the widget drawn on top).
+    static GameObject PickBox(Ray ray, int mask)
+    {
+        GameObject best = null;
+        float bestDist = float.MaxValue;
+        foreach (BoxCollider box in Object.FindObjectsOfType<BoxCollider>())
+        {
+            if (!box.enabled || (mask & (1 << box.gameObject.layer)) == 0) continue;
+            Bounds b = box.bounds;
+            float near = float.MinValue, far = float.MaxValue;
+            bool miss = false;
+            for (int i = 0; i < 3 && !miss; i++)
+            {
+                float o = ray.origin[i], d = ray.direction[i], lo = b.min[i], hi = b.max[i];
+                if (Mathf.Abs(d) < 1e-6f) { miss = o < lo || o > hi; continue; }
+                float t1 = (lo - o) / d, t2 = (hi - o) / d;
+                near = Mathf.Max(near, Mathf.Min(t1, t2));
+                far = Mathf.Min(far, Mathf.Max(t1, t2));
+            }
+            if (miss || near > far || far < 0f || near > bestDist) continue;
+            bestDist = near;
+            best = box.gameObject;
+        }
+        return best;
+    }
+
+    void Update()
+    {
+        if (eventHandler != this) return;
+        MouseOrTouch mouse = mMouse[0];
+        mouse.lastPos = mouse.pos;
+        mouse.pos = Input.mousePosition;
+        mouse.delta = mouse.pos - mouse.lastPos;
+        lastEventPosition = mouse.pos;
+        currentTouch = mouse;
+        currentTouchID = -1;
+        if (Input.GetMouseButtonDown(0))
+        {
+            Raycast(mouse);
+            mouse.pressed = mouse.current;
+            mouse.pressTime = RealTime.time;
+            mouse.totalDelta = Vector2.zero;
+            if (onPress != null) onPress(mouse.pressed, true);
+            Notify(mouse.pressed, "OnPress", true);
+            if (selectedObject != mouse.pressed)
+            {
+                if (onSelect != null) onSelect(selectedObject, false);
+                Notify(selectedObject, "OnSelect", false);
+                selectedObject = mouse.pressed;
+                if (onSelect != null) onSelect(selectedObject, true);
+                Notify(selectedObject, "OnSelect", true);
+            }
+        }
+        else if (Input.GetMouseButtonUp(0) && mouse.pressed != null)
+        {
+            GameObject pressed = mouse.pressed;
+            mouse.pressed = null;
+            if (onPress != null) onPress(pressed, false);
+            Notify(pressed, "OnPress", false);
+            Raycast(mouse);
+            if (mouse.current == pressed)
+            {
+                mouse.clickTime = RealTime.time;
+                if (onClick != null) onClick(pressed);
+                Notify(pressed, "OnClick", null);
+            }
+        }
+        inputHasFocus = UIInput.selection != null && UIInput.selection.gameObject == selectedObject;
+        currentTouch = null;
     }
 
     /// <summary>Sends an input event to the object and the global hook (as the event loop does).</summary>

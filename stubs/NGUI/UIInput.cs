@@ -1,5 +1,6 @@
 // Stand-in for NGUI's UIInput: a text field. It keeps the typed value, shows it on its label,
-// runs onChange when the value changes and onSubmit on Submit.
+// runs onChange when the value changes and onSubmit on Submit. Selected (a press on it), it takes
+// the text typed on the keyboard (Input.inputString; a backspace deletes the last character).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -49,6 +50,26 @@ public class UIInput : MonoBehaviour
     public bool isSelected { get { return selection == this; } set { if (value) selection = this; else if (selection == this) selection = null; } }
 
     public void RemoveFocus() { isSelected = false; }
+
+    void OnSelect(bool selected) { isSelected = selected; }
+
+    void Update()
+    {
+        if (!isSelected) return;
+        string typed = Input.inputString;
+        if (string.IsNullOrEmpty(typed)) return;
+        string v = mValue;
+        foreach (char c in typed)
+        {
+            if (c == '\b') { if (v.Length > 0) v = v.Substring(0, v.Length - 1); }
+            else if (c >= ' ')
+            {
+                char added = onValidate != null ? onValidate(v, v.Length, c) : c;
+                if (added != 0) v += added;
+            }
+        }
+        value = v;
+    }
 
     public void Submit()
     {

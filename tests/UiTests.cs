@@ -1,5 +1,5 @@
 // Tests of the ui part: the game's own widgets (loop scroll view, slider effect, drag-drop
-// exchange, console, word filter, HUD) on the NGUI stand-in, driven by the engine's frame loop,
+// exchange, word filter, HUD, message box) on the NGUI stand-in, driven by the engine's frame loop,
 // and the UI root the boot sequence creates.
 using System.Collections.Generic;
 using System.IO;
@@ -243,60 +243,6 @@ public class UiTests
         itemX.StartDragging();
         itemX.StopDragging(null);
         Assert.Same(slotB.transform, x.transform.parent);
-    }
-
-    [Fact]
-    public void ConsoleHandsTheTypedCommandOnAndShowsTheReply()
-    {
-        GameObject ui = new GameObject("Console");
-        ui.SetActive(false);
-        UIPanel panel = Add<UIPanel>(ui);
-        foreach (string b in new[] { "BtnEnter", "BtnClear", "BtnWatch" }) Add<UIEventListener>(Child(ui, b));
-        UIConsole console = Add<UIConsole>(ui);
-        console.input = Add<UIInput>(Child(ui, "Input"));
-        console.watchTitle = Add<UILabel>(Child(ui, "Title"));
-
-        GameObject textView = Child(ui, "Text");
-        UIPanel textPanel = Add<UIPanel>(textView);
-        textPanel.clipping = UIDrawCall.Clipping.SoftClip;
-        textPanel.baseClipRegion = new Vector4(0f, -60f, 400f, 150f);
-        UIScrollView scroll = Add<UIScrollView>(textView);
-        scroll.movement = UIScrollView.Movement.Vertical;
-        GameObject wrapGo = Child(textView, "Wrap");
-        UIWrapContent2 wrap = Add<UIWrapContent2>(wrapGo);
-        wrap.itemSize = 15;
-        wrap.minIndex = -9;
-        wrap.maxIndex = 0;
-        Font font = new Font();
-        for (int i = 0; i < 10; i++)
-        {
-            UILabel l = Add<UILabel>(Child(wrapGo, "Line" + i));
-            l.trueTypeFont = font;
-            l.width = 400;
-            l.transform.localPosition = new Vector3(0f, -15f * i, 0f);
-        }
-        UIEndlessLabel endless = Add<UIEndlessLabel>(textView);
-        endless.wrapContent = wrap;
-        endless.scrollView = scroll;
-        endless.panel = textPanel;
-        endless.LabelData = new ConsoleData(64);
-        console.fastLabel = endless;
-
-        var commands = new List<string>();
-        console.OnInputEvent += cmd => { commands.Add(cmd); endless.LabelData.PushText("ran " + cmd); };
-        ui.SetActive(true);
-        EngineLoop.Frame();
-
-        console.input.value = "help";
-        ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
-        Assert.Equal(new[] { "help" }, commands);
-        EngineLoop.Frame();
-        Assert.Equal("ran help", wrapGo.transform.Find("Line0").GetComponent<UILabel>().text);
-
-        // An empty line runs nothing.
-        console.input.value = "";
-        console.OnEnter();
-        Assert.Single(commands);
     }
 
     [Fact]

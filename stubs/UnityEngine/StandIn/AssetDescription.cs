@@ -29,6 +29,7 @@ namespace UnityEngine.StandIn
         public const string Extension = ".prefab.json";
         const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
         static readonly Dictionary<string, Type> s_Types = new Dictionary<string, Type>();
+        static List<Type> s_AllTypes;
 
         /// <summary>The description file of the asset at a Resources path (no extension), or null.</summary>
         public static string FileFor(string path)
@@ -88,8 +89,9 @@ namespace UnityEngine.StandIn
         {
             string key = baseType.FullName + ":" + name;
             if (s_Types.TryGetValue(key, out Type found)) return found;
-            var types = Assemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
-                .Where(t => baseType.IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition).ToList();
+            if (s_AllTypes == null || !s_AllTypes.Any(t => t.Name == name || t.FullName == name))
+                s_AllTypes = Assemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } }).ToList();
+            var types = s_AllTypes.Where(t => baseType.IsAssignableFrom(t) && !t.IsAbstract && !t.IsGenericTypeDefinition).ToList();
             var matches = types.Where(t => t.FullName == name).ToList();
             if (matches.Count == 0) matches = types.Where(t => t.Name == name).ToList();
             if (matches.Count == 0) throw new InvalidDataException("asset description: no type " + name + " (a " + baseType.Name + ")");

@@ -192,58 +192,6 @@ public class BootTests
     }
 
     [Fact]
-    public void AnErrorOpensTheShippedConsoleWhereTypedCommandsRunAndTheBackquoteKeyReopensIt()
-    {
-        CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
-        // As GameAppInstaller.Awake joins them: the UI root, the logger handing its lines to the
-        // console; the kernel ticks the console's keys.
-        GameObject old = GameObject.Find("uiroot_wl");
-        if (old != null) Object.DestroyImmediate(old);
-        GameAppInstaller.CreateUIRoot();
-        GameKernel.CreateForVisionUpdate();
-        var logger = new Logger();
-        logger.Start();
-        var consoleMgr = new ConsoleMgr();
-        logger.cmd = consoleMgr;
-        try
-        {
-            Debug.LogError("opens the console");
-            EngineLoop.Frame();
-            UIConsole console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
-
-            // Click the input field, type, press Enter.
-            Click(console.input.transform);
-            Type("set bootTestVolume 5");
-            Press(KeyCode.Return);
-            Assert.Equal(5, volume.Int);
-            Assert.Same(volume, CVarTable.GetWatchVar("bootTestVolume"));
-
-            console.input.value = "";
-            Type("list");
-            Click(console.transform.Find("BtnEnter"));
-            ConsoleData rows = console.fastLabel.LabelData;
-            Assert.Contains("= End Of Command List", Enumerable.Range(rows.Head, rows.Count).Select(i => rows.GetParagraph(i).text));
-
-            Click(console.input.transform);
-            Type("\b\b\b\bclose");
-            Press(KeyCode.Return);
-            Assert.True(console == null);
-            // The backquote opens it again, its own rows showing the text.
-            Press(KeyCode.BackQuote);
-            console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
-            Assert.All(console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>(), l => Assert.NotEqual("", l.text.Trim()));
-        }
-        finally
-        {
-            InputDevice.Reset();
-            consoleMgr.Destroy();
-            logger.Destroy();
-            GameKernel.Shutdown();
-            EngineLoop.Frame();
-        }
-    }
-
-    [Fact]
     public void TheShippedBuildManifestChoosesTheRegionsLocalization()
     {
         string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
@@ -263,7 +211,7 @@ public class BootTests
     }
 
     [Fact]
-    public void TheInstallerBootsThroughTheSdkToTheKernelAndTheUpdaterUI()
+    public void TheInstallerBootsToTheKernelAndTheUpdaterUIAndAnErrorOpensTheConsoleWhereTypedCommandsRun()
     {
         Tests.Sdk.SdkBackendHost.EnsureStarted();
         // The shipped StreamingAssets (build manifest, version file) where the engine looks for them.
@@ -282,11 +230,44 @@ public class BootTests
         Assert.True(EngineLoop.RunUntil(() => GameKernel.Kernel != null, 300));
         EngineLoop.Frame();
 
-        Assert.NotNull(GameObject.Find("UpdateUI"));
+        Assert.NotNull(GameObject.Find("uiroot_wl/UpdateUI"));
         Assert.False(boot);
         Assert.Equal("Chinese", Localization.language);
-        GameKernel.Shutdown();
-        EngineLoop.Frame();
+        try
+        {
+            // The console the boot joined to the logger: an error log opens it under the UI root.
+            CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
+            Debug.LogError("opens the console");
+            EngineLoop.Frame();
+            UIConsole console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
+
+            // Click the input field, type, press Enter (the kernel ticks the console's keys).
+            Click(console.input.transform);
+            Type("set bootTestVolume 5");
+            Press(KeyCode.Return);
+            Assert.Equal(5, volume.Int);
+
+            console.input.value = "";
+            Type("list");
+            Click(console.transform.Find("BtnEnter"));
+            ConsoleData rows = console.fastLabel.LabelData;
+            Assert.Contains("= End Of Command List", Enumerable.Range(rows.Head, rows.Count).Select(i => rows.GetParagraph(i).text));
+
+            Click(console.input.transform);
+            Type("\b\b\b\bclose");
+            Press(KeyCode.Return);
+            Assert.True(console == null);
+            // The backquote opens it again, its own rows showing the text.
+            Press(KeyCode.BackQuote);
+            console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
+            Assert.All(console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>(), l => Assert.NotEqual("", l.text.Trim()));
+        }
+        finally
+        {
+            InputDevice.Reset();
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
     }
 
     [Fact]

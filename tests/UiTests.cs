@@ -60,9 +60,8 @@ public class UiTests
         GameAppInstaller.CreateUIRoot();
         Assert.Same(root, GameAppInstaller.GetUIRoot());
 
-        tip.TweenFinish();
-        EngineLoop.Frame();
-        Assert.True(tip == null);
+        // Its fade ends in a close (the tween's finish calls back into the window).
+        Assert.True(EngineLoop.RunUntil(() => tip == null, 200));
         Assert.NotSame(tip, ui.CreateUIByName("Tip"));
     }
 

@@ -1,5 +1,5 @@
 // Not part of Unity: what Instantiate does with a copied object's fields. As Unity's serializer
-// does, the copy gets its own lists, arrays, dictionaries and serializable objects (so a clone
+// does, the copy gets its own lists, arrays, dictionaries, sets and serializable objects (so a clone
 // never shares its prefab's lists); references to engine objects stay and are then pointed at the
 // matching objects of the copy (GameObject.RemapReferences).
 using System;
@@ -60,6 +60,12 @@ namespace UnityEngine.StandIn
                 done[v] = dict;
                 foreach (DictionaryEntry e in (IDictionary)v) dict[e.Key] = Copy(e.Value, done, depth);
                 return dict;
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(HashSet<>))
+            {
+                c = Activator.CreateInstance(type, v);
+                done[v] = c;
+                return c;
             }
             if (!type.IsSerializable || type.Namespace?.StartsWith("System") == true) return v;
             c = s_Clone.Invoke(v, null);

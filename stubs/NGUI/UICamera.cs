@@ -158,10 +158,11 @@ public class UICamera : MonoBehaviour
                 currentCamera = cam.cachedCamera;
                 return true;
             }
-            GameObject picked = PickBox(ray, mask);
-            if (picked != null)
+            if (PickBox(ray, mask, out hit))
             {
-                hoveredObject = picked;
+                lastHit = hit;
+                lastWorldPosition = hit.point;
+                hoveredObject = hit.collider.gameObject;
                 currentCamera = cam.cachedCamera;
                 return true;
             }
@@ -172,9 +173,9 @@ public class UICamera : MonoBehaviour
 
     // The active box collider on the mask that the ray meets first (the last in the hierarchy on a
     // tie, as the widget drawn on top).
-    static GameObject PickBox(Ray ray, int mask)
+    static bool PickBox(Ray ray, int mask, out RaycastHit hit)
     {
-        GameObject best = null;
+        hit = default(RaycastHit);
         float bestDist = float.MaxValue;
         foreach (BoxCollider box in Object.FindObjectsOfType<BoxCollider>())
         {
@@ -192,9 +193,9 @@ public class UICamera : MonoBehaviour
             }
             if (miss || near > far || far < 0f || near > bestDist) continue;
             bestDist = near;
-            best = box.gameObject;
+            hit = new RaycastHit { collider = box, distance = near, point = ray.origin + ray.direction * near };
         }
-        return best;
+        return hit.collider != null;
     }
 
     void Update()
@@ -209,18 +210,19 @@ public class UICamera : MonoBehaviour
         currentTouchID = -1;
         if (Input.GetMouseButtonDown(0))
         {
-            Raycast(mouse);
+            // A press on nothing goes to the fall-through object, if any.
+            if (!Raycast(mouse)) mouse.current = fallThrough;
             mouse.pressed = mouse.current;
             mouse.pressTime = RealTime.time;
             mouse.totalDelta = Vector2.zero;
-            if (onPress != null) onPress(mouse.pressed, true);
+            if (onPress != null && mouse.pressed != null) onPress(mouse.pressed, true);
             Notify(mouse.pressed, "OnPress", true);
             if (selectedObject != mouse.pressed)
             {
-                if (onSelect != null) onSelect(selectedObject, false);
+                if (onSelect != null && selectedObject != null) onSelect(selectedObject, false);
                 Notify(selectedObject, "OnSelect", false);
                 selectedObject = mouse.pressed;
-                if (onSelect != null) onSelect(selectedObject, true);
+                if (onSelect != null && selectedObject != null) onSelect(selectedObject, true);
                 Notify(selectedObject, "OnSelect", true);
             }
         }
@@ -230,7 +232,7 @@ public class UICamera : MonoBehaviour
             mouse.pressed = null;
             if (onPress != null) onPress(pressed, false);
             Notify(pressed, "OnPress", false);
-            Raycast(mouse);
+            if (!Raycast(mouse)) mouse.current = fallThrough;
             if (mouse.current == pressed)
             {
                 mouse.clickTime = RealTime.time;
@@ -238,7 +240,7 @@ public class UICamera : MonoBehaviour
                 Notify(pressed, "OnClick", null);
             }
         }
-        inputHasFocus = UIInput.selection != null && UIInput.selection.gameObject == selectedObject;
+        inputHasFocus = UIInput.selection != null;
         currentTouch = null;
     }
 

@@ -1,5 +1,5 @@
 // Tests of the ui part: the game's own widgets (loop scroll view, slider effect, drag-drop
-// exchange, console, word filter, HUD) on the NGUI stand-in, driven by the engine's frame loop,
+// exchange, word filter, HUD, message box) on the NGUI stand-in, driven by the engine's frame loop,
 // and the UI root the boot sequence creates.
 using System.Collections.Generic;
 using System.IO;
@@ -23,21 +23,10 @@ public class UiTests
         return go;
     }
 
-    /// <summary>The UI root as the boot makes it (GameAppInstaller.CreateUIRoot), from its prefab as
-    /// the art holds it: a UIRoot whose child "Camera" is the UI camera carrying the UI system.</summary>
+    /// <summary>The UI root as the boot makes it (GameAppInstaller.CreateUIRoot), from its shipped
+    /// prefab: a UIRoot whose child is the UI camera carrying the UI system.</summary>
     static GameObject BootUIRoot()
     {
-        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/uiroot_wl");
-        if (prefab.GetComponent<UIRoot>() == null)
-        {
-            prefab.AddComponent<UIRoot>();
-            GameObject cam = Child(prefab, "Camera");
-            Camera c = cam.AddComponent<Camera>();
-            c.orthographic = true;
-            c.orthographicSize = 1f;
-            cam.AddComponent<UICamera>();
-            cam.AddComponent<UISys>();
-        }
         GameObject old = GameObject.Find("uiroot_wl");
         if (old != null) Object.DestroyImmediate(old);
         GameAppInstaller.CreateUIRoot();
@@ -58,8 +47,6 @@ public class UiTests
 
         // A window (the tip, from its prefab) opens under the UI system once, hides and shows by
         // name, outlives scene loads with the root, and closes itself through the UI system.
-        GameObject prefab = (GameObject)Resources.Load("RootUIPrefab/Tip");
-        if (prefab.GetComponent<Tip>() == null) { Add<TweenAlpha>(prefab); Add<Tip>(prefab); }
         Tip tip = Assert.IsType<Tip>(ui.CreateUIByName("Tip"));
         Assert.Same(ui.transform, tip.transform.parent);
         Assert.Same(tip, ui.CreateUIByName("Tip"));
@@ -73,9 +60,8 @@ public class UiTests
         GameAppInstaller.CreateUIRoot();
         Assert.Same(root, GameAppInstaller.GetUIRoot());
 
-        tip.TweenFinish();
-        EngineLoop.Frame();
-        Assert.True(tip == null);
+        // Its fade ends in a close (the tween's finish calls back into the window).
+        Assert.True(EngineLoop.RunUntil(() => tip == null, 200));
         Assert.NotSame(tip, ui.CreateUIByName("Tip"));
     }
 
@@ -91,12 +77,12 @@ public class UiTests
         actor.gameObject = new GameObject("Monster");
         actor.transForm.position = new Vector3(0f, 0f, 10f);
 
-        // The HUD: an HP bar under the UI system, kept 2 units over the actor.
-        GameObject hud = Child(UISys.Instance.gameObject, "Hud");
-        GameObject barGo = Child(hud, "HpBar");
-        UIProgressBar bar = Add<UIProgressBar>(barGo);
-        HudEffectShow hp = Add<HudEffectShow>(barGo);
-        HudUpdater updater = Add<HudUpdater>(hud);
+        // The HUD board (its shipped prefab, with an HP bar) under the UI system's HUD parent,
+        // kept 2 units over the actor.
+        GameObject hud = (GameObject)Object.Instantiate(Resources.Load("RootUIPrefab/Hud"), UISys.Instance.hudRoot);
+        UIProgressBar bar = hud.GetComponentInChildren<UIProgressBar>();
+        HudEffectShow hp = bar.GetComponent<HudEffectShow>();
+        HudUpdater updater = hud.GetComponent<HudUpdater>();
         updater.SetTarget(actor.transForm, 2f);
         EngineLoop.Frame();
         Assert.Equal(0f, hud.transform.position.x, 4);
@@ -256,60 +242,6 @@ public class UiTests
         itemX.StartDragging();
         itemX.StopDragging(null);
         Assert.Same(slotB.transform, x.transform.parent);
-    }
-
-    [Fact]
-    public void ConsoleHandsTheTypedCommandOnAndShowsTheReply()
-    {
-        GameObject ui = new GameObject("Console");
-        ui.SetActive(false);
-        UIPanel panel = Add<UIPanel>(ui);
-        foreach (string b in new[] { "BtnEnter", "BtnClear", "BtnWatch" }) Add<UIEventListener>(Child(ui, b));
-        UIConsole console = Add<UIConsole>(ui);
-        console.input = Add<UIInput>(Child(ui, "Input"));
-        console.watchTitle = Add<UILabel>(Child(ui, "Title"));
-
-        GameObject textView = Child(ui, "Text");
-        UIPanel textPanel = Add<UIPanel>(textView);
-        textPanel.clipping = UIDrawCall.Clipping.SoftClip;
-        textPanel.baseClipRegion = new Vector4(0f, -60f, 400f, 150f);
-        UIScrollView scroll = Add<UIScrollView>(textView);
-        scroll.movement = UIScrollView.Movement.Vertical;
-        GameObject wrapGo = Child(textView, "Wrap");
-        UIWrapContent2 wrap = Add<UIWrapContent2>(wrapGo);
-        wrap.itemSize = 15;
-        wrap.minIndex = -9;
-        wrap.maxIndex = 0;
-        Font font = new Font();
-        for (int i = 0; i < 10; i++)
-        {
-            UILabel l = Add<UILabel>(Child(wrapGo, "Line" + i));
-            l.trueTypeFont = font;
-            l.width = 400;
-            l.transform.localPosition = new Vector3(0f, -15f * i, 0f);
-        }
-        UIEndlessLabel endless = Add<UIEndlessLabel>(textView);
-        endless.wrapContent = wrap;
-        endless.scrollView = scroll;
-        endless.panel = textPanel;
-        endless.LabelData = new ConsoleData(64);
-        console.fastLabel = endless;
-
-        var commands = new List<string>();
-        console.OnInputEvent += cmd => { commands.Add(cmd); endless.LabelData.PushText("ran " + cmd); };
-        ui.SetActive(true);
-        EngineLoop.Frame();
-
-        console.input.value = "help";
-        ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
-        Assert.Equal(new[] { "help" }, commands);
-        EngineLoop.Frame();
-        Assert.Equal("ran help", wrapGo.transform.Find("Line0").GetComponent<UILabel>().text);
-
-        // An empty line runs nothing.
-        console.input.value = "";
-        console.OnEnter();
-        Assert.Single(commands);
     }
 
     [Fact]

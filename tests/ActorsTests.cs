@@ -65,6 +65,33 @@ public class ActorsTests
     }
 
     [Fact]
+    public void DataCenterBuildsTheHeroFromItsShippedModelWithAShadowThatFollowsHim()
+    {
+        StartKernel();
+        var sun = new GameObject("sun light") { tag = "SunLight" }; // the scene's light
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            Assert.True(hero.mocTrigger.mIsHero);
+            ShadowProjector shadow = ShadowProjector.s_instance;
+            Assert.Same(hero.gameObject.transform, shadow.follow);
+
+            hero.GetCharacterCtrl.Move(new Vector3(2f, 0f, 3f));
+            EngineLoop.Frame();
+            Assert.True(shadow);
+            Assert.Equal(hero.GetPosition(), shadow.transform.position);
+        }
+        finally
+        {
+            if (ShadowProjector.s_instance) Object.DestroyImmediate(ShadowProjector.s_instance.gameObject);
+            Object.DestroyImmediate(sun);
+            GameKernel.Shutdown(); // the data center goes with its hero
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void ServerPositionFarAwayIsReachedByTheForcedMoveTheKernelFramesDrive()
     {
         GameObject kernelGo = StartKernel();

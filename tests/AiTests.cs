@@ -99,24 +99,17 @@ public class AiTests
         Assert.False(BehaviorManager.instance.IsBehaviorEnabled(b));
     }
 
-    const int MonsterId = 200001; // shipped monsterproperty row, AI = "AI_Monster_Normal"
+    const int MonsterId = 200001; // shipped monsterproperty row, AI = "AI_Monster_Normal", skills 110001/110002
 
     /// <summary>
-    /// The level scene as a monster is born into it: kernel, config tables, a hero registered in
-    /// the level, and the tree asset CreateAI loads for the monster (its content authored here,
-    /// as the tree editor would, since the asset bundles are not shipped).
+    /// The level scene as a monster is born into it: kernel, config tables and the hero as the login
+    /// scripts make it (its data from the login data, then the data center builds it).
     /// </summary>
-    static IActor SetUpLevel(Task root, params SharedVariable[] variables)
+    static IActor SetUpLevel()
     {
         ConfigData.Install();
         GameKernel.Create();
         GDataCPPRelated.Init();
-        ExternalBehaviorTree asset = Resources.Load<ExternalBehaviorTree>("BehaviourTree/Actor/ai_monster_normal");
-        asset.BehaviorSource.RootTask = root;
-        foreach (SharedVariable v in variables) asset.SetVariable(v.Name, v);
-        // The hero as the login scripts make it: its data from the login data, then the data center
-        // builds it (the shadow prefab's art carries its component).
-        Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
         GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(777), 100001);
         IActor hero = GameKernel.GetDataCenter().CreateHero();
         hero.SetPosition(new Vector3(6f, 0f, 0f));
@@ -138,19 +131,12 @@ public class AiTests
     }
 
     [Fact]
-    public void MonsterBornWithAiRunsItsTreeFromStartChoosingTargetSkillAndMove()
+    public void MonsterTheLevelSpawnsRunsTheShippedTreeHeadingForTheHeroAndCastingInReach()
     {
-        var chase = new Sequence();
-        chase.AddChild(new AISelectNearestTargetInRange { TargetType = EnumScopeTargetType.eEnemyInRange }, 0);
-        chase.AddChild(Choose(110002), 1);
-        chase.AddChild(new MoveTo { AimPosition = Shared<SharedVector3>("AimPos"), SkillId = Shared<SharedInt>("SkillID") }, 2);
-        var repeat = new Repeater { repeatForever = true };
-        repeat.AddChild(chase, 0);
         LevelDataFile.Install();
         SDKManager.InitEnv(); // as boot does before the kernel
-        IActor hero = SetUpLevel(repeat, SkillVar(), new SharedVector3 { Name = "AimPos", Value = new Vector3(25f, 0f, 22f) });
+        IActor hero = SetUpLevel();
         hero.GetActorData().GroupCampID = 2;
-        Utility_GameObject.AddMonoBehaviour<UnityEngine.AI.NavMeshAgent>(Resources.Load<GameObject>(BuilderHelper.GetAssetPath(MonsterId))); // part of the monster prefab
         Callback<IMonster> toCamp1 = m => m.GetActorData().GroupCampID = 1; // the camp the scripts give a born monster
         Messenger.AddListener("MSG_MONSTER_BORN", toCamp1);
         try
@@ -160,10 +146,12 @@ public class AiTests
             LevelObjectMgr.Instance.Initialize(1001);
             GameKernel.GetLevelSys().Enter(1001);
             GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
-            hero.gameObject.AddComponent<CharacterController>().Move(new Vector3(14f, 0f, 20f));
+            hero.GetCharacterCtrl.Move(new Vector3(14f, 0f, 20f));
             var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
             Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2, 100));
             IMonster monster = monsters[0];
+            // The hero steps back out of the monster's reach: it sets off toward him.
+            hero.GetCharacterCtrl.Move(new Vector3(-10f, 0f, -10f));
             EngineLoop.Frame();
             EngineLoop.Frame();
 
@@ -171,10 +159,15 @@ public class AiTests
             Assert.Equal("ai_monster_normal", tree.ExternalBehavior.name);
             Assert.True(GameKernel.GetAISystem().IsBehaviorEnabled(monster));
             Assert.Equal(hero.GetID(), monster.GetBlackBoard.GetULong(BattleValueType.HIT_ID));
-            Assert.Equal(110002, (int)tree.GetVariable("SkillID").GetValue());
             AISystem.ActorDestData dest = GameKernel.GetAISystem().GetDestDataxById(monster.GetID());
-            Assert.NotNull(dest);
-            Assert.Equal(25f, dest.destination.x, 3);
+            Assert.True(Vector3.Distance(hero.GetPosition(), dest.destination) < 1f);
+
+            Assert.False(monster.skillCtrl.GetSkillInCtrlByID(110001).IsInCD());
+
+            // Back within the reach of its first skill, the monster casts it at him.
+            hero.GetCharacterCtrl.Move(new Vector3(10f, 0f, 10f));
+            Assert.True(EngineLoop.RunUntil(() => monster.skillCtrl.GetSkillInCtrlByID(110001).IsInCD(), 100));
+            Assert.Equal(110001, (int)tree.GetVariable("SkillID").GetValue());
         }
         finally
         {
@@ -182,7 +175,6 @@ public class AiTests
             // Leaving the level unloads its scene and the monsters in it.
             foreach (IMonster m in GameKernel.GetLevelSys().GetAllAliveMonster().ToArray()) Object.DestroyImmediate(m.gameObject);
             GameKernel.GetLevelSys().Exit();
-            Resources.Load<ExternalBehaviorTree>("BehaviourTree/Actor/ai_monster_normal").BehaviorSource.RootTask = null; // not for later levels
             GameKernel.Shutdown();
             EngineLoop.Frame();
         }
@@ -199,14 +191,20 @@ public class AiTests
         var root = new Selector();
         root.AddChild(withTarget, 0);
         root.AddChild(Choose(2), 1);
-        SetUpLevel(root, SkillVar());
+        ExternalBehaviorTree asset = ScriptableObject.CreateInstance<ExternalBehaviorTree>();
+        asset.BehaviorSource.RootTask = root;
+        asset.SetVariable("SkillID", SkillVar());
+        SetUpLevel();
         try
         {
             IMonster monster = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
             EngineLoop.Frame();
+            // The tree under test takes the place of the monster's own, as the AI system swaps a
+            // refreshed one.
+            BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();
+            tree.ExternalBehavior = asset;
             GameKernel.GetAISystem().StartAI(monster);
             EngineLoop.Frame();
-            BehaviorTree tree = monster.gameObject.GetComponent<BehaviorTree>();
             Assert.Equal(2, (int)tree.GetVariable("SkillID").GetValue());
             Assert.Equal(TaskStatus.Success, tree.ExecutionStatus);
         }

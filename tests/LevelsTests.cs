@@ -76,9 +76,8 @@ public class LevelsTests
         GameKernel.Create();
         try
         {
-            // The hero as the login scripts make it (the shadow prefab's art carries its component):
-            // the hero data from the login data, then the data center builds the hero.
-            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
+            // The hero as the login scripts make it: the hero data from the login data, then the
+            // data center builds the hero.
             GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
             NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
             hero.SetPosition(new Vector3(8f, 0f, 8f));
@@ -95,7 +94,7 @@ public class LevelsTests
             Assert.Empty(GameKernel.GetLevelSys().GetAllAliveMonster());
 
             // The hero walks into the flock's trigger: its monsters are born where the level data puts them.
-            hero.gameObject.AddComponent<CharacterController>().Move(new Vector3(12f, 0f, 12f));
+            hero.GetCharacterCtrl.Move(new Vector3(12f, 0f, 12f));
             var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
             Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2 && monsters[1].GetPosition() != Vector3.zero, 100));
             Assert.False(trigger.activeSelf);

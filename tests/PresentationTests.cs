@@ -74,7 +74,6 @@ public class PresentationTests
         Framework.GameKernel.Create();
         try
         {
-            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
             Framework.GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(5), 100001);
             NS_Player.IPlayer hero = Framework.GameKernel.GetDataCenter().CreateHero();
             hero.SetPosition(new Vector3(4f, 0f, 6f));
@@ -189,7 +188,6 @@ public class PresentationTests
             AudioSysNew audio = Framework.GameKernel.Get<AudioSysNew>();
             Assert.Same(AudioSysNew.Instance, audio);
             Assert.Same(AudioSys.Instance, Framework.GameKernel.Get<AudioSys>());
-            Resources.Load<GameObject>("ShadowProejector").AddComponent<ShadowProjector>();
             Framework.GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(5), 100001);
             NS_Player.IPlayer hero = Framework.GameKernel.GetDataCenter().CreateHero();
             ThirdPersonCameraHall.mainCamera = camGo.AddComponent<Camera>();

@@ -10,6 +10,9 @@ namespace UnityEngine
         readonly Dictionary<int, Vector2> m_Offsets = new Dictionary<int, Vector2>();
         readonly Dictionary<int, Vector2> m_Scales = new Dictionary<int, Vector2>();
 
+        // The blank material a load of missing art (or a described asset's field) gives.
+        Material() : this((Shader)null) { }
+
         public Material(Shader shader) { this.shader = shader; name = shader != null ? shader.name : ""; }
 
         public Material(Material source)

@@ -65,22 +65,29 @@ public class ActorsTests
     }
 
     [Fact]
-    public void DataCenterBuildsTheHeroFromItsShippedModelWithAShadowThatFollowsHim()
+    public void HeroesAreBuiltFromTheirShippedPrefabsWithTheirShadows()
     {
         StartKernel();
         var sun = new GameObject("sun light") { tag = "SunLight" }; // the scene's light
         try
         {
+            // The data center's hero carries his blob shadow, which his shadow control shows and hides.
             GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
             NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
             Assert.True(hero.mocTrigger.mIsHero);
-            ShadowProjector shadow = ShadowProjector.s_instance;
-            Assert.Same(hero.gameObject.transform, shadow.follow);
+            Renderer blob = hero.gameObject.transform.Find("ShadowQuad").GetComponent<Renderer>();
+            Assert.True(blob.enabled);
+            hero.ShadowQuadCtrl.Show(false);
+            Assert.False(blob.enabled);
 
-            hero.GetCharacterCtrl.Move(new Vector3(2f, 0f, 3f));
+            // The factory's scene hero gets the projected shadow, which follows him.
+            GameObject sceneHero = GameKernel.GetActorFactory().CreateHero(HeroId);
+            ShadowProjector shadow = ShadowProjector.s_instance;
+            Assert.Same(sceneHero.transform, shadow.follow);
+            sceneHero.GetComponent<CharacterController>().Move(new Vector3(2f, 0f, 3f));
             EngineLoop.Frame();
             Assert.True(shadow);
-            Assert.Equal(hero.GetPosition(), shadow.transform.position);
+            Assert.Equal(sceneHero.transform.position, shadow.transform.position);
         }
         finally
         {

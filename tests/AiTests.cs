@@ -131,7 +131,7 @@ public class AiTests
     }
 
     [Fact]
-    public void MonsterTheLevelSpawnsRunsTheShippedTreeHeadingForTheHeroAndCastingInReach()
+    public void MonsterTheLevelSpawnsRunsTheShippedTreeWalkingToTheHeroAndCasting()
     {
         LevelDataFile.Install();
         SDKManager.InitEnv(); // as boot does before the kernel
@@ -162,12 +162,11 @@ public class AiTests
             AISystem.ActorDestData dest = GameKernel.GetAISystem().GetDestDataxById(monster.GetID());
             Assert.True(Vector3.Distance(hero.GetPosition(), dest.destination) < 1f);
 
-            Assert.False(monster.skillCtrl.GetSkillInCtrlByID(110001).IsInCD());
-
-            // Back within the reach of its first skill, the monster casts it at him.
-            hero.GetCharacterCtrl.Move(new Vector3(10f, 0f, 10f));
-            Assert.True(EngineLoop.RunUntil(() => monster.skillCtrl.GetSkillInCtrlByID(110001).IsInCD(), 100));
+            // It walks up to him and, in the reach of its first skill, casts it at him.
+            float far = Vector3.Distance(hero.GetPosition(), monster.GetPosition());
+            Assert.True(EngineLoop.RunUntil(() => monster.skillCtrl.GetSkillInCtrlByID(110001).IsInCD(), 600));
             Assert.Equal(110001, (int)tree.GetVariable("SkillID").GetValue());
+            Assert.True(Vector3.Distance(hero.GetPosition(), monster.GetPosition()) < far - 10f);
         }
         finally
         {

@@ -10,9 +10,11 @@ namespace NS_Actor
         CREATURE_FIELD_MAX_HEALTH,
         CREATURE_FIELD_MP,
         CREATURE_FIELD_MAX_MP,
-        CREATURE_FIELD_WALK_SPEED_BASE,
-        CREATURE_FIELD_RUN_SPEED_BASE,
-        CREATURE_FIELD_PK_MODE,
+        // The speeds stand at the keys Monster.Initialize reads them from (41 run, 50 walk); the
+        // keys after them keep their places (7 and 8 stay free).
+        CREATURE_FIELD_WALK_SPEED_BASE = 50,
+        CREATURE_FIELD_RUN_SPEED_BASE = 41,
+        CREATURE_FIELD_PK_MODE = 9,
         CREATURE_FIELD_GROUP_CAMP,
         CREATURE_FIELD_HURT_ABSORB,
         CREATURE_FIELD_WEAPON_TYPE,

@@ -100,6 +100,41 @@ public class PresentationTests
     }
 
     [Fact]
+    public void SurroundCameraCirclesItsTargetAndTakesTheValuesSetInItsShippedPanel()
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        Framework.GameAppInstaller.CreateUIRoot();
+        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var target = new GameObject("Hero");
+        try
+        {
+            owner.AddComponent<Camera>();
+            ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            target.transform.position = new Vector3(4f, 0f, 6f);
+            hall.SurroundHero(target);
+            Near(new Vector3(9f, 2f, 6f), owner.transform.position);
+
+            // The adjust panel opens under the UI system; its confirm button applies its values.
+            Transform panel = GameObject.Find("surround_adjust(Clone)").transform;
+            Assert.Same(UISys.Instance.transform, panel.parent);
+            panel.Find("radius/Sprite/Label").GetComponent<UILabel>().text = "3";
+            panel.Find("btn_confirm").gameObject.SendMessage("OnClick");
+            Near(new Vector3(1f, 2f, 6f), owner.transform.position);
+        }
+        finally
+        {
+            Object.DestroyImmediate(GameObject.Find("surround_adjust(Clone)"));
+            Object.DestroyImmediate(owner);
+            Object.DestroyImmediate(target);
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void WheelZoomAndMouseDragChangeTheViewAsTheCameraCodeSays()
     {
         Rig r = MakeRig(Vector3.zero);

@@ -100,7 +100,7 @@ public class PresentationTests
     }
 
     [Fact]
-    public void SurroundCameraCirclesItsTargetAndTakesTheValuesSetInItsShippedPanel()
+    public void OrbitCutsToItsVirtualCameraAndSurroundCirclesItsTargetWithTheValuesOfItsShippedPanel()
     {
         Tests.Config.ConfigData.Install();
         Framework.GameKernel.Shutdown();
@@ -112,9 +112,14 @@ public class PresentationTests
         try
         {
             owner.AddComponent<Camera>();
+            var brain = owner.AddComponent<Cinemachine.CinemachineBrain>(); // the scene's camera carries the brain
             ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            // The orbit mode cuts to its virtual camera, and eases again when it is left.
+            hall.ChangeCamera(enumCamera.Orbit);
+            Assert.Equal(Cinemachine.CinemachineBlendDefinition.Style.Cut, brain.m_DefaultBlend.m_Style);
             target.transform.position = new Vector3(4f, 0f, 6f);
             hall.SurroundHero(target);
+            Assert.Equal(Cinemachine.CinemachineBlendDefinition.Style.EaseInOut, brain.m_DefaultBlend.m_Style);
             Near(new Vector3(9f, 2f, 6f), owner.transform.position);
 
             // The adjust panel opens under the UI system; its confirm button applies its values.

@@ -107,6 +107,7 @@ public class PresentationTests
         EngineLoop.Frame();
         Framework.GameKernel.Create();
         Framework.GameAppInstaller.CreateUIRoot();
+        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
         var owner = new GameObject("MainCamera") { tag = "MainCamera" };
         var target = new GameObject("Hero");
         try

@@ -2,6 +2,7 @@
 using System.Collections;
 using System.IO;
 using System.Collections.Generic;
+using System.Linq;
 using Framework;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -166,33 +167,28 @@ public class BootTests
         Assert.Null(CmdTable.GetCommand("showdev"));
     }
 
-    [Fact]
-    public void ACommandTypedIntoTheConsoleThatAnErrorOpenedSetsTheConsoleVariable()
+    // A click of the mouse on a UI object, through the UI camera of the boot's UI root.
+    static void Click(Transform target)
     {
-        CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
-        // As GameAppInstaller.Awake joins them: the logger hands its lines to the console.
-        var logger = new Logger();
-        logger.Start();
-        var consoleMgr = new ConsoleMgr();
-        logger.cmd = consoleMgr;
-        try
-        {
-            Debug.LogError("opens the console");
-            GameObject ui = GameObject.Find("Console");
-            UIConsole console = ui.GetComponent<UIConsole>();
-            EngineLoop.Frame();
+        InputDevice.mousePosition = UICamera.mainCamera.WorldToScreenPoint(target.position);
+        InputDevice.SetMouseButton(0, true);
+        EngineLoop.Frame();
+        InputDevice.SetMouseButton(0, false);
+        EngineLoop.Frame();
+    }
 
-            console.input.value = "set bootTestVolume 5";
-            ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
-            Assert.Equal(5, volume.Int);
-            Assert.Same(volume, CVarTable.GetWatchVar("bootTestVolume"));
-        }
-        finally
-        {
-            consoleMgr.Destroy();
-            logger.Destroy();
-            EngineLoop.Frame();
-        }
+    static void Type(string text)
+    {
+        InputDevice.Type(text);
+        EngineLoop.Frame();
+    }
+
+    static void Press(KeyCode key)
+    {
+        InputDevice.SetKey(key, true);
+        EngineLoop.Frame();
+        InputDevice.SetKey(key, false);
+        EngineLoop.Frame();
     }
 
     [Fact]
@@ -215,7 +211,7 @@ public class BootTests
     }
 
     [Fact]
-    public void TheInstallerBootsThroughTheSdkToTheKernelAndTheUpdaterUI()
+    public void TheInstallerBootsToTheKernelAndTheUpdaterUIAndAnErrorOpensTheConsoleWhereTypedCommandsRun()
     {
         Tests.Sdk.SdkBackendHost.EnsureStarted();
         // The shipped StreamingAssets (build manifest, version file) where the engine looks for them.
@@ -234,11 +230,44 @@ public class BootTests
         Assert.True(EngineLoop.RunUntil(() => GameKernel.Kernel != null, 300));
         EngineLoop.Frame();
 
-        Assert.NotNull(GameObject.Find("UpdateUI"));
+        Assert.NotNull(GameObject.Find("uiroot_wl/UpdateUI"));
         Assert.False(boot);
         Assert.Equal("Chinese", Localization.language);
-        GameKernel.Shutdown();
-        EngineLoop.Frame();
+        try
+        {
+            // The console the boot joined to the logger: an error log opens it under the UI root.
+            CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
+            Debug.LogError("opens the console");
+            EngineLoop.Frame();
+            UIConsole console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
+
+            // Click the input field, type, press Enter (the kernel ticks the console's keys).
+            Click(console.input.transform);
+            Type("set bootTestVolume 5");
+            Press(KeyCode.Return);
+            Assert.Equal(5, volume.Int);
+
+            console.input.value = "";
+            Type("list");
+            Click(console.transform.Find("BtnEnter"));
+            ConsoleData rows = console.fastLabel.LabelData;
+            Assert.Contains("= End Of Command List", Enumerable.Range(rows.Head, rows.Count).Select(i => rows.GetParagraph(i).text));
+
+            Click(console.input.transform);
+            Type("\b\b\b\bclose");
+            Press(KeyCode.Return);
+            Assert.True(console == null);
+            // The backquote opens it again, its own rows showing the text.
+            Press(KeyCode.BackQuote);
+            console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
+            Assert.All(console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>(), l => Assert.NotEqual("", l.text.Trim()));
+        }
+        finally
+        {
+            InputDevice.Reset();
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
     }
 
     [Fact]

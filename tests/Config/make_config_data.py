@@ -155,9 +155,12 @@ table("dataconfig_monsterfightattr", "MonsterFightAttr.cs", "MonsterFightAttr", 
     dict({"ID": 200001, "AttrType": 0, "level": 1, "exp": "0", "Hp": "1000", "OutAttack": "300", "HitRate": "100",
           "Dodge": "0"}, **{k: "0" for k in FIGHT}),
 ])
-# Role base attributes of level 1 (weapon type 1, ActorData's default): no conversions, so the
-# components take each attribute as the role/fight rows give it.
-table("dataconfig_rolebaseattr", "data_define.cs", "RoleBaseAttr", [{"level": 1, "Weapon": 1}])
+# Role base attributes of level 1 (weapon type 1, ActorData's default): the level-1 hero's own
+# attributes (2000 HP, 200 outer attack, hit 100) and no conversions, so the components take each
+# attribute as the role/fight rows give it.
+table("dataconfig_rolebaseattr", "data_define.cs", "RoleBaseAttr", [
+    {"level": 1, "Weapon": 1, "Hp": 2000, "OutAttack": 200, "HitRate": 100},
+])
 # The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
 table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
     {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",

@@ -1,0 +1,116 @@
+// Jobs that run on the shipped game data alone (issue 20): level 1001's monsters from their rows,
+// the hero's skills on them, missiles, the NPC, the scene quadtree, console variables across a
+// restart, scene switches; and the battle rules the hits rest on (hit or miss, damage from attack).
+using System;
+using System.Collections.Generic;
+using Framework;
+using NS_Actor;
+using NS_Level;
+using NS_Monster;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using cs;
+
+public class GameDataTests
+{
+    /// <summary>
+    /// Boot's part (the SDK, then the game's kernel), the hero as the login scripts make it, and
+    /// level 1001 entered as the level scripts enter it; the hero walks into the flock's trigger and
+    /// the two monsters of the shipped level data are born (enemies of the hero, as the scripts set).
+    /// </summary>
+    static void InLevel(Action<NS_Player.IPlayer, List<IMonster>> job)
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        Callback<IMonster> toCamp1 = m => m.GetActorData().GroupCampID = 1;
+        Messenger.AddListener("MSG_MONSTER_BORN", toCamp1);
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.GetActorData().GroupCampID = 2;
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+            LevelObjectMgr.Instance.Initialize(1001);
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+            hero.gameObject.GetComponent<CharacterController>().Move(new Vector3(12f, 0f, 12f));
+            List<IMonster> monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2 && monsters[1].GetPosition() != Vector3.zero, 100));
+            job(hero, monsters);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_MONSTER_BORN", toCamp1);
+            GameKernel.GetLevelSys().Exit();
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void Level1001MonstersHaveTheHpAndSpeedOfTheirRowsAndWalkToTheHero()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = monsters[0];
+            // monsterproperty 200001 (speed 35000, walk 15000) and its fight row 200001 (HP 1000).
+            Assert.Equal(1000L, (long)monster.GetActorData().MaxHp);
+            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+            Assert.Equal(3.5f, monster.speedCtrl.GetSpeed(), 3);
+            Assert.Equal(1.5f, monster.speedCtrl.GetWalkSpeed(), 3);
+
+            // The hero steps back out of their skills' reach: the monster's tree walks it after him.
+            hero.SetPosition(new Vector3(10f, 0f, 10f));
+            Vector3 born = monster.GetPosition();
+            float before = Vector3.Distance(born, hero.GetPosition());
+            EngineLoop.RunUntil(() => false, 60);
+            Assert.True(Vector3.Distance(monster.GetPosition(), hero.GetPosition()) < before - 2f,
+                "from " + born + " to " + monster.GetPosition() + ", hero at " + hero.GetPosition());
+        });
+    }
+
+    /// <summary>The monster the hero fights: held where it stands, 2 m in front of him.</summary>
+    static IMonster Target(NS_Player.IPlayer hero, List<IMonster> monsters)
+    {
+        IMonster monster = monsters[0];
+        GameKernel.GetAISystem().PauseAI(monster);
+        hero.SetPosition(new Vector3(20f, 0f, 20f));
+        hero.transForm.forward = Vector3.forward;
+        monster.SetPosition(new Vector3(20f, 0f, 22f));
+        return monster;
+    }
+
+    /// <summary>The hero casts 110001 (its circle hit puts perf 9201, the 211 calculation at 100% of
+    /// the outer attack, on enemies) through his skill input; the HP the target lost.</summary>
+    static long HeroHits(NS_Player.IPlayer hero, IMonster monster)
+    {
+        ActorData data = monster.GetActorData();
+        long before = (long)data.Hp;
+        hero.skillCtrl.CastSkill(110001, false);
+        EngineLoop.RunUntil(() => (long)data.Hp < before, 60);
+        return before - (long)data.Hp;
+    }
+
+    [Fact]
+    public void HerosCastOf110001HitsAnEnemyForTheDamageOfHisTableAttack()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            // The role base row gives the level-1 hero 200 outer attack; the monster has no defence
+            // (its fight row), the hit spreads +-5%.
+            Assert.InRange(HeroHits(hero, monster), 190L, 210L);
+
+            // A raised attack hits harder.
+            hero.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_PHYATTACK, 400);
+            hero.AttributeCalcCtrl.Refresh();
+            EngineLoop.RunUntil(() => false, 60);
+            Assert.InRange(HeroHits(hero, monster), 380L, 420L);
+        });
+    }
+}

@@ -113,4 +113,37 @@ public class GameDataTests
             Assert.InRange(HeroHits(hero, monster), 380L, 420L);
         });
     }
+
+    [Fact]
+    public void AHighDodgeMakesTheHerosHitsMiss()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            // The dodge goes through the monster's dodge component into the rate the hit roll reads.
+            monster.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_DODGE, 1000000);
+            monster.AttributeCalcCtrl.Refresh();
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.Equal(0L, HeroHits(hero, monster));
+            }
+            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+        });
+    }
+
+    [Fact]
+    public void The110002MissileFliesToTheEnemyAndHitsWhereItLands()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            monster.SetPosition(new Vector3(20f, 0f, 24f));
+            ActorData data = monster.GetActorData();
+            hero.skillCtrl.CastSkill(110002, false);
+            float cast = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => (long)data.Hp < 1000L, 120));
+            // 4 m at 10 m/s (the skill file), then the landing's circle hit.
+            Assert.InRange(Time.time - cast, 0.3f, 0.6f);
+        });
+    }
 }

@@ -31,10 +31,10 @@ namespace Tests.Battle
             // 110001: one circle hit (order 1, radius 5, up to 5 targets) at its start.
             Save(root, "skill_110001", Atom(new SkillScopeCircleProperty { SkillPropertyType = eSkillPro.eSkillPro_ScopeCircle },
                 "order", "1", "outRadius", "5", "targetCount", "5"));
-            // 110002: a missile (effect 5001) at 10 m/s for at most 20 m to the pre-target, whose landing
-            // hits (order 1) within 2 m.
+            // 110002: a missile (effect 5001) at 10 m/s for at most 20 m to the pre-target (one within
+            // 5 m), whose landing hits (order 1) within 5 m.
             Save(root, "skill_110002", Atom(new SkillMissileProperty { SkillPropertyType = eSkillPro.eSkillPro_Missile },
-                "order", "1", "outRadius", "2", "targetCount", "1", "bulletEffectId", "5001", "flyingSpeed", "10",
+                "order", "1", "outRadius", "5", "targetCount", "1", "bulletEffectId", "5001", "flyingSpeed", "10",
                 "flyingTime", "2", "maxDis", "20", "endOffset", "1,0,0,0"));
         }
 

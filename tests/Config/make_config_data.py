@@ -188,9 +188,11 @@ table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
      "paramList": [element("SkillPerfConfig.cs", "InternalType_paramList", {"nKey": 280, "nParam": 10000})]},
 ])
 # Skill 110002 (the dummy's second) shoots a missile (effect 5001) whose landing hits like 110001.
+# Both lock an enemy (target type 1) within 6 m and 90 degrees of the caster's facing.
+LOCK = {"uTargetType": 1, "lockOutDist": 6, "lockInnerDist": 3, "lockAngle": 90}
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
-    {"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
-    {"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
+    dict({"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
+    dict({"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
 ])
 table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},

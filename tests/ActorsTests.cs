@@ -65,6 +65,40 @@ public class ActorsTests
     }
 
     [Fact]
+    public void HeroesAreBuiltFromTheirShippedPrefabsWithTheirShadows()
+    {
+        StartKernel();
+        var sun = new GameObject("sun light") { tag = "SunLight" }; // the scene's light
+        try
+        {
+            // The data center's hero carries his blob shadow, which his shadow control shows and hides.
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            Assert.True(hero.mocTrigger.mIsHero);
+            Renderer blob = hero.gameObject.transform.Find("ShadowQuad").GetComponent<Renderer>();
+            Assert.True(blob.enabled);
+            hero.ShadowQuadCtrl.Show(false);
+            Assert.False(blob.enabled);
+
+            // The factory's scene hero gets the projected shadow, which follows him.
+            GameObject sceneHero = GameKernel.GetActorFactory().CreateHero(HeroId);
+            ShadowProjector shadow = ShadowProjector.s_instance;
+            Assert.Same(sceneHero.transform, shadow.follow);
+            sceneHero.GetComponent<CharacterController>().Move(new Vector3(2f, 0f, 3f));
+            EngineLoop.Frame();
+            Assert.True(shadow);
+            Assert.Equal(sceneHero.transform.position, shadow.transform.position);
+        }
+        finally
+        {
+            if (ShadowProjector.s_instance) Object.DestroyImmediate(ShadowProjector.s_instance.gameObject);
+            Object.DestroyImmediate(sun);
+            GameKernel.Shutdown(); // the data center goes with its hero
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void ServerPositionFarAwayIsReachedByTheForcedMoveTheKernelFramesDrive()
     {
         GameObject kernelGo = StartKernel();

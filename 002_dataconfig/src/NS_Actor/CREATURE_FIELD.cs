@@ -10,7 +10,8 @@ namespace NS_Actor
         CREATURE_FIELD_MAX_HEALTH,
         CREATURE_FIELD_MP,
         CREATURE_FIELD_MAX_MP,
-        // The speed keys Monster.SetObject reads (41: run, 50: walk).
+        // The speeds stand at the keys Monster.Initialize reads them from (41 run, 50 walk); the
+        // keys after them keep their places (7 and 8 stay free).
         CREATURE_FIELD_WALK_SPEED_BASE = 50,
         CREATURE_FIELD_RUN_SPEED_BASE = 41,
         CREATURE_FIELD_PK_MODE = 9,

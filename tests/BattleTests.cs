@@ -16,8 +16,8 @@ public class BattleTests
     {
         Tests.Config.ConfigData.Install();
         GDataCPPRelated.Init();
-        // The dummies' skill 110001 is one circle hit (order 1, radius 5) at its start.
-        Tests.Battle.SkillFile.Install();
+        // The dummies' skill 110001 is one circle hit (order 1, radius 5) at its start (the shipped file).
+        SkillCfgDataMgr.Instance.UnInitialize();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<GameKernel>();
         IActor a = null, b = null;

@@ -159,11 +159,12 @@ public class BootTests
 
         int calls = 0;
         CmdTable.Command command = args => calls++;
-        CmdTable.RegisterCommand("ShowDev", command);
-        CmdTable.GetCommand("showdev")[0]("ShowDev");
-        CmdTable.UnRegisterCommand("SHOWDEV", command);
+        // A name no console registers (a console made by another test keeps its commands).
+        CmdTable.RegisterCommand("BootTestCmd", command);
+        CmdTable.GetCommand("boottestcmd")[0]("BootTestCmd");
+        CmdTable.UnRegisterCommand("BOOTTESTCMD", command);
         Assert.Equal(1, calls);
-        Assert.Null(CmdTable.GetCommand("showdev"));
+        Assert.Null(CmdTable.GetCommand("boottestcmd"));
     }
 
     [Fact]

@@ -146,4 +146,133 @@ public class GameDataTests
             Assert.InRange(Time.time - cast, 0.3f, 0.6f);
         });
     }
+
+    [Fact]
+    public void Npc300001OfLevel1001IsMadeFromLua()
+    {
+        Tests.Config.ConfigData.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        try
+        {
+            // What the level scripts do for the level's NPC (npcinfo 300001 names its art, resource 4001).
+            GameObject npc = LuaClient.GetMainState().DoString<GameObject>(
+                "return Framework.GameKernel.GetActorFactory():CreateNpc(300001, 'npc_300001')");
+            Assert.NotNull(npc);
+            Assert.Equal("npc_300001", npc.name);
+            Assert.Equal(LayerMask.NameToLayer("Npc"), npc.layer);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void QuadtreeLoadsTheLeavesNearTheHeroAsHeMovesAndReleasesTheOnesHeLeaves()
+    {
+        // The scene's diced objects: leaves are 32x32, (40,40) lies in leaf 9, (136,40) in leaf 12,
+        // which is not next to 9.
+        string scene = "qtree_game_test";
+        System.IO.Directory.CreateDirectory(Resources.Root);
+        System.IO.File.WriteAllText(System.IO.Path.Combine(Resources.Root, scene + ".bytes"),
+            "9!env|1,1,1|0,0,0,1|40,0,40|0,0,0,0|0|rock;\n12!env|1,1,1|0,0,0,1|136,0,40|0,0,0,0|0|tree;\n");
+        foreach (string art in new[] { "rock", "tree" })
+        {
+            ((GameObject)Resources.Load("LevelAssets/" + scene + "/diced/" + art)).AddComponent<MeshRenderer>();
+        }
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+        try
+        {
+            SceneLoad.QTree tree = SceneLoad.QTree.Instance;
+            tree.RevPosFromLua(new Vector3(40f, 0f, 40f));
+            tree.TempInitTestData(scene);
+            SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(40f, 0f, 40f))).Lst[0];
+            SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(136f, 0f, 40f))).Lst[0];
+            Assert.NotNull(rock.Go);
+            Assert.Null(treeInfo.Go);
+
+            // The hero walks east (the camera rig hands his position on each frame); the new leaf's
+            // objects load over the next frames, which the kernel's skill system drives.
+            Vector3 hero = new Vector3(40f, 0f, 40f);
+            Assert.True(EngineLoop.RunUntil(() =>
+            {
+                hero.x = Mathf.Min(136f, hero.x + 1f);
+                tree.update(0f, hero);
+                return treeInfo.Go != null;
+            }, 600));
+            Assert.Equal(new Vector3(136f, 0f, 40f), treeInfo.Go.transform.position);
+            Assert.Null(rock.Go);
+        }
+        finally
+        {
+            Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void AConsoleVariableSetWithSetIsThereAfterARestart()
+    {
+        // The boot's console (GameAppInstaller.Awake) and the game's kernel, which ticks it.
+        var consoleMgr = new ConsoleMgr();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        CVar volume = CVar.GetSafeCvar("gameDataTestVolume", 1);
+        try
+        {
+            // The backquote opens the console; a command typed into it sets the variable.
+            InputDevice.SetKey(KeyCode.BackQuote, true);
+            EngineLoop.Frame();
+            InputDevice.SetKey(KeyCode.BackQuote, false);
+            GameObject ui = GameObject.Find("Console");
+            Assert.NotNull(ui);
+            ui.GetComponent<UIConsole>().input.value = "set gameDataTestVolume 9";
+            ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
+            Assert.Equal(9, volume.Int);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            consoleMgr.Destroy();
+            EngineLoop.Frame();
+        }
+        // The next start: the variable is made with its default, then the saved values come back.
+        CVar fresh = CVar.GetSafeCvar("gameDataTestVolume", 1);
+        Assert.Equal(1, fresh.Int);
+        CVarTable.Start();
+        Assert.Equal(9, fresh.Int);
+    }
+
+    [Fact]
+    public void ASceneSwitchThroughTheLoadingSceneEndsInTheTargetScene()
+    {
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        string completed = null;
+        Callback<string> onComplete = scene => completed = scene;
+        Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        try
+        {
+            SceneMgr.Instance.SwitchScene(1001, "se_level_1001", dataconfig.LevelConfig.DummyObj,
+                new List<SceneSystem.SceneProcessBase> { new SceneSystem.LoadingSceneProcess(), new SceneSystem.ShowLoadingUIProcess() });
+            Assert.True(EngineLoop.RunUntil(() => completed != null, 100));
+            Assert.Equal("se_level_1001", completed);
+            Assert.Equal("se_level_1001", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
 }

@@ -7,25 +7,10 @@ namespace Tests.Battle
     /// <summary>
     /// How the shipped skill action files (002_dataconfig/data/Resources/LocalConfig/Spell/ActionData/BIN)
     /// were written: with the game's own writer, SkillConfData.SaveBIN. Write(root) writes them anew
-    /// under a resource root; the tests read the shipped ones.
+    /// under a resource root; the tests read the shipped ones (tests/ShippedResources.cs).
     /// </summary>
     static class SkillFile
     {
-        /// <summary>Puts the shipped skill files (copied to the test output as data/Resources) where the
-        /// engine stand-in's Resources root points, and drops the skills read before.</summary>
-        public static void Install()
-        {
-            string rel = Path.Combine("LocalConfig", "Spell", "ActionData", "BIN");
-            string from = Path.Combine(System.AppContext.BaseDirectory, "data", "Resources", rel);
-            string to = Path.Combine(UnityEngine.Resources.Root, rel);
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-            {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            }
-            SkillCfgDataMgr.Instance.UnInitialize();
-        }
-
         public static void Write(string root)
         {
             // 110001: one circle hit (order 1, radius 5, up to 5 targets) at its start.

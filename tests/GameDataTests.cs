@@ -1,0 +1,278 @@
+// Jobs that run on the shipped game data alone (issue 20): level 1001's monsters from their rows,
+// the hero's skills on them, missiles, the NPC, the scene quadtree, console variables across a
+// restart, scene switches; and the battle rules the hits rest on (hit or miss, damage from attack).
+using System;
+using System.Collections.Generic;
+using Framework;
+using NS_Actor;
+using NS_Level;
+using NS_Monster;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using cs;
+
+public class GameDataTests
+{
+    /// <summary>
+    /// Boot's part (the SDK, then the game's kernel), the hero as the login scripts make it, and
+    /// level 1001 entered as the level scripts enter it; the hero walks into the flock's trigger and
+    /// the two monsters of the shipped level data are born (enemies of the hero, as the scripts set).
+    /// </summary>
+    static void InLevel(Action<NS_Player.IPlayer, List<IMonster>> job)
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        Callback<IMonster> toCamp1 = m => m.GetActorData().GroupCampID = 1;
+        Messenger.AddListener("MSG_MONSTER_BORN", toCamp1);
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.GetActorData().GroupCampID = 2;
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+            LevelObjectMgr.Instance.Initialize(1001);
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+            hero.gameObject.GetComponent<CharacterController>().Move(new Vector3(12f, 0f, 12f));
+            List<IMonster> monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2 && monsters[1].GetPosition() != Vector3.zero, 100));
+            job(hero, monsters);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_MONSTER_BORN", toCamp1);
+            GameKernel.GetLevelSys().Exit();
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void Level1001MonstersHaveTheHpAndSpeedOfTheirRowsAndWalkToTheHero()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = monsters[0];
+            // monsterproperty 200001 (speed 35000, walk 15000) and its fight row 200001 (HP 1000).
+            Assert.Equal(1000L, (long)monster.GetActorData().MaxHp);
+            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+            Assert.Equal(3.5f, monster.speedCtrl.GetSpeed(), 3);
+            Assert.Equal(1.5f, monster.speedCtrl.GetWalkSpeed(), 3);
+
+            // The hero steps back out of their skills' reach: the monster's tree walks it after him.
+            hero.SetPosition(new Vector3(10f, 0f, 10f));
+            Vector3 born = monster.GetPosition();
+            float before = Vector3.Distance(born, hero.GetPosition());
+            EngineLoop.RunUntil(() => false, 60);
+            Assert.True(Vector3.Distance(monster.GetPosition(), hero.GetPosition()) < before - 2f,
+                "from " + born + " to " + monster.GetPosition() + ", hero at " + hero.GetPosition());
+        });
+    }
+
+    /// <summary>The monster the hero fights: held where it stands, 2 m in front of him.</summary>
+    static IMonster Target(NS_Player.IPlayer hero, List<IMonster> monsters)
+    {
+        IMonster monster = monsters[0];
+        GameKernel.GetAISystem().PauseAI(monster);
+        hero.SetPosition(new Vector3(20f, 0f, 20f));
+        hero.transForm.forward = Vector3.forward;
+        monster.SetPosition(new Vector3(20f, 0f, 22f));
+        return monster;
+    }
+
+    /// <summary>The hero casts 110001 (its circle hit puts perf 9201, the 211 calculation at 100% of
+    /// the outer attack, on enemies) through his skill input; the HP the target lost.</summary>
+    static long HeroHits(NS_Player.IPlayer hero, IMonster monster)
+    {
+        ActorData data = monster.GetActorData();
+        long before = (long)data.Hp;
+        hero.skillCtrl.CastSkill(110001, false);
+        EngineLoop.RunUntil(() => (long)data.Hp < before, 60);
+        return before - (long)data.Hp;
+    }
+
+    [Fact]
+    public void HerosCastOf110001HitsAnEnemyForTheDamageOfHisTableAttack()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            // The role base row gives the level-1 hero 200 outer attack; the monster has no defence
+            // (its fight row), the hit spreads +-5%.
+            Assert.InRange(HeroHits(hero, monster), 190L, 210L);
+
+            // A raised attack hits harder.
+            hero.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_PHYATTACK, 400);
+            hero.AttributeCalcCtrl.Refresh();
+            EngineLoop.RunUntil(() => false, 60);
+            Assert.InRange(HeroHits(hero, monster), 380L, 420L);
+        });
+    }
+
+    [Fact]
+    public void AHighDodgeMakesTheHerosHitsMiss()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            // The dodge goes through the monster's dodge component into the rate the hit roll reads.
+            monster.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_DODGE, 1000000);
+            monster.AttributeCalcCtrl.Refresh();
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.Equal(0L, HeroHits(hero, monster));
+            }
+            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+        });
+    }
+
+    [Fact]
+    public void The110002MissileFliesToTheEnemyAndHitsWhereItLands()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            monster.SetPosition(new Vector3(20f, 0f, 24f));
+            ActorData data = monster.GetActorData();
+            hero.skillCtrl.CastSkill(110002, false);
+            float cast = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => (long)data.Hp < 1000L, 120));
+            // 4 m at 10 m/s (the skill file), then the landing's circle hit.
+            Assert.InRange(Time.time - cast, 0.3f, 0.6f);
+        });
+    }
+
+    [Fact]
+    public void Npc300001OfLevel1001IsMadeFromLua()
+    {
+        Tests.Config.ConfigData.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        try
+        {
+            // What the level scripts do for the level's NPC (npcinfo 300001 names its art, resource 4001).
+            GameObject npc = LuaClient.GetMainState().DoString<GameObject>(
+                "return Framework.GameKernel.GetActorFactory():CreateNpc(300001, 'npc_300001')");
+            Assert.NotNull(npc);
+            Assert.Equal("npc_300001", npc.name);
+            Assert.Equal(LayerMask.NameToLayer("Npc"), npc.layer);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void QuadtreeLoadsTheLeavesNearTheHeroAsHeMovesAndReleasesTheOnesHeLeaves()
+    {
+        // The scene's diced objects: leaves are 32x32, (40,40) lies in leaf 9, (136,40) in leaf 12,
+        // which is not next to 9.
+        string scene = "qtree_game_test";
+        System.IO.Directory.CreateDirectory(Resources.Root);
+        System.IO.File.WriteAllText(System.IO.Path.Combine(Resources.Root, scene + ".bytes"),
+            "9!env|1,1,1|0,0,0,1|40,0,40|0,0,0,0|0|rock;\n12!env|1,1,1|0,0,0,1|136,0,40|0,0,0,0|0|tree;\n");
+        foreach (string art in new[] { "rock", "tree" })
+        {
+            ((GameObject)Resources.Load("LevelAssets/" + scene + "/diced/" + art)).AddComponent<MeshRenderer>();
+        }
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+        try
+        {
+            SceneLoad.QTree tree = SceneLoad.QTree.Instance;
+            tree.RevPosFromLua(new Vector3(40f, 0f, 40f));
+            tree.TempInitTestData(scene);
+            SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(40f, 0f, 40f))).Lst[0];
+            SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(136f, 0f, 40f))).Lst[0];
+            Assert.NotNull(rock.Go);
+            Assert.Null(treeInfo.Go);
+
+            // The hero walks east (the camera rig hands his position on each frame); the new leaf's
+            // objects load over the next frames, which the kernel's skill system drives.
+            Vector3 hero = new Vector3(40f, 0f, 40f);
+            Assert.True(EngineLoop.RunUntil(() =>
+            {
+                hero.x = Mathf.Min(136f, hero.x + 1f);
+                tree.update(0f, hero);
+                return treeInfo.Go != null;
+            }, 600));
+            Assert.Equal(new Vector3(136f, 0f, 40f), treeInfo.Go.transform.position);
+            Assert.Null(rock.Go);
+        }
+        finally
+        {
+            Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void AConsoleVariableSetWithSetIsThereAfterARestart()
+    {
+        // The boot's console (GameAppInstaller.Awake) and the game's kernel, which ticks it.
+        var consoleMgr = new ConsoleMgr();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        CVar volume = CVar.GetSafeCvar("gameDataTestVolume", 1);
+        try
+        {
+            // The backquote opens the console; a command typed into it sets the variable.
+            InputDevice.SetKey(KeyCode.BackQuote, true);
+            EngineLoop.Frame();
+            InputDevice.SetKey(KeyCode.BackQuote, false);
+            GameObject ui = GameObject.Find("Console");
+            Assert.NotNull(ui);
+            ui.GetComponent<UIConsole>().input.value = "set gameDataTestVolume 9";
+            ui.transform.Find("BtnEnter").gameObject.SendMessage("OnClick");
+            Assert.Equal(9, volume.Int);
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            consoleMgr.Destroy();
+            EngineLoop.Frame();
+        }
+        // The next start: the variable is made with its default, then the saved values come back.
+        CVar fresh = CVar.GetSafeCvar("gameDataTestVolume", 1);
+        Assert.Equal(1, fresh.Int);
+        CVarTable.Start();
+        Assert.Equal(9, fresh.Int);
+    }
+
+    [Fact]
+    public void ASceneSwitchThroughTheLoadingSceneEndsInTheTargetScene()
+    {
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        string completed = null;
+        Callback<string> onComplete = scene => completed = scene;
+        Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        try
+        {
+            SceneMgr.Instance.SwitchScene(1001, "se_level_1001", dataconfig.LevelConfig.DummyObj,
+                new List<SceneSystem.SceneProcessBase> { new SceneSystem.LoadingSceneProcess(), new SceneSystem.ShowLoadingUIProcess() });
+            Assert.True(EngineLoop.RunUntil(() => completed != null, 100));
+            Assert.Equal("se_level_1001", completed);
+            Assert.Equal("se_level_1001", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+}

@@ -264,7 +264,6 @@ public class PresentationTests
     public void ASkillEffectIsTakenFromThePoolLivesItsTimeAndReturnsForTheNextCast()
     {
         Tests.Config.ConfigData.Install();
-        Resources.Provide("Prefabs/effect/Skill/ef_slash", new GameObject("ef_slash"));
         Framework.GameKernel.Shutdown();
         EngineLoop.Frame();
         Framework.GameKernel.Create();

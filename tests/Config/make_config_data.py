@@ -155,9 +155,12 @@ table("dataconfig_monsterfightattr", "MonsterFightAttr.cs", "MonsterFightAttr", 
     dict({"ID": 200001, "AttrType": 0, "level": 1, "exp": "0", "Hp": "1000", "OutAttack": "300", "HitRate": "100",
           "Dodge": "0"}, **{k: "0" for k in FIGHT}),
 ])
-# Role base attributes of level 1 (weapon type 1, ActorData's default): no conversions, so the
-# components take each attribute as the role/fight rows give it.
-table("dataconfig_rolebaseattr", "data_define.cs", "RoleBaseAttr", [{"level": 1, "Weapon": 1}])
+# Role base attributes of level 1 (weapon type 1, ActorData's default): the level-1 hero's own
+# attributes (2000 HP, 200 outer attack, hit 100) and no conversions, so the components take each
+# attribute as the role/fight rows give it.
+table("dataconfig_rolebaseattr", "data_define.cs", "RoleBaseAttr", [
+    {"level": 1, "Weapon": 1, "Hp": 2000, "OutAttack": 200, "HitRate": 100},
+])
 # The level the levels part ships (its data: Resources/LocalConfig/SubLevelData/level_1001.bytes).
 table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
     {"id": 1001, "levelType": 1, "MapType": 1, "sceneName": "se_level_1001", "levelDataName": "level_1001",
@@ -185,9 +188,11 @@ table("dataconfig_skillperfconfig", "SkillPerfConfig.cs", "SkillPerfConfig", [
      "paramList": [element("SkillPerfConfig.cs", "InternalType_paramList", {"nKey": 280, "nParam": 10000})]},
 ])
 # Skill 110002 (the dummy's second) shoots a missile (effect 5001) whose landing hits like 110001.
+# Both lock an enemy (target type 1) within 6 m and 90 degrees of the caster's facing.
+LOCK = {"uTargetType": 1, "lockOutDist": 6, "lockInnerDist": 3, "lockAngle": 90}
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
-    {"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
-    {"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]},
+    dict({"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
+    dict({"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
 ])
 table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},

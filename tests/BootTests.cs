@@ -166,34 +166,9 @@ public class BootTests
         Assert.Null(CmdTable.GetCommand("showdev"));
     }
 
-    // The console prefab at Resources "RootUIPrefab/Console", laid out as the project's asset is.
-    static GameObject ConsolePrefab()
-    {
-        GameObject Child(GameObject parent, string name) { var go = new GameObject(name); go.transform.parent = parent.transform; return go; }
-        var ui = new GameObject("Console");
-        ui.SetActive(false);
-        ui.AddComponent<UIPanel>();
-        foreach (string b in new[] { "BtnEnter", "BtnClear", "BtnWatch" }) Child(ui, b).AddComponent<UIEventListener>();
-        UIConsole console = ui.AddComponent<UIConsole>();
-        console.input = Child(ui, "Input").AddComponent<UIInput>();
-        console.watchTitle = Child(ui, "Title").AddComponent<UILabel>();
-        GameObject text = Child(ui, "Text");
-        UIEndlessLabel endless = text.AddComponent<UIEndlessLabel>();
-        endless.panel = text.AddComponent<UIPanel>();
-        endless.scrollView = text.AddComponent<UIScrollView>();
-        endless.wrapContent = Child(text, "Wrap").AddComponent<UIWrapContent2>();
-        endless.wrapContent.minIndex = -3;
-        for (int i = 0; i < 4; i++) Child(endless.wrapContent.gameObject, "Line" + i).AddComponent<UILabel>().trueTypeFont = new Font();
-        console.fastLabel = endless;
-        Resources.Provide("RootUIPrefab/Console", ui);
-        ui.SetActive(true);
-        return ui;
-    }
-
     [Fact]
     public void ACommandTypedIntoTheConsoleThatAnErrorOpenedSetsTheConsoleVariable()
     {
-        ConsolePrefab();
         CVar volume = CVar.GetSafeCvar("bootTestVolume", 1);
         // As GameAppInstaller.Awake joins them: the logger hands its lines to the console.
         var logger = new Logger();
@@ -233,24 +208,19 @@ public class BootTests
 
         Best.BuildManifest manifest = BuildManifestUtility.GetBuildManifest();
         Assert.False(manifest.IsReleaseVer);
-        Assert.Equal("test", manifest.SDKTag);
+        Assert.Equal("W1203", manifest.SDKTag);
         Best.LocalizationInfo info = Best.LocalizationInfoUtility.GetLocalizationInfo(manifest.LocalizationID);
         Assert.Equal(EnumLocalize.China, (EnumLocalize)info.LocalizationID);
         Assert.Equal("China", info.LocalizationName);
+        Tests.Sdk.PcBuild.InstallDevelopment();
     }
 
     [Fact]
     public void TheInstallerBootsThroughTheSdkToTheKernelAndTheUpdaterUI()
     {
-        Tests.Sdk.SdkBackendHost.EnsureStarted();
-        // The shipped StreamingAssets (build manifest, version file) where the engine looks for them.
-        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
-        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
-        {
-            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
-            Directory.CreateDirectory(Path.GetDirectoryName(to));
-            File.Copy(file, to, true);
-        }
+        // The shipped PC build (build manifest, version file, project config) where the engine looks
+        // for them, with its SDK back end and platform service.
+        Tests.Sdk.PcBuild.Install();
         GameKernel.Shutdown();
         EngineLoop.Frame();
 
@@ -264,6 +234,8 @@ public class BootTests
         Assert.Equal("Chinese", Localization.language);
         GameKernel.Shutdown();
         EngineLoop.Frame();
+        Tests.Sdk.PcBuild.InstallDevelopment();
+        SDKManager.InitEnv();
     }
 
     [Fact]

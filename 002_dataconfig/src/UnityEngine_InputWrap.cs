@@ -22,6 +22,7 @@ public class UnityEngine_InputWrap
 		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.RegVar("acceleration", get_acceleration, null);
 		L.RegVar("anyKey", get_anyKey, null);
+		L.RegVar("inputString", get_inputString, null);
 		L.RegVar("mousePosition", get_mousePosition, null);
 		L.RegVar("touchCount", get_touchCount, null);
 		L.RegVar("touches", get_touches, null);
@@ -208,6 +209,20 @@ public class UnityEngine_InputWrap
 		try
 		{
 			LuaDLL.lua_pushboolean(L, global::UnityEngine.Input.anyKey);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_inputString(IntPtr L)
+	{
+		try
+		{
+			LuaDLL.lua_pushstring(L, global::UnityEngine.Input.inputString);
 			return 1;
 		}
 		catch (Exception e)

@@ -18,6 +18,7 @@ public class UnityEngine_Texture2DWrap
 		L.RegFunction("ReadPixels", ReadPixels);
 		L.RegFunction("LoadImage", LoadImage);
 		L.RegFunction("EncodeToPNG", EncodeToPNG);
+		L.RegFunction("EncodeToJPG", EncodeToJPG);
 		L.RegFunction("New", _CreateUnityEngine_Texture2D);
 		L.RegFunction("__eq", op_Equality);
 		L.RegFunction("__tostring", ToLua.op_ToString);
@@ -179,6 +180,39 @@ public class UnityEngine_Texture2DWrap
 			byte[] o = obj.EncodeToPNG();
 			ToLua.Push(L, o);
 			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int EncodeToJPG(IntPtr L)
+	{
+		try
+		{
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::UnityEngine.Texture2D obj = (global::UnityEngine.Texture2D)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.Texture2D));
+				byte[] o = obj.EncodeToJPG();
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::UnityEngine.Texture2D obj = (global::UnityEngine.Texture2D)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.Texture2D));
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				byte[] o = obj.EncodeToJPG(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Texture2D.EncodeToJPG");
+			}
 		}
 		catch (Exception e)
 		{

@@ -257,6 +257,9 @@ public class BootTests
             Press(KeyCode.BackQuote);
             console = GameObject.Find("uiroot_wl/Console").GetComponent<UIConsole>();
             Assert.All(console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>(), l => Assert.NotEqual("", l.text.Trim()));
+            // And closes it.
+            Press(KeyCode.BackQuote);
+            Assert.True(console == null);
         }
         finally
         {

@@ -804,7 +804,7 @@ public class ConsoleMgr: ICmd
 
 		if (Input.GetKeyDown(KeyCode.BackQuote))
 		{
-            Show(true);
+            Show(!beShow);
 		}
 
         // Enter and the arrow keys only act while an NGUI input field has focus. The backquote

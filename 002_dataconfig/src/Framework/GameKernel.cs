@@ -74,13 +74,14 @@ namespace Framework
                 go.AddComponent<GameKernel>();
                 DontDestroyOnLoad(go);
             }
+            StartDataCenter();
             if (s_ResourceReload && s_CreateMode == CreateMode.Game)
             {
                 // An update was applied since the tables were read: read them again.
                 s_ResourceReload = false;
                 GDataCPPRelated.UnloadResBinData();
+                GetDataCenter().StartLoadConfigData();
             }
-            StartDataCenter();
             if (s_CreateMode == CreateMode.InitData)
             {
                 return;

@@ -1,5 +1,5 @@
 // Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), hurt statistics, missiles, the
-// dodge branch of the damage calculation. The fighters are training-dummy monsters built by the
+// hit roll of the damage calculation. The fighters are training-dummy monsters built by the
 // kernel's actor factory from the shipped config tables.
 using System;
 using System.Collections.Generic;
@@ -83,22 +83,39 @@ public class BattleTests
         });
     }
 
-    [Fact]
-    public void AHitOnATargetThatDodgesWhatTheCasterCannotHitMissesAndDealsNothing()
+    // The hit roll: the caster's hit (100, its fight row) against the target's dodge, which its
+    // dodge component publishes from the target's configured dodge; a miss deals nothing.
+    [Theory]
+    [InlineData(0, 200, 200)]
+    [InlineData(100, 70, 130)]
+    [InlineData(1000000, 0, 1)]
+    public void HitsLandInTheShareTheCastersHitHasAgainstTheTargetsDodge(int dodge, int minHits, int maxHits)
     {
         Fight((a, b) =>
         {
-            // The caster has no hit rating against the target's dodge: the hit rate is 0.
-            b.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_DODGE_RATE, 1000);
+            b.GetActorData().SetIntValue2AttrConfig((uint)NS_Actor.Native_ActorAttr.ATTR_DODGE, dodge);
+            b.AttributeCalcCtrl.Refresh();
+            GameKernel.GetSkillSys(); // sets up the calculation centre, as the game's kernel does at its start
+            NS_SkillSys.SkillInfo skill = a.GetSkillInSkilCtrl(110001);
+            dataconfig.SkillPerfConfig perf = GameKernel.GetDataCenter().GetResBinData().GetSkillPerfInfo(9201);
             UnityEngine.Random.InitState(7);
-            var hurtType = new List<int> { 1, 1 };
-            double bati = 0;
-            double value = new AttributeCalcSys.Calc211Componet().CalcValue(a, a.AttributeCalcCtrl, b.AttributeCalcCtrl, null,
-                CalcDamageStruct.Creator(1, 1, 0), dataconfig.SkillPerfConfig.DummyObj, 1, ref hurtType, ref bati);
-
-            Assert.Equal(0d, value);
-            Assert.Equal((int)EnumHpHurtType.DodgeOut, hurtType[0]);
-            Assert.Equal(0d, bati);
+            int hits = 0;
+            for (int i = 0; i < 200; i++)
+            {
+                var hurtType = new List<int> { 1, 1 };
+                double bati = 0;
+                double value = new AttributeCalcSys.Calc211Componet().CalcValue(a, a.AttributeCalcCtrl, b.AttributeCalcCtrl, skill,
+                    CalcDamageStruct.Creator(1, 1, 0), perf, 1, ref hurtType, ref bati);
+                if (hurtType[0] == (int)EnumHpHurtType.DodgeOut)
+                {
+                    Assert.Equal(0d, value);
+                }
+                else
+                {
+                    hits++;
+                }
+            }
+            Assert.InRange(hits, minHits, maxHits);
         });
     }
 

@@ -1,6 +1,7 @@
 // Jobs that run on the shipped game data alone (issue 20): level 1001's monsters from their rows,
-// the hero's skills on them, missiles, the NPC, the scene quadtree, console variables across a
-// restart, scene switches; and the battle rules the hits rest on (hit or miss, damage from attack).
+// the hero's skills on them (damage from his table attack, misses against a high dodge), missiles,
+// the NPC, the scene quadtree, console variables across a restart, scene switches. The hit roll's
+// rule itself is in BattleTests.
 using System;
 using System.Collections.Generic;
 using Framework;
@@ -10,7 +11,6 @@ using NS_Monster;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
-using cs;
 
 public class GameDataTests
 {

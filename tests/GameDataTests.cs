@@ -78,6 +78,9 @@ public class GameDataTests
     static IMonster Target(NS_Player.IPlayer hero, List<IMonster> monsters)
     {
         IMonster monster = monsters[0];
+        // Its model is in (a monster whose resources complete is set up anew).
+        Assert.True(EngineLoop.RunUntil(() => monster.IsResReady, 100));
+        EngineLoop.Frame();
         GameKernel.GetAISystem().PauseAI(monster);
         hero.SetPosition(new Vector3(20f, 0f, 20f));
         hero.transForm.forward = Vector3.forward;
@@ -220,7 +223,9 @@ public class GameDataTests
     [Fact]
     public void AConsoleVariableSetWithSetIsThereAfterARestart()
     {
-        // The boot's console (GameAppInstaller.Awake) and the game's kernel, which ticks it.
+        // The boot's console (GameAppInstaller.Awake) and the game's kernel, which ticks it (no
+        // console window left open by another test).
+        foreach (UIConsole open in UnityEngine.Object.FindObjectsOfType<UIConsole>()) UnityEngine.Object.DestroyImmediate(open.gameObject);
         var consoleMgr = new ConsoleMgr();
         GameKernel.Shutdown();
         EngineLoop.Frame();

@@ -100,21 +100,27 @@ public class PresentationTests
     }
 
     [Fact]
-    public void SurroundCameraCirclesItsTargetAndTakesTheValuesSetInItsShippedPanel()
+    public void OrbitCutsToItsVirtualCameraAndSurroundCirclesItsTargetWithTheValuesOfItsShippedPanel()
     {
         Tests.Config.ConfigData.Install();
         Framework.GameKernel.Shutdown();
         EngineLoop.Frame();
         Framework.GameKernel.Create();
         Framework.GameAppInstaller.CreateUIRoot();
+        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
         var owner = new GameObject("MainCamera") { tag = "MainCamera" };
         var target = new GameObject("Hero");
         try
         {
             owner.AddComponent<Camera>();
+            var brain = owner.AddComponent<Cinemachine.CinemachineBrain>(); // the scene's camera carries the brain
             ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            // The orbit mode cuts to its virtual camera, and eases again when it is left.
+            hall.ChangeCamera(enumCamera.Orbit);
+            Assert.Equal(Cinemachine.CinemachineBlendDefinition.Style.Cut, brain.m_DefaultBlend.m_Style);
             target.transform.position = new Vector3(4f, 0f, 6f);
             hall.SurroundHero(target);
+            Assert.Equal(Cinemachine.CinemachineBlendDefinition.Style.EaseInOut, brain.m_DefaultBlend.m_Style);
             Near(new Vector3(9f, 2f, 6f), owner.transform.position);
 
             // The adjust panel opens under the UI system; its confirm button applies its values.
@@ -258,7 +264,6 @@ public class PresentationTests
     public void ASkillEffectIsTakenFromThePoolLivesItsTimeAndReturnsForTheNextCast()
     {
         Tests.Config.ConfigData.Install();
-        Resources.Provide("Prefabs/effect/Skill/ef_slash", new GameObject("ef_slash"));
         Framework.GameKernel.Shutdown();
         EngineLoop.Frame();
         Framework.GameKernel.Create();

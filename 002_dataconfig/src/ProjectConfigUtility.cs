@@ -7,8 +7,8 @@ using LitJson;
 /// The project's settings (ProjectConfigInfo): the config file ConfigFileName.ConfigFilePostfix
 /// under the resource root (JSON), read once. The SDK may hand other version-check and download
 /// addresses (sdkVersionUpdataUrl, sdkPlayingDownloadUrl), which GetProjectConfig puts in place of
-/// the file's. The environment variables GAME_VERSION_URL and GAME_CDN_URL, when set, name the
-/// version-check service and the download server in place of the file's.
+/// the file's in the copy it returns. The environment variables GAME_VERSION_URL and GAME_CDN_URL,
+/// when set, name the version-check service and the download server in place of the file's.
 /// </summary>
 public static class ProjectConfigUtility
 {
@@ -38,13 +38,26 @@ public static class ProjectConfigUtility
             {
                 s_Config.PlayingDownLoadUrl = cdnUrl;
             }
+            // SDK_PC_URL, when set, names the PC platform service (BaseUrlInPc) in place of the file's;
+            // else the service under the SDK back end's pc/ (SDK_BASE_URL), where the stand-in serves it.
+            string pcUrl = Environment.GetEnvironmentVariable("SDK_PC_URL");
+            string sdkUrl = Environment.GetEnvironmentVariable("SDK_BASE_URL");
+            if (string.IsNullOrEmpty(pcUrl) && !string.IsNullOrEmpty(sdkUrl))
+            {
+                pcUrl = sdkUrl.TrimEnd('/') + "/pc/";
+            }
+            if (!string.IsNullOrEmpty(pcUrl))
+            {
+                s_Config.BaseUrlInPc = pcUrl;
+            }
         }
         return s_Config;
     }
 
     public static ProjectConfigInfo GetProjectConfig()
     {
-        ProjectConfigInfo config = GetProjectConfigWithoutSDK();
+        // A copy, so the SDK's addresses never overwrite the cached settings.
+        ProjectConfigInfo config = JsonMapper.ToObject<ProjectConfigInfo>(JsonMapper.ToJson(GetProjectConfigWithoutSDK()));
         if (!string.IsNullOrEmpty(sdkVersionUpdataUrl))
         {
             config.VersionCheckUrl = sdkVersionUpdataUrl;

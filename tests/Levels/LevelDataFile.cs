@@ -17,6 +17,8 @@ static class LevelDataFile
         info.LevelID = 1001;
         info.SceneName = "se_level_1001";
         info.AddBirth().Set(new Vector3(8f, 0f, 8f), Vector3.zero, Vector3.one);
+        // No monsters stand in the scene itself (the preload reads the list).
+        info.SetSceneMonster(new LevelMonster[0]);
 
         // One flock, born as soon as the level starts, of two monsters (the shipped monster 200001).
         var flock = new LevelFlock();
@@ -62,6 +64,7 @@ static class LevelDataFile
         // Read them anew: another test may have read them (or their absence) before they were there.
         var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
         typeof(BuildManifestUtility).GetField("s_Manifest", flags).SetValue(null, null);
+        Tests.Sdk.PcBuild.InstallDevelopment(); // the level tests run a development build's SDK
         typeof(Best.LocalizationInfoUtility).GetField("_allLocalizationInfo", flags).SetValue(null, null);
         typeof(Best.LocalizationInfoUtility).GetField("_currLocalizationInfo", flags).SetValue(null, null);
         LocalizationMgr.Instance().Uninitialize();

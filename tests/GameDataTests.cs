@@ -176,16 +176,9 @@ public class GameDataTests
     [Fact]
     public void QuadtreeLoadsTheLeavesNearTheHeroAsHeMovesAndReleasesTheOnesHeLeaves()
     {
-        // The scene's diced objects: leaves are 32x32, (40,40) lies in leaf 9, (136,40) in leaf 12,
-        // which is not next to 9.
-        string scene = "qtree_game_test";
-        System.IO.Directory.CreateDirectory(Resources.Root);
-        System.IO.File.WriteAllText(System.IO.Path.Combine(Resources.Root, scene + ".bytes"),
-            "9!env|1,1,1|0,0,0,1|40,0,40|0,0,0,0|0|rock;\n12!env|1,1,1|0,0,0,1|136,0,40|0,0,0,0|0|tree;\n");
-        foreach (string art in new[] { "rock", "tree" })
-        {
-            ((GameObject)Resources.Load("LevelAssets/" + scene + "/diced/" + art)).AddComponent<MeshRenderer>();
-        }
+        // Level 1001's scene tree (shipped): leaves are 32x32; its rock at (16,16) lies in leaf 0,
+        // beside the hero, its tree at (112,16) in leaf 3, which is not next to 0.
+        string scene = "se_level_1001";
         GameKernel.Shutdown();
         EngineLoop.Frame();
         GameKernel.Create();
@@ -193,23 +186,23 @@ public class GameDataTests
         try
         {
             SceneLoad.QTree tree = SceneLoad.QTree.Instance;
-            tree.RevPosFromLua(new Vector3(40f, 0f, 40f));
+            tree.RevPosFromLua(new Vector3(8f, 0f, 8f));
             tree.TempInitTestData(scene);
-            SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(40f, 0f, 40f))).Lst[0];
-            SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(136f, 0f, 40f))).Lst[0];
+            SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(16f, 0f, 16f))).Lst[0];
+            SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(112f, 0f, 16f))).Lst[0];
             Assert.NotNull(rock.Go);
             Assert.Null(treeInfo.Go);
 
             // The hero walks east (the camera rig hands his position on each frame); the new leaf's
             // objects load over the next frames, which the kernel's skill system drives.
-            Vector3 hero = new Vector3(40f, 0f, 40f);
+            Vector3 hero = new Vector3(8f, 0f, 8f);
             Assert.True(EngineLoop.RunUntil(() =>
             {
-                hero.x = Mathf.Min(136f, hero.x + 1f);
+                hero.x = Mathf.Min(112f, hero.x + 1f);
                 tree.update(0f, hero);
                 return treeInfo.Go != null;
             }, 600));
-            Assert.Equal(new Vector3(136f, 0f, 40f), treeInfo.Go.transform.position);
+            Assert.Equal(new Vector3(112f, 0f, 16f), treeInfo.Go.transform.position);
             Assert.Null(rock.Go);
         }
         finally

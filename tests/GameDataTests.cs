@@ -179,27 +179,33 @@ public class GameDataTests
         // Level 1001's scene tree (shipped): leaves are 32x32; its rock at (16,16) lies in leaf 0,
         // beside the hero, its tree at (112,16) in leaf 3, which is not next to 0.
         string scene = "se_level_1001";
+        Tests.Config.ConfigData.Install();
         GameKernel.Shutdown();
         EngineLoop.Frame();
         GameKernel.Create();
         Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
         try
         {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(3), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
             SceneLoad.QTree tree = SceneLoad.QTree.Instance;
-            tree.RevPosFromLua(new Vector3(8f, 0f, 8f));
+            tree.RevPosFromLua(hero.GetPosition());
             tree.TempInitTestData(scene);
             SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(16f, 0f, 16f))).Lst[0];
             SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(112f, 0f, 16f))).Lst[0];
             Assert.NotNull(rock.Go);
             Assert.Null(treeInfo.Go);
 
-            // The hero walks east (the camera rig hands his position on each frame); the new leaf's
-            // objects load over the next frames, which the kernel's skill system drives.
-            Vector3 hero = new Vector3(8f, 0f, 8f);
+            // The scene's camera rig follows the hero in its inertial mode, which hands his position
+            // to the tree each frame; the hero walks east, and the new leaf's objects load over the
+            // next frames, which the kernel's skill system drives.
+            owner.AddComponent<Camera>();
+            owner.AddComponent<ThirdPersonCameraHall>().EnterInertialCamera();
             Assert.True(EngineLoop.RunUntil(() =>
             {
-                hero.x = Mathf.Min(112f, hero.x + 1f);
-                tree.update(0f, hero);
+                hero.SetPosition(new Vector3(Mathf.Min(112f, hero.GetPosition().x + 1f), 0f, 8f));
                 return treeInfo.Go != null;
             }, 600));
             Assert.Equal(new Vector3(112f, 0f, 16f), treeInfo.Go.transform.position);
@@ -207,6 +213,7 @@ public class GameDataTests
         }
         finally
         {
+            UnityEngine.Object.DestroyImmediate(owner);
             Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
             GameKernel.Shutdown();
             EngineLoop.Frame();

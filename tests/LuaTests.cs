@@ -168,6 +168,34 @@ public class LuaTests
     }
 
     /// <summary>
+    /// A script adds and gets a project component by typeof(class); typeof of what is no class
+    /// is a Lua error.
+    /// </summary>
+    [Fact]
+    public void ScriptAddsAndGetsAComponentByTypeof()
+    {
+        LuaState L = KernelState();
+        GameObject go = null;
+        try
+        {
+            go = L.DoString<GameObject>(@"
+                local go = UnityEngine.GameObject.New('TypeofTest')
+                local added = go:AddComponent(typeof(CollisionDetector))
+                assert(go:GetComponent(typeof('CollisionDetector')) == added)
+                ok, err = pcall(typeof, {})
+                return go");
+            Assert.NotNull(go.GetComponent<CollisionDetector>());
+            Assert.Equal("bad argument #1 (class table or type name expected, got table)", L["err"]);
+        }
+        finally
+        {
+            if (go != null) UnityEngine.Object.DestroyImmediate(go);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
     /// A Lua task class in the form scripts write them (methods on the class, instances made with
     /// setmetatable): AIActionLuaBase finds its hooks through __index, skips the ones it lacks, and
     /// reports a class without New; a vector the script hands a tree variable arrives as a Vector3.

@@ -92,6 +92,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
         private int uboxRef;
         private int gcRef;
         private readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
+        private readonly Dictionary<IntPtr, Type> classTypes = new Dictionary<IntPtr, Type>();
         private readonly HashSet<Type> registered = new HashSet<Type>();
         private readonly Dictionary<Type, int> metaCache = new Dictionary<Type, int>();
         private readonly List<LuaFunction_> keepAlive = new List<LuaFunction_>();
@@ -134,6 +135,9 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
 
             PushCFunction(L, Collect, false);
             gcRef = lua.Ref(LuaRegistry.Index);
+
+            PushCFunction(L, TypeOf, true);
+            lua.SetGlobal("typeof");
         }
 
         /// <summary>The state that owns L (L may be one of its coroutines).</summary>
@@ -360,10 +364,33 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
                 lua.PushCopy(-1);
                 reference = lua.Ref(LuaRegistry.Index);
                 classRefs[t] = reference;
+                classTypes[lua.ToPointer(-1)] = t;
                 return reference;
             }
             lua.RawGetInteger(LuaRegistry.Index, reference);
             return reference;
+        }
+
+        /// <summary>
+        /// The scripts' global typeof: the System.Type of a class table (UnityEngine.BoxCollider) or
+        /// of a full type name, as the wraps take it (AddComponent, GetComponent, ...).
+        /// </summary>
+        private int TypeOf(IntPtr L)
+        {
+            Lua l = Lua.FromIntPtr(L);
+            Type t = null;
+            if (l.Type(1) == LuaType.Table) classTypes.TryGetValue(l.ToPointer(1), out t);
+            else if (l.Type(1) == LuaType.String)
+            {
+                string name = l.ToString(1, false);
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    if ((t = a.GetType(name)) != null) break;
+                }
+            }
+            if (t == null) throw new LuaException(LuaDLL.ArgError(L, 1, "class table or type name"));
+            ToLua.Push(L, t);
+            return 1;
         }
 
         private static string GetTypeName(Type t)

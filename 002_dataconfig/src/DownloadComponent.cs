@@ -81,15 +81,7 @@ public class DownloadComponent : MonoBehaviour
     {
         foreach (ThreadDownloadAgent agent in m_Agents)
         {
-            try
-            {
-                agent.Dispose();
-            }
-            catch (System.PlatformNotSupportedException)
-            {
-                // The agent stops its file-writing thread with Thread.Abort, which this runtime
-                // refuses; the thread is a background one and idles once its task is over.
-            }
+            agent.Dispose();
         }
         m_Agents.Clear();
         m_SerialIds.Clear();

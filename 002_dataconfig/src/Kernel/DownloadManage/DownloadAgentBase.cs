@@ -28,6 +28,9 @@ namespace Kernel.DownloadManage
 
         public DownloadTask CurTask { get; protected set; }
 
+        /// <summary>The lock under which the agent's own threads use its task and file.</summary>
+        protected virtual object SyncRoot { get { return this; } }
+
         public bool Paused { get; set; }
 
         /// <summary>Bytes already in the partial file when this attempt started.</summary>
@@ -129,11 +132,16 @@ namespace Kernel.DownloadManage
                 return;
             }
             DownloadTask failed = CurTask;
-            DequeueTaskQueue();
-            Reset();
-            failed.Status = DownloadTaskStatus.Stop;
-            // The dropped task is no longer the agent's: a later error report finds no task.
-            CurTask = null;
+            // Under the agent's lock, which a writing thread holds while it reads the task: Reset
+            // puts the task back to Todo for a moment, and the thread must not start it again.
+            lock (SyncRoot)
+            {
+                DequeueTaskQueue();
+                Reset();
+                failed.Status = DownloadTaskStatus.Stop;
+                // The dropped task is no longer the agent's: a later error report finds no task.
+                CurTask = null;
+            }
             if (DownloadAgentFailure != null)
             {
                 DownloadAgentFailure(this, failed, e.ErrorCode, e.ErrorMessage);
@@ -172,7 +180,12 @@ namespace Kernel.DownloadManage
 
         public void Dispose()
         {
-            Dispose(true);
+            // Under the agent's lock, which a writing thread holds while it uses the file and the
+            // task; once disposed the thread stops.
+            lock (SyncRoot)
+            {
+                Dispose(true);
+            }
         }
 
         public virtual void Dispose(bool disposing)

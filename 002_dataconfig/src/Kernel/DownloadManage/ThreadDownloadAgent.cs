@@ -68,6 +68,7 @@ namespace Kernel.DownloadManage
         /// </summary>
         private static readonly object lockObj = new object();
         private static DownloadFileInfo WriteFileInfo;
+        protected override object SyncRoot { get { return lockObj; } }
         /// <summary>
         /// The worker owns the file stream while a task runs. It creates, writes, verifies and
         /// renames the file.
@@ -132,9 +133,13 @@ namespace Kernel.DownloadManage
                     // The partial file is deleted, so the next attempt downloads from byte 0
                     // instead of resuming. This branch does not dequeue the task.
                     string File = string.Format("{0}.download", CurTask.DownloadPath);
-                    Reset();
-                    if (System.IO.File.Exists(File))
-                        System.IO.File.Delete(File);
+                    // Under the lock, so the worker does not open the file anew between the two.
+                    lock (lockObj)
+                    {
+                        Reset();
+                        if (System.IO.File.Exists(File))
+                            System.IO.File.Delete(File);
+                    }
                     break;
                 default:
                     break;
@@ -177,8 +182,12 @@ namespace Kernel.DownloadManage
         {
             // The bytes are copied into a pooled buffer here and written later by the worker
             // thread.
-            SimpleDownloadArgs SimpleArgs = GetSimpleDownloadArgs(e.GetBytes(), e.Offset, e.Length, e.DownloadProgress);
-            DownloadFileArgsQueue.Enqueue(SimpleArgs);
+            // Under the lock: the worker takes from the queue and returns to the pool under it.
+            lock (lockObj)
+            {
+                SimpleDownloadArgs SimpleArgs = GetSimpleDownloadArgs(e.GetBytes(), e.Offset, e.Length, e.DownloadProgress);
+                DownloadFileArgsQueue.Enqueue(SimpleArgs);
+            }
         }
         /// <summary>
         /// 下载完成校验
@@ -256,9 +265,7 @@ namespace Kernel.DownloadManage
             {
                 if (WriteDownloadFileThread != null)
                 {
-                    // The worker loop never exits on its own, so aborting it is the only way it
-                    // stops.
-                    WriteDownloadFileThread.Abort();
+                    // The worker loop ends once it sees the agent disposed.
                     WriteDownloadFileThread = null;
                 }
                 SetDownloadFileInfo(DownloadFileStatus.None, "");
@@ -413,13 +420,13 @@ namespace Kernel.DownloadManage
         /// </summary>
         public void OnThreadWriteDownloadFile()
         {
-            while (true)
+            while (!m_Disposed)
             {
                 // SetDownloadFileInfo takes this same lock again from inside this block. That
                 // works because lock is re-entrant on the same thread.
                 lock (lockObj)
                 {
-                    if (CurTask != null && !Paused &&
+                    if (!m_Disposed && CurTask != null && !Paused &&
                         WriteFileInfo.FileStatus == DownloadFileStatus.None)
                     {
                         if (CurTask.Status == DownloadTaskStatus.Todo)

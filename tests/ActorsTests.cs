@@ -18,6 +18,9 @@ public class ActorsTests
     {
         ConfigData.Install();
         GDataCPPRelated.Init();
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<GameKernel>();
         return kernelGo;

@@ -18,6 +18,9 @@ public class BattleTests
         GDataCPPRelated.Init();
         // The dummies' skill 110001 is one circle hit (order 1, radius 5) at its start (the shipped file).
         SkillCfgDataMgr.Instance.UnInitialize();
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<GameKernel>();
         IActor a = null, b = null;

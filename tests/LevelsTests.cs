@@ -122,6 +122,9 @@ public class LevelsTests
         Messenger.AddListener("MSG_SCENE_LOAD_START", onStart);
         Messenger.AddListener("MSG_SCENE_LOAD_LOADINGSCENE_COMPLETE", onLoadingShown);
         Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<Framework.GameKernel>();
         try
@@ -232,6 +235,9 @@ public class LevelsTests
     [Fact]
     public void HeroWalkingIntoATalkAreaAndOutAgainTellsTheScripts()
     {
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
         GameObject kernelGo = new GameObject("kernel");
         kernelGo.AddComponent<Framework.GameKernel>();
         var area = new GameObject("talk area");

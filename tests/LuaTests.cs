@@ -138,6 +138,7 @@ public class LuaTests
     private static LuaState KernelState()
     {
         Tests.Config.ConfigData.Install();
+        LevelDataFile.Install(); // the build manifest and localization list the kernel's audio asks about
         GameKernel.Shutdown();
         EngineLoop.Frame();
         SDKManager.InitEnv();

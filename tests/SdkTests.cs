@@ -10,7 +10,8 @@ using Xunit;
 
 public class SdkTests
 {
-    // What the first ZallaNo.Init of the run logged (the SDK keeps one instance per process).
+    // What the first ZallaNo.Init of this class logged, with the heartbeat the process's first init
+    // started (the SDK keeps one instance per process).
     static List<string> s_InitLog;
 
     public SdkTests()
@@ -19,9 +20,10 @@ public class SdkTests
         if (s_InitLog != null) return;
         UnityEngine.PlayerPrefs.DeleteKey("inInstall"); // as on a new install (an earlier boot may have reported one)
         ZallaNo.Init("com.test.sdk");
-        s_InitLog = Pump(l => l.StartsWith("Request online, response"));
-        if (!s_InitLog.Any(l => l.StartsWith("Request tracking-install, Response")))
-            s_InitLog.AddRange(Pump(l => l.StartsWith("Request tracking-install, Response")));
+        s_InitLog = Pump(l => l.StartsWith("Request tracking-install, Response"));
+        // The heartbeat starts with the process's first SDK init, which may be an earlier test's boot.
+        EngineLoop.RunUntil(() => SdkBackendHost.History().Any(l => l.StartsWith("Request online, response")), 600);
+        s_InitLog.AddRange(SdkBackendHost.History().Where(l => l.StartsWith("Request online, response")));
     }
 
     // Runs frames until a log line matches; returns every line seen.

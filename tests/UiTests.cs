@@ -318,6 +318,9 @@ public class UiTests
         File.Copy(Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets", version), Path.Combine(Application.streamingAssetsPath, version), true);
         string dir = Path.Combine(Application.temporaryCachePath, "version-" + System.Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
         var kernel = new GameObject("kernel");
         kernel.AddComponent<LuaClient>();
         using (var cdn = new Cdn.CdnServer(dir))

@@ -15,6 +15,7 @@ namespace Tests.Sdk
 
         public static SdkBackend.Server Server { get { return s_Server; } }
         static readonly List<string> s_Log = new List<string>();
+        static readonly List<string> s_History = new List<string>();
 
         public static void EnsureStarted()
         {
@@ -27,7 +28,13 @@ namespace Tests.Sdk
             s_Server.Start(port);
             Environment.SetEnvironmentVariable("SDK_BASE_URL", s_Server.BaseUrl);
             Environment.SetEnvironmentVariable("SDK_PC_URL", s_Server.BaseUrl + "pc/");
-            Application.logMessageReceived += (text, stack, type) => { lock (s_Log) s_Log.Add(text); };
+            Application.logMessageReceived += (text, stack, type) => { lock (s_Log) { s_Log.Add(text); s_History.Add(text); } };
+        }
+
+        /// <summary>Every log line written since the back end started.</summary>
+        public static List<string> History()
+        {
+            lock (s_Log) return new List<string>(s_History);
         }
 
         /// <summary>Log lines written since the last call.</summary>

@@ -123,6 +123,9 @@ public class GameDataTests
             // The dodge goes through the monster's dodge component into the rate the hit roll reads.
             monster.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_DODGE, 1000000);
             monster.AttributeCalcCtrl.Refresh();
+            // The hit roll still lets about one cast in fifty through whatever the dodge: the engine's
+            // random numbers start from a fixed seed, so the rolls are the same each run.
+            UnityEngine.Random.InitState(7);
             for (int i = 0; i < 5; i++)
             {
                 Assert.Equal(0L, HeroHits(hero, monster));

@@ -98,7 +98,7 @@ namespace SdkBackend
             var server = new JsonObject { ["id"] = 1, ["name"] = channel + "-1", ["host"] = host, ["port"] = port, ["state"] = 0 };
             return new JsonObject
             {
-                ["status"] = "0",
+                ["status"] = 0,
                 ["data"] = new JsonObject
                 {
                     ["host"] = host,

@@ -168,6 +168,39 @@ public class LuaTests
     }
 
     /// <summary>
+    /// Level entry as the login and level scripts make it, all through the wraps: the player's data
+    /// from the login, the hero from the data center, level 1001's shipped file, then Enter; the
+    /// hero walking into the flock's trigger spawns its monsters.
+    /// </summary>
+    [Fact]
+    public void ScriptOnTheKernelsStateEntersLevel1001AndItsFlockSpawns()
+    {
+        LevelDataFile.Install();
+        LuaState L = KernelState();
+        try
+        {
+            Assert.Equal(1001.0, L.DoString<double>(@"
+                local K = Framework.GameKernel
+                K.GetDataCenter():GetPlayerData():InitializeToLua(777, 100001)
+                local hero = K.GetDataCenter():CreateHero()
+                NS_Level.LevelObjectMgr.Instance:Initialize(1001)
+                K.GetLevelSys():Enter(1001)
+                K.GetLevelSys():GetLevelBatchMgr():Start()
+                hero:SetPosition({ x = 6, y = 0, z = 0 })
+                hero.GetCharacterCtrl:Move({ x = 14, y = 0, z = 20 })
+                return K.GetLevelSys():GetCurLevelID()"));
+            Assert.True(EngineLoop.RunUntil(() => GameKernel.GetLevelSys().GetAllAliveMonster().Count == 2, 100));
+        }
+        finally
+        {
+            foreach (NS_Monster.IMonster m in GameKernel.GetLevelSys().GetAllAliveMonster().ToArray()) UnityEngine.Object.DestroyImmediate(m.gameObject);
+            GameKernel.GetLevelSys().Exit();
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
     /// A Lua task class in the form scripts write them (methods on the class, instances made with
     /// setmetatable): AIActionLuaBase finds its hooks through __index, skips the ones it lacks, and
     /// reports a class without New; a vector the script hands a tree variable arrives as a Vector3.

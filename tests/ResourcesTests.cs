@@ -391,13 +391,7 @@ public class ResourcesTests
         Tests.Sdk.SdkBackendHost.EnsureStarted();
         Tests.Config.ConfigData.Install();
         LevelDataFile.Install();
-        string shipped = Path.Combine(System.AppContext.BaseDirectory, "data", "StreamingAssets");
-        foreach (string file in Directory.GetFiles(shipped, "*", SearchOption.AllDirectories))
-        {
-            string to = Path.Combine(Application.streamingAssetsPath, Path.GetRelativePath(shipped, file));
-            Directory.CreateDirectory(Path.GetDirectoryName(to));
-            File.Copy(file, to, true);
-        }
+        Tests.Sdk.PcBuild.CopyShipped();
         Tests.Sdk.PcBuild.InstallDevelopment();
         VersionInfoData.CurrentVersionInfo = null;
         Framework.GameKernel.Shutdown();

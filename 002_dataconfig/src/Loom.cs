@@ -50,9 +50,7 @@ public class Loom : MonoBehaviour
             s_Queued.Clear();
         }
         // Each action runs once: one that throws is logged and the ones after it still run.
-        List<Action> running = new List<Action>(m_Running);
-        m_Running.Clear();
-        foreach (Action action in running)
+        foreach (Action action in m_Running)
         {
             try
             {
@@ -63,6 +61,7 @@ public class Loom : MonoBehaviour
                 Debug.LogException(e);
             }
         }
+        m_Running.Clear();
     }
 
     void OnDestroy()

@@ -27,6 +27,15 @@ namespace Tests.Sdk
             }
             // A new process holds no SDK callback object of an earlier start of the build.
             for (GameObject left; (left = GameObject.Find("W1203")) != null;) Object.DestroyImmediate(left);
+            CopyShipped();
+            // Read both anew: another test may have read them (or their absence) before.
+            Reset(typeof(BuildManifestUtility), "s_Manifest");
+            Reset(typeof(ProjectConfigUtility), "s_Config");
+        }
+
+        /// <summary>The shipped StreamingAssets where the engine looks for them.</summary>
+        public static void CopyShipped()
+        {
             string from = Path.Combine(Shipped, "StreamingAssets");
             foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
             {
@@ -34,9 +43,6 @@ namespace Tests.Sdk
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 File.Copy(file, to, true);
             }
-            // Read both anew: another test may have read them (or their absence) before.
-            Reset(typeof(BuildManifestUtility), "s_Manifest");
-            Reset(typeof(ProjectConfigUtility), "s_Config");
         }
 
         public static void InstallDevelopment()

@@ -138,6 +138,18 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
 
             PushCFunction(L, TypeOf, true);
             lua.SetGlobal("typeof");
+            OpenBaseLibs();
+        }
+
+        /// <summary>tolua's base libs: System.Array and System.Enum, the classes of every array and enum without a wrap.</summary>
+        private void OpenBaseLibs()
+        {
+            BeginModule(null);
+            BeginModule("System");
+            System_ArrayWrap.Register(this);
+            System_EnumWrap.Register(this);
+            EndModule();
+            EndModule();
         }
 
         /// <summary>The state that owns L (L may be one of its coroutines).</summary>
@@ -553,7 +565,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             return 1;
         }
 
-        private static int EnumEquals(IntPtr L)
+        internal static int EnumEquals(IntPtr L)
         {
             object a = ToLua.ToObject(L, 1);
             object b = ToLua.ToObject(L, 2);
@@ -561,7 +573,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             return 1;
         }
 
-        private static int EnumToString(IntPtr L)
+        internal static int EnumToString(IntPtr L)
         {
             object a = ToLua.ToObject(L, 1);
             if (a == null) return ToLua.op_ToString(L);
@@ -569,7 +581,7 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
             return 1;
         }
 
-        private static int EnumToInt(IntPtr L)
+        internal static int EnumToInt(IntPtr L)
         {
             object a = ToLua.ToObject(L, 1);
             LuaDLL.lua_pushinteger(L, a == null ? 0 : Convert.ToInt64(a));

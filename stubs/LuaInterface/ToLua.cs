@@ -2,8 +2,9 @@
 // strings and booleans are Lua values; LuaFunction/LuaTable are their Lua values; vectors, colors
 // and quaternions are tables with fields (x, y, z, w / r, g, b, a), with the script's global class
 // table (Vector3, Color, ...) as metatable when the scripts define one, else a registry metatable
-// named after the type (which tells ToVarObject what the table stands for); byte buffers are strings;
-// every other object is a userdata of its class (see LuaState).
+// named after the type (which tells ToVarObject what the table stands for); a LuaByteBuffer is a
+// string (a byte[] is an array); every other object is a userdata of its class (see LuaState), an
+// array or enum without a wrap of its own one of System.Array or System.Enum.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,7 +41,6 @@ namespace LuaInterface
                 case LuaInteger64 i64: LuaDLL.lua_pushinteger(L, (long)i64); return;
                 case LuaBaseRef r: Push(L, r); return;
                 case LuaByteBuffer bb: Push(L, bb); return;
-                case byte[] bytes: LuaDLL.lua_pushlstring(L, bytes, bytes.Length); return;
                 case Vector3 v3: Push(L, v3); return;
                 case Vector2 v2: Push(L, v2); return;
                 case Vector4 v4: Push(L, v4); return;

@@ -279,4 +279,65 @@ public class LuaTests
             EngineLoop.Frame();
         }
     }
+
+    /// <summary>
+    /// An array without a wrap of its own is tolua's System.Array in Lua: level 1001's birth points
+    /// and the bytes BundleConfig reads index from 0, have a Length and a table form, and go back
+    /// into a wrap as they are; an index past the end is a Lua error.
+    /// </summary>
+    [Fact]
+    public void ScriptIndexesArraysFromZeroAndHandsThemBack()
+    {
+        LuaState L = KernelState();
+        long length = new System.IO.FileInfo(System.IO.Path.Combine(Resources.Root, "LocalConfig", "SubLevelData", "level_1001.bytes")).Length;
+        try
+        {
+            Assert.Equal("1 1 NS_Level.NormalAttr " + length + " 7 true", L.DoString<string>(@"
+                local info = NS_Level.LevelBatchDataCenter.GetLevelDataInfoByMapID(1001)
+                local birth = info.birth
+                info.birth = birth
+                local bytes = Best.BundleConfig.LoadConfigFile('LocalConfig/SubLevelData/level_1001', 'bytes')
+                local first = bytes[0]
+                UtilTool.XorEncrypt(bytes, 7)
+                return string.format('%d %d %s %d %d %s', #birth, #birth:ToTable(), tostring(info.birth[0]),
+                    bytes.Length, bytes[0] ~ first, tostring(not pcall(function() return bytes[bytes.Length] end)))"));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
+    /// An enum value without a wrap of its own is tolua's System.Enum in Lua: it prints as its
+    /// name, gives its number, equals the same value of its own type only, and a wrap's enum
+    /// member takes it back.
+    /// </summary>
+    [Fact]
+    public void ScriptReadsComparesAndHandsBackEnumValues()
+    {
+        LuaState L = KernelState();
+        HardwareLevel level = HardwareManager.Instance.mLevel;
+        ENUM_DISTORT distort = GameSetting.Instance.GetDistortLevel();
+        try
+        {
+            Assert.Equal("Bool 1 true false|DISTORT 1 true", L.DoString<string>(@"
+                local t = CVar.GetSafeCvar('LuaTestsFlag', true).Type
+                local setting = Framework.GameSetting.Instance
+                setting:SetDistort(1)
+                local d = setting:GetDistortLevel()
+                HardwareManager.Instance.mLevel = System.Enum.Parse(typeof('HardwareLevel'), 'LOW')
+                return string.format('%s %d %s %s|%s %d %s', tostring(t), t:ToInt(), tostring(t == CVar.GetSafeCvar('LuaTestsFlag').Type),
+                    tostring(t == d), tostring(d), d:ToInt(), tostring(d == setting:GetDistortLevel()))"));
+            Assert.Equal(HardwareLevel.LOW, HardwareManager.Instance.mLevel);
+        }
+        finally
+        {
+            HardwareManager.Instance.mLevel = level;
+            GameSetting.Instance.SetDistort((int)distort);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
 }

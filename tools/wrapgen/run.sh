@@ -1,0 +1,10 @@
+#!/bin/sh
+# Regenerates the tolua wraps LuaBinder registers that the first commit does not hold (each
+# *Wrap.cs whose summary says "tolua's generated wrap") and 002_dataconfig/src/DelegateFactory.Wraps.cs
+# from the built assemblies. Usage: tools/wrapgen/run.sh <repo root>; then build again.
+set -e
+root=$(cd "${1:-.}" && pwd)
+here=$(cd "$(dirname "$0")" && pwd)
+dotnet build "$root/Program.sln" -nologo -v q
+dotnet build "$here/wrapgen.csproj" -nologo -v q -o "$here/bin/run"
+dotnet "$here/bin/run/wrapgen.dll" "$root"

@@ -158,12 +158,27 @@ public class AttributeCalcSys_AttrCalcCtrlWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::AttributeCalcSys.AttrCalcCtrl obj = (global::AttributeCalcSys.AttrCalcCtrl)ToLua.CheckObject<global::AttributeCalcSys.AttrCalcCtrl>(L, 1);
-			global::NS_Actor.ActorData arg0 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.Init(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::AttributeCalcSys.AttrCalcCtrl obj = (global::AttributeCalcSys.AttrCalcCtrl)ToLua.CheckObject<global::AttributeCalcSys.AttrCalcCtrl>(L, 1);
+				global::NS_Actor.ActorData arg0 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 2);
+				obj.Init(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::AttributeCalcSys.AttrCalcCtrl obj = (global::AttributeCalcSys.AttrCalcCtrl)ToLua.CheckObject<global::AttributeCalcSys.AttrCalcCtrl>(L, 1);
+				global::NS_Actor.ActorData arg0 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.Init(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: AttributeCalcSys.AttrCalcCtrl.Init");
+			}
 		}
 		catch (Exception e)
 		{

@@ -213,11 +213,25 @@ public class BaseCameraWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::BaseCamera obj = (global::BaseCamera)ToLua.CheckObject<global::BaseCamera>(L, 1);
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.InitCameraFov(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::BaseCamera obj = (global::BaseCamera)ToLua.CheckObject<global::BaseCamera>(L, 1);
+				obj.InitCameraFov();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::BaseCamera obj = (global::BaseCamera)ToLua.CheckObject<global::BaseCamera>(L, 1);
+				float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+				obj.InitCameraFov(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BaseCamera.InitCameraFov");
+			}
 		}
 		catch (Exception e)
 		{

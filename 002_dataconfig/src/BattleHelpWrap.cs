@@ -58,12 +58,27 @@ public class BattleHelpWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::BattleHelp obj = (global::BattleHelp)ToLua.CheckObject<global::BattleHelp>(L, 1);
-			global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			obj.BeginFearture(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::BattleHelp obj = (global::BattleHelp)ToLua.CheckObject<global::BattleHelp>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				obj.BeginFearture(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::BattleHelp obj = (global::BattleHelp)ToLua.CheckObject<global::BattleHelp>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				obj.BeginFearture(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BattleHelp.BeginFearture");
+			}
 		}
 		catch (Exception e)
 		{

@@ -190,11 +190,25 @@ public class Best_BundleConfigWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 1);
-			bool o = global::Best.BundleConfig.IsUrgentVerHighest(arg0);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				bool o = global::Best.BundleConfig.IsUrgentVerHighest();
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 1)
+			{
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 1);
+				bool o = global::Best.BundleConfig.IsUrgentVerHighest(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: Best.BundleConfig.IsUrgentVerHighest");
+			}
 		}
 		catch (Exception e)
 		{

@@ -64,13 +64,29 @@ public class BlackBoardWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
-			bool o = obj.SendMessage(arg0, arg1);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool o = obj.SendMessage(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				bool o = obj.SendMessage(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BlackBoard.SendMessage");
+			}
 		}
 		catch (Exception e)
 		{
@@ -135,13 +151,29 @@ public class BlackBoardWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			long arg1 = LuaDLL.tolua_checkint64(L, 3);
-			long o = obj.GetData(arg0, arg1);
-			LuaDLL.tolua_pushint64(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				long o = obj.GetData(arg0);
+				LuaDLL.tolua_pushint64(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				long o = obj.GetData(arg0, arg1);
+				LuaDLL.tolua_pushint64(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BlackBoard.GetData");
+			}
 		}
 		catch (Exception e)
 		{
@@ -172,13 +204,29 @@ public class BlackBoardWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			ulong arg1 = LuaDLL.tolua_checkuint64(L, 3);
-			ulong o = obj.GetULong(arg0, arg1);
-			LuaDLL.tolua_pushuint64(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				ulong o = obj.GetULong(arg0);
+				LuaDLL.tolua_pushuint64(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				ulong arg1 = LuaDLL.tolua_checkuint64(L, 3);
+				ulong o = obj.GetULong(arg0, arg1);
+				LuaDLL.tolua_pushuint64(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BlackBoard.GetULong");
+			}
 		}
 		catch (Exception e)
 		{
@@ -263,7 +311,23 @@ public class BlackBoardWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 3 && TypeChecker.CheckTypes<uint, float>(L, 2))
+			if (count == 2 && TypeChecker.CheckTypes<uint>(L, 2))
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.lua_tonumber(L, 2);
+				float o = obj.GetFloat(arg0);
+				LuaDLL.lua_pushnumber(L, o);
+				return 1;
+			}
+			else if (count == 2 && TypeChecker.CheckTypes<string>(L, 2))
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				string arg0 = ToLua.ToString(L, 2);
+				float o = obj.GetFloat(arg0);
+				LuaDLL.lua_pushnumber(L, o);
+				return 1;
+			}
+			else if (count == 3 && TypeChecker.CheckTypes<uint, float>(L, 2))
 			{
 				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
 				uint arg0 = (uint)LuaDLL.lua_tonumber(L, 2);
@@ -333,7 +397,23 @@ public class BlackBoardWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 3 && TypeChecker.CheckTypes<uint, bool>(L, 2))
+			if (count == 2 && TypeChecker.CheckTypes<uint>(L, 2))
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				uint arg0 = (uint)LuaDLL.lua_tonumber(L, 2);
+				bool o = obj.GetBool(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2 && TypeChecker.CheckTypes<string>(L, 2))
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				string arg0 = ToLua.ToString(L, 2);
+				bool o = obj.GetBool(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3 && TypeChecker.CheckTypes<uint, bool>(L, 2))
 			{
 				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
 				uint arg0 = (uint)LuaDLL.lua_tonumber(L, 2);
@@ -421,13 +501,29 @@ public class BlackBoardWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			int o = obj.GetInt(arg0, arg1);
-			LuaDLL.lua_pushinteger(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				int o = obj.GetInt(arg0);
+				LuaDLL.lua_pushinteger(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::BlackBoard obj = (global::BlackBoard)ToLua.CheckObject<global::BlackBoard>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				int o = obj.GetInt(arg0, arg1);
+				LuaDLL.lua_pushinteger(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: BlackBoard.GetInt");
+			}
 		}
 		catch (Exception e)
 		{

@@ -45,18 +45,39 @@ public class DrawHelpWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 8);
-			global::DrawHelp obj = (global::DrawHelp)ToLua.CheckObject(L, 1, typeof(global::DrawHelp));
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			global::UnityEngine.Vector3 arg1 = ToLua.ToVector3(L, 3);
-			global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
-			float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
-			float arg4 = (float)LuaDLL.luaL_checknumber(L, 6);
-			global::UnityEngine.Color arg5 = ToLua.ToColor(L, 7);
-			float arg6 = (float)LuaDLL.luaL_checknumber(L, 8);
-			int o = obj.DrawRingGameObject(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
-			LuaDLL.lua_pushinteger(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 7)
+			{
+				global::DrawHelp obj = (global::DrawHelp)ToLua.CheckObject(L, 1, typeof(global::DrawHelp));
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.Vector3 arg1 = ToLua.ToVector3(L, 3);
+				global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				float arg4 = (float)LuaDLL.luaL_checknumber(L, 6);
+				global::UnityEngine.Color arg5 = ToLua.ToColor(L, 7);
+				int o = obj.DrawRingGameObject(arg0, arg1, arg2, arg3, arg4, arg5);
+				LuaDLL.lua_pushinteger(L, o);
+				return 1;
+			}
+			else if (count == 8)
+			{
+				global::DrawHelp obj = (global::DrawHelp)ToLua.CheckObject(L, 1, typeof(global::DrawHelp));
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.Vector3 arg1 = ToLua.ToVector3(L, 3);
+				global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				float arg4 = (float)LuaDLL.luaL_checknumber(L, 6);
+				global::UnityEngine.Color arg5 = ToLua.ToColor(L, 7);
+				float arg6 = (float)LuaDLL.luaL_checknumber(L, 8);
+				int o = obj.DrawRingGameObject(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				LuaDLL.lua_pushinteger(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: DrawHelp.DrawRingGameObject");
+			}
 		}
 		catch (Exception e)
 		{

@@ -33,14 +33,46 @@ public class EmoticonMgrWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::EmoticonMgr obj = (global::EmoticonMgr)ToLua.CheckObject(L, 1, typeof(global::EmoticonMgr));
-			string arg0 = ToLua.CheckString(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
-			obj.Show(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::EmoticonMgr obj = (global::EmoticonMgr)ToLua.CheckObject(L, 1, typeof(global::EmoticonMgr));
+				string arg0 = ToLua.CheckString(L, 2);
+				obj.Show(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::EmoticonMgr obj = (global::EmoticonMgr)ToLua.CheckObject(L, 1, typeof(global::EmoticonMgr));
+				string arg0 = ToLua.CheckString(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				obj.Show(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::EmoticonMgr obj = (global::EmoticonMgr)ToLua.CheckObject(L, 1, typeof(global::EmoticonMgr));
+				string arg0 = ToLua.CheckString(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				obj.Show(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::EmoticonMgr obj = (global::EmoticonMgr)ToLua.CheckObject(L, 1, typeof(global::EmoticonMgr));
+				string arg0 = ToLua.CheckString(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				obj.Show(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: EmoticonMgr.Show");
+			}
 		}
 		catch (Exception e)
 		{

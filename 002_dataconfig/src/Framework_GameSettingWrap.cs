@@ -152,7 +152,23 @@ public class Framework_GameSettingWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 3 && TypeChecker.CheckTypes<global::Framework.ENUM_SETTING_KEYS, object>(L, 2))
+			if (count == 2 && TypeChecker.CheckTypes<global::Framework.ENUM_SETTING_KEYS>(L, 2))
+			{
+				global::Framework.GameSetting obj = (global::Framework.GameSetting)ToLua.CheckObject<global::Framework.GameSetting>(L, 1);
+				global::Framework.ENUM_SETTING_KEYS arg0 = (global::Framework.ENUM_SETTING_KEYS)ToLua.ToObject(L, 2);
+				object o = obj.GetValue(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 2 && TypeChecker.CheckTypes<uint>(L, 2))
+			{
+				global::Framework.GameSetting obj = (global::Framework.GameSetting)ToLua.CheckObject<global::Framework.GameSetting>(L, 1);
+				uint arg0 = (uint)LuaDLL.lua_tonumber(L, 2);
+				object o = obj.GetValue(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 3 && TypeChecker.CheckTypes<global::Framework.ENUM_SETTING_KEYS, object>(L, 2))
 			{
 				global::Framework.GameSetting obj = (global::Framework.GameSetting)ToLua.CheckObject<global::Framework.GameSetting>(L, 1);
 				global::Framework.ENUM_SETTING_KEYS arg0 = (global::Framework.ENUM_SETTING_KEYS)ToLua.ToObject(L, 2);

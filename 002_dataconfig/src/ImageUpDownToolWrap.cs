@@ -277,12 +277,27 @@ public class ImageUpDownToolWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::ImageUpDownTool obj = (global::ImageUpDownTool)ToLua.CheckObject(L, 1, typeof(global::ImageUpDownTool));
-			global::LuaInterface.LuaFunction arg0 = ToLua.CheckLuaFunction(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.UploadPhotoBySelectPhoto(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::ImageUpDownTool obj = (global::ImageUpDownTool)ToLua.CheckObject(L, 1, typeof(global::ImageUpDownTool));
+				global::LuaInterface.LuaFunction arg0 = ToLua.CheckLuaFunction(L, 2);
+				obj.UploadPhotoBySelectPhoto(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::ImageUpDownTool obj = (global::ImageUpDownTool)ToLua.CheckObject(L, 1, typeof(global::ImageUpDownTool));
+				global::LuaInterface.LuaFunction arg0 = ToLua.CheckLuaFunction(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.UploadPhotoBySelectPhoto(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ImageUpDownTool.UploadPhotoBySelectPhoto");
+			}
 		}
 		catch (Exception e)
 		{

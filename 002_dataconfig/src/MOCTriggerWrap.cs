@@ -167,12 +167,27 @@ public class MOCTriggerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::MOCTrigger obj = (global::MOCTrigger)ToLua.CheckObject(L, 1, typeof(global::MOCTrigger));
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.UpdatePos_NavMeshAgent(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::MOCTrigger obj = (global::MOCTrigger)ToLua.CheckObject(L, 1, typeof(global::MOCTrigger));
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				obj.UpdatePos_NavMeshAgent(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::MOCTrigger obj = (global::MOCTrigger)ToLua.CheckObject(L, 1, typeof(global::MOCTrigger));
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.UpdatePos_NavMeshAgent(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MOCTrigger.UpdatePos_NavMeshAgent");
+			}
 		}
 		catch (Exception e)
 		{

@@ -383,15 +383,42 @@ public class MaterialsOperationCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			string arg1 = ToLua.CheckString(L, 3);
-			string arg2 = ToLua.CheckString(L, 4);
-			float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
-			float arg4 = (float)LuaDLL.luaL_checknumber(L, 6);
-			obj.SetMatUVOffset(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				string arg2 = ToLua.CheckString(L, 4);
+				obj.SetMatUVOffset(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				string arg2 = ToLua.CheckString(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				obj.SetMatUVOffset(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				string arg2 = ToLua.CheckString(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				float arg4 = (float)LuaDLL.luaL_checknumber(L, 6);
+				obj.SetMatUVOffset(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MaterialsOperationComp.SetMatUVOffset");
+			}
 		}
 		catch (Exception e)
 		{
@@ -404,12 +431,27 @@ public class MaterialsOperationCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
-			global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.ChangeHeroMat(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
+				obj.ChangeHeroMat(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.ChangeHeroMat(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MaterialsOperationComp.ChangeHeroMat");
+			}
 		}
 		catch (Exception e)
 		{
@@ -422,12 +464,27 @@ public class MaterialsOperationCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
-			global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.ResetHeroMat(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
+				obj.ResetHeroMat(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::MaterialsOperationComp obj = (global::MaterialsOperationComp)ToLua.CheckObject<global::MaterialsOperationComp>(L, 1);
+				global::UnityEngine.Renderer arg0 = (global::UnityEngine.Renderer)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Renderer));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.ResetHeroMat(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MaterialsOperationComp.ResetHeroMat");
+			}
 		}
 		catch (Exception e)
 		{

@@ -168,13 +168,29 @@ public class MonsterNavMoveCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			global::System.Collections.Generic.List<global::UnityEngine.Vector3> arg1 = (global::System.Collections.Generic.List<global::UnityEngine.Vector3>)ToLua.CheckObject<global::System.Collections.Generic.List<global::UnityEngine.Vector3>>(L, 3);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			obj.MoveByVectorPathList(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				global::System.Collections.Generic.List<global::UnityEngine.Vector3> arg1 = (global::System.Collections.Generic.List<global::UnityEngine.Vector3>)ToLua.CheckObject<global::System.Collections.Generic.List<global::UnityEngine.Vector3>>(L, 3);
+				obj.MoveByVectorPathList(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				global::System.Collections.Generic.List<global::UnityEngine.Vector3> arg1 = (global::System.Collections.Generic.List<global::UnityEngine.Vector3>)ToLua.CheckObject<global::System.Collections.Generic.List<global::UnityEngine.Vector3>>(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				obj.MoveByVectorPathList(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MonsterNavMoveComp.MoveByVectorPathList");
+			}
 		}
 		catch (Exception e)
 		{
@@ -187,13 +203,29 @@ public class MonsterNavMoveCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
-			global::cs.Triple arg0 = (global::cs.Triple)ToLua.CheckObject<global::cs.Triple>(L, 2);
-			global::System.Collections.Generic.List<global::cs.Triple> arg1 = (global::System.Collections.Generic.List<global::cs.Triple>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.Triple>>(L, 3);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			obj.MoveByPathList(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
+				global::cs.Triple arg0 = (global::cs.Triple)ToLua.CheckObject<global::cs.Triple>(L, 2);
+				global::System.Collections.Generic.List<global::cs.Triple> arg1 = (global::System.Collections.Generic.List<global::cs.Triple>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.Triple>>(L, 3);
+				obj.MoveByPathList(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::MonsterNavMoveComp obj = (global::MonsterNavMoveComp)ToLua.CheckObject<global::MonsterNavMoveComp>(L, 1);
+				global::cs.Triple arg0 = (global::cs.Triple)ToLua.CheckObject<global::cs.Triple>(L, 2);
+				global::System.Collections.Generic.List<global::cs.Triple> arg1 = (global::System.Collections.Generic.List<global::cs.Triple>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.Triple>>(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				obj.MoveByPathList(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: MonsterNavMoveComp.MoveByPathList");
+			}
 		}
 		catch (Exception e)
 		{

@@ -247,14 +247,31 @@ public class NS_AI_AISystemWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			bool o = obj.CreateAI(arg0, arg1, arg2);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				bool o = obj.CreateAI(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool o = obj.CreateAI(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_AI.AISystem.CreateAI");
+			}
 		}
 		catch (Exception e)
 		{
@@ -267,12 +284,27 @@ public class NS_AI_AISystemWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
-			global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.CreatePlayerAI(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
+				obj.CreatePlayerAI(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.CreatePlayerAI(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_AI.AISystem.CreatePlayerAI");
+			}
 		}
 		catch (Exception e)
 		{
@@ -303,14 +335,31 @@ public class NS_AI_AISystemWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			bool o = obj.CreatePlayerRobotAI(arg0, arg1, arg2);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				bool o = obj.CreatePlayerRobotAI(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool o = obj.CreatePlayerRobotAI(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_AI.AISystem.CreatePlayerRobotAI");
+			}
 		}
 		catch (Exception e)
 		{
@@ -466,11 +515,25 @@ public class NS_AI_AISystemWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			obj.Pause(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				obj.Pause();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				obj.Pause(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_AI.AISystem.Pause");
+			}
 		}
 		catch (Exception e)
 		{
@@ -483,11 +546,25 @@ public class NS_AI_AISystemWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			obj.Resume(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				obj.Resume();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::NS_AI.AISystem obj = (global::NS_AI.AISystem)ToLua.CheckObject<global::NS_AI.AISystem>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				obj.Resume(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_AI.AISystem.Resume");
+			}
 		}
 		catch (Exception e)
 		{

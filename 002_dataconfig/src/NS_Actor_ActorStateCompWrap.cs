@@ -204,12 +204,27 @@ public class NS_Actor_ActorStateCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Actor.ActorStateComp obj = (global::NS_Actor.ActorStateComp)ToLua.CheckObject<global::NS_Actor.ActorStateComp>(L, 1);
-			global::NS_Actor.EnumActorState arg0 = (global::NS_Actor.EnumActorState)ToLua.CheckObject(L, 2, typeof(global::NS_Actor.EnumActorState));
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.SetBitMaskState(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Actor.ActorStateComp obj = (global::NS_Actor.ActorStateComp)ToLua.CheckObject<global::NS_Actor.ActorStateComp>(L, 1);
+				global::NS_Actor.EnumActorState arg0 = (global::NS_Actor.EnumActorState)ToLua.CheckObject(L, 2, typeof(global::NS_Actor.EnumActorState));
+				obj.SetBitMaskState(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_Actor.ActorStateComp obj = (global::NS_Actor.ActorStateComp)ToLua.CheckObject<global::NS_Actor.ActorStateComp>(L, 1);
+				global::NS_Actor.EnumActorState arg0 = (global::NS_Actor.EnumActorState)ToLua.CheckObject(L, 2, typeof(global::NS_Actor.EnumActorState));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.SetBitMaskState(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Actor.ActorStateComp.SetBitMaskState");
+			}
 		}
 		catch (Exception e)
 		{

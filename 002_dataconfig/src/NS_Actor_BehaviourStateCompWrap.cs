@@ -40,15 +40,57 @@ public class NS_Actor_BehaviourStateCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
-			global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
-			global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
-			global::StateVar arg2 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 4);
-			global::StateVar arg3 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 5);
-			global::StateVar arg4 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 6);
-			obj.AddVar(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
+				global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
+				obj.AddVar(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
+				global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				obj.AddVar(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
+				global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				global::StateVar arg2 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 4);
+				obj.AddVar(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
+				global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				global::StateVar arg2 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 4);
+				global::StateVar arg3 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 5);
+				obj.AddVar(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Actor.BehaviourStateComp obj = (global::NS_Actor.BehaviourStateComp)ToLua.CheckObject<global::NS_Actor.BehaviourStateComp>(L, 1);
+				global::StateVar arg0 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				global::StateVar arg2 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 4);
+				global::StateVar arg3 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 5);
+				global::StateVar arg4 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 6);
+				obj.AddVar(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Actor.BehaviourStateComp.AddVar");
+			}
 		}
 		catch (Exception e)
 		{

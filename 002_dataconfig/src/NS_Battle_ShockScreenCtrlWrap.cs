@@ -43,13 +43,29 @@ public class NS_Battle_ShockScreenCtrlWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Battle.ShockScreenCtrl obj = (global::NS_Battle.ShockScreenCtrl)ToLua.CheckObject<global::NS_Battle.ShockScreenCtrl>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			float arg2 = (float)LuaDLL.luaL_checknumber(L, 4);
-			obj.AddShock(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Battle.ShockScreenCtrl obj = (global::NS_Battle.ShockScreenCtrl)ToLua.CheckObject<global::NS_Battle.ShockScreenCtrl>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				obj.AddShock(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Battle.ShockScreenCtrl obj = (global::NS_Battle.ShockScreenCtrl)ToLua.CheckObject<global::NS_Battle.ShockScreenCtrl>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				float arg2 = (float)LuaDLL.luaL_checknumber(L, 4);
+				obj.AddShock(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Battle.ShockScreenCtrl.AddShock");
+			}
 		}
 		catch (Exception e)
 		{

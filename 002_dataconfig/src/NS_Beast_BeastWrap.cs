@@ -138,15 +138,33 @@ public class NS_Beast_BeastWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
-			global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
-			global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2, arg3);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
+				global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Beast.Beast.SetObjectToLua");
+			}
 		}
 		catch (Exception e)
 		{
@@ -159,15 +177,33 @@ public class NS_Beast_BeastWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
-			ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
-			global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2, arg3);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
+				global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Beast.Beast.SetObject");
+			}
 		}
 		catch (Exception e)
 		{
@@ -400,19 +436,54 @@ public class NS_Beast_BeastWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 9);
-			global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			long arg1 = LuaDLL.tolua_checkint64(L, 3);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
-			uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
-			global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
-			bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
-			bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 7)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 8)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 9)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
+				bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Beast.Beast.Damage");
+			}
 		}
 		catch (Exception e)
 		{
@@ -425,15 +496,50 @@ public class NS_Beast_BeastWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
-			int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
-			int arg4 = (int)LuaDLL.luaL_checknumber(L, 6);
-			obj.ForceDeath(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				obj.ForceDeath(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				obj.ForceDeath(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				obj.ForceDeath(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Beast.Beast obj = (global::NS_Beast.Beast)ToLua.CheckObject<global::NS_Beast.Beast>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				int arg4 = (int)LuaDLL.luaL_checknumber(L, 6);
+				obj.ForceDeath(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Beast.Beast.ForceDeath");
+			}
 		}
 		catch (Exception e)
 		{

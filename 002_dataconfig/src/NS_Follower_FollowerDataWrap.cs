@@ -113,13 +113,29 @@ public class NS_Follower_FollowerDataWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Follower.FollowerData obj = (global::NS_Follower.FollowerData)ToLua.CheckObject<global::NS_Follower.FollowerData>(L, 1);
-			ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
-			uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			obj.Initialize(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.FollowerData obj = (global::NS_Follower.FollowerData)ToLua.CheckObject<global::NS_Follower.FollowerData>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				obj.Initialize(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.FollowerData obj = (global::NS_Follower.FollowerData)ToLua.CheckObject<global::NS_Follower.FollowerData>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				obj.Initialize(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.FollowerData.Initialize");
+			}
 		}
 		catch (Exception e)
 		{

@@ -280,15 +280,33 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
-			global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2, arg3);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
+				global::UnityEngine.GameObject o = obj.SetObjectToLua(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.SetObjectToLua");
+			}
 		}
 		catch (Exception e)
 		{
@@ -301,15 +319,33 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
-			global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
-			global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2, arg3);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.ActorData arg3 = (global::NS_Actor.ActorData)ToLua.CheckObject<global::NS_Actor.ActorData>(L, 5);
+				global::UnityEngine.GameObject o = obj.SetObject(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.SetObject");
+			}
 		}
 		catch (Exception e)
 		{
@@ -547,12 +583,27 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
-			global::NS_SkillSys.SkillPassthroughInfo arg1 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 3);
-			obj.Death(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				obj.Death(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				global::NS_SkillSys.SkillPassthroughInfo arg1 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 3);
+				obj.Death(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.Death");
+			}
 		}
 		catch (Exception e)
 		{
@@ -565,15 +616,50 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
-			int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
-			int arg4 = (int)LuaDLL.luaL_checknumber(L, 6);
-			obj.ForceDeath(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				obj.ForceDeath(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				obj.ForceDeath(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				obj.ForceDeath(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::LuaInterface.LuaInteger64 arg1 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				int arg4 = (int)LuaDLL.luaL_checknumber(L, 6);
+				obj.ForceDeath(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.ForceDeath");
+			}
 		}
 		catch (Exception e)
 		{
@@ -618,15 +704,50 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
-			float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
-			bool o = obj.PlayAction(arg0, arg1, arg2, arg3);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				bool o = obj.PlayAction(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				bool o = obj.PlayAction(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool o = obj.PlayAction(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				bool o = obj.PlayAction(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.PlayAction");
+			}
 		}
 		catch (Exception e)
 		{
@@ -639,15 +760,50 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
-			float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
-			bool o = obj.ScenarioPlayAction(arg0, arg1, arg2, arg3);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				bool o = obj.ScenarioPlayAction(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				bool o = obj.ScenarioPlayAction(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool o = obj.ScenarioPlayAction(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				bool o = obj.ScenarioPlayAction(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.ScenarioPlayAction");
+			}
 		}
 		catch (Exception e)
 		{
@@ -695,13 +851,29 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			global::NS_SkillSys.SkillPassthroughInfo arg1 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 3);
-			global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0, arg1);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_SkillSys.SkillPassthroughInfo arg1 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 3);
+				global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0, arg1);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.CastSkill");
+			}
 		}
 		catch (Exception e)
 		{
@@ -750,16 +922,54 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			long arg1 = LuaDLL.tolua_checkint64(L, 3);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			bool o = obj.CastHp(arg0, arg1, arg2, arg3, arg4);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				bool o = obj.CastHp(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				bool o = obj.CastHp(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				bool o = obj.CastHp(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool o = obj.CastHp(arg0, arg1, arg2, arg3, arg4);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.CastHp");
+			}
 		}
 		catch (Exception e)
 		{
@@ -791,19 +1001,96 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 9);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			long arg1 = LuaDLL.tolua_checkint64(L, 3);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
-			uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
-			global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
-			bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
-			bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				bool o = obj.Damage(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				bool o = obj.Damage(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 7)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 8)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 9)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				long arg1 = LuaDLL.tolua_checkint64(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				global::NS_SkillSys.SkillPassthroughInfo arg6 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 8);
+				bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
+				bool o = obj.Damage(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.Damage");
+			}
 		}
 		catch (Exception e)
 		{
@@ -816,19 +1103,77 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 9);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
-			uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
-			bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
-			global::NS_SkillSys.SkillPassthroughInfo arg7 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 9);
-			bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3, arg4);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 7)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3, arg4, arg5);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 8)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 9)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::System.Collections.Generic.List<global::cs.CSHurt> arg1 = (global::System.Collections.Generic.List<global::cs.CSHurt>)ToLua.CheckObject<global::System.Collections.Generic.List<global::cs.CSHurt>>(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				global::NS_SkillSys.SkillPassthroughInfo arg7 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 9);
+				bool o = obj.CastSkillHurt(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.CastSkillHurt");
+			}
 		}
 		catch (Exception e)
 		{
@@ -943,14 +1288,39 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
-			global::System.Collections.Generic.List<ulong> arg2 = (global::System.Collections.Generic.List<ulong>)ToLua.CheckObject<global::System.Collections.Generic.List<ulong>>(L, 4);
-			bool o = obj.SendMessage(arg0, arg1, arg2);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool o = obj.SendMessage(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				bool o = obj.SendMessage(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::StateVar arg1 = (global::StateVar)ToLua.CheckObject<global::StateVar>(L, 3);
+				global::System.Collections.Generic.List<ulong> arg2 = (global::System.Collections.Generic.List<ulong>)ToLua.CheckObject<global::System.Collections.Generic.List<ulong>>(L, 4);
+				bool o = obj.SendMessage(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.SendMessage");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1354,11 +1724,25 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			obj.RefreshSelf(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				obj.RefreshSelf();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				obj.RefreshSelf(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.RefreshSelf");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1408,18 +1792,51 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 9);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			global::UnityEngine.Vector3 arg5 = ToLua.ToVector3(L, 7);
-			bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
-			bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
-			obj.ReceiveActiveHitSkill(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 7)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				global::UnityEngine.Vector3 arg5 = ToLua.ToVector3(L, 7);
+				obj.ReceiveActiveHitSkill(arg0, arg1, arg2, arg3, arg4, arg5);
+				return 0;
+			}
+			else if (count == 8)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				global::UnityEngine.Vector3 arg5 = ToLua.ToVector3(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				obj.ReceiveActiveHitSkill(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				return 0;
+			}
+			else if (count == 9)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				global::UnityEngine.Vector3 arg5 = ToLua.ToVector3(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				bool arg7 = LuaDLL.luaL_checkboolean(L, 9);
+				obj.ReceiveActiveHitSkill(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.ReceiveActiveHitSkill");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1432,13 +1849,29 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
-			uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
-			global::NS_SkillSys.SkillPassthroughInfo arg2 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 4);
-			obj.ReceiveHitSkill(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				obj.ReceiveHitSkill(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				global::NS_SkillSys.SkillPassthroughInfo arg2 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 4);
+				obj.ReceiveHitSkill(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.ReceiveHitSkill");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1492,16 +1925,62 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 7);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			global::NS_Actor.IActor arg3 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 5);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
-			uint arg5 = (uint)LuaDLL.luaL_checknumber(L, 7);
-			obj.AddSingleBuff(arg0, arg1, arg2, arg3, arg4, arg5);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				obj.AddSingleBuff(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				obj.AddSingleBuff(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.IActor arg3 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 5);
+				obj.AddSingleBuff(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.IActor arg3 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				obj.AddSingleBuff(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else if (count == 7)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				global::NS_Actor.IActor arg3 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 5);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 6);
+				uint arg5 = (uint)LuaDLL.luaL_checknumber(L, 7);
+				obj.AddSingleBuff(arg0, arg1, arg2, arg3, arg4, arg5);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.AddSingleBuff");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1514,15 +1993,50 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
-			uint arg4 = (uint)LuaDLL.luaL_checknumber(L, 6);
-			obj.AddBuffOrPerf(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				obj.AddBuffOrPerf(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				obj.AddBuffOrPerf(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				obj.AddBuffOrPerf(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				uint arg4 = (uint)LuaDLL.luaL_checknumber(L, 6);
+				obj.AddBuffOrPerf(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.AddBuffOrPerf");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1623,15 +2137,50 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 6);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
-			uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
-			global::NS_Actor.IActor arg4 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 6);
-			obj.RefreshSingleBuff(arg0, arg1, arg2, arg3, arg4);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				obj.RefreshSingleBuff(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				obj.RefreshSingleBuff(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				obj.RefreshSingleBuff(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else if (count == 6)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				global::NS_Actor.IActor arg4 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 6);
+				obj.RefreshSingleBuff(arg0, arg1, arg2, arg3, arg4);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.RefreshSingleBuff");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1644,14 +2193,39 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
-			bool o = obj.GetOnRide(arg0, arg1, arg2);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool o = obj.GetOnRide(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				bool o = obj.GetOnRide(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool o = obj.GetOnRide(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.GetOnRide");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1664,12 +2238,27 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			bool o = obj.GetOffRide(arg0);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool o = obj.GetOffRide();
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				bool o = obj.GetOffRide(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.GetOffRide");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1682,13 +2271,29 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			bool o = obj.StartDance(arg0, arg1);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool o = obj.StartDance(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				bool o = obj.StartDance(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.StartDance");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1701,12 +2306,27 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			bool o = obj.EndDance(arg0);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool o = obj.EndDance();
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				bool o = obj.EndDance(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.EndDance");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1801,12 +2421,27 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.AddDetlaPostion(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				obj.AddDetlaPostion(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.AddDetlaPostion(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.AddDetlaPostion");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1835,12 +2470,27 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.SetDir(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				obj.SetDir(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.SetDir(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.SetDir");
+			}
 		}
 		catch (Exception e)
 		{
@@ -2318,14 +2968,31 @@ public class NS_Follower_FollowerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			float arg2 = (float)LuaDLL.luaL_checknumber(L, 4);
-			float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
-			obj.SetAdjustPosition(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				float arg2 = (float)LuaDLL.luaL_checknumber(L, 4);
+				obj.SetAdjustPosition(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Follower.Follower obj = (global::NS_Follower.Follower)ToLua.CheckObject<global::NS_Follower.Follower>(L, 1);
+				float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				float arg2 = (float)LuaDLL.luaL_checknumber(L, 4);
+				float arg3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				obj.SetAdjustPosition(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Follower.Follower.SetAdjustPosition");
+			}
 		}
 		catch (Exception e)
 		{
@@ -2445,7 +3112,16 @@ public class NS_Follower_FollowerWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 4)
+			if (count == 3)
+			{
+				ulong arg0 = LuaDLL.tolua_checkuint64(L, 1);
+				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				global::NS_Follower.Follower obj = new global::NS_Follower.Follower(arg0, arg1, arg2);
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+			else if (count == 4)
 			{
 				ulong arg0 = LuaDLL.tolua_checkuint64(L, 1);
 				global::UnityEngine.GameObject arg1 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));

@@ -202,14 +202,31 @@ public class NS_Level_LevelBatchMgrWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::NS_Level.LevelBatchMgr obj = (global::NS_Level.LevelBatchMgr)ToLua.CheckObject<global::NS_Level.LevelBatchMgr>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
-			obj.CreateBatchObjects(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::NS_Level.LevelBatchMgr obj = (global::NS_Level.LevelBatchMgr)ToLua.CheckObject<global::NS_Level.LevelBatchMgr>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				obj.CreateBatchObjects(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::NS_Level.LevelBatchMgr obj = (global::NS_Level.LevelBatchMgr)ToLua.CheckObject<global::NS_Level.LevelBatchMgr>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				obj.CreateBatchObjects(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Level.LevelBatchMgr.CreateBatchObjects");
+			}
 		}
 		catch (Exception e)
 		{

@@ -146,12 +146,27 @@ public class NS_Level_LevelBatchWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_Level.LevelBatch obj = (global::NS_Level.LevelBatch)ToLua.CheckObject<global::NS_Level.LevelBatch>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			bool o = obj.CreateNextTrigger(arg0);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_Level.LevelBatch obj = (global::NS_Level.LevelBatch)ToLua.CheckObject<global::NS_Level.LevelBatch>(L, 1);
+				bool o = obj.CreateNextTrigger();
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::NS_Level.LevelBatch obj = (global::NS_Level.LevelBatch)ToLua.CheckObject<global::NS_Level.LevelBatch>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				bool o = obj.CreateNextTrigger(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Level.LevelBatch.CreateNextTrigger");
+			}
 		}
 		catch (Exception e)
 		{

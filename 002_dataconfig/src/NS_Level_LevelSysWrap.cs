@@ -297,19 +297,41 @@ public class NS_Level_LevelSysWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 9);
-			global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
-			global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
-			global::UnityEngine.Vector3 arg3 = ToLua.ToVector3(L, 5);
-			global::UnityEngine.Vector3 arg4 = ToLua.ToVector3(L, 6);
-			bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
-			bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
-			global::LuaInterface.LuaFunction arg7 = ToLua.CheckLuaFunction(L, 9);
-			global::NS_Beast.IBeast o = obj.CreateBeast(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
-			ToLua.PushObject(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 8)
+			{
+				global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				global::UnityEngine.Vector3 arg3 = ToLua.ToVector3(L, 5);
+				global::UnityEngine.Vector3 arg4 = ToLua.ToVector3(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				global::NS_Beast.IBeast o = obj.CreateBeast(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 9)
+			{
+				global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 4);
+				global::UnityEngine.Vector3 arg3 = ToLua.ToVector3(L, 5);
+				global::UnityEngine.Vector3 arg4 = ToLua.ToVector3(L, 6);
+				bool arg5 = LuaDLL.luaL_checkboolean(L, 7);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 8);
+				global::LuaInterface.LuaFunction arg7 = ToLua.CheckLuaFunction(L, 9);
+				global::NS_Beast.IBeast o = obj.CreateBeast(arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Level.LevelSys.CreateBeast");
+			}
 		}
 		catch (Exception e)
 		{
@@ -322,14 +344,31 @@ public class NS_Level_LevelSysWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
-			global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
-			global::System.Action<bool> arg2 = (global::System.Action<bool>)ToLua.CheckDelegate<global::System.Action<bool>>(L, 4);
-			global::NS_Player.IPlayer o = obj.CreateOtherPlayer(arg0, arg1, arg2);
-			ToLua.PushObject(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				global::NS_Player.IPlayer o = obj.CreateOtherPlayer(arg0, arg1);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_Level.LevelSys obj = (global::NS_Level.LevelSys)ToLua.CheckObject<global::NS_Level.LevelSys>(L, 1);
+				global::LuaInterface.LuaInteger64 arg0 = (LuaInteger64)LuaDLL.tolua_checkint64(L, 2);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
+				global::System.Action<bool> arg2 = (global::System.Action<bool>)ToLua.CheckDelegate<global::System.Action<bool>>(L, 4);
+				global::NS_Player.IPlayer o = obj.CreateOtherPlayer(arg0, arg1, arg2);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_Level.LevelSys.CreateOtherPlayer");
+			}
 		}
 		catch (Exception e)
 		{

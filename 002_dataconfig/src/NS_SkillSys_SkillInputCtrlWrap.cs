@@ -56,14 +56,39 @@ public class NS_SkillSys_SkillInputCtrlWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::NS_SkillSys.SkillInputCtrl obj = (global::NS_SkillSys.SkillInputCtrl)ToLua.CheckObject<global::NS_SkillSys.SkillInputCtrl>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			global::NS_SkillSys.SkillPassthroughInfo arg2 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 4);
-			global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0, arg1, arg2);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NS_SkillSys.SkillInputCtrl obj = (global::NS_SkillSys.SkillInputCtrl)ToLua.CheckObject<global::NS_SkillSys.SkillInputCtrl>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::NS_SkillSys.SkillInputCtrl obj = (global::NS_SkillSys.SkillInputCtrl)ToLua.CheckObject<global::NS_SkillSys.SkillInputCtrl>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0, arg1);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				global::NS_SkillSys.SkillInputCtrl obj = (global::NS_SkillSys.SkillInputCtrl)ToLua.CheckObject<global::NS_SkillSys.SkillInputCtrl>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				global::NS_SkillSys.SkillPassthroughInfo arg2 = (global::NS_SkillSys.SkillPassthroughInfo)ToLua.CheckObject<global::NS_SkillSys.SkillPassthroughInfo>(L, 4);
+				global::NS_SkillSys.CheckSpellResult o = obj.CastSkill(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NS_SkillSys.SkillInputCtrl.CastSkill");
+			}
 		}
 		catch (Exception e)
 		{

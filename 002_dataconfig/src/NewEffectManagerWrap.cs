@@ -112,14 +112,46 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			string arg0 = ToLua.CheckString(L, 1);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
-			global::EnumEfType arg2 = (global::EnumEfType)ToLua.CheckObject(L, 3, typeof(global::EnumEfType));
-			int arg3 = (int)LuaDLL.luaL_checknumber(L, 4);
-			bool o = global::NewEffectManager.PreCreatePrefabs(arg0, arg1, arg2, arg3);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				bool o = global::NewEffectManager.PreCreatePrefabs(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				bool o = global::NewEffectManager.PreCreatePrefabs(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				global::EnumEfType arg2 = (global::EnumEfType)ToLua.CheckObject(L, 3, typeof(global::EnumEfType));
+				bool o = global::NewEffectManager.PreCreatePrefabs(arg0, arg1, arg2);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 4)
+			{
+				string arg0 = ToLua.CheckString(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				global::EnumEfType arg2 = (global::EnumEfType)ToLua.CheckObject(L, 3, typeof(global::EnumEfType));
+				int arg3 = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool o = global::NewEffectManager.PreCreatePrefabs(arg0, arg1, arg2, arg3);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.PreCreatePrefabs");
+			}
 		}
 		catch (Exception e)
 		{
@@ -149,17 +181,48 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 7);
-			global::EffectPosEnum arg0 = (global::EffectPosEnum)ToLua.CheckObject(L, 1, typeof(global::EffectPosEnum));
-			string arg1 = ToLua.CheckString(L, 2);
-			global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
-			global::ActorEffectCtrl.effectData arg3 = (global::ActorEffectCtrl.effectData)ToLua.CheckObject<global::ActorEffectCtrl.effectData>(L, 4);
-			bool arg4 = LuaDLL.luaL_checkboolean(L, 5);
-			global::System.Action arg5 = (global::System.Action)ToLua.CheckDelegate<global::System.Action>(L, 6);
-			bool arg6 = LuaDLL.luaL_checkboolean(L, 7);
-			global::NewEffectManager.PauseEffectInfo o = global::NewEffectManager.CreateEffect(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
-			ToLua.PushObject(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 5)
+			{
+				global::EffectPosEnum arg0 = (global::EffectPosEnum)ToLua.CheckObject(L, 1, typeof(global::EffectPosEnum));
+				string arg1 = ToLua.CheckString(L, 2);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				global::ActorEffectCtrl.effectData arg3 = (global::ActorEffectCtrl.effectData)ToLua.CheckObject<global::ActorEffectCtrl.effectData>(L, 4);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 5);
+				global::NewEffectManager.PauseEffectInfo o = global::NewEffectManager.CreateEffect(arg0, arg1, arg2, arg3, arg4);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 6)
+			{
+				global::EffectPosEnum arg0 = (global::EffectPosEnum)ToLua.CheckObject(L, 1, typeof(global::EffectPosEnum));
+				string arg1 = ToLua.CheckString(L, 2);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				global::ActorEffectCtrl.effectData arg3 = (global::ActorEffectCtrl.effectData)ToLua.CheckObject<global::ActorEffectCtrl.effectData>(L, 4);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 5);
+				global::System.Action arg5 = (global::System.Action)ToLua.CheckDelegate<global::System.Action>(L, 6);
+				global::NewEffectManager.PauseEffectInfo o = global::NewEffectManager.CreateEffect(arg0, arg1, arg2, arg3, arg4, arg5);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 7)
+			{
+				global::EffectPosEnum arg0 = (global::EffectPosEnum)ToLua.CheckObject(L, 1, typeof(global::EffectPosEnum));
+				string arg1 = ToLua.CheckString(L, 2);
+				global::NS_Actor.IActor arg2 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 3);
+				global::ActorEffectCtrl.effectData arg3 = (global::ActorEffectCtrl.effectData)ToLua.CheckObject<global::ActorEffectCtrl.effectData>(L, 4);
+				bool arg4 = LuaDLL.luaL_checkboolean(L, 5);
+				global::System.Action arg5 = (global::System.Action)ToLua.CheckDelegate<global::System.Action>(L, 6);
+				bool arg6 = LuaDLL.luaL_checkboolean(L, 7);
+				global::NewEffectManager.PauseEffectInfo o = global::NewEffectManager.CreateEffect(arg0, arg1, arg2, arg3, arg4, arg5, arg6);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.CreateEffect");
+			}
 		}
 		catch (Exception e)
 		{
@@ -281,12 +344,27 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::NewEffectManager.PauseEffectInfo arg0 = (global::NewEffectManager.PauseEffectInfo)ToLua.CheckObject<global::NewEffectManager.PauseEffectInfo>(L, 1);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 3);
-			global::NewEffectManager.RefreshEffectObj(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::NewEffectManager.PauseEffectInfo arg0 = (global::NewEffectManager.PauseEffectInfo)ToLua.CheckObject<global::NewEffectManager.PauseEffectInfo>(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				global::NewEffectManager.RefreshEffectObj(arg0, arg1);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::NewEffectManager.PauseEffectInfo arg0 = (global::NewEffectManager.PauseEffectInfo)ToLua.CheckObject<global::NewEffectManager.PauseEffectInfo>(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 3);
+				global::NewEffectManager.RefreshEffectObj(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.RefreshEffectObj");
+			}
 		}
 		catch (Exception e)
 		{
@@ -299,12 +377,33 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::EffectExtraData arg0 = (global::EffectExtraData)ToLua.CheckObject<global::EffectExtraData>(L, 1);
-			global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
-			global::EffectLimitType o = global::NewEffectManager.GetEffectLimitType(arg0, arg1);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::EffectLimitType o = global::NewEffectManager.GetEffectLimitType();
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 1)
+			{
+				global::EffectExtraData arg0 = (global::EffectExtraData)ToLua.CheckObject<global::EffectExtraData>(L, 1);
+				global::EffectLimitType o = global::NewEffectManager.GetEffectLimitType(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::EffectExtraData arg0 = (global::EffectExtraData)ToLua.CheckObject<global::EffectExtraData>(L, 1);
+				global::NS_Actor.IActor arg1 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 2);
+				global::EffectLimitType o = global::NewEffectManager.GetEffectLimitType(arg0, arg1);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.GetEffectLimitType");
+			}
 		}
 		catch (Exception e)
 		{
@@ -319,9 +418,22 @@ public class NewEffectManagerWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 1)
+			if (count == 0)
 			{
-				global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.CheckObject(L, 1, typeof(global::EffectLimitType));
+				bool o = global::NewEffectManager.IsOutEffectNum();
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 1 && TypeChecker.CheckTypes<global::EffectLimitType>(L, 1))
+			{
+				global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.ToObject(L, 1);
+				bool o = global::NewEffectManager.IsOutEffectNum(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 1 && TypeChecker.CheckTypes<global::EffectExtraData>(L, 1))
+			{
+				global::EffectExtraData arg0 = (global::EffectExtraData)ToLua.ToObject(L, 1);
 				bool o = global::NewEffectManager.IsOutEffectNum(arg0);
 				LuaDLL.lua_pushboolean(L, o);
 				return 1;
@@ -350,10 +462,23 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 1);
-			global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.CheckObject(L, 1, typeof(global::EffectLimitType));
-			global::NewEffectManager.AddEffectNum(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::NewEffectManager.AddEffectNum();
+				return 0;
+			}
+			else if (count == 1)
+			{
+				global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.CheckObject(L, 1, typeof(global::EffectLimitType));
+				global::NewEffectManager.AddEffectNum(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.AddEffectNum");
+			}
 		}
 		catch (Exception e)
 		{
@@ -366,10 +491,23 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 1);
-			global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.CheckObject(L, 1, typeof(global::EffectLimitType));
-			global::NewEffectManager.SubEffectNum(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::NewEffectManager.SubEffectNum();
+				return 0;
+			}
+			else if (count == 1)
+			{
+				global::EffectLimitType arg0 = (global::EffectLimitType)ToLua.CheckObject(L, 1, typeof(global::EffectLimitType));
+				global::NewEffectManager.SubEffectNum(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.SubEffectNum");
+			}
 		}
 		catch (Exception e)
 		{
@@ -414,12 +552,27 @@ public class NewEffectManagerWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 1);
-			global::EffectExtraData arg1 = (global::EffectExtraData)ToLua.CheckObject<global::EffectExtraData>(L, 2);
-			bool o = global::NewEffectManager.IsForceCreateEffect(arg0, arg1);
-			LuaDLL.lua_pushboolean(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 1);
+				bool o = global::NewEffectManager.IsForceCreateEffect(arg0);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::NS_Actor.IActor arg0 = (global::NS_Actor.IActor)ToLua.CheckObject<global::NS_Actor.IActor>(L, 1);
+				global::EffectExtraData arg1 = (global::EffectExtraData)ToLua.CheckObject<global::EffectExtraData>(L, 2);
+				bool o = global::NewEffectManager.IsForceCreateEffect(arg0, arg1);
+				LuaDLL.lua_pushboolean(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: NewEffectManager.IsForceCreateEffect");
+			}
 		}
 		catch (Exception e)
 		{

@@ -201,12 +201,27 @@ public class PlayerTransSyncCompWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::PlayerTransSyncComp obj = (global::PlayerTransSyncComp)ToLua.CheckObject<global::PlayerTransSyncComp>(L, 1);
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			obj.SetForceTargetPos(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::PlayerTransSyncComp obj = (global::PlayerTransSyncComp)ToLua.CheckObject<global::PlayerTransSyncComp>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				obj.SetForceTargetPos(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::PlayerTransSyncComp obj = (global::PlayerTransSyncComp)ToLua.CheckObject<global::PlayerTransSyncComp>(L, 1);
+				global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				obj.SetForceTargetPos(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: PlayerTransSyncComp.SetForceTargetPos");
+			}
 		}
 		catch (Exception e)
 		{

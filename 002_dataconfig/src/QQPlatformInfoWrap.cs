@@ -245,12 +245,27 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			string o = obj.GetInfo(arg0);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string o = obj.GetInfo();
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				string o = obj.GetInfo(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetInfo");
+			}
 		}
 		catch (Exception e)
 		{
@@ -263,12 +278,27 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			string o = obj.GetIsLogin(arg0);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string o = obj.GetIsLogin();
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				string o = obj.GetIsLogin(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetIsLogin");
+			}
 		}
 		catch (Exception e)
 		{
@@ -281,13 +311,29 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			string o = obj.GetMultiInfo(arg0, arg1);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				string o = obj.GetMultiInfo(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				string o = obj.GetMultiInfo(arg0, arg1);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetMultiInfo");
+			}
 		}
 		catch (Exception e)
 		{
@@ -300,13 +346,36 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			string o = obj.GetFigure(arg0, arg1);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string o = obj.GetFigure();
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				string o = obj.GetFigure(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				string o = obj.GetFigure(arg0, arg1);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetFigure");
+			}
 		}
 		catch (Exception e)
 		{
@@ -319,12 +388,27 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			string o = obj.GetBlueVipInfo(arg0);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string o = obj.GetBlueVipInfo();
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				string o = obj.GetBlueVipInfo(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetBlueVipInfo");
+			}
 		}
 		catch (Exception e)
 		{
@@ -337,12 +421,27 @@ public class QQPlatformInfoWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			string o = obj.GetRealNameInfo(arg0);
-			LuaDLL.lua_pushstring(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				string o = obj.GetRealNameInfo();
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::QQPlatformInfo obj = (global::QQPlatformInfo)ToLua.CheckObject<global::QQPlatformInfo>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				string o = obj.GetRealNameInfo(arg0);
+				LuaDLL.lua_pushstring(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QQPlatformInfo.GetRealNameInfo");
+			}
 		}
 		catch (Exception e)
 		{

@@ -200,12 +200,33 @@ public class QualitySettingMgrWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
-			bool arg2 = LuaDLL.luaL_checkboolean(L, 3);
-			global::QualitySettingMgr.SetResolution(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				global::QualitySettingMgr.SetResolution(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				global::QualitySettingMgr.SetResolution(arg0, arg1);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 2);
+				bool arg2 = LuaDLL.luaL_checkboolean(L, 3);
+				global::QualitySettingMgr.SetResolution(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QualitySettingMgr.SetResolution");
+			}
 		}
 		catch (Exception e)
 		{
@@ -248,13 +269,47 @@ public class QualitySettingMgrWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
-			int arg1 = (int)LuaDLL.luaL_checknumber(L, 2);
-			int arg2 = (int)LuaDLL.luaL_checknumber(L, 3);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 4);
-			global::QualitySettingMgr.SetAUP(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				global::QualitySettingMgr.SetAUP();
+				return 0;
+			}
+			else if (count == 1)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				global::QualitySettingMgr.SetAUP(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 2);
+				global::QualitySettingMgr.SetAUP(arg0, arg1);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 3);
+				global::QualitySettingMgr.SetAUP(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 1);
+				int arg1 = (int)LuaDLL.luaL_checknumber(L, 2);
+				int arg2 = (int)LuaDLL.luaL_checknumber(L, 3);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 4);
+				global::QualitySettingMgr.SetAUP(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: QualitySettingMgr.SetAUP");
+			}
 		}
 		catch (Exception e)
 		{

@@ -254,12 +254,27 @@ public class SDKBaseComponentWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::SDKBaseComponent obj = (global::SDKBaseComponent)ToLua.CheckObject<global::SDKBaseComponent>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.LoginByLua(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::SDKBaseComponent obj = (global::SDKBaseComponent)ToLua.CheckObject<global::SDKBaseComponent>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				obj.LoginByLua(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::SDKBaseComponent obj = (global::SDKBaseComponent)ToLua.CheckObject<global::SDKBaseComponent>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.LoginByLua(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: SDKBaseComponent.LoginByLua");
+			}
 		}
 		catch (Exception e)
 		{

@@ -40,14 +40,31 @@ public class Scenario_PosEffectActionWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
-			string arg0 = ToLua.CheckString(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
-			uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
-			obj.SetPos(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
+				obj.SetPos(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
+				string arg0 = ToLua.CheckString(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				global::UnityEngine.Vector3 arg2 = ToLua.ToVector3(L, 4);
+				uint arg3 = (uint)LuaDLL.luaL_checknumber(L, 5);
+				obj.SetPos(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: Scenario.PosEffectAction.SetPos");
+			}
 		}
 		catch (Exception e)
 		{
@@ -62,7 +79,25 @@ public class Scenario_PosEffectActionWrap
 		{
 			int count = LuaDLL.lua_gettop(L);
 
-			if (count == 5 && TypeChecker.CheckTypes<string, float, global::NS_Actor.EnumBone, uint>(L, 2))
+			if (count == 4 && TypeChecker.CheckTypes<string, float, global::NS_Actor.EnumBone>(L, 2))
+			{
+				global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
+				string arg0 = ToLua.ToString(L, 2);
+				float arg1 = (float)LuaDLL.lua_tonumber(L, 3);
+				global::NS_Actor.EnumBone arg2 = (global::NS_Actor.EnumBone)ToLua.ToObject(L, 4);
+				obj.SetBone(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 4 && TypeChecker.CheckTypes<string, float, int>(L, 2))
+			{
+				global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
+				string arg0 = ToLua.ToString(L, 2);
+				float arg1 = (float)LuaDLL.lua_tonumber(L, 3);
+				int arg2 = (int)LuaDLL.lua_tonumber(L, 4);
+				obj.SetBone(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 5 && TypeChecker.CheckTypes<string, float, global::NS_Actor.EnumBone, uint>(L, 2))
 			{
 				global::Scenario.PosEffectAction obj = (global::Scenario.PosEffectAction)ToLua.CheckObject<global::Scenario.PosEffectAction>(L, 1);
 				string arg0 = ToLua.ToString(L, 2);

@@ -44,12 +44,27 @@ public class ShadowQuadWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
-			global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.Init(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
+				global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
+				obj.Init(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
+				global::UnityEngine.GameObject arg0 = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.GameObject));
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.Init(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShadowQuad.Init");
+			}
 		}
 		catch (Exception e)
 		{
@@ -79,11 +94,25 @@ public class ShadowQuadWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			obj.Show(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
+				obj.Show();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::ShadowQuad obj = (global::ShadowQuad)ToLua.CheckObject<global::ShadowQuad>(L, 1);
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				obj.Show(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShadowQuad.Show");
+			}
 		}
 		catch (Exception e)
 		{

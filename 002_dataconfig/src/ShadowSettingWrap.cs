@@ -47,13 +47,42 @@ public class ShadowSettingWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
-			uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 3);
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 4);
-			global::ShadowSetting.SetShadowLevel(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
+				global::ShadowSetting.SetShadowLevel(arg0);
+				return 0;
+			}
+			else if (count == 2)
+			{
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				global::ShadowSetting.SetShadowLevel(arg0, arg1);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				global::ShadowSetting.SetShadowLevel(arg0, arg1, arg2);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 1);
+				uint arg1 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				uint arg2 = (uint)LuaDLL.luaL_checknumber(L, 3);
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 4);
+				global::ShadowSetting.SetShadowLevel(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShadowSetting.SetShadowLevel");
+			}
 		}
 		catch (Exception e)
 		{

@@ -41,12 +41,27 @@ public class ShenshiSysWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::ShenshiSys obj = (global::ShenshiSys)ToLua.CheckObject<global::ShenshiSys>(L, 1);
-			global::UnityEngine.GameObject[] arg0 = ToLua.CheckObjectArray<global::UnityEngine.GameObject>(L, 2);
-			global::UnityEngine.GameObject[] arg1 = ToLua.CheckObjectArray<global::UnityEngine.GameObject>(L, 3);
-			obj.OpenFilter(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::ShenshiSys obj = (global::ShenshiSys)ToLua.CheckObject<global::ShenshiSys>(L, 1);
+				global::UnityEngine.GameObject[] arg0 = ToLua.CheckObjectArray<global::UnityEngine.GameObject>(L, 2);
+				obj.OpenFilter(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::ShenshiSys obj = (global::ShenshiSys)ToLua.CheckObject<global::ShenshiSys>(L, 1);
+				global::UnityEngine.GameObject[] arg0 = ToLua.CheckObjectArray<global::UnityEngine.GameObject>(L, 2);
+				global::UnityEngine.GameObject[] arg1 = ToLua.CheckObjectArray<global::UnityEngine.GameObject>(L, 3);
+				obj.OpenFilter(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ShenshiSys.OpenFilter");
+			}
 		}
 		catch (Exception e)
 		{

@@ -577,11 +577,25 @@ public class ThirdPersonCameraHallWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			obj.ResetCameraByConfig(arg0);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				obj.ResetCameraByConfig();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				obj.ResetCameraByConfig(arg0);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ThirdPersonCameraHall.ResetCameraByConfig");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1707,12 +1721,27 @@ public class ThirdPersonCameraHallWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			obj.SetMainCameraResolution(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				obj.SetMainCameraResolution(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				obj.SetMainCameraResolution(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ThirdPersonCameraHall.SetMainCameraResolution");
+			}
 		}
 		catch (Exception e)
 		{
@@ -1960,12 +1989,27 @@ public class ThirdPersonCameraHallWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 2);
-			global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			global::TimelineCamera o = obj.GetTimelineCamera(arg0);
-			ToLua.PushObject(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				global::TimelineCamera o = obj.GetTimelineCamera();
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else if (count == 2)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::TimelineCamera o = obj.GetTimelineCamera(arg0);
+				ToLua.PushObject(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ThirdPersonCameraHall.GetTimelineCamera");
+			}
 		}
 		catch (Exception e)
 		{
@@ -2030,12 +2074,33 @@ public class ThirdPersonCameraHallWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
-			obj.SetFullView3DCameraDistance(arg0, arg1);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 1)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				obj.SetFullView3DCameraDistance();
+				return 0;
+			}
+			else if (count == 2)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+				obj.SetFullView3DCameraDistance(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::ThirdPersonCameraHall obj = (global::ThirdPersonCameraHall)ToLua.CheckObject(L, 1, typeof(global::ThirdPersonCameraHall));
+				float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
+				float arg1 = (float)LuaDLL.luaL_checknumber(L, 3);
+				obj.SetFullView3DCameraDistance(arg0, arg1);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: ThirdPersonCameraHall.SetFullView3DCameraDistance");
+			}
 		}
 		catch (Exception e)
 		{

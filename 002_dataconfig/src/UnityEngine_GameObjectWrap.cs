@@ -294,13 +294,36 @@ public class UnityEngine_GameObjectWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 4);
-			global::UnityEngine.GameObject obj = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.GameObject));
-			string arg0 = ToLua.CheckString(L, 2);
-			object arg1 = ToLua.ToVarObject(L, 3);
-			global::UnityEngine.SendMessageOptions arg2 = (global::UnityEngine.SendMessageOptions)ToLua.CheckObject(L, 4, typeof(global::UnityEngine.SendMessageOptions));
-			obj.SendMessageUpwards(arg0, arg1, arg2);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::UnityEngine.GameObject obj = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.GameObject));
+				string arg0 = ToLua.CheckString(L, 2);
+				obj.SendMessageUpwards(arg0);
+				return 0;
+			}
+			else if (count == 3)
+			{
+				global::UnityEngine.GameObject obj = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.GameObject));
+				string arg0 = ToLua.CheckString(L, 2);
+				object arg1 = ToLua.ToVarObject(L, 3);
+				obj.SendMessageUpwards(arg0, arg1);
+				return 0;
+			}
+			else if (count == 4)
+			{
+				global::UnityEngine.GameObject obj = (global::UnityEngine.GameObject)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.GameObject));
+				string arg0 = ToLua.CheckString(L, 2);
+				object arg1 = ToLua.ToVarObject(L, 3);
+				global::UnityEngine.SendMessageOptions arg2 = (global::UnityEngine.SendMessageOptions)ToLua.CheckObject(L, 4, typeof(global::UnityEngine.SendMessageOptions));
+				obj.SendMessageUpwards(arg0, arg1, arg2);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.GameObject.SendMessageUpwards");
+			}
 		}
 		catch (Exception e)
 		{

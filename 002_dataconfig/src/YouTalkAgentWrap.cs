@@ -105,15 +105,33 @@ public class YouTalkAgentWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
-			string arg0 = ToLua.CheckString(L, 2);
-			string arg1 = ToLua.CheckString(L, 3);
-			global::YouMe.YouMeUserRole arg2 = (global::YouMe.YouMeUserRole)ToLua.CheckObject(L, 4, typeof(global::YouMe.YouMeUserRole));
-			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
-			global::YouMe.YouMeErrorCode o = obj.JoinChannelMultiMode(arg0, arg1, arg2, arg3);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 4)
+			{
+				global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
+				string arg0 = ToLua.CheckString(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				global::YouMe.YouMeUserRole arg2 = (global::YouMe.YouMeUserRole)ToLua.CheckObject(L, 4, typeof(global::YouMe.YouMeUserRole));
+				global::YouMe.YouMeErrorCode o = obj.JoinChannelMultiMode(arg0, arg1, arg2);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 5)
+			{
+				global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
+				string arg0 = ToLua.CheckString(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				global::YouMe.YouMeUserRole arg2 = (global::YouMe.YouMeUserRole)ToLua.CheckObject(L, 4, typeof(global::YouMe.YouMeUserRole));
+				bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
+				global::YouMe.YouMeErrorCode o = obj.JoinChannelMultiMode(arg0, arg1, arg2, arg3);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: YouTalkAgent.JoinChannelMultiMode");
+			}
 		}
 		catch (Exception e)
 		{
@@ -215,13 +233,29 @@ public class YouTalkAgentWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 3);
-			global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
-			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
-			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
-			global::YouMe.YouMeErrorCode o = obj.SetHeadsetMonitorOn(arg0, arg1);
-			ToLua.Push(L, o);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 2)
+			{
+				global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				global::YouMe.YouMeErrorCode o = obj.SetHeadsetMonitorOn(arg0);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else if (count == 3)
+			{
+				global::YouTalkAgent obj = (global::YouTalkAgent)ToLua.CheckObject(L, 1, typeof(global::YouTalkAgent));
+				bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
+				bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
+				global::YouMe.YouMeErrorCode o = obj.SetHeadsetMonitorOn(arg0, arg1);
+				ToLua.Push(L, o);
+				return 1;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: YouTalkAgent.SetHeadsetMonitorOn");
+			}
 		}
 		catch (Exception e)
 		{

@@ -18,9 +18,6 @@ class WrapWriter
     readonly StringBuilder reg = new StringBuilder();
     readonly StringBuilder body = new StringBuilder();
 
-    /// <summary>Set false to bind only the full argument lists (the form before optional arguments).</summary>
-    public static bool OptionalArguments = false;
-
     public WrapWriter(Program.WrapFile w)
     {
         className = w.ClassName;
@@ -240,31 +237,33 @@ class WrapWriter
         public int Start;                        // from this stack position
     }
 
+    /// <summary>
+    /// The forms a function takes: each overload with all its parameters and, where trailing
+    /// parameters have defaults, with each shorter list they allow (the call leaves them out). A
+    /// shorter form whose count and types another form already takes is left to that one.
+    /// </summary>
     List<Variant> Variants(List<MethodBase> methods, bool ctor)
     {
-        List<Variant> list = new List<Variant>();
+        List<Variant> full = new List<Variant>();
+        List<Variant> shorter = new List<Variant>();
         foreach (MethodBase m in methods)
         {
             ParameterInfo[] ps = m.GetParameters();
             int least = ps.Length;
-            if (OptionalArguments) while (least > 0 && ps[least - 1].IsOptional && ps[least - 1].HasDefaultValue) least--;
+            while (least > 0 && ps[least - 1].IsOptional && ps[least - 1].HasDefaultValue) least--;
             for (int given = ps.Length; given >= least; given--)
             {
                 Variant v = new Variant { Method = m, Given = given, IsStatic = ctor || m.IsStatic };
                 v.LuaParams = ps.Take(given).Where(p => !p.IsOut).ToList();
                 v.Count = v.LuaParams.Count + (v.IsStatic ? 0 : 1);
-                list.Add(v);
+                (given == ps.Length ? full : shorter).Add(v);
             }
         }
         if (ctor && type.IsValueType && !methods.Any(m => m.GetParameters().Length == 0))
-            list.Insert(0, new Variant { Method = null, Given = 0, IsStatic = true, LuaParams = new List<ParameterInfo>(), Count = 0 });
-        // A count given by several forms: drop a shorter form of a method whose count a longer
-        // overload takes with its own parameters (the longer one is meant).
+            full.Insert(0, new Variant { Method = null, Given = 0, IsStatic = true, LuaParams = new List<ParameterInfo>(), Count = 0 });
         List<Variant> kept = new List<Variant>();
-        foreach (Variant v in list)
+        foreach (Variant v in full.Concat(shorter))
         {
-            bool full = v.Method == null || v.Given == v.Method.GetParameters().Length;
-            if (!full && list.Any(o => o != v && o.Count == v.Count && o.Method != null && o.Given == o.Method.GetParameters().Length)) continue;
             if (kept.Any(o => o.Count == v.Count && SameLuaTypes(o, v))) continue;
             kept.Add(v);
         }
@@ -279,7 +278,7 @@ class WrapWriter
                 v.Start = 1;
             }
         }
-        return kept.OrderBy(v => v.Count).ThenBy(v => v, Comparer<Variant>.Create(CompareVariants)).ToList();
+        return kept.OrderBy(v => v.Count).ThenBy(v => v, Comparer<Variant>.Create(CompareVariants)).ThenBy(v => shorter.Contains(v) ? 1 : 0).ToList();
     }
 
     static bool SameLuaTypes(Variant a, Variant b)

@@ -26,7 +26,6 @@ public class UnityEngine_AnimatorWrap
 		L.RegVar("deltaPosition", get_deltaPosition, null);
 		L.RegVar("speed", get_speed, set_speed);
 		L.RegVar("cullingMode", get_cullingMode, set_cullingMode);
-		L.RegVar("CurrentStates", get_CurrentStates, null);
 		L.EndClass();
 	}
 
@@ -461,25 +460,6 @@ public class UnityEngine_AnimatorWrap
 		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e, o, "attempt to index cullingMode on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int get_CurrentStates(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Animator obj = (global::UnityEngine.Animator)o;
-			global::System.Collections.Generic.Dictionary<int, string> ret = obj.CurrentStates;
-			ToLua.PushSealed(L, ret);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index CurrentStates on a nil value");
 		}
 	}
 }

@@ -19,24 +19,23 @@ public class UnityEngine_ApplicationWrap
 		L.RegVar("temporaryCachePath", get_temporaryCachePath, null);
 		L.RegVar("dataPath", get_dataPath, null);
 		L.RegVar("streamingAssetsPath", get_streamingAssetsPath, null);
-		L.RegVar("platform", get_platform, set_platform);
+		L.RegVar("platform", get_platform, null);
 		L.RegVar("isPlaying", get_isPlaying, null);
 		L.RegVar("isEditor", get_isEditor, null);
 		L.RegVar("isMobilePlatform", get_isMobilePlatform, null);
 		L.RegVar("isFocused", get_isFocused, null);
-		L.RegVar("version", get_version, set_version);
+		L.RegVar("version", get_version, null);
 		L.RegVar("unityVersion", get_unityVersion, null);
-		L.RegVar("identifier", get_identifier, set_identifier);
+		L.RegVar("identifier", get_identifier, null);
 		L.RegVar("bundleIdentifier", get_bundleIdentifier, null);
-		L.RegVar("productName", get_productName, set_productName);
-		L.RegVar("companyName", get_companyName, set_companyName);
+		L.RegVar("productName", get_productName, null);
+		L.RegVar("companyName", get_companyName, null);
 		L.RegVar("absoluteURL", get_absoluteURL, null);
 		L.RegVar("targetFrameRate", get_targetFrameRate, set_targetFrameRate);
 		L.RegVar("runInBackground", get_runInBackground, set_runInBackground);
 		L.RegVar("backgroundLoadingPriority", get_backgroundLoadingPriority, set_backgroundLoadingPriority);
-		L.RegVar("internetReachability", get_internetReachability, set_internetReachability);
-		L.RegVar("systemLanguage", get_systemLanguage, set_systemLanguage);
-		L.RegVar("isQuitting", get_isQuitting, null);
+		L.RegVar("internetReachability", get_internetReachability, null);
+		L.RegVar("systemLanguage", get_systemLanguage, null);
 		L.RegVar("logMessageReceived", get_logMessageReceived, set_logMessageReceived);
 		L.RegVar("logMessageReceivedThreaded", get_logMessageReceivedThreaded, set_logMessageReceivedThreaded);
 		L.RegVar("lowMemory", get_lowMemory, set_lowMemory);
@@ -213,21 +212,6 @@ public class UnityEngine_ApplicationWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_platform(IntPtr L)
-	{
-		try
-		{
-			global::UnityEngine.RuntimePlatform arg0 = (global::UnityEngine.RuntimePlatform)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.RuntimePlatform));
-			global::UnityEngine.Application.platform = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_isPlaying(IntPtr L)
 	{
 		try
@@ -298,21 +282,6 @@ public class UnityEngine_ApplicationWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_version(IntPtr L)
-	{
-		try
-		{
-			string arg0 = ToLua.CheckString(L, 2);
-			global::UnityEngine.Application.version = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_unityVersion(IntPtr L)
 	{
 		try
@@ -333,21 +302,6 @@ public class UnityEngine_ApplicationWrap
 		{
 			LuaDLL.lua_pushstring(L, global::UnityEngine.Application.identifier);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_identifier(IntPtr L)
-	{
-		try
-		{
-			string arg0 = ToLua.CheckString(L, 2);
-			global::UnityEngine.Application.identifier = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{
@@ -384,42 +338,12 @@ public class UnityEngine_ApplicationWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_productName(IntPtr L)
-	{
-		try
-		{
-			string arg0 = ToLua.CheckString(L, 2);
-			global::UnityEngine.Application.productName = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_companyName(IntPtr L)
 	{
 		try
 		{
 			LuaDLL.lua_pushstring(L, global::UnityEngine.Application.companyName);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_companyName(IntPtr L)
-	{
-		try
-		{
-			string arg0 = ToLua.CheckString(L, 2);
-			global::UnityEngine.Application.companyName = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{
@@ -543,55 +467,11 @@ public class UnityEngine_ApplicationWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_internetReachability(IntPtr L)
-	{
-		try
-		{
-			global::UnityEngine.NetworkReachability arg0 = (global::UnityEngine.NetworkReachability)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.NetworkReachability));
-			global::UnityEngine.Application.internetReachability = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_systemLanguage(IntPtr L)
 	{
 		try
 		{
 			ToLua.Push(L, global::UnityEngine.Application.systemLanguage);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_systemLanguage(IntPtr L)
-	{
-		try
-		{
-			global::UnityEngine.SystemLanguage arg0 = (global::UnityEngine.SystemLanguage)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.SystemLanguage));
-			global::UnityEngine.Application.systemLanguage = arg0;
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int get_isQuitting(IntPtr L)
-	{
-		try
-		{
-			LuaDLL.lua_pushboolean(L, global::UnityEngine.Application.isQuitting);
 			return 1;
 		}
 		catch (Exception e)

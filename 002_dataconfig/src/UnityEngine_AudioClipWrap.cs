@@ -19,7 +19,7 @@ public class UnityEngine_AudioClipWrap
 		L.RegFunction("ToString", ToString);
 		L.RegFunction("New", _CreateUnityEngine_AudioClip);
 		L.RegFunction("__tostring", ToLua.op_ToString);
-		L.RegVar("length", get_length, set_length);
+		L.RegVar("length", get_length, null);
 		L.RegVar("samples", get_samples, null);
 		L.RegVar("channels", get_channels, null);
 		L.RegVar("frequency", get_frequency, null);
@@ -194,25 +194,6 @@ public class UnityEngine_AudioClipWrap
 			float ret = obj.length;
 			LuaDLL.lua_pushnumber(L, ret);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index length on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_length(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.AudioClip obj = (global::UnityEngine.AudioClip)o;
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			obj.length = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{

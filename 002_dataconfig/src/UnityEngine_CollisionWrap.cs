@@ -12,10 +12,10 @@ public class UnityEngine_CollisionWrap
 		L.BeginClass(typeof(global::UnityEngine.Collision), typeof(object), null);
 		L.RegFunction("New", _CreateUnityEngine_Collision);
 		L.RegFunction("__tostring", ToLua.op_ToString);
-		L.RegVar("collider", get_collider, set_collider);
+		L.RegVar("collider", get_collider, null);
 		L.RegVar("gameObject", get_gameObject, null);
 		L.RegVar("transform", get_transform, null);
-		L.RegVar("relativeVelocity", get_relativeVelocity, set_relativeVelocity);
+		L.RegVar("relativeVelocity", get_relativeVelocity, null);
 		L.EndClass();
 	}
 
@@ -55,25 +55,6 @@ public class UnityEngine_CollisionWrap
 			global::UnityEngine.Collider ret = obj.collider;
 			ToLua.Push(L, ret);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index collider on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_collider(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Collision obj = (global::UnityEngine.Collision)o;
-			global::UnityEngine.Collider arg0 = (global::UnityEngine.Collider)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Collider));
-			obj.collider = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{
@@ -131,25 +112,6 @@ public class UnityEngine_CollisionWrap
 			global::UnityEngine.Vector3 ret = obj.relativeVelocity;
 			ToLua.Push(L, ret);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index relativeVelocity on a nil value");
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_relativeVelocity(IntPtr L)
-	{
-		object o = null;
-
-		try
-		{
-			o = ToLua.ToObject(L, 1);
-			global::UnityEngine.Collision obj = (global::UnityEngine.Collision)o;
-			global::UnityEngine.Vector3 arg0 = ToLua.ToVector3(L, 2);
-			obj.relativeVelocity = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{

@@ -11,14 +11,11 @@ public class UnityEngine_ResourcesWrap
 	{
 		L.BeginStaticLibs("Resources");
 		L.RegFunction("Load", Load);
-		L.RegFunction("Provide", Provide);
-		L.RegFunction("Placeholder", Placeholder);
 		L.RegFunction("LoadAll", LoadAll);
 		L.RegFunction("LoadAsync", LoadAsync);
 		L.RegFunction("FindObjectsOfTypeAll", FindObjectsOfTypeAll);
 		L.RegFunction("UnloadAsset", UnloadAsset);
 		L.RegFunction("UnloadUnusedAssets", UnloadUnusedAssets);
-		L.RegVar("Root", get_Root, null);
 		L.EndStaticLibs();
 	}
 
@@ -48,41 +45,6 @@ public class UnityEngine_ResourcesWrap
 			{
 				return LuaDLL.luaL_throw(L, "invalid arguments to method: UnityEngine.Resources.Load");
 			}
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int Provide(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 2);
-			string arg0 = ToLua.CheckString(L, 1);
-			global::UnityEngine.Object arg1 = (global::UnityEngine.Object)ToLua.CheckObject(L, 2, typeof(global::UnityEngine.Object));
-			global::UnityEngine.Resources.Provide(arg0, arg1);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int Placeholder(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 2);
-			string arg0 = ToLua.CheckString(L, 1);
-			global::System.Type arg1 = ToLua.CheckMonoType(L, 2);
-			global::UnityEngine.Object o = global::UnityEngine.Resources.Placeholder(arg0, arg1);
-			ToLua.Push(L, o);
-			return 1;
 		}
 		catch (Exception e)
 		{
@@ -197,20 +159,6 @@ public class UnityEngine_ResourcesWrap
 			ToLua.CheckArgsCount(L, 0);
 			global::UnityEngine.AsyncOperation o = global::UnityEngine.Resources.UnloadUnusedAssets();
 			ToLua.PushObject(L, o);
-			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int get_Root(IntPtr L)
-	{
-		try
-		{
-			LuaDLL.lua_pushstring(L, global::UnityEngine.Resources.Root);
 			return 1;
 		}
 		catch (Exception e)

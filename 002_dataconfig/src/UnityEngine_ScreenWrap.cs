@@ -13,7 +13,7 @@ public class UnityEngine_ScreenWrap
 		L.RegFunction("SetResolution", SetResolution);
 		L.RegVar("width", get_width, null);
 		L.RegVar("height", get_height, null);
-		L.RegVar("dpi", get_dpi, set_dpi);
+		L.RegVar("dpi", get_dpi, null);
 		L.RegVar("fullScreen", get_fullScreen, set_fullScreen);
 		L.RegVar("sleepTimeout", get_sleepTimeout, set_sleepTimeout);
 		L.RegVar("orientation", get_orientation, set_orientation);
@@ -97,21 +97,6 @@ public class UnityEngine_ScreenWrap
 		{
 			LuaDLL.lua_pushnumber(L, global::UnityEngine.Screen.dpi);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int set_dpi(IntPtr L)
-	{
-		try
-		{
-			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
-			global::UnityEngine.Screen.dpi = arg0;
-			return 0;
 		}
 		catch (Exception e)
 		{

@@ -15,6 +15,7 @@ namespace UnityEngine
         public AnimatorCullingMode cullingMode { get; set; }
 
         /// <summary>The state last asked for by CrossFade/Play, per layer.</summary>
+        [StandIn.NoToLua]
         public Dictionary<int, string> CurrentStates { get; } = new Dictionary<int, string>();
 
         public static int StringToHash(string name) { return Shader.PropertyToID("Animator:" + name); }

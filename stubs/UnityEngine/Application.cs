@@ -24,23 +24,24 @@ namespace UnityEngine
         public static string temporaryCachePath { get { return Dir("cache"); } }
         public static string dataPath { get { return Dir("data"); } }
         public static string streamingAssetsPath { get { return Dir("data/StreamingAssets"); } }
-        public static RuntimePlatform platform { get; set; } = RuntimePlatform.WindowsPlayer;
+        public static RuntimePlatform platform { get; [StandIn.NoToLua] set; } = RuntimePlatform.WindowsPlayer;
         public static bool isPlaying { get { return true; } }
         public static bool isEditor { get { return false; } }
         public static bool isMobilePlatform { get { return platform == RuntimePlatform.Android || platform == RuntimePlatform.IPhonePlayer; } }
         public static bool isFocused { get { return true; } }
-        public static string version { get; set; } = "1.0.0";
+        public static string version { get; [StandIn.NoToLua] set; } = "1.0.0";
         public static string unityVersion { get { return "2019.4.0f1"; } }
-        public static string identifier { get; set; } = "com.standin.game";
+        public static string identifier { get; [StandIn.NoToLua] set; } = "com.standin.game";
         public static string bundleIdentifier { get { return identifier; } }
-        public static string productName { get; set; } = "Game";
-        public static string companyName { get; set; } = "Company";
+        public static string productName { get; [StandIn.NoToLua] set; } = "Game";
+        public static string companyName { get; [StandIn.NoToLua] set; } = "Company";
         public static string absoluteURL { get { return ""; } }
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
-        public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
-        public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.ChineseSimplified;
+        public static NetworkReachability internetReachability { get; [StandIn.NoToLua] set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
+        public static SystemLanguage systemLanguage { get; [StandIn.NoToLua] set; } = SystemLanguage.ChineseSimplified;
+        [StandIn.NoToLua]
         public static bool isQuitting { get; private set; }
 
         public static event LogCallback logMessageReceived;

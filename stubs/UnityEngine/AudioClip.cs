@@ -8,7 +8,7 @@ namespace UnityEngine
         /// <summary>Told the new read position of a streamed clip.</summary>
         public delegate void PCMSetPositionCallback(int position);
         /// <summary>Length in seconds; a placeholder clip has none unless set.</summary>
-        public float length { get; set; }
+        public float length { get; [StandIn.NoToLua] set; }
 
         float[] m_Data = new float[0];
 

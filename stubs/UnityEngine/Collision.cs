@@ -4,9 +4,9 @@ namespace UnityEngine
 {
     public class Collision
     {
-        public Collider collider { get; set; }
+        public Collider collider { get; [StandIn.NoToLua] set; }
         public GameObject gameObject { get { return collider != null ? collider.gameObject : null; } }
         public Transform transform { get { return collider != null ? collider.transform : null; } }
-        public Vector3 relativeVelocity { get; set; }
+        public Vector3 relativeVelocity { get; [StandIn.NoToLua] set; }
     }
 }

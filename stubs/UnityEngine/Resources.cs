@@ -15,6 +15,7 @@ namespace UnityEngine
         static readonly Dictionary<string, Object> s_Provided = new Dictionary<string, Object>();
         static readonly Dictionary<string, Object> s_Described = new Dictionary<string, Object>();
 
+        [StandIn.NoToLua]
         public static string Root { get { return Path.Combine(Application.dataPath, "Resources"); } }
 
         public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
@@ -44,6 +45,7 @@ namespace UnityEngine
         /// <summary>Not part of Unity: the host sets the object that stands at a path, as the
         /// project's assets would. A GameObject becomes a prefab: out of the scene, its behaviours
         /// asleep; loads hand it out and Instantiate copies it.</summary>
+        [StandIn.NoToLua]
         public static void Provide(string path, Object asset)
         {
             if (asset is GameObject go) foreach (GameObject g in go.SelfAndDescendants()) g.m_IsAsset = true;
@@ -51,6 +53,7 @@ namespace UnityEngine
         }
 
         /// <summary>Not part of Unity: the blank asset a load of missing art gives.</summary>
+        [StandIn.NoToLua]
         public static Object Placeholder(string path, Type type)
         {
             string name = Path.GetFileName(path);

@@ -5,7 +5,7 @@ namespace UnityEngine
     {
         public static int width { get; private set; } = 1920;
         public static int height { get; private set; } = 1080;
-        public static float dpi { get; set; } = 96f;
+        public static float dpi { get; [StandIn.NoToLua] set; } = 96f;
         public static bool fullScreen { get; set; }
         public static int sleepTimeout { get; set; }
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;

@@ -68,7 +68,8 @@ class WrapWriter
 
     // ---------------------------------------------------------------- members
 
-    /// <summary>A member carrying an attribute named NoToLuaAttribute (tolua's, or a stand-in's own) is not bound.</summary>
+    /// <summary>A member (or property setter) carrying an attribute named NoToLuaAttribute (tolua's, or
+    /// a stand-in's own, which cannot refer to tolua) is not bound; nor is an obsolete one.</summary>
     static bool Hidden(MemberInfo m)
     {
         return m.GetCustomAttributesData().Any(a => a.AttributeType.Name == "NoToLuaAttribute" || a.AttributeType == typeof(ObsoleteAttribute));
@@ -191,7 +192,7 @@ class WrapWriter
         {
             if (p.GetIndexParameters().Length > 0 || Hidden(p) || !Bindable(p.PropertyType)) continue;
             bool canRead = p.GetMethod != null && p.GetMethod.IsPublic;
-            bool canWrite = p.SetMethod != null && p.SetMethod.IsPublic;
+            bool canWrite = p.SetMethod != null && p.SetMethod.IsPublic && !Hidden(p.SetMethod);
             bool isStatic = (p.GetMethod ?? p.SetMethod).IsStatic;
             WriteVar(p.Name, p.PropertyType, isStatic, canRead, canWrite);
         }

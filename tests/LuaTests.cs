@@ -169,6 +169,26 @@ public class LuaTests
     }
 
     /// <summary>
+    /// A generated wrap takes a call with trailing optional arguments left out: a script's
+    /// ShadowSetting.SetShadowLevel(2) gets the default distances (0), as the method's defaults say.
+    /// </summary>
+    [Fact]
+    public void GeneratedWrapTakesACallWithItsOptionalArgumentsLeftOut()
+    {
+        LuaState L = KernelState();
+        try
+        {
+            Assert.Equal(50.0, L.DoString<double>("ShadowSetting.SetShadowLevel(2, 18, 50) return UnityEngine.QualitySettings.shadowDistance"));
+            Assert.Equal(0.0, L.DoString<double>("ShadowSetting.SetShadowLevel(2) return UnityEngine.QualitySettings.shadowDistance"));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
     /// A script adds and gets a project component by typeof(class); typeof of what is no class
     /// is a Lua error.
     /// </summary>

@@ -13,7 +13,7 @@ using System.Text.RegularExpressions;
 /// member of the type (and of its bases up to the first one with a wrap of its own), overloads
 /// told apart by argument count and TypeChecker.CheckTypes, a branch per count that default
 /// parameters allow. A member carrying an attribute named NoToLuaAttribute is not bound.
-/// Usage: wrapgen &lt;repo root&gt; (the solution built first).
+/// Usage: wrapgen &lt;repo root&gt; [--bare] (the solution built first; see run.sh).
 /// </summary>
 static class Program
 {
@@ -27,6 +27,7 @@ static class Program
     {
         root = Path.GetFullPath(args.Length > 0 ? args[0] : ".");
         srcDir = Path.Combine(root, "002_dataconfig", "src");
+        if (args.Contains("--bare")) return WriteBare();
         string binDir = Path.Combine(root, "start", "bin", "Debug", "net10.0");
         BinContext context = new BinContext(binDir);
         foreach (string dll in Directory.GetFiles(binDir, "*.dll").Where(p => !Path.GetFileName(p).StartsWith("start")).OrderBy(p => p, StringComparer.Ordinal))
@@ -273,6 +274,27 @@ static class Program
     {
         if (t.IsByRef) t = t.GetElementType();
         if (IsDelegate(t)) neededDelegates.Add(t);
+    }
+
+    /// <summary>
+    /// --bare: cuts each generated wrap down to its registration and DelegateFactory.Wraps.cs to an
+    /// empty RegisterWraps (no reflection), so the tree builds again when a member a wrap binds is
+    /// gone; a full run then writes them anew.
+    /// </summary>
+    static int WriteBare()
+    {
+        foreach (string path in Directory.GetFiles(srcDir, "*Wrap.cs", SearchOption.AllDirectories))
+        {
+            string text = File.ReadAllText(path);
+            if (!text.Contains("(tolua's generated wrap):")) continue;
+            Match begin = Regex.Match(text, @"^.*L\.Begin(Class|Enum|StaticLibs)\(.*\n", RegexOptions.Multiline);
+            if (!begin.Success) continue;
+            string end = begin.Groups[1].Value == "Enum" ? "EndEnum" : begin.Groups[1].Value == "StaticLibs" ? "EndStaticLibs" : "EndClass";
+            File.WriteAllText(path, text.Substring(0, begin.Index + begin.Length) + "\t\tL." + end + "();\n\t}\n}\n");
+        }
+        File.WriteAllText(Path.Combine(srcDir, "DelegateFactory.Wraps.cs"), DelegateFactoryWriter.Write(new List<Type>()));
+        Console.WriteLine("wrapgen: generated wraps cut down to their registration");
+        return 0;
     }
 
     // ---------------------------------------------------------------- DelegateFactory.Wraps.cs

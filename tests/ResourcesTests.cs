@@ -152,10 +152,10 @@ public class ResourcesTests
     }
     // The download manager (DownloadComponent, as PlayingDownloadMgr makes it) fetches a file from
     // the CDN in chunks, broadcasting progress and then success; a connection that breaks mid-file
-    // is tried again from the start. A file that keeps breaking is reported as a network error. Tasks
-    // are shared out over the agents.
+    // is tried again from the start. A file that keeps breaking is reported as a network error and
+    // stays queued for the next start. Tasks are shared out over the agents.
     [Fact]
-    public void DownloadComponent_FetchesInPartsRetriesABreakAndReportsRepeatedFailure()
+    public void DownloadComponent_FetchesInPartsRetriesABreakAndKeepsARepeatedFailureForTheNextStart()
     {
         string dir = NewDir("cdn");
         byte[] content = new byte[40000];
@@ -193,11 +193,19 @@ public class ResourcesTests
                 Assert.Equal(id, failed[0].SerialId);
                 Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
                 Assert.Single(done);
+                // The failed task stays queued and waits: the next start fetches it (as
+                // PlayingDownloadMgr answers a network error).
+                Pump(() => false, 0.3);
+                Assert.Single(done);
+                mgr.StartDownload();
+                Assert.True(Pump(() => done.Count == 2));
+                Assert.Equal(id, done[1].SerialId);
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "again.zip")));
 
                 // Two tasks at once, one per agent: both complete.
                 mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b1.zip"), Md5(content), content.Length);
                 mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b2.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => done.Count == 3));
+                Assert.True(Pump(() => done.Count == 4));
                 Assert.Single(failed);
                 Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "b2.zip")));
             }

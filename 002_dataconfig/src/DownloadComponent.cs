@@ -145,7 +145,6 @@ public class DownloadComponent : MonoBehaviour
     private void OnAgentFailure(DownloadAgentBase agent, DownloadTask task, int errorCode, string errorMessage)
     {
         DownloadEventArgs e = DownloadEventArgs.CreateFailure(m_SerialIds[task], task.DownloadUrl, task.DownloadPath, errorCode, errorMessage);
-        m_SerialIds.Remove(task);
         Messenger.Broadcast(MsgFailure, e);
     }
 }

@@ -5,7 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// Starts and stops the config store (dataconfig.GData): Init loads the table files shipped under
-/// StreamingAssets/ConfigData, and an unload tells every registered cache to drop what it read.
+/// StreamingAssets/ConfigData (a table an update brought in place of the shipped one), and an
+/// unload tells every registered cache to drop what it read.
 /// </summary>
 public static class GDataCPPRelated
 {
@@ -29,6 +30,17 @@ public static class GDataCPPRelated
         if (count == 0)
         {
             Debug.LogError("no config data in " + DataFolder);
+            return;
+        }
+        // A table an update brought (recorded as ConfigData/<file>) is read in place of the shipped one.
+        foreach (string file in Directory.GetFiles(DataFolder, "*.bytes"))
+        {
+            string name = DATA_FOLDER + "/" + Path.GetFileName(file);
+            string updated = Best.AssetBundleExistsInfo.CheckFileType(name) == Best.FileFixType.Normal ? Best.BundleConfig.UpdatedFilePath(name) : null;
+            if (updated != null)
+            {
+                dataconfig.GData.LoadTable(Path.GetFileNameWithoutExtension(file), File.ReadAllBytes(updated));
+            }
         }
     }
 

@@ -85,11 +85,28 @@ public class SceneMgr
     }
 
     /// <summary>
+    /// Leaves the current scene for the scene a script names by its level id and scene name, with
+    /// the switch's own steps: the loading UI, the loading scene, the preload and the chapter info.
+    /// An id the level table does not hold or no name is refused before anything changes.
+    /// </summary>
+    public void SwitchScene(uint sceneId, string sceneName)
+    {
+        LevelConfig sceneConfig = Framework.GameKernel.GetDataCenter().GetResBinData().GetLevelInfoByID(sceneId);
+        if (sceneConfig.Invalid() || string.IsNullOrEmpty(sceneName))
+        {
+            throw new System.ArgumentException("no scene " + sceneId + " named '" + sceneName + "'");
+        }
+        SwitchScene(sceneId, sceneName, sceneConfig, new SceneProcessBase[]
+            { new ShowLoadingUIProcess(), new LoadingSceneProcess(), new InitPreloadProcess(), new ShowChapterInfoProcess() });
+    }
+
+    /// <summary>
     /// Leaves the current scene for sceneId and runs the given steps in order. A switch still in
-    /// progress is stopped first.
+    /// progress is stopped first; no steps (null) are refused before anything changes.
     /// </summary>
     public void SwitchScene(uint sceneId, string sceneName, LevelConfig sceneConfig, IList<SceneProcessBase> processes)
     {
+        List<SceneProcessBase> steps = new List<SceneProcessBase>(processes);
         SceneProcessBase running = CurrentProcess;
         m_ProcessIndex = -1;
         if (running != null)
@@ -102,7 +119,7 @@ public class SceneMgr
         CurrentScene = sceneName;
         SceneConfig = sceneConfig;
         m_Processes.Clear();
-        m_Processes.AddRange(processes);
+        m_Processes.AddRange(steps);
         Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", SceneId);
         NextProcess();
     }

@@ -70,14 +70,30 @@ public class SceneMgrWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 5);
-			global::SceneMgr obj = (global::SceneMgr)ToLua.CheckObject<global::SceneMgr>(L, 1);
-			uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
-			string arg1 = ToLua.CheckString(L, 3);
-			global::dataconfig.LevelConfig arg2 = StackTraits<global::dataconfig.LevelConfig>.Check(L, 4);
-			global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase> arg3 = (global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase>)ToLua.CheckObject<global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase>>(L, 5);
-			obj.SwitchScene(arg0, arg1, arg2, arg3);
-			return 0;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 3)
+			{
+				global::SceneMgr obj = (global::SceneMgr)ToLua.CheckObject<global::SceneMgr>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				obj.SwitchScene(arg0, arg1);
+				return 0;
+			}
+			else if (count == 5)
+			{
+				global::SceneMgr obj = (global::SceneMgr)ToLua.CheckObject<global::SceneMgr>(L, 1);
+				uint arg0 = (uint)LuaDLL.luaL_checknumber(L, 2);
+				string arg1 = ToLua.CheckString(L, 3);
+				global::dataconfig.LevelConfig arg2 = StackTraits<global::dataconfig.LevelConfig>.Check(L, 4);
+				global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase> arg3 = (global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase>)ToLua.CheckObject<global::System.Collections.Generic.IList<global::SceneSystem.SceneProcessBase>>(L, 5);
+				obj.SwitchScene(arg0, arg1, arg2, arg3);
+				return 0;
+			}
+			else
+			{
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: SceneMgr.SwitchScene");
+			}
 		}
 		catch (Exception e)
 		{

@@ -44,28 +44,16 @@ namespace Best
 
         /// <summary>
         /// The bytes of a config file (path under the resource root, without its extension ext);
-        /// null when it is missing. A file an update brought is read from the persistent folders in
-        /// the order the scene quadtree reads its files (QTree.ReadSceneTree), any other from Resources.
+        /// null when it is missing. A file an update brought is read from the persistent folders
+        /// (UpdatedFilePath), any other from Resources.
         /// </summary>
         public static byte[] LoadConfigFile(string path, string ext)
         {
             string fileName = string.Format("{0}.{1}", path, ext);
             if (FileFixType.Normal == AssetBundleExistsInfo.CheckFileType(fileName))
             {
-                string file = null;
-                if (IsUrgentVerHighest(false))
-                {
-                    file = Instance.BundlesUrgentPathForPersist + fileName;
-                }
-                if (string.IsNullOrEmpty(file) || !File.Exists(file))
-                {
-                    file = Instance.BundlesPathForPersist + fileName;
-                    if (!File.Exists(file) && !IsUrgentVerHighest(false))
-                    {
-                        file = Instance.BundlesUrgentPathForPersist + fileName;
-                    }
-                }
-                return File.ReadAllBytes(file);
+                string file = UpdatedFilePath(fileName);
+                return file == null ? null : File.ReadAllBytes(file);
             }
             TextAsset asset = Resources.Load(path, typeof(TextAsset)) as TextAsset;
             if (asset == null)
@@ -73,6 +61,38 @@ namespace Best
                 return null;
             }
             return asset.bytes;
+        }
+
+        /// <summary>
+        /// Where a file an update brought (fileName, as the update record names it) lies, in the
+        /// order the scene data reads its files (SceneSlicedData.ReadFile): the urgent folder when
+        /// its version is highest, the bundle folder, the sub-package folder a downloaded package
+        /// unpacked it into (FileUtils.GetResSubDic), else the urgent folder. Null when no folder
+        /// holds it.
+        /// </summary>
+        internal static string UpdatedFilePath(string fileName)
+        {
+            string file = Instance.BundlesUrgentPathForPersist + fileName;
+            if (IsUrgentVerHighest(false) && File.Exists(file))
+            {
+                return file;
+            }
+            file = Instance.BundlesPathForPersist + fileName;
+            if (File.Exists(file))
+            {
+                return file;
+            }
+            file = Instance.BundlesPathForPersist + FileUtils.GetResSubDic(fileName) + fileName;
+            if (File.Exists(file))
+            {
+                return file;
+            }
+            file = Instance.BundlesUrgentPathForPersist + fileName;
+            if (!IsUrgentVerHighest(false) && File.Exists(file))
+            {
+                return file;
+            }
+            return null;
         }
     }
 }

@@ -8,7 +8,8 @@ namespace Kernel.DownloadManage
     /// A download agent: takes tasks in turn from its queue and fetches each through its helper.
     /// The subclass writes the received bytes to the task's file. A failed attempt marks the task
     /// Error, which the subclass resets, so the task is tried again from its queue; after
-    /// MaxRetryCount failed attempts the failure is reported and the task dropped.
+    /// MaxRetryCount failed attempts the failure is reported and the agent pauses with the task
+    /// still queued, for the next start.
     /// </summary>
     public abstract class DownloadAgentBase : IDisposable
     {
@@ -132,15 +133,14 @@ namespace Kernel.DownloadManage
                 return;
             }
             DownloadTask failed = CurTask;
-            // Under the agent's lock, which a writing thread holds while it reads the task: Reset
-            // puts the task back to Todo for a moment, and the thread must not start it again.
+            // Under the agent's lock, which a writing thread holds while it reads the task: the
+            // failed task stays queued (Todo, its count of attempts cleared) and the agent waits
+            // paused until the next start fetches it again.
             lock (SyncRoot)
             {
-                DequeueTaskQueue();
+                Paused = true;
                 Reset();
-                failed.Status = DownloadTaskStatus.Stop;
-                // The dropped task is no longer the agent's: a later error report finds no task.
-                CurTask = null;
+                failed.RetryCount = 0;
             }
             if (DownloadAgentFailure != null)
             {

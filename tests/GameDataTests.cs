@@ -259,22 +259,41 @@ public class GameDataTests
         Assert.Equal(9, fresh.Int);
     }
 
+    // A script switches scenes with what it has, the level id and the scene name: SceneMgr makes its
+    // own steps (loading UI, loading scene, preload, the scripts' chapter info) and ends in the target
+    // scene; an id the level table lacks or no name is refused before anything changes.
     [Fact]
-    public void ASceneSwitchThroughTheLoadingSceneEndsInTheTargetScene()
+    public void AScriptsSceneSwitchGoesThroughTheLoadingSceneAndEndsInTheTarget()
     {
         GameKernel.Shutdown();
         EngineLoop.Frame();
         GameKernel.Create();
-        string completed = null;
-        Callback<string> onComplete = scene => completed = scene;
+        var log = new List<string>();
+        Callback<string> onComplete = scene => log.Add("complete " + scene);
         Messenger.AddListener("MSG_SCENE_LOAD_COMPLETE", onComplete);
         try
         {
-            SceneMgr.Instance.SwitchScene(1001, "se_level_1001", dataconfig.LevelConfig.DummyObj,
-                new List<SceneSystem.SceneProcessBase> { new SceneSystem.LoadingSceneProcess(), new SceneSystem.ShowLoadingUIProcess() });
-            Assert.True(EngineLoop.RunUntil(() => completed != null, 100));
-            Assert.Equal("se_level_1001", completed);
+            LuaInterface.LuaState L = LuaClient.GetMainState();
+            L.DoString("show_chapter_info_mgr = { OnLevelLoading = function(id) chapter_of = id return 0 end }");
+            uint scene = SceneMgr.Instance.SceneId;
+            Assert.Throws<LuaInterface.LuaException>(() => L.DoString("SceneMgr.Instance:SwitchScene(4242, 'se_nowhere')"));
+            Assert.Throws<LuaInterface.LuaException>(() => L.DoString("SceneMgr.Instance:SwitchScene(1001, nil)"));
+            Assert.Equal(scene, SceneMgr.Instance.SceneId);
+            Assert.Empty(log);
+
+            L.DoString("SceneMgr.Instance:SwitchScene(1001, 'se_level_1001')");
+            var scenes = new List<string>();
+            Assert.True(EngineLoop.RunUntil(() =>
+            {
+                string active = UnityEngine.SceneManagement.SceneManager.GetActiveScene().name;
+                if (scenes.Count == 0 || scenes[scenes.Count - 1] != active) scenes.Add(active);
+                return log.Count > 0;
+            }, 200));
+            Assert.Contains(SceneSystem.LoadingSceneProcess.LOADING_SCENE_NAME, scenes);
+            Assert.Equal(new[] { "complete se_level_1001" }, log);
             Assert.Equal("se_level_1001", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            Assert.Equal(1001, L.DoString<int>("return chapter_of"));
+            Assert.Equal("se_level_1001", SceneMgr.Instance.SceneConfig.sceneName);
         }
         finally
         {

@@ -322,7 +322,8 @@ public class ResourcesTests
     // The in-game download as the scripts drive it: the manager (a script adds it) reads the package
     // list from the download server and waits; once the script says StartWork it downloads both
     // packages, unpacks each into its folder and records it: download and unzip records, the
-    // package's bundles in the update record, the counts handed to the script's SynchroData.
+    // package's bundles in the update record, the counts handed to the script's SynchroData. The
+    // files a package brought are read from its folder, and the reload takes its table.
     [Fact]
     public void PlayingDownload_FetchesUnzipsAndRecordsBothPackages()
     {
@@ -332,19 +333,34 @@ public class ResourcesTests
         var md5Files = new LitJson.JsonData();
         packages.SetJsonType(LitJson.JsonType.Array);
         md5Files.SetJsonType(LitJson.JsonType.Array);
+        // Package 2 also brings a config file and an updated table (string 5606 changed), and its md5
+        // list names a file it does not hold.
+        string table = Path.Combine(Application.streamingAssetsPath, "ConfigData", "dataconfig_localchinese.bytes");
+        System.Func<string, string> raw = text => Encoding.Latin1.GetString(Encoding.UTF8.GetBytes(text));
+        byte[] updatedTable = Encoding.Latin1.GetBytes(Encoding.Latin1.GetString(File.ReadAllBytes(table)).Replace(raw("重新安装"), raw("再次安装")));
         foreach (int n in new[] { 1, 2 })
         {
-            byte[] bundle = Encoding.UTF8.GetBytes("bundle " + n + " bytes");
-            string zipPath = Path.Combine(dir, "pkg_" + n + ".zip");
+            var entries = new System.Collections.Generic.Dictionary<string, byte[]> { ["bundle_" + n] = Encoding.UTF8.GetBytes("bundle " + n + " bytes") };
+            if (n == 2)
+            {
+                entries["LocalConfig/pd_config.bytes"] = Encoding.UTF8.GetBytes("config from package 2");
+                entries["ConfigData/dataconfig_localchinese.bytes"] = updatedTable;
+            }
+            string zipPath = Path.Combine(dir, "subpack_" + n + ".zip");
+            var md5List = new StringBuilder(n == 2 ? "LocalConfig/pd_missing.bytes|" + Md5(updatedTable) + "\n" : "");
             using (var zip = new ZipOutputStream(File.Create(zipPath)))
             {
-                zip.PutNextEntry(new ZipEntry("bundle_" + n));
-                zip.Write(bundle, 0, bundle.Length);
+                foreach (var entry in entries)
+                {
+                    zip.PutNextEntry(new ZipEntry(entry.Key));
+                    zip.Write(entry.Value, 0, entry.Value.Length);
+                    md5List.Append(entry.Key + "|" + Md5(entry.Value) + "\n");
+                }
             }
-            File.WriteAllText(Path.Combine(dir, "md5_" + n + ".txt"), "bundle_" + n + "|" + Md5(bundle) + "\n");
+            File.WriteAllText(Path.Combine(dir, "subpack_" + n + ".txt"), md5List.ToString());
             byte[] zipBytes = File.ReadAllBytes(zipPath);
-            packages.Add(Entry("pkg_" + n + ".zip", zipBytes, bundle.Length));
-            md5Files.Add(Entry("md5_" + n + ".txt", File.ReadAllBytes(Path.Combine(dir, "md5_" + n + ".txt")), 0));
+            packages.Add(Entry("subpack_" + n + ".zip", zipBytes, 0));
+            md5Files.Add(Entry("subpack_" + n + ".txt", File.ReadAllBytes(Path.Combine(dir, "subpack_" + n + ".txt")), 0));
         }
         GameObject go = null;
         using (var cdn = new Cdn.CdnServer(dir))
@@ -377,16 +393,29 @@ public class ResourcesTests
                 Assert.Equal(2, pd.GetAlreadyUnZipCount());
                 Assert.Equal("2/2", LuaClient.GetMainState().DoString<string>("return synced"));
                 string root = BundleConfig.Instance.BundlesPathForPersist;
-                Assert.Equal("bundle 2 bytes", File.ReadAllText(Path.Combine(root, "pkg_2", "bundle_2")));
+                Assert.Equal("bundle 2 bytes", File.ReadAllText(Path.Combine(root, "subpack_2", "bundle_2")));
                 string[] unzipped = File.ReadAllLines(Path.Combine(root, "UnZipFileRecord.txt"));
-                Assert.Equal(new[] { "pkg_1.zip", "pkg_2.zip" }, System.Array.ConvertAll(unzipped, l => l.Split('|')[0]));
+                Assert.Equal(new[] { "subpack_1.zip", "subpack_2.zip" }, System.Array.ConvertAll(unzipped, l => l.Split('|')[0]));
                 Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_1"));
                 Assert.Equal(FileFixType.Normal, AssetBundleExistsInfo.CheckFileType("bundle_2"));
+
+                // Update files are read from the package's folder; a recorded file no folder holds is null.
+                Assert.Equal("config from package 2", Encoding.UTF8.GetString(BundleConfig.LoadConfigFile("LocalConfig/pd_config", "bytes")));
+                Assert.Null(BundleConfig.LoadConfigFile("LocalConfig/pd_missing", "bytes"));
+                // The scripts' reload after the update reads the table the update brought.
+                Assert.Equal("未找到本地版本信息，请重新安装游戏", LocalizationMgr.GetLocalizeStr(5606));
+                LuaClient.GetMainState().DoString("Framework.GameKernel.SetResourceReload() Framework.GameKernel.Create()");
+                Assert.Equal("未找到本地版本信息，请再次安装游戏", LocalizationMgr.GetLocalizeStr(5606));
             }
             finally
             {
                 ProjectConfigUtility.sdkPlayingDownloadUrl = null;
                 if (go != null) Object.DestroyImmediate(go);
+                // Later tests read the shipped tables.
+                string updated = Path.Combine(BundleConfig.Instance.BundlesPathForPersist, "subpack_2", "ConfigData");
+                if (Directory.Exists(updated)) Directory.Delete(updated, true);
+                GDataCPPRelated.UnloadResBinData();
+                GDataCPPRelated.Init();
             }
         }
     }
@@ -496,6 +525,37 @@ public class ResourcesTests
             {
                 ImageUpDownTool.Clear();
                 Object.DestroyImmediate(widgets);
+                EngineLoop.Frame();
+            }
+        }
+    }
+
+    // A picture a script uploads (UploadPhotoByUITexture, the game's own file server) is stored by
+    // the server, whose answer (status, the stored file's url, business type) reaches the callback.
+    [Fact]
+    public void ImageUpDownTool_UploadIsStoredAndAnswered()
+    {
+        Boot();
+        string dir = NewDir("uploads");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                LuaState L = LuaClient.GetMainState();
+                L["base"] = cdn.Url;
+                L.DoString("answer = nil ImageUpDownTool.Instance:UploadPhotoByUITexture('SOURCE', base .. 'upload/avatars', 'picture bytes', "
+                    + "{ business_type = 'avatar' }, function(status, url, kind) answer = { status, url, kind } end)");
+                Assert.True(Pump(() => L.DoString<bool>("return answer ~= nil")));
+                Assert.Equal(0, L.DoString<int>("return answer[1]"));
+                Assert.Equal("avatar", L.DoString<string>("return answer[3]"));
+                string url = L.DoString<string>("return answer[2]");
+                Assert.StartsWith(cdn.Url + "upload/avatars/", url);
+                Assert.Equal("picture bytes", File.ReadAllText(Path.Combine(dir, url.Substring(cdn.Url.Length))));
+            }
+            finally
+            {
+                ImageUpDownTool.Clear();
                 EngineLoop.Frame();
             }
         }

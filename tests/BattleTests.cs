@@ -170,7 +170,7 @@ public class BattleTests
             data.endOffsetType = 1;
             data.maxDis = 20f;
             var hits = new List<Vector3>();
-            Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_test", data, a, m => hits.Add(m.CurrentPos));
+            Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, m => hits.Add(m.CurrentPos));
             Assert.NotNull(missile);
 
             float start = Time.time;

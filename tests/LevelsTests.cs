@@ -272,28 +272,21 @@ public class LevelsTests
     [Fact]
     public void QuadtreeLoadsTheObjectsOfTheLeafUnderTheHeroAndReleasesThemWhenHeLeaves()
     {
-        // Leaves are 32x32 on the x/z plane: (40,40) lies in leaf 9, (80,40) in its neighbour 10.
-        string scene = "qtree_levels_test";
-        Directory.CreateDirectory(Resources.Root);
-        File.WriteAllText(Path.Combine(Resources.Root, scene + ".bytes"),
-            "9!env|1,1,1|0,0,0,1|40,0,40|0,0,0,0|0|rock;\n10!env|1,1,1|0,0,0,1|80,0,40|0,0,0,0|0|tree;\n");
-        foreach (string art in new[] { "rock", "tree" })
-        {
-            // The scene's prefabs carry a renderer (the art stand-in gives a bare object).
-            ((GameObject)Resources.Load("LevelAssets/" + scene + "/diced/" + art)).AddComponent<MeshRenderer>();
-        }
+        // Level 1001's shipped scene tree: leaves are 32x32 on the x/z plane; its rock at (16,16)
+        // lies in leaf 0, its tree at (112,16) in leaf 3, which is not next to 0.
+        string scene = "se_level_1001";
         Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
         SceneLoad.QTree tree = SceneLoad.QTree.Instance;
-        Vector3 heroPos = new Vector3(40f, 0f, 40f);
+        Vector3 heroPos = new Vector3(16f, 0f, 16f);
 
         tree.RevPosFromLua(heroPos);
         tree.TempInitTestData(scene);
 
         SceneLoad.GOInfo rock = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, heroPos)).Lst[0];
-        SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(80f, 0f, 40f))).Lst[0];
+        SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(112f, 0f, 16f))).Lst[0];
         Assert.NotNull(rock.Go);
         Assert.Equal("rock", rock.Go.name);
-        Assert.Equal(new Vector3(40f, 0f, 40f), rock.Go.transform.position);
+        Assert.Equal(heroPos, rock.Go.transform.position);
         Assert.Null(treeInfo.Go);
 
         tree.update(0f, new Vector3(200f, 0f, 200f));

@@ -271,11 +271,11 @@ public class PresentationTests
         LevelActorMgr.Instance.AddActor(owner, owner.GetID());
         try
         {
-            var fx = new NS_SkillSys.ActorEffectProperty { ActorOwner = owner, m_strEffectPath = "Prefabs/effect/Skill/ef_slash", m_fEffectLastTime = 1f, m_bIsNotFollow = false };
+            var fx = new NS_SkillSys.ActorEffectProperty { ActorOwner = owner, m_strEffectPath = "Effect/missile_5001", m_fEffectLastTime = 1f, m_bIsNotFollow = false };
             EngineLoop.Frame();
             int count = NewEffectManager.EffectNum;
             fx.PlayEffect(7);
-            Transform effect = owner.transForm.Find("ef_slash(Clone)");
+            Transform effect = owner.transForm.Find("missile_5001(Clone)");
             Assert.NotNull(effect);
             Assert.Equal(count + 1, NewEffectManager.EffectNum);
             float start = Time.time;
@@ -285,7 +285,7 @@ public class PresentationTests
             Assert.Equal(count, NewEffectManager.EffectNum);
 
             fx.PlayEffect(7);
-            Assert.Same(effect, owner.transForm.Find("ef_slash(Clone)"));
+            Assert.Same(effect, owner.transForm.Find("missile_5001(Clone)"));
             Assert.Equal(Vector3.zero, effect.localPosition);
         }
         finally

@@ -141,8 +141,8 @@ public class ResourcesTests
     {
         var mgr = Framework.GameKernel.ResourceMgr;
         var order = new System.Collections.Generic.List<string>();
-        uint plain = mgr.LoadAsync<GameObject>("Prefabs/plain", (uid, go) => order.Add(go.name));
-        uint important = mgr.LoadAsyncImportant<GameObject>("Prefabs/important", (uid, go) => order.Add(go.name));
+        uint plain = mgr.LoadAsync<Texture2D>("UITextures/plain", (uid, tex) => order.Add(tex.name));
+        uint important = mgr.LoadAsyncImportant<Texture2D>("UITextures/important", (uid, tex) => order.Add(tex.name));
         Assert.False(mgr.AllResReady);
         Assert.True(EngineLoop.RunUntil(() => mgr.AllResReady, 5));
         Assert.Equal(new[] { "important", "plain" }, order);
@@ -150,6 +150,35 @@ public class ResourcesTests
         mgr.Unload(ref plain);
         Assert.Equal(0u, plain);
     }
+    // As in the engine, a path nothing ships (or an empty one) loads as null, so the game's null
+    // branches run: no window without its prefab, a 0 handle, no monster for an unknown id; missing
+    // art is still a blank placeholder.
+    [Fact]
+    public void AMissingAssetLoadsAsNullAndTheGameTakesItsNullBranches()
+    {
+        Framework.GameAppInstaller.CreateUIRoot();
+        Assert.Null(UISys.Instance.CreateUIByName("Bag"));
+        Assert.Null(UISys.Instance.CreateUIByName(""));
+        var mgr = Framework.GameKernel.ResourceMgr;
+        Assert.Equal(0u, mgr.LoadSync("NoSuch/Thing", typeof(GameObject), out Object none));
+        Assert.Null(none);
+        Assert.False(mgr.CheckFileHadExists("NoSuch/Thing", typeof(GameObject), ".prefab"));
+        Assert.NotNull(mgr.LoadSyncImplicitly<Texture2D>("UITextures/Hero_Freeze"));
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        try
+        {
+            Assert.Null(Framework.GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 7001UL, 299999));
+        }
+        finally
+        {
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
     // The download manager (DownloadComponent, as PlayingDownloadMgr makes it) fetches a file from
     // the CDN in chunks, broadcasting progress and then success; a connection that breaks mid-file
     // is tried again from the start. A file that keeps breaking is reported as a network error. Tasks
@@ -285,20 +314,20 @@ public class ResourcesTests
         }
     }
     // The scene preload step reads the scene's prefab list (LocalConfig/LevelPrefabs) and puts one
-    // copy of each prefab (a placeholder here, the art is missing) into the scene, keeping the
-    // loads for UnloadPreloadedAssets.
+    // copy of each prefab (level 1001's shipped scene art) into the scene, keeping the loads for
+    // UnloadPreloadedAssets.
     [Fact]
     public void PreloadSceneAsset_PutsTheListedPrefabsIntoTheScene()
     {
         string list = BundleConfig.Instance.BundlesPathForPersist + "LocalConfig/LevelPrefabs.bytes";
         Directory.CreateDirectory(Path.GetDirectoryName(list));
-        File.WriteAllText(list, "Town$Prefabs/Scene/Tree;Prefabs/Scene/Rock;\nCave$Prefabs/Scene/Bat;\n");
+        File.WriteAllText(list, "Town$LevelAssets/se_level_1001/diced/tree;LevelAssets/se_level_1001/diced/rock;\nCave$Prefabs/Scene/Bat;\n");
         LevelPrefabData.Clear();
         try
         {
             PreloadManager.Instance.PreloadSceneAsset("Town");
-            Assert.NotNull(GameObject.Find("Tree"));
-            Assert.NotNull(GameObject.Find("Rock"));
+            Assert.NotNull(GameObject.Find("tree"));
+            Assert.NotNull(GameObject.Find("rock"));
             Assert.Null(GameObject.Find("Bat"));
             PreloadManager.Instance.UnloadPreloadedAssets(0);
         }
@@ -306,7 +335,7 @@ public class ResourcesTests
         {
             File.Delete(list);
             LevelPrefabData.Clear();
-            foreach (string name in new[] { "Tree", "Rock" })
+            foreach (string name in new[] { "tree", "rock" })
                 for (GameObject go; (go = GameObject.Find(name)) != null;) Object.DestroyImmediate(go);
         }
     }

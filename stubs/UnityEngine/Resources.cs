@@ -1,7 +1,9 @@
 // Stand-in for UnityEngine.Resources (Unity engine). An asset with a shipped description
-// (Resources/P.prefab.json, see StandIn.AssetDescription) is built from it; other art is missing: a
-// load gives a blank placeholder of the asked type. A data file that exists under Application.dataPath/Resources
-// (with any extension) is loaded as a TextAsset with its bytes.
+// (Resources/P.prefab.json, see StandIn.AssetDescription) is built from it. A data file that exists
+// under Application.dataPath/Resources (with any extension) is loaded as a TextAsset with its bytes.
+// Art the tree lacks is missing: a load of an art kind (texture, material, mesh, clip, sound, shader,
+// font, animator controller) gives a blank placeholder of that type. Anything else that nothing
+// ships (prefabs, trees, text), and a null or empty path, loads as null, as in the engine.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,12 +17,16 @@ namespace UnityEngine
         static readonly Dictionary<string, Object> s_Provided = new Dictionary<string, Object>();
         static readonly Dictionary<string, Object> s_Described = new Dictionary<string, Object>();
 
+        /// <summary>The kinds of art a load of a missing path gives blank.</summary>
+        static readonly Type[] s_ArtKinds = { typeof(Texture), typeof(Material), typeof(Mesh), typeof(Motion), typeof(AudioClip), typeof(Shader), typeof(ShaderVariantCollection), typeof(Font), typeof(RuntimeAnimatorController) };
+
         public static string Root { get { return Path.Combine(Application.dataPath, "Resources"); } }
 
         public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
         public static Object Load(string path) { return Load(path, typeof(Object)); }
         public static Object Load(string path, Type systemTypeInstance)
         {
+            if (string.IsNullOrEmpty(path)) return null;
             string key = path + "|" + systemTypeInstance.FullName;
             if (s_Loaded.TryGetValue(key, out Object o) && o) return o;
             if (s_Provided.TryGetValue(path, out o) && o)
@@ -50,7 +56,8 @@ namespace UnityEngine
             s_Provided[path] = asset;
         }
 
-        /// <summary>Not part of Unity: the blank asset a load of missing art gives.</summary>
+        /// <summary>Not part of Unity: what a load of a path without a description gives: the data
+        /// file there as a TextAsset, a blank asset for an art kind, else null.</summary>
         public static Object Placeholder(string path, Type type)
         {
             string name = Path.GetFileName(path);
@@ -59,12 +66,8 @@ namespace UnityEngine
                 string dir = Path.GetDirectoryName(Path.Combine(Root, path));
                 string file = Directory.Exists(dir) ? Directory.GetFiles(dir, name + ".*").FirstOrDefault(f => !f.EndsWith(StandIn.AssetDescription.Extension)) : null;
                 if (file != null) return new TextAsset(File.ReadAllBytes(file)) { name = name };
-                if (type == typeof(TextAsset)) return null;
             }
-            if (type == typeof(Object) || type == typeof(GameObject)) return new GameObject(name, true);
-            if (typeof(Component).IsAssignableFrom(type)) return new GameObject(name, true).AddComponent(type);
-            if (typeof(ScriptableObject).IsAssignableFrom(type)) { var so = ScriptableObject.CreateInstance(type); so.name = name; return so; }
-            if (type.IsAbstract) return null;
+            if (type.IsAbstract || !s_ArtKinds.Any(k => k.IsAssignableFrom(type))) return null;
             var asset = (Object)Activator.CreateInstance(type, true);
             asset.name = name;
             return asset;

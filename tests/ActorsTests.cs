@@ -67,6 +67,28 @@ public class ActorsTests
         }
     }
 
+    // The builders put actors on the project's layers by name (the shipped tag manager settings: Hero
+    // 8, Monster 10), the layers the game's masks (LAYER_VAL) pick them by.
+    [Fact]
+    public void HeroAndMonsterStandOnTheProjectsLayers()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            ActorFactory factory = GameKernel.GetActorFactory();
+            IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
+            IActor monster = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 2, MonsterId);
+            Assert.Equal(8, hero.gameObject.layer);
+            Assert.Equal(LAYER_VAL.HERO, 1 << hero.gameObject.layer);
+            Assert.Equal("Monster", LayerMask.LayerToName(monster.gameObject.layer));
+            Assert.Equal(LAYER_VAL.MONSTER, 1 << monster.gameObject.layer);
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
     [Fact]
     public void HeroesAreBuiltFromTheirShippedPrefabsWithTheirShadows()
     {

@@ -1,6 +1,7 @@
 // Puts the shipped Resources (002_dataconfig/data/Resources, copied to the test output as
 // data/Resources: asset descriptions, level data) where the engine stand-in's Resources root points,
-// as the start finds them next to the program, before any test runs.
+// and the shipped tag manager settings (data/TagManager.txt) in its data folder, as the start finds
+// them next to the program, before any test runs.
 using System;
 using System.IO;
 using System.Runtime.CompilerServices;
@@ -17,5 +18,6 @@ static class ShippedResources
             Directory.CreateDirectory(Path.GetDirectoryName(to));
             File.Copy(file, to, true);
         }
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "data", "TagManager.txt"), Path.Combine(UnityEngine.Application.dataPath, "TagManager.txt"), true);
     }
 }

@@ -34,7 +34,13 @@ namespace UnityEngine
 
         public Transform transform { get { return m_Transform; } }
         public GameObject gameObject { get { return this; } }
-        public string tag { get; set; } = "Untagged";
+        string m_Tag = "Untagged";
+        /// <summary>The tag, one the project's tag manager defines (else the engine's error).</summary>
+        public string tag
+        {
+            get { return m_Tag; }
+            set { if (!StandIn.TagManager.IsTag(value)) throw new UnityException("Tag: " + value + " is not defined."); m_Tag = value; }
+        }
         public int layer { get; set; }
         public bool isStatic { get; set; }
         public bool activeSelf { get { return m_ActiveSelf; } }
@@ -185,13 +191,14 @@ namespace UnityEngine
         public static GameObject FindGameObjectWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
+            if (!StandIn.TagManager.IsTag(tag)) throw new UnityException("Tag: " + tag + " is not defined.");
             return s_All.Where(g => !g.m_Destroyed && !g.m_IsAsset && g.activeInHierarchy && g.tag == tag).ToArray();
         }
         public static GameObject CreatePrimitive(PrimitiveType type) { return new GameObject(type.ToString()); }
 
         internal GameObject CloneHierarchy(Transform parent, bool worldPositionStays)
         {
-            var copy = new GameObject(name + "(Clone)", false) { tag = tag, layer = layer, m_ActiveSelf = m_ActiveSelf };
+            var copy = new GameObject(name + "(Clone)", false) { m_Tag = m_Tag, layer = layer, m_ActiveSelf = m_ActiveSelf };
             var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             copy.CopyFrom(this, map);
             RemapReferences(map);
@@ -217,7 +224,7 @@ namespace UnityEngine
             }
             foreach (Transform child in source.m_Transform.m_Children)
             {
-                var cg = new GameObject(child.name, false) { tag = child.gameObject.tag, layer = child.gameObject.layer, m_ActiveSelf = child.gameObject.m_ActiveSelf };
+                var cg = new GameObject(child.name, false) { m_Tag = child.gameObject.m_Tag, layer = child.gameObject.layer, m_ActiveSelf = child.gameObject.m_ActiveSelf };
                 cg.transform.SetParent(m_Transform, false);
                 cg.transform.localPosition = child.localPosition;
                 cg.transform.localRotation = child.localRotation;

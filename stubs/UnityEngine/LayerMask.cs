@@ -1,16 +1,11 @@
-// Stand-in for UnityEngine.LayerMask (Unity engine): a bit mask of layers, named Layer0..31
-// unless the layer names of the project are set.
+// Stand-in for UnityEngine.LayerMask (Unity engine): a bit mask of layers, named as the project's
+// tag manager settings name them (StandIn.TagManager).
 namespace UnityEngine
 {
     public struct LayerMask
     {
         int m_Mask;
-        static readonly string[] s_Names = new string[32];
-        static LayerMask()
-        {
-            string[] builtIn = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-            for (int i = 0; i < builtIn.Length; i++) s_Names[i] = builtIn[i];
-        }
+        static readonly string[] s_Names = StandIn.TagManager.Layers;
         public int value { get { return m_Mask; } set { m_Mask = value; } }
         public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
         public static implicit operator LayerMask(int intVal) { return new LayerMask { m_Mask = intVal }; }

@@ -65,6 +65,20 @@ public class UiTests
         Assert.NotSame(tip, ui.CreateUIByName("Tip"));
     }
 
+    // A window the UI system closes leaves it: once destroyed it no longer counts among its children.
+    [Fact]
+    public void AClosedWindowNoLongerHangsUnderTheUISystem()
+    {
+        BootUIRoot();
+        UISys ui = UISys.Instance;
+        int before = ui.transform.childCount;
+        Assert.NotNull(ui.CreateUIByName("Tip"));
+        Assert.Equal(before + 1, ui.transform.childCount);
+        ui.DestroyUIByName("Tip");
+        EngineLoop.Frame();
+        Assert.Equal(before, ui.transform.childCount);
+    }
+
     [Fact]
     public void HudKeepsOverItsActorOnScreenAndItsHpBarDrainsToTheNewValue()
     {

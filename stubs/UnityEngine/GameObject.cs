@@ -286,8 +286,8 @@ namespace UnityEngine
         {
             if (m_Destroyed) return;
             foreach (Transform child in m_Transform.m_Children.ToArray()) child.gameObject.DestroyNow();
-            foreach (Component c in m_Components.ToArray()) c.DestroyNow();
             m_Transform.SetParent(null);
+            foreach (Component c in m_Components.ToArray()) c.DestroyNow();
             base.DestroyNow();
             s_All.Remove(this);
         }

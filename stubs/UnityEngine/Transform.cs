@@ -19,7 +19,7 @@ namespace UnityEngine
         public void SetParent(Transform p) { SetParent(p, true); }
         public void SetParent(Transform p, bool worldPositionStays)
         {
-            if (p == this) return;
+            if (ReferenceEquals(p, this)) return;
             Vector3 pos = position; Quaternion rot = rotation; Vector3 scale = lossyScale;
             m_Parent?.m_Children.Remove(this);
             m_Parent = p;

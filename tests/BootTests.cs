@@ -75,6 +75,7 @@ public class BootTests
     [Fact]
     public void ReleaseLoggerWritesTheFormattedLineAndObeysItsSwitch()
     {
+        EngineLoop.Frame(); // the test's thread runs the frames: the main thread, where logs reach the handlers at once
         var lines = new List<string>();
         Application.LogCallback collect = (text, stack, type) => lines.Add(type + " " + text);
         Application.logMessageReceived += collect;
@@ -103,13 +104,15 @@ public class BootTests
         public bool Shown;
         public void Log(string msg) { Lines.Add("log " + msg); }
         public void LogWarning(string msg) { Lines.Add("warn " + msg); }
-        public void LogError(string msg) { Lines.Add("error " + msg); }
+        public int ErrorThread;
+        public void LogError(string msg) { Lines.Add("error " + msg); ErrorThread = System.Environment.CurrentManagedThreadId; }
         public void Show(bool flag) { Shown = flag; }
     }
 
     [Fact]
     public void LoggerWritesEveryEngineLogLineToTheFileAndTheConsoleInOrder()
     {
+        EngineLoop.Frame(); // the test's thread runs the frames: the main thread, where logs reach the handlers at once
         var logger = new Logger();
         logger.Start();
         try
@@ -144,6 +147,32 @@ public class BootTests
         Assert.Contains(":early line", text);
         Assert.Contains("late warning", text);
         Assert.Contains("broken", text);
+    }
+
+    // As in the engine, a log from another thread (a network thread's error) reaches the log event,
+    // and so the Logger and its console, on the main thread at the next frame.
+    [Fact]
+    public void ALogFromAnotherThreadReachesTheConsoleOnTheMainThreadAtTheNextFrame()
+    {
+        EngineLoop.Frame();
+        var logger = new Logger();
+        logger.Start();
+        var console = new FakeConsole();
+        logger.cmd = console;
+        try
+        {
+            var worker = new System.Threading.Thread(() => Debug.LogError("from the network thread"));
+            worker.Start();
+            worker.Join();
+            Assert.DoesNotContain("error from the network thread", console.Lines);
+            EngineLoop.Frame();
+            Assert.Contains("error from the network thread", console.Lines);
+            Assert.Equal(System.Environment.CurrentManagedThreadId, console.ErrorThread);
+        }
+        finally
+        {
+            logger.Destroy();
+        }
     }
 
     [Fact]

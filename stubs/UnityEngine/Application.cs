@@ -51,11 +51,24 @@ namespace UnityEngine
 
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {
+            // As in Unity, logMessageReceived runs on the main thread only: a log from another
+            // thread reaches it at the start of the next frame (logMessageReceivedThreaded at once).
+            if (!StandIn.EngineLoop.OnMainThread)
+            {
+                StandIn.EngineLoop.Post(() => RaiseLog(logMessageReceived, condition, stackTrace, type));
+                RaiseLog(logMessageReceivedThreaded, condition, stackTrace, type);
+                return;
+            }
+            RaiseLog(logMessageReceived, condition, stackTrace, type);
+            RaiseLog(logMessageReceivedThreaded, condition, stackTrace, type);
+        }
+
+        static void RaiseLog(LogCallback handlers, string condition, string stackTrace, LogType type)
+        {
             // As in Unity, an exception thrown by a log handler does not reach the code that logged.
             try
             {
-                logMessageReceived?.Invoke(condition, stackTrace, type);
-                logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
+                handlers?.Invoke(condition, stackTrace, type);
             }
             catch (Exception e)
             {

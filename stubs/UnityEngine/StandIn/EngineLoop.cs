@@ -23,9 +23,16 @@ namespace UnityEngine.StandIn
         /// <summary>Seconds of game time that one frame advances.</summary>
         public static float FrameTime = 1f / 30f;
 
+        /// <summary>The thread that runs the frames (the engine's main thread); 0 before the first frame.</summary>
+        static int s_MainThreadId;
+
+        /// <summary>Whether the caller runs on the main thread (any thread before the first frame).</summary>
+        internal static bool OnMainThread { get { return s_MainThreadId == 0 || s_MainThreadId == Environment.CurrentManagedThreadId; } }
+
         /// <summary>Runs one frame.</summary>
         public static void Frame()
         {
+            s_MainThreadId = Environment.CurrentManagedThreadId;
             Time.Advance(FrameTime);
             lock (s_MainThread) while (s_MainThread.Count > 0) Safe(s_MainThread.Dequeue());
             foreach (MonoBehaviour mb in Live())

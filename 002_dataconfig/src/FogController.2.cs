@@ -2,17 +2,8 @@ using UnityEngine;
 using System.Collections.Generic;
 
 [ExecuteAlways]
-public class FogController : MonoBehaviour
+public partial class FogController : MonoBehaviour
 {
-
-    /// <summary>
-    /// 与场景亮度相关编辑属性，优先级大于AreaFogChange中的fog属性。
-    /// </summary>
-    [Header("Character Lighting")]
-    public UnityEngine.Light secCharacterLight;
-
-    [HideInInspector]
-    public static bool HasChangeState = false;
 
     /// <summary>
     /// 雾                     
@@ -65,42 +56,6 @@ public class FogController : MonoBehaviour
     /// 场景中进入AreaFogChange区域时，将AreaFogChange中编辑的属性赋值给Fogmanager，此列表用来维持“栈”效果，待退出所有区域时，还用第一个AreaFogChange中的属性值。
     /// </summary>
     private List<AreaFogChange> areaFogChangeList = new List<AreaFogChange>();
-
-    public static FogController instance;
-
-    public bool useQualitySetting;
-
-    [Header("High 完美")]
-    public float HighFogStartDistance = 5.0f;
-    public float HighFogEndDistance = 600.0f;
-
-    [Header("Meidum High 超清")]
-    public float MHFogStartDistance = 5f;
-    public float MHFogEndDistance = 600f;
-
-    [Header("Meidum Low 高清")]
-    public float HLFogStartDistance = 5f;
-    public float HLFogEndDistance = 600f;
-
-    [Header("Low 平衡")]
-    public float LowFogStartDistance = 5f;
-    public float LowFogEndDistance = 600f;
-
-    [Header("Ultra Low 简约")]
-    public float ULFogStartDistance = 5f;
-    public float ULFogEndDistance = 600f;
-
-    void Awake()
-    {
-
-
-
-
-        // The last FogController to wake becomes the instance.
-        FogController.instance = this;
-        int quality = QualitySettingMgr.GetHardwareDefaultQuality();
-        ChangeFogDiatanceSetting(quality);
-    }
 
     /// <summary>
     /// 场景中雾，光效控制类，管理单例，AreaFogChange控制类负责调用和赋值。
@@ -242,9 +197,5 @@ public class FogController : MonoBehaviour
     /// </summary>
     private AreaFogChange.FogAttribute firstFogAttribute;
     private AreaFogChange.LightAttribute firstLightAttribute;
-
-    public void ChangeFogDiatanceSetting(int quality)
-    {
-    }
 
 }

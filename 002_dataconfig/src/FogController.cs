@@ -6,18 +6,6 @@ using cLog;
 using Framework;
 public partial class FogController : MonoBehaviour
 {
-    public Color fogColor;
-    public Color scatterColor;
-    public Vector3 scatterDirection;
-    public float scatter;
-    public Color skyColor;
-    public float lit;
-    public float attention;
-    public float sky;
-    public float fogStartDistance;
-    public float fogEndDistance;
-    public Color shadowColor;
-    public Color cameraLightColor;
     public float playerShadowDistance = 50.0f;
 
     /// <summary>
@@ -27,12 +15,10 @@ public partial class FogController : MonoBehaviour
     /// </summary>
     public static FogController instance;
     /// <summary>
-    /// When true, Awake skips all setup. changeList then stays null and both lights are never
-    /// created, so the list methods and the light code need a controller that woke while this was
-    /// false.
+    /// When true, Awake skips all setup. Both lights are then never created, so the light code
+    /// needs a controller that woke while this was false.
     /// </summary>
     public static bool HasChangeState = false;
-    private List<AreaFogChange> changeList;
 
     public float HighFogStartDistance = 5f;
     public float HighFogEndDistance = 100f;
@@ -90,36 +76,12 @@ public partial class FogController : MonoBehaviour
             return;
         }
         InitData();
-        InitChange();
         lit = 1.0f;
 
         if (instance == null)
         {
             instance = this;
         }
-    }
-
-    /// <summary>
-    /// Duplicates are allowed. Remove takes out one matching entry per call, and removing an entry
-    /// that is not there changes nothing.
-    /// </summary>
-    public void AddAreaFogChangeList(AreaFogChange fogChange)
-    {
-        changeList.Add(fogChange);
-    }
-
-    public void RemoveAreaFogChangeList(AreaFogChange fogChange)
-    {
-        changeList.Remove(fogChange);
-    }
-    public int GetAreaFogChangeListCount()
-    {
-        return changeList.Count;
-    }
-
-    void InitChange()
-    {
-        changeList = new List<AreaFogChange>();
     }
 
     /// <summary>

@@ -117,6 +117,32 @@ public class GameDataTests
         });
     }
 
+    /// <summary>The number of the hero's hit shows at the struck monster's head top, the E_top hang
+    /// point of its shipped model (what the scripts' hurt-number manager reads on MSG_CALL_SHOW_HURT).</summary>
+    [Fact]
+    public void AHitsHurtNumberShowsAtTheHeadTopOfTheStruckMonster()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            LuaInterface.LuaState L = LuaClient.GetMainState();
+            L.DoString(@"LuaNotifier = { dispatchCmd = function(cmd)
+                if cmd == 'MSG_CALL_SHOW_HURT' then hurtAt = LevelActorMgr.Instance:GetHurtInfors()[0].hurtPos end end }");
+            try
+            {
+                Assert.True(HeroHits(hero, monster) > 0);
+                EngineLoop.Frame();
+                Vector3 top = monster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eE_top).position;
+                Assert.Equal(top, L.DoString<Vector3>("return hurtAt"));
+                Assert.True(top.y > monster.GetPosition().y + 2f);
+            }
+            finally
+            {
+                L.DoString("LuaNotifier = nil hurtAt = nil");
+            }
+        });
+    }
+
     [Fact]
     public void AHighDodgeMakesTheHerosHitsMiss()
     {

@@ -127,8 +127,9 @@ public class PresentationTests
             Transform panel = GameObject.Find("surround_adjust(Clone)").transform;
             Assert.Same(UISys.Instance.transform, panel.parent);
             panel.Find("radius/Sprite/Label").GetComponent<UILabel>().text = "3";
-            panel.Find("btn_confirm").gameObject.SendMessage("OnClick");
-            Near(new Vector3(1f, 2f, 6f), owner.transform.position);
+            EngineLoop.Frame(); // the UI root scales the UI on its first frame
+            UiTests.ClickAt(UiTests.Corner(panel.Find("btn_confirm").GetComponent<UIWidget>(), 1, 0.95f));
+            Near(new Vector3(1f, 2f, 6f), owner.transform.position, 0.02f); // it circles on after the click
         }
         finally
         {
@@ -137,6 +138,52 @@ public class PresentationTests
             Object.DestroyImmediate(target);
             Framework.GameKernel.Shutdown();
             EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
+    /// The hero walks into a blended fog area and out again: the area is listed once while he is in
+    /// it, and leaving it blends the controller back to the usual fog the area recorded, which the
+    /// controller's Update writes into the render settings.
+    /// </summary>
+    [Fact]
+    public void LeavingAFogAreaRestoresTheUsualFog()
+    {
+        FogController.HasChangeState = false;
+        FogController.instance = null;
+        FogController fog = new GameObject("FogController").AddComponent<FogController>();
+        var hero = new GameObject("Hero") { layer = LayerMask.NameToLayer("Hero") };
+        CharacterController walker = hero.AddComponent<CharacterController>();
+        var areaObject = new GameObject("AreaFog");
+        areaObject.transform.position = new Vector3(30f, 0f, 0f);
+        BoxCollider box = areaObject.AddComponent<BoxCollider>();
+        box.isTrigger = true;
+        box.size = new Vector3(10f, 10f, 10f);
+        AreaFogChange area = areaObject.AddComponent<AreaFogChange>();
+        area.changeTime = 1f;
+        area.fogEndDistance = 100f;
+        try
+        {
+            EngineLoop.Frame();
+            float usual = fog.fogEndDistance;
+            walker.Move(new Vector3(30f, 0f, 0f));
+            EngineLoop.RunUntil(() => false, 120);
+            Assert.InRange(fog.fogEndDistance, 99.5f, 100.5f);
+            Assert.Equal(1, fog.GetAreaFogChangeListCount());
+
+            walker.Move(new Vector3(-30f, 0f, 0f));
+            EngineLoop.RunUntil(() => false, 120);
+            Assert.InRange(fog.fogEndDistance, usual - 0.5f, usual + 0.5f);
+            Assert.InRange(RenderSettings.fogEndDistance, usual - 0.5f, usual + 0.5f);
+            Assert.Equal(0, fog.GetAreaFogChangeListCount());
+        }
+        finally
+        {
+            Object.DestroyImmediate(areaObject);
+            Object.DestroyImmediate(hero);
+            Object.DestroyImmediate(fog.gameObject);
+            FogController.HasChangeState = false;
+            FogController.instance = null;
         }
     }
 

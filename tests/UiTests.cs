@@ -33,6 +33,58 @@ public class UiTests
         return GameAppInstaller.GetUIRoot();
     }
 
+    /// <summary>A press and release of the mouse at a point of the UI, through the UI camera.</summary>
+    public static void ClickAt(Vector3 world)
+    {
+        InputDevice.mousePosition = UICamera.mainCamera.WorldToScreenPoint(world);
+        InputDevice.SetMouseButton(0, true);
+        EngineLoop.Frame();
+        InputDevice.SetMouseButton(0, false);
+        EngineLoop.Frame();
+    }
+
+    /// <summary>The widget's bottom-left (sign -1) or top-right (sign 1) corner, moved from its centre
+    /// by the factor f (under 1 on the widget, over 1 beside it).</summary>
+    public static Vector3 Corner(UIWidget widget, int sign, float f)
+    {
+        Vector3[] c = widget.worldCorners;
+        Vector3 centre = (c[0] + c[2]) * 0.5f;
+        return centre + (c[sign < 0 ? 0 : 2] - centre) * f;
+    }
+
+    /// <summary>
+    /// The shipped message box's buttons (UI layer, colliders of their widgets' size): a click near
+    /// either corner of a button runs its event, a click just beside it runs none.
+    /// </summary>
+    [Fact]
+    public void AClickAnywhereOnAShippedButtonHitsItAndBesideItMisses()
+    {
+        BootUIRoot();
+        MessageBox box = MessageBox.CreateMessageBox();
+        try
+        {
+            var clicks = new List<int>();
+            box.ShowMessageBox("title", "text", new List<ButtonEvent> {
+                new ButtonEvent { btnText = "0", btnEvent = () => clicks.Add(0) },
+                new ButtonEvent { btnText = "1", btnEvent = () => clicks.Add(1) } });
+            EngineLoop.Frame();
+            for (int i = 0; i < 2; i++)
+            {
+                UIWidget button = box.transform.Find("Btn" + i).GetComponent<UIWidget>();
+                foreach (int sign in new[] { -1, 1 })
+                {
+                    ClickAt(Corner(button, sign, 0.95f));
+                    ClickAt(Corner(button, sign, 1.05f));
+                }
+            }
+            Assert.Equal(new[] { 0, 0, 1, 1 }, clicks);
+        }
+        finally
+        {
+            Object.DestroyImmediate(box.gameObject);
+        }
+    }
+
     [Fact]
     public void UIRootTheBootCreatesCarriesTheUISystemWhichOpensItsWindowsUnderIt()
     {

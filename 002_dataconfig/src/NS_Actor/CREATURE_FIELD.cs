@@ -6,12 +6,15 @@ namespace NS_Actor
         CREATURE_FIELD_NONE,
         CREATURE_FIELD_CONFIGID,
         CREATURE_FIELD_LEVEL,
-        CREATURE_FIELD_HEALTH,
-        CREATURE_FIELD_MAX_HEALTH,
-        CREATURE_FIELD_MP,
-        CREATURE_FIELD_MAX_MP,
-        // The speeds stand at the keys Monster.Initialize reads them from (41 run, 50 walk); the
-        // keys after them keep their places (7 and 8 stay free).
+        // HP and MP stand at the keys the first commit uses: 37 is the HP entry of a hurt message
+        // (LevelSys counts EAttr.MAX_HP_DEC, LevelSysMulti applies key 37 to Hp), 38 the MP a
+        // skill's cost is checked against (AIPlayerChooseSkill); RiderData clears a mount's
+        // 6 and 37 (ulong) and 7 and 38 (int), the maxima beside them.
+        CREATURE_FIELD_HEALTH = 37,
+        CREATURE_FIELD_MAX_HEALTH = 6,
+        CREATURE_FIELD_MP = 38,
+        CREATURE_FIELD_MAX_MP = 7,
+        // The speeds stand at the keys Monster.Initialize reads them from (41 run, 50 walk).
         CREATURE_FIELD_WALK_SPEED_BASE = 50,
         CREATURE_FIELD_RUN_SPEED_BASE = 41,
         CREATURE_FIELD_PK_MODE = 9,

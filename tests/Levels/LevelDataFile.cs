@@ -27,6 +27,7 @@ static class LevelDataFile
         flock.Trigger.Birth = TriggerBirth.MONSTER_ELAPSE_SEC;
         flock.Trigger.birthParam = 0f;
         flock.Trigger.Trig = TriggerType.ONCE;
+        flock.Trigger.monsterIndex = -1; // the last wave: no flock follows it, so the level ends with it
         flock.Trigger.TrigPlayerType = TriggerPlayerType.HERO;
         var first = new LevelMonster();
         first.RoleID = 200001;

@@ -100,7 +100,7 @@ def table(config_name, file, reader, rows):
         f.write(out)
 
 # Actors: the hero and the monster name their art through the resource table; SkillCtrl gives every
-# actor the default skill sets 5 (monsters), 24 (mounts), 106 (players): none here.
+# actor the default skill sets 5 (monsters), 24 (mounts), 106 (players): a player's are his run skills.
 table("dataconfig_heroproperty", "HeroProperty.cs", "HeroProperty", [
     {"id": 100001, "name": "hero", "belong": 1, "desc": "hero", "resID": 1001},
 ])
@@ -112,7 +112,7 @@ table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
 # Level 1001's NPC (its art through the resource table).
 table("dataconfig_npcinfo", "NpcInfo.cs", "NpcInfo", [{"ID": 300001, "Name": "guide", "ResID": 4001}])
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
-    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": []},
+    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": [19992, 20016]},
 ])
 # Face shaping: face type 1 has one bone (12, "nose") that moves +-0.2, turns +-30 degrees, scales +-0.5.
 table("dataconfig_facetype", "facetype.cs", "facetype", [{"Type": 1, "path": "Actor/Face/face_1"}])
@@ -130,6 +130,9 @@ table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 1603054, "GlobalValue": 1000},
     {"id": 1603055, "GlobalValue": 1500},
     {"id": 1700000, "GlobalValue": 0, "GlobalArry": [3, 2, 1]},
+    # the hero's turn speed (MoveCtrl.AngleSpeed, MoveByNavmeshComp): the facing blends toward the
+    # move direction at 900 / 90 a second
+    {"id": 292, "GlobalValue": 900},
     # battle: hit rate = hit * 1.0 / (hit * 1.0 + dodge * 1.0)
     {"id": 329, "GlobalValue": 10000}, {"id": 330, "GlobalValue": 10000}, {"id": 331, "GlobalValue": 10000},
     # attack hurt = (attack - 0) * 1.0 (406, 315) with no defence to reduce it (304, 306 keep the divisors
@@ -193,6 +196,10 @@ LOCK = {"uTargetType": 1, "lockOutDist": 6, "lockInnerDist": 3, "lockAngle": 90}
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     dict({"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
     dict({"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
+    # The player's run skills (Player.Run, GetMoveSkill): 19992 in battle, 20016 in the hall, move
+    # skills (category 20) that play the run action until another skill takes over (an hour long).
+    {"nSkillID": 19992, "szSkillFileName": "skill_19992", "uCategory": 20, "nActionTime": 3600000},
+    {"nSkillID": 20016, "szSkillFileName": "skill_20016", "uCategory": 20, "nActionTime": 3600000},
 ])
 table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},

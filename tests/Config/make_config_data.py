@@ -114,6 +114,18 @@ table("dataconfig_npcinfo", "NpcInfo.cs", "NpcInfo", [{"ID": 300001, "Name": "gu
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
     {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": [19992, 20016]},
 ])
+# The hero's profession state (weapon type 1, the sword, of model 100001): his weapon hangs at the right
+# hand in battle (ChangeEquipEnum.Hand_R, 1) and on the back in the city (Back, 3); his animator
+# controllers (art, not in the tree).
+table("dataconfig_professionstate", "ProfessionState.cs", "ProfessionState", [
+    {"id": 1, "desc": "sword", "modeID": 100001, "FightWeaponPoint": 1, "CityWeaponPoint": 3,
+     "fightState": "Animator/Hero/hero_sword_fight", "UIState": "Animator/Hero/hero_sword_ui"},
+])
+# The motions of the hero's battle animator controller (by its name): the run action (art, not in the
+# tree), kept loaded.
+table("dataconfig_animatorcontrollerconfig", "AnimatorControllerConfig.cs", "AnimatorControllerConfig", [
+    {"AnimatorName": "hero_sword_fight", "StateName": "run", "MotionPath": "Animation/Hero/hero_sword_run", "AlwaysMotion": 1},
+])
 # Face shaping: face type 1 has one bone (12, "nose") that moves +-0.2, turns +-30 degrees, scales +-0.5.
 table("dataconfig_facetype", "facetype.cs", "facetype", [{"Type": 1, "path": "Actor/Face/face_1"}])
 table("dataconfig_bone", "bone.cs", "bone", [

@@ -224,12 +224,20 @@ table("dataconfig_qualitysetting", "QualitySetting.cs", "QualitySetting", [
      "theOthersEffectInMultiplayer": 3, "showModelNum": 20, "showModelMax": 30,
      "ModelLod": 3, "otherModelLod": 3, "mainHallLod": 3, "otherHallLod": 3},
 ])
-# Strings the version check's message boxes show: the button (32) and the texts 5606-5609 (5608 is
-# formatted with the error code).
+# Strings the version check's message boxes show: the button (32) and the texts 5606-5609. 5608 shows the
+# error code or status: GetLocalizedStrWithCodeByID formats the text with its id first, so its
+# placeholder is escaped once ({{0}}) and CheckVersionManager's own format fills it.
+# The download boxes (PlayingDownloadMgr): title 60, button 7068 (it quits), the package list failing
+# (9532, also the SDK's init failing), a download or unpacking failing (10516), no room left (10999).
 table("dataconfig_localchinese", "LocalChinese.cs", "LocalChinese", [
     {"ID": 32, "LanguageStr": "确定"},
+    {"ID": 60, "LanguageStr": "提示"},
     {"ID": 5606, "LanguageStr": "未找到本地版本信息，请重新安装游戏"},
     {"ID": 5607, "LanguageStr": "网络连接失败，请检查网络后重试"},
-    {"ID": 5608, "LanguageStr": "版本检查失败，错误码：{0}"},
+    {"ID": 5608, "LanguageStr": "版本检查失败，错误码：{{0}}"},
     {"ID": 5609, "LanguageStr": "发现新的资源版本，请更新游戏后再进入"},
+    {"ID": 7068, "LanguageStr": "退出游戏"},
+    {"ID": 9532, "LanguageStr": "获取服务器信息失败"},
+    {"ID": 10516, "LanguageStr": "资源下载失败，请检查网络后重新进入游戏"},
+    {"ID": 10999, "LanguageStr": "设备存储空间不足，请清理空间后重新进入游戏"},
 ])

@@ -1,5 +1,6 @@
-// Jobs that run on the shipped game data alone (issue 20): level 1001's monsters from their rows,
-// the hero's skills on them (damage from his table attack, misses against a high dodge), missiles,
+// Jobs that run on the shipped game data alone (issues 20, 26): level 1001's monsters from their rows,
+// the hero's skills on them (damage from his table attack, misses against a high dodge, hurt counted,
+// the level over once they die, his weapon at its battle mount), missiles, his run and scenario walk,
 // the NPC, the scene quadtree, console variables across a restart, scene switches. The hit roll's
 // rule itself is in BattleTests.
 using System;
@@ -150,6 +151,84 @@ public class GameDataTests
             Assert.True(EngineLoop.RunUntil(() => (long)data.Hp < 1000L, 120));
             // 4 m at 10 m/s (the skill file), then the landing's circle hit.
             Assert.InRange(Time.time - cast, 0.3f, 0.6f);
+        });
+    }
+
+    [Fact]
+    public void WithHurtCountedTheHerosHitsAddUpForHimAndTellTheScripts()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            LuaInterface.LuaState L = LuaClient.GetMainState();
+            L.DoString("damaged = 0 LuaNotifier = { dispatchCmd = function(cmd) if cmd == 'MSG_SKILL_DAMAGED' then damaged = damaged + 1 end end }");
+            try
+            {
+                GameKernel.GetLevelSys().NeedCountHurt = true;
+                long lost = HeroHits(hero, monster) + HeroHits(hero, monster);
+                Assert.InRange(lost, 380L, 420L);
+                Assert.Equal(lost, GameKernel.GetLevelSys().GetHurtByID(hero.GetID_Helper()));
+                Assert.Equal(2, L.DoString<int>("return damaged"));
+            }
+            finally
+            {
+                L.DoString("LuaNotifier = nil");
+            }
+        });
+    }
+
+    [Fact]
+    public void TheLevelsBatchesAreOverOnceItsLastWaveDies()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster second = monsters[1];
+            Target(hero, monsters);
+            GameKernel.GetAISystem().PauseAI(second);
+            second.SetPosition(new Vector3(21f, 0f, 22f));
+            // The hero's circle hit reaches both; he casts until the flock is dead.
+            for (int i = 0; i < 12 && monsters.Count > 0; i++)
+            {
+                Assert.False(GameKernel.GetLevelSys().IsAllBatchOver());
+                hero.skillCtrl.CastSkill(110001, false);
+                EngineLoop.RunUntil(() => false, 20);
+            }
+            Assert.Empty(monsters);
+            Assert.True(EngineLoop.RunUntil(() => GameKernel.GetLevelSys().IsAllBatchOver(), 100));
+        });
+    }
+
+    [Fact]
+    public void TheHeroRunsAndAScenarioStepWalksHimToItsTargetAtHisSpeed()
+    {
+        InLevel((hero, monsters) =>
+        {
+            // His speeds come with the player's data from the server (the scripts hand them on).
+            hero.GetActorData().runSpeed = 5f;
+            Assert.True(hero.IsCanMove());
+            hero.Run();
+            Assert.True(hero.IsInMove());
+            var step = new Scenario.HeroMoveToAction { TargetPos = new Vector3(8f, 0f, 13f) };
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+            step.Init(hero);
+            step.Start();
+            float start = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => { step.Update(Time.time); return step.ActionType == Scenario.enumAction.Finish; }, 100));
+            Assert.Equal(new Vector3(8f, 0f, 13f), hero.GetPosition());
+            Assert.InRange(Time.time - start, 0.9f, 1.2f); // 5 m at 5 m/s
+        });
+    }
+
+    [Fact]
+    public void TheHerosCastPutsHisWeaponAtTheBattleMountOfHisProfessionState()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            HeroHits(hero, monster);
+            Transform hand = hero.ModelObj.transform.Find("hand_R");
+            Assert.Equal(1, hand.childCount);
+            Assert.Equal("hero_sword_fight", hero.GetAnimator.runtimeAnimatorController.name);
         });
     }
 

@@ -284,6 +284,46 @@ public class ResourcesTests
             }
         }
     }
+    // A version answer that is no version file shows the check's failure with its code (10000), and an
+    // in-game download's failure box its shipped title, text and quit button.
+    [Fact]
+    public void BrokenVersionFileShowsItsCodeAndADownloadFailureItsBoxStrings()
+    {
+        Boot();
+        string dir = NewDir("broken");
+        File.WriteAllText(Path.Combine(dir, "broken"), "<html>no version</html>");
+        GameObject go = null;
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                ProjectConfigUtility.sdkVersionUpdataUrl = cdn.Url + "broken";
+                LuaClient.GetMainState().DoString("NS_VersionUpdate.CheckVersionManager.Create('OnVersionChecked')");
+                for (int i = 0; i < 10; i++) EngineLoop.Frame();
+                Assert.Equal("版本检查失败，错误码：10000[C5608]", ShownBox().transform.Find("Content").GetComponent<UILabel>().text);
+                ShownBox().gameObject.SetActive(false);
+
+                ProjectConfigUtility.sdkPlayingDownloadUrl = cdn.Url + "none";
+                go = new GameObject("PlayingDownloadMgr");
+                go.AddComponent<PlayingDownloadMgr>().RecoveryProcedure(null);
+                MessageBox box = ShownBox();
+                Assert.Equal("提示", box.transform.Find("Title").GetComponent<UILabel>().text);
+                Assert.Equal("资源下载失败，请检查网络后重新进入游戏", box.transform.Find("Content").GetComponent<UILabel>().text);
+                Assert.Equal("退出游戏", box.transform.Find("Btn0/Label").GetComponent<UILabel>().text);
+            }
+            finally
+            {
+                ProjectConfigUtility.sdkVersionUpdataUrl = null;
+                ProjectConfigUtility.sdkPlayingDownloadUrl = null;
+                VersionInfoData.CurrentVersionInfo = null;
+                if (go != null) Object.DestroyImmediate(go);
+                foreach (string name in new[] { "CheckVersionManager", "MessageBox" })
+                    for (GameObject g; (g = GameObject.Find(name)) != null;) Object.DestroyImmediate(g);
+            }
+        }
+    }
+
     // The scene preload step reads the scene's prefab list (LocalConfig/LevelPrefabs) and puts one
     // copy of each prefab (a placeholder here, the art is missing) into the scene, keeping the
     // loads for UnloadPreloadedAssets.

@@ -20,7 +20,7 @@ public class ConfigTests
     {
         GDataCPPRelated.Init();
 
-        Assert.Equal(14u, GData.GetEntryCount("dataconfig_globalconfig"));
+        Assert.Equal(15u, GData.GetEntryCount("dataconfig_globalconfig"));
         Assert.Equal(3u, GData.GetEntryCount("dataconfig_generalconfig"));
         Assert.Equal(1u, GData.GetEntryCount("dataconfig_monsterproperty"));
     }

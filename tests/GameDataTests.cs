@@ -216,6 +216,7 @@ public class GameDataTests
             Assert.True(EngineLoop.RunUntil(() => { step.Update(Time.time); return step.ActionType == Scenario.enumAction.Finish; }, 100));
             Assert.Equal(new Vector3(8f, 0f, 13f), hero.GetPosition());
             Assert.InRange(Time.time - start, 0.9f, 1.2f); // 5 m at 5 m/s
+            Assert.True(hero.IsInMove()); // the run lasts (resumed after his animator's swap)
         });
     }
 

@@ -21,8 +21,8 @@ namespace Tests.Battle
             Save(root, "skill_110002", Atom(new SkillMissileProperty { SkillPropertyType = eSkillPro.eSkillPro_Missile },
                 "order", "1", "outRadius", "5", "targetCount", "1", "bulletEffectId", "5001", "flyingSpeed", "10",
                 "flyingTime", "2", "maxDis", "20", "endOffset", "1,0,0,0"));
-            // 19992, 20016: the player's run skills play the run action.
-            foreach (string run in new[] { "skill_19992", "skill_20016" })
+            // 19998, 19969: the player's run skills play the run action.
+            foreach (string run in new[] { "skill_19998", "skill_19969" })
             {
                 Save(root, run, Atom(new ActionSkillProperty { SkillPropertyType = eSkillPro.eSkillPro_Action }, "actName", "run"));
             }

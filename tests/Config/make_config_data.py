@@ -112,7 +112,7 @@ table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
 # Level 1001's NPC (its art through the resource table).
 table("dataconfig_npcinfo", "NpcInfo.cs", "NpcInfo", [{"ID": 300001, "Name": "guide", "ResID": 4001}])
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
-    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": [19992, 20016]},
+    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": [19998, 19969]},
 ])
 # The hero's profession state (weapon type 1, the sword, of model 100001): his weapon hangs at the right
 # hand in battle (ChangeEquipEnum.Hand_R, 1) and on the back in the city (Back, 3); his animator
@@ -208,10 +208,10 @@ LOCK = {"uTargetType": 1, "lockOutDist": 6, "lockInnerDist": 3, "lockAngle": 90}
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     dict({"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
     dict({"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
-    # The player's run skills (Player.Run, GetMoveSkill): 19992 in battle, 20016 in the hall, move
+    # The player's run skills (Player.Run, GetMoveSkill): 19998 in battle, 19969 in the hall, move
     # skills (category 20) that play the run action until another skill takes over (an hour long).
-    {"nSkillID": 19992, "szSkillFileName": "skill_19992", "uCategory": 20, "nActionTime": 3600000},
-    {"nSkillID": 20016, "szSkillFileName": "skill_20016", "uCategory": 20, "nActionTime": 3600000},
+    {"nSkillID": 19998, "szSkillFileName": "skill_19998", "uCategory": 20, "nActionTime": 3600000},
+    {"nSkillID": 19969, "szSkillFileName": "skill_19969", "uCategory": 20, "nActionTime": 3600000},
 ])
 table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},

@@ -196,16 +196,18 @@ namespace NS_SkillSys
         eDrunk = 20202,             //醉酒
         eFlushWater = 20203,        //泼水
 
-        // Members the callers use that the table above lacks. No skill table ships with the
-        // program, so each takes a free ID: the player ones the holes in the 1999x player block,
-        // the hall ones the holes next to eHallPlayerAccRunGoStop and after the swimming IDs.
+        // Members the callers use that the table above lacks. The runs are the move skills above
+        // (a move skill is resumed by Run after an animator swap, IActor.RefreshAfterAnimatorChange,
+        // and 19969 and 19998 swap on entering and leaving ready-fight, AvatarData); the others
+        // take a free ID: the player ones the holes in the 1999x player block, the hall ones the
+        // holes next to eHallPlayerAccRunGoStop and after the swimming IDs.
         none = 0,
         eInvalidID = 0,
-        ePlayerRun = 19992,
+        ePlayerRun = ePlayerMove,
         ePlayerIdle = 19993,
         ePlayerReAlive = 19995,
         eHallPlayerIdle = 20015,
-        eHallPlayerRun = 20016,
+        eHallPlayerRun = eHallPlayerMove,
         eHallPlayerBorn = 20018,
         eHallPlayerSit = 20019,
         eHallHaveARest = 20020,

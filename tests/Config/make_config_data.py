@@ -100,7 +100,7 @@ def table(config_name, file, reader, rows):
         f.write(out)
 
 # Actors: the hero and the monster name their art through the resource table; SkillCtrl gives every
-# actor the default skill sets 5 (monsters), 24 (mounts), 106 (players): none here.
+# actor the default skill sets 5 (monsters), 24 (mounts), 106 (players): a player's are his run skills.
 table("dataconfig_heroproperty", "HeroProperty.cs", "HeroProperty", [
     {"id": 100001, "name": "hero", "belong": 1, "desc": "hero", "resID": 1001},
 ])
@@ -112,7 +112,19 @@ table("dataconfig_resconfig", "ConfigCacheData.cs", "ResConfig", [
 # Level 1001's NPC (its art through the resource table).
 table("dataconfig_npcinfo", "NpcInfo.cs", "NpcInfo", [{"ID": 300001, "Name": "guide", "ResID": 4001}])
 table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
-    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": []},
+    {"id": 5, "set": []}, {"id": 24, "set": []}, {"id": 106, "set": [19998, 19969]},
+])
+# The hero's profession state (weapon type 1, the sword, of model 100001): his weapon hangs at the right
+# hand in battle (ChangeEquipEnum.Hand_R, 1) and on the back in the city (Back, 3); his animator
+# controllers (art, not in the tree).
+table("dataconfig_professionstate", "ProfessionState.cs", "ProfessionState", [
+    {"id": 1, "desc": "sword", "modeID": 100001, "FightWeaponPoint": 1, "CityWeaponPoint": 3,
+     "fightState": "Animator/Hero/hero_sword_fight", "UIState": "Animator/Hero/hero_sword_ui"},
+])
+# The motions of the hero's battle animator controller (by its name): the run action (art, not in the
+# tree), kept loaded.
+table("dataconfig_animatorcontrollerconfig", "AnimatorControllerConfig.cs", "AnimatorControllerConfig", [
+    {"AnimatorName": "hero_sword_fight", "StateName": "run", "MotionPath": "Animation/Hero/hero_sword_run", "AlwaysMotion": 1},
 ])
 # Face shaping: face type 1 has one bone (12, "nose") that moves +-0.2, turns +-30 degrees, scales +-0.5.
 table("dataconfig_facetype", "facetype.cs", "facetype", [{"Type": 1, "path": "Actor/Face/face_1"}])
@@ -130,6 +142,9 @@ table("dataconfig_globalconfig", "Data.GlobalConfig.cs", "GlobalConfig", [
     {"id": 1603054, "GlobalValue": 1000},
     {"id": 1603055, "GlobalValue": 1500},
     {"id": 1700000, "GlobalValue": 0, "GlobalArry": [3, 2, 1]},
+    # the hero's turn speed (MoveCtrl.AngleSpeed, MoveByNavmeshComp): the facing blends toward the
+    # move direction at 900 / 90 a second
+    {"id": 292, "GlobalValue": 900},
     # battle: hit rate = hit * 1.0 / (hit * 1.0 + dodge * 1.0)
     {"id": 329, "GlobalValue": 10000}, {"id": 330, "GlobalValue": 10000}, {"id": 331, "GlobalValue": 10000},
     # attack hurt = (attack - 0) * 1.0 (406, 315) with no defence to reduce it (304, 306 keep the divisors
@@ -193,6 +208,10 @@ LOCK = {"uTargetType": 1, "lockOutDist": 6, "lockInnerDist": 3, "lockAngle": 90}
 table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     dict({"nSkillID": 110001, "szSkillFileName": "skill_110001", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
     dict({"nSkillID": 110002, "szSkillFileName": "skill_110002", "EffectIDArray": [element("SkillConfig.cs", "InternalType_EffectIDArray", {"EnemyEffectID": [9201]})]}, **LOCK),
+    # The player's run skills (Player.Run, GetMoveSkill): 19998 in battle, 19969 in the hall, move
+    # skills (category 20) that play the run action until another skill takes over (an hour long).
+    {"nSkillID": 19998, "szSkillFileName": "skill_19998", "uCategory": 20, "nActionTime": 3600000},
+    {"nSkillID": 19969, "szSkillFileName": "skill_19969", "uCategory": 20, "nActionTime": 3600000},
 ])
 table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},
@@ -205,12 +224,20 @@ table("dataconfig_qualitysetting", "QualitySetting.cs", "QualitySetting", [
      "theOthersEffectInMultiplayer": 3, "showModelNum": 20, "showModelMax": 30,
      "ModelLod": 3, "otherModelLod": 3, "mainHallLod": 3, "otherHallLod": 3},
 ])
-# Strings the version check's message boxes show: the button (32) and the texts 5606-5609 (5608 is
-# formatted with the error code).
+# Strings the version check's message boxes show: the button (32) and the texts 5606-5609. 5608 shows the
+# error code or status: GetLocalizedStrWithCodeByID formats the text with its id first, so its
+# placeholder is escaped once ({{0}}) and CheckVersionManager's own format fills it.
+# The download boxes (PlayingDownloadMgr): title 60, button 7068 (it quits), the package list failing
+# (9532, also the SDK's init failing), a download or unpacking failing (10516), no room left (10999).
 table("dataconfig_localchinese", "LocalChinese.cs", "LocalChinese", [
     {"ID": 32, "LanguageStr": "确定"},
+    {"ID": 60, "LanguageStr": "提示"},
     {"ID": 5606, "LanguageStr": "未找到本地版本信息，请重新安装游戏"},
     {"ID": 5607, "LanguageStr": "网络连接失败，请检查网络后重试"},
-    {"ID": 5608, "LanguageStr": "版本检查失败，错误码：{0}"},
+    {"ID": 5608, "LanguageStr": "版本检查失败，错误码：{{0}}"},
     {"ID": 5609, "LanguageStr": "发现新的资源版本，请更新游戏后再进入"},
+    {"ID": 7068, "LanguageStr": "退出游戏"},
+    {"ID": 9532, "LanguageStr": "获取服务器信息失败"},
+    {"ID": 10516, "LanguageStr": "资源下载失败，请检查网络后重新进入游戏"},
+    {"ID": 10999, "LanguageStr": "设备存储空间不足，请清理空间后重新进入游戏"},
 ])

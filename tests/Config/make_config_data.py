@@ -121,6 +121,12 @@ table("dataconfig_professionstate", "ProfessionState.cs", "ProfessionState", [
     {"id": 1, "desc": "sword", "modeID": 100001, "FightWeaponPoint": 1, "CityWeaponPoint": 3,
      "fightState": "Animator/Hero/hero_sword_fight", "UIState": "Animator/Hero/hero_sword_ui"},
 ])
+# The hero's default weapon (ActorData.weaponID 11000001): its model names the art hung at the battle
+# mount, Prefabs/Actor/Player/part/weapon_11000001 (a blank description; weapons take no part folder
+# or prefix, and no weapon-type suffix unless RoleType lists 0).
+table("dataconfig_systemequip", "SystemEquip.cs", "SystemEquip", [
+    {"ID": 11000001, "Name": "sword", "Model": "weapon_11000001"},
+])
 # The motions of the hero's battle animator controller (by its name): the run action (art, not in the
 # tree), kept loaded.
 table("dataconfig_animatorcontrollerconfig", "AnimatorControllerConfig.cs", "AnimatorControllerConfig", [

@@ -4,22 +4,28 @@ namespace NS_Actor
     // AvatarUtils.ms_boneName), since AvatarData casts them to EnumBone.
     public class AvatarEnum
     {
+        // E_Part values are ChangeEquipEnum part numbers: the first commit passes a profession state's
+        // weapon point (ChangeEquipEnum) where these are compared, and ChangePart_Impl's cases (body 2,
+        // hair 7, face 9, waist 10, wing 13; weapons 1, 3, 5, 6, 8, 11, 14, 15, 16) take them. The mark
+        // (双环), hand gun (双手) and the JW weapons stand at their ChangeEquipEnum names; E_Weapon2
+        // (left hand), E_WeaponQL (both waists), E_Shield (back) and E_HandCard (root) were chosen
+        // from the weapon numbers left.
         public enum E_Part
         {
-            E_Body,
-            E_Hair,
-            E_Face,
-            E_Waist,
-            E_Wing,
-            E_Weapon,
-            E_Weapon2,
-            E_WeaponJW,
-            E_WeaponJW2,
-            E_WeaponQL,
-            E_HandCard,
-            E_HandGun,
-            E_Mark,
-            E_Shield,
+            E_Body = ChangeEquipEnum.Body,
+            E_Hair = ChangeEquipEnum.Hair,
+            E_Face = ChangeEquipEnum.Face,
+            E_Waist = ChangeEquipEnum.Waist,
+            E_Wing = ChangeEquipEnum.Wing,
+            E_Weapon = ChangeEquipEnum.Hand_R,
+            E_Weapon2 = ChangeEquipEnum.Hand_L,
+            E_WeaponJW = ChangeEquipEnum.E_WeaponJW,
+            E_WeaponJW2 = ChangeEquipEnum.E_WeaponJW2,
+            E_WeaponQL = ChangeEquipEnum.Both_Waist,
+            E_HandCard = ChangeEquipEnum.Root,
+            E_HandGun = ChangeEquipEnum.Both_Hands,
+            E_Mark = ChangeEquipEnum.Both_Forearms,
+            E_Shield = ChangeEquipEnum.Back,
         }
 
         public enum E_Bone

@@ -33,8 +33,8 @@ namespace NS_Actor
 		public const int Both_Waist = 14;            //双镰刀腰
 		public const int E_WeaponJW = 15;			//E_WeaponJW
 		public const int E_WeaponJW2 = 16;           //E_WeaponJW2
-		// The same parts under the names the avatar data uses.
-		public const int eChangeEquipEnum_Cloth = Body, eChangeEquipEnum_Back = Back, eChangeEquipEnum_Hair = Hair, eChangeEquipEnum_Face = Face, eChangeEquipEnum_Waist = Waist, eChangeEquipEnum_Headwear = HeadWear;
+		// The same parts under the names the avatar data uses (its back piece is the wing: RefreshWing).
+		public const int eChangeEquipEnum_Cloth = Body, eChangeEquipEnum_Back = Wing, eChangeEquipEnum_Hair = Hair, eChangeEquipEnum_Face = Face, eChangeEquipEnum_Waist = Waist, eChangeEquipEnum_Headwear = HeadWear;
 	}
 	
 	public class AvatarUtils

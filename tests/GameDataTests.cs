@@ -106,9 +106,16 @@ public class GameDataTests
         InLevel((hero, monsters) =>
         {
             IMonster monster = Target(hero, monsters);
+            // The other monster stands in the circle too: a normal attack hurts it as much as the
+            // locked one (the profession state's atkDamping).
+            IMonster other = monsters[1];
+            Assert.True(EngineLoop.RunUntil(() => other.IsResReady, 100));
+            GameKernel.GetAISystem().PauseAI(other);
+            other.SetPosition(new Vector3(21f, 0f, 21f));
             // The role base row gives the level-1 hero 200 outer attack; the monster has no defence
             // (its fight row), the hit spreads +-5%.
             Assert.InRange(HeroHits(hero, monster), 190L, 210L);
+            Assert.InRange(1000L - (long)other.GetActorData().Hp, 190L, 210L);
 
             // A raised attack hits harder.
             hero.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_PHYATTACK, 400);

@@ -116,9 +116,10 @@ table("dataconfig_idset", "ConfigContainerV2.IDSet.cs", "IDSet", [
 ])
 # The hero's profession state (weapon type 1, the sword, of model 100001): his weapon hangs at the right
 # hand in battle (ChangeEquipEnum.Hand_R, 1) and on the back in the city (Back, 3); his animator
-# controllers (art, not in the tree).
+# controllers (art, not in the tree). A normal attack keeps all of its hurt (atkDamping, ten-thousandths)
+# on an enemy other than the one he locked.
 table("dataconfig_professionstate", "ProfessionState.cs", "ProfessionState", [
-    {"id": 1, "desc": "sword", "modeID": 100001, "FightWeaponPoint": 1, "CityWeaponPoint": 3,
+    {"id": 1, "desc": "sword", "modeID": 100001, "FightWeaponPoint": 1, "CityWeaponPoint": 3, "atkDamping": 10000,
      "fightState": "Animator/Hero/hero_sword_fight", "UIState": "Animator/Hero/hero_sword_ui"},
 ])
 # The hero's default weapon (ActorData.weaponID 11000001): its model names the art hung at the battle

@@ -52,6 +52,7 @@ public class LevelsTests
 
         Assert.Equal(1001, info.LevelID);
         Assert.Equal(1, info.birthCount);
+        Assert.Equal(new Vector3(8f, 0f, 8f), info.birth[0].Position.V3);
         LevelFlock flock = info.GetFlock(0);
         Assert.Null(info.GetFlock(1));
         Assert.Equal(TriggerBirth.MONSTER_ELAPSE_SEC, flock.Trigger.Birth);

@@ -16,7 +16,8 @@ static class LevelDataFile
         var info = new LevelDataInfo();
         info.LevelID = 1001;
         info.SceneName = "se_level_1001";
-        info.AddBirth().Set(new Vector3(8f, 0f, 8f), Vector3.zero, Vector3.one);
+        info.AddBirth(); // a copy of the new entry (a struct): the point is set on the array's own
+        info.birth[0].Set(new Vector3(8f, 0f, 8f), Vector3.zero, Vector3.one);
         // No monsters stand in the scene itself (the preload reads the list).
         info.SetSceneMonster(new LevelMonster[0]);
 

@@ -22,7 +22,7 @@ public class SdkTests
         ZallaNo.Init("com.test.sdk");
         s_InitLog = Pump(l => l.StartsWith("Request tracking-install, Response"));
         // The heartbeat starts with the process's first SDK init, which may be an earlier test's boot.
-        EngineLoop.RunUntil(() => SdkBackendHost.History().Any(l => l.StartsWith("Request online, response")), 600);
+        EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return SdkBackendHost.History().Any(l => l.StartsWith("Request online, response")); }, 600);
         s_InitLog.AddRange(SdkBackendHost.History().Where(l => l.StartsWith("Request online, response")));
     }
 

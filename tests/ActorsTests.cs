@@ -41,12 +41,18 @@ public class ActorsTests
             Assert.IsType<NS_Player.Player>(hero);
             Assert.True(hero.IsHero);
             Assert.Equal("Player", hero.gameObject.tag);
+            // The builders put actors on the project's layers by name (the shipped tag manager
+            // settings: Hero 8, Monster 10), the layers the game's masks (LAYER_VAL) pick them by.
+            Assert.Equal(8, hero.gameObject.layer);
+            Assert.Equal(LAYER_VAL.HERO, 1 << hero.gameObject.layer);
             Assert.NotNull(hero.GetComponent(ComponentType.COMP_SKILL_CTRL));
             Assert.NotNull(hero.actorEffectCtrl);
 
             Assert.IsType<NS_Monster.Monster>(monster);
             Assert.True(monster.IsMonster);
             Assert.Equal("Monster", monster.gameObject.tag);
+            Assert.Equal("Monster", LayerMask.LayerToName(monster.gameObject.layer));
+            Assert.Equal(LAYER_VAL.MONSTER, 1 << monster.gameObject.layer);
             Assert.Same(monster, LevelActorMgr.Instance.GetActor(monster.GetID()));
             Assert.True(EngineLoop.RunUntil(() => monster.IsResReady, 10));
             ActorObjectData aod = monster.gameObject.GetComponent<ActorObjectData>();
@@ -60,28 +66,6 @@ public class ActorsTests
             Assert.True(beast.IsBeast);
             Assert.NotNull(beast.actorEffectCtrl);
             Assert.NotNull(beast.GetActorData());
-        }
-        finally
-        {
-            Object.DestroyImmediate(kernelGo);
-        }
-    }
-
-    // The builders put actors on the project's layers by name (the shipped tag manager settings: Hero
-    // 8, Monster 10), the layers the game's masks (LAYER_VAL) pick them by.
-    [Fact]
-    public void HeroAndMonsterStandOnTheProjectsLayers()
-    {
-        GameObject kernelGo = StartKernel();
-        try
-        {
-            ActorFactory factory = GameKernel.GetActorFactory();
-            IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
-            IActor monster = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 2, MonsterId);
-            Assert.Equal(8, hero.gameObject.layer);
-            Assert.Equal(LAYER_VAL.HERO, 1 << hero.gameObject.layer);
-            Assert.Equal("Monster", LayerMask.LayerToName(monster.gameObject.layer));
-            Assert.Equal(LAYER_VAL.MONSTER, 1 << monster.gameObject.layer);
         }
         finally
         {

@@ -600,12 +600,20 @@ public class ResourcesTests
     }
 
     // A picture a script uploads (UploadPhotoByUITexture, the game's own file server) is stored by
-    // the server, whose answer (status, the stored file's url, business type) reaches the callback.
+    // the server, whose answer (status, the stored file's url, business type) reaches the callback;
+    // shown with SetAsyncImage, it comes as the server's thumbnail at the size the widget asks for.
     [Fact]
-    public void ImageUpDownTool_UploadIsStoredAndAnswered()
+    public void ImageUpDownTool_UploadIsStoredAndAnsweredAndShownAsThumbnail()
     {
         Boot();
         string dir = NewDir("uploads");
+        var picture = new Texture2D(8, 4);
+        for (int x = 0; x < 8; x++)
+            for (int y = 0; y < 4; y++)
+                picture.SetPixel(x, y, x < 4 ? Color.red : Color.blue);
+        byte[] jpg = picture.EncodeToJPG(100);
+        var widget = new GameObject("Avatar").AddComponent<UITexture>();
+        widget.SetDimensions(16, 8);
         using (var cdn = new Cdn.CdnServer(dir))
         {
             try
@@ -613,18 +621,29 @@ public class ResourcesTests
                 cdn.Start();
                 LuaState L = LuaClient.GetMainState();
                 L["base"] = cdn.Url;
-                L.DoString("answer = nil ImageUpDownTool.Instance:UploadPhotoByUITexture('SOURCE', base .. 'upload/avatars', 'picture bytes', "
-                    + "{ business_type = 'avatar' }, function(status, url, kind) answer = { status, url, kind } end)");
+                L["jpg"] = jpg;
+                L["avatar"] = widget;
+                L.DoString("answer = nil shown = nil ImageUpDownTool.Instance:UploadPhotoByUITexture('SOURCE', base .. 'upload/avatars', jpg, "
+                    + "{ business_type = 'avatar' }, function(status, url, kind) answer = { status, url, kind } "
+                    + "ImageUpDownTool.Instance:SetAsyncImage('SOURCE', url, avatar, false, false, true, 1, 0, function(code) shown = code end) end)");
                 Assert.True(Pump(() => L.DoString<bool>("return answer ~= nil")));
                 Assert.Equal(0, L.DoString<int>("return answer[1]"));
                 Assert.Equal("avatar", L.DoString<string>("return answer[3]"));
                 string url = L.DoString<string>("return answer[2]");
                 Assert.StartsWith(cdn.Url + "upload/avatars/", url);
-                Assert.Equal("picture bytes", File.ReadAllText(Path.Combine(dir, url.Substring(cdn.Url.Length))));
+                Assert.Equal(jpg, File.ReadAllBytes(Path.Combine(dir, url.Substring(cdn.Url.Length))));
+                Assert.True(Pump(() => L.DoString<bool>("return shown ~= nil")));
+                Assert.Equal(0, L.DoString<int>("return shown"));
+                var tex = (Texture2D)widget.mainTexture;
+                Assert.Equal(32, tex.width);
+                Assert.Equal(16, tex.height);
+                Assert.True(tex.GetPixel(4, 8).r > 0.9f && tex.GetPixel(4, 8).b < 0.1f);
+                Assert.True(tex.GetPixel(28, 8).b > 0.9f && tex.GetPixel(28, 8).r < 0.1f);
             }
             finally
             {
                 ImageUpDownTool.Clear();
+                Object.DestroyImmediate(widget.gameObject);
                 EngineLoop.Frame();
             }
         }

@@ -254,15 +254,25 @@ public class GameDataTests
     }
 
     [Fact]
-    public void TheHerosCastPutsHisWeaponAtTheBattleMountOfHisProfessionState()
+    public void TheHerosWeaponGoesBetweenTheBattleAndCityMountsOfHisProfessionState()
     {
         InLevel((hero, monsters) =>
         {
             IMonster monster = Target(hero, monsters);
+            GameKernel.GetAISystem().PauseAI(monsters[1]);
             HeroHits(hero, monster);
             Transform hand = hero.ModelObj.transform.Find("hand_R");
+            Transform back = hero.ModelObj.transform.Find("back_R001");
             Assert.Equal(1, hand.childCount);
             Assert.Equal("hero_sword_fight", hero.GetAnimator.runtimeAnimatorController.name);
+            // Out of the fight state his weapon hangs at back_R001 (city point 3: the model with his
+            // profession's prefix); the next cast takes the one at hand_R out again, no new copy.
+            Assert.True(EngineLoop.RunUntil(() => !hero.IsReadyFight(), 300));
+            Assert.Equal("pf_weapon_11000001(Clone)", back.GetChild(0).name);
+            Assert.True(back.GetChild(0).gameObject.activeSelf && !hand.GetChild(0).gameObject.activeSelf);
+            HeroHits(hero, monster);
+            Assert.Equal(1, hand.childCount);
+            Assert.True(hand.GetChild(0).gameObject.activeSelf && !back.GetChild(0).gameObject.activeSelf);
         });
     }
 

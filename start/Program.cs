@@ -1,8 +1,10 @@
 // The engine's part, and no more: creates the boot object with Framework.GameAppInstaller and
 // runs frames through the engine stand-in (stubs/UnityEngine) until the boot sequence has created
 // the kernel (Awake, StartInit, SDK init, GameKernel.CreateForVisionUpdate, updater UI), printing
-// the log. Exits 0 once the kernel is up, 1 if it was not up after the given number of frames.
+// the log. Exits 0 once the kernel is up, 1 if it was not up after the given number of frames
+// (a count that is not a number runs none).
 using System;
+using System.IO;
 using UnityEngine;
 using UnityEngine.StandIn;
 
@@ -10,7 +12,11 @@ static class Program
 {
     static int Main(string[] args)
     {
-        int frames = args.Length > 0 ? int.Parse(args[0]) : 300;
+        int frames = 300;
+        if (args.Length > 0 && !int.TryParse(args[0], out frames))
+        {
+            frames = 0;
+        }
 
         // The game's shipped data (StreamingAssets) is copied next to the program as
         // data/StreamingAssets; the engine stand-in finds its data folders under UNITY_DATA_ROOT.
@@ -29,7 +35,14 @@ static class Program
         var gs = new GameServer.GameServerHost();
         gs.Start(0);
         Environment.SetEnvironmentVariable("GAME_SERVER_ADDR", "127.0.0.1:" + gs.Port);
+        // The file server (downloads, version check, uploads) on GAME_CDN_ROOT, default cdn/ under the data root.
+        string cdnRoot = Environment.GetEnvironmentVariable("GAME_CDN_ROOT") ?? Path.Combine(Environment.GetEnvironmentVariable("UNITY_DATA_ROOT"), "cdn");
+        var files = new Cdn.CdnServer(cdnRoot);
+        files.Start();
+        Environment.SetEnvironmentVariable("GAME_VERSION_URL", files.Url + "version");
+        Environment.SetEnvironmentVariable("GAME_CDN_URL", files.Url + "packages");
         Console.WriteLine("SDK back end at " + sdk.BaseUrl + ", game server at 127.0.0.1:" + gs.Port);
+        Console.WriteLine("File server at " + files.Url + " on " + cdnRoot);
 
         var boot = new GameObject("GameAppInstaller");
         boot.AddComponent(typeof(Framework.GameAppInstaller));
@@ -52,6 +65,7 @@ static class Program
         }
         sdk.Stop();
         gs.Stop();
+        files.Dispose();
         return up ? 0 : 1;
     }
 

@@ -74,6 +74,22 @@ public class ActorsTests
     }
 
     [Fact]
+    public void AHeroIdWithoutArtTakesTheBuildersNotFoundBranch()
+    {
+        LevelDataFile.Install(); // the localization list, which the face system of the recovered player reads
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            // No resource row names art for 100099: the logic pool holds no path for it.
+            Assert.Null(GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 2, 100099));
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
     public void HeroesAreBuiltFromTheirShippedPrefabsWithTheirShadows()
     {
         StartKernel();

@@ -180,6 +180,29 @@ public class AiTests
     }
 
     [Fact]
+    public void AFenShenTreeThatFailsToLoadLeavesTheOtherLoadsOfItsFrame()
+    {
+        SetUpLevel();
+        GameObject lost = new GameObject("fenshen_lost"), other = new GameObject("fenshen_other");
+        try
+        {
+            // The unknown tree's load callback throws (the frame loop logs it); the next load still ends.
+            GameKernel.GetAISystem().CreateFenShenAI(lost, "ai_no_such_tree");
+            GameKernel.GetAISystem().CreateFenShenAI(other, "ai_monster_normal");
+            Assert.True(EngineLoop.RunUntil(() => other.GetComponent<BehaviorTree>() != null, 5));
+            Assert.Equal("ai_monster_normal", other.GetComponent<BehaviorTree>().ExternalBehavior.name);
+            Assert.Null(lost.GetComponent<BehaviorTree>());
+        }
+        finally
+        {
+            Object.DestroyImmediate(lost);
+            Object.DestroyImmediate(other);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void ConditionalFailingSendsTheSelectorToItsNextBranch()
     {
         // Selector { Sequence { IsAlived(target), ChooseSkill 1 }, ChooseSkill 2 }: no target on

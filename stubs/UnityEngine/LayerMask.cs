@@ -21,7 +21,5 @@ namespace UnityEngine
             foreach (string n in layerNames) { int l = NameToLayer(n); if (l >= 0) mask |= 1 << l; }
             return mask;
         }
-        /// <summary>Not part of Unity: names a layer, as the project's tag manager would.</summary>
-        public static void SetLayerName(int layer, string name) { s_Names[layer] = name; }
     }
 }

@@ -14,7 +14,6 @@ namespace UnityEngine
     public static class Resources
     {
         static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
-        static readonly Dictionary<string, Object> s_Provided = new Dictionary<string, Object>();
         static readonly Dictionary<string, Object> s_Described = new Dictionary<string, Object>();
 
         /// <summary>The kinds of art a load of a missing path gives blank.</summary>
@@ -30,11 +29,6 @@ namespace UnityEngine
             if (string.IsNullOrEmpty(path)) return null;
             string key = path + "|" + systemTypeInstance.FullName;
             if (s_Loaded.TryGetValue(key, out Object o) && o) return o;
-            if (s_Provided.TryGetValue(path, out o) && o)
-            {
-                if (systemTypeInstance.IsInstanceOfType(o)) return o;
-                if (o is GameObject go && typeof(Component).IsAssignableFrom(systemTypeInstance)) return go.GetComponent(systemTypeInstance);
-            }
             string described = systemTypeInstance == typeof(TextAsset) ? null : StandIn.AssetDescription.FileFor(path);
             if (described != null)
             {
@@ -46,16 +40,6 @@ namespace UnityEngine
             o = Placeholder(path, systemTypeInstance);
             if (o != null) s_Loaded[key] = o;
             return o;
-        }
-
-        /// <summary>Not part of Unity: the host sets the object that stands at a path, as the
-        /// project's assets would. A GameObject becomes a prefab: out of the scene, its behaviours
-        /// asleep; loads hand it out and Instantiate copies it.</summary>
-        [StandIn.NoToLua]
-        public static void Provide(string path, Object asset)
-        {
-            if (asset is GameObject go) foreach (GameObject g in go.SelfAndDescendants()) g.m_IsAsset = true;
-            s_Provided[path] = asset;
         }
 
         /// <summary>Not part of Unity: what a load of a path without a description gives: the data

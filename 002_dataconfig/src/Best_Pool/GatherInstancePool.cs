@@ -37,7 +37,7 @@ namespace Best_Pool
 
         public bool ContainKey(string key)
         {
-            return m_Pools.ContainsKey(key);
+            return key != null && m_Pools.ContainsKey(key);
         }
 
         /// <summary>Adds the pool of key; with a pre-setter that asks for it, creates prenum instances ahead.</summary>
@@ -59,7 +59,7 @@ namespace Best_Pool
         public T Spawn(string key)
         {
             Entry entry;
-            if (!m_Pools.TryGetValue(key, out entry)) return null;
+            if (key == null || !m_Pools.TryGetValue(key, out entry)) return null;
             T obj = entry.idle.Count > 0 ? entry.idle.Pop() : Create(entry);
             GameObject go = obj as GameObject;
             if (go != null) go.SetActive(true);

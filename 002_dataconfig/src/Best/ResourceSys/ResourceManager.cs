@@ -199,10 +199,20 @@ namespace Best.ResourceSys
             }
             int n = m_AsyncLoadCountLimit == 0 ? m_Pending.Count : Math.Min(m_Pending.Count, (int)m_AsyncLoadCountLimit);
             List<PendingLoad> loads = m_Pending.GetRange(0, n);
-            m_Pending.RemoveRange(0, n);
-            m_ImportantCount = Math.Max(0, m_ImportantCount - n);
             foreach (PendingLoad load in loads)
             {
+                // A load leaves the list as its own callback runs (one given back meanwhile is
+                // gone): a callback that throws leaves the rest of the batch for the next Update.
+                int i = m_Pending.IndexOf(load);
+                if (i < 0)
+                {
+                    continue;
+                }
+                m_Pending.RemoveAt(i);
+                if (i < m_ImportantCount)
+                {
+                    m_ImportantCount--;
+                }
                 UnityEngine.Object asset = Resources.Load(load.Path, load.Type);
                 if (asset != null)
                 {

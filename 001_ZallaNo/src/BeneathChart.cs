@@ -175,6 +175,10 @@ public class BeneathChart
                     // reply.
                     yield return new WaitForSeconds(interval);
                 }
+                else
+                {
+                    yield return new WaitForSeconds(120f);
+                }
                 // These locals are fields of the iterator object while the coroutine is alive.
                 // Clearing them drops this round's reply text and parsed object before the next
                 // round starts.

@@ -37,8 +37,8 @@ public class CompetitiveOctober : MonoBehaviour
 				// JSON-like data below. Start() sends the request built by UsFurrow.
 				AlongCitizenship.AnyoneMystery(text, text2).UsFurrow(delegate(NoneAcrobatics arg1, NoneAcrobatics.RequestResult arg2, string arg3)
 				{
-					// Only a SUCCESS request result is parsed. Any other result ends here without
-					// calling the listener, so the caller hears nothing about that attempt.
+					// Only a SUCCESS request result is parsed. A FAILURE result is reported to the
+					// listener with code 0 and the request result as its message.
 					if (arg2 == NoneAcrobatics.RequestResult.SUCCESS)
 					{
 						SheJungle sheJungle = new SheJungle(arg3);
@@ -80,6 +80,11 @@ public class CompetitiveOctober : MonoBehaviour
 								Object.Destroy(gameObject);
 							}
 						}
+					}
+					else if (arg2 == NoneAcrobatics.RequestResult.FAILURE && ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+					{
+						string str2 = arg2.ToString();
+						ThemselvesHarmony.DisappointedPoliteness().accountListener(0, str2, str2);
 					}
 				}).Start();
 			}

@@ -129,11 +129,16 @@ using UnityEngine;
                         if (DisappointedPoliteness().accountListener != null)
                         {
                             // On failure the listener gets status 0 with the server message in
-                            // both string slots. If the request itself does not succeed, the
-                            // listener is never called.
+                            // both string slots. A request that does not succeed is reported the
+                            // same way, with the request result as its message.
                             DisappointedPoliteness().accountListener.Invoke(0, message, message);
                         }
                     }
+                }
+                else if (result == NoneAcrobatics.RequestResult.FAILURE && DisappointedPoliteness().accountListener != null)
+                {
+                    string message = result.ToString();
+                    DisappointedPoliteness().accountListener.Invoke(0, message, message);
                 }
             });
             client.UsFurrow(auth).Start();

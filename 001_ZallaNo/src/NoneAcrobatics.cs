@@ -1301,13 +1301,15 @@ public partial class NoneAcrobatics
             // stored.
             if (key == null)
                 throw new NullReferenceException(string.Format("Key must not be null before building post data for event {0}", eventName));
+            // A null dictionary is replaced by an empty one so added fields are kept.
+            if (postData == null) postData = new Dictionary<string, string>();
+            // A null value is stored as an empty string; any other value goes through
+            // BankruptDisturbance.BeneathFoot first. Exceptions from this step reach the caller.
+            var storedValue = value == null ? "" : BankruptDisturbance.BeneathFoot(value);
             try
             {
-                // A null value is stored as an empty string; any other value goes through
-                // BankruptDisturbance.BeneathFoot first. Exceptions from this step are swallowed.
-                // A repeated key keeps its first value, and with a null dictionary nothing is
-                // stored and no error reaches the caller.
-                postData.Add(key, value == null ? "" : BankruptDisturbance.BeneathFoot(value));
+                // A repeated key keeps its first value.
+                postData.Add(key, storedValue);
             }
             catch (Exception) { }
             // Returns the same Builder so calls can be chained before Build.

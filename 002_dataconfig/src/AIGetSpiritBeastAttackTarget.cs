@@ -81,7 +81,11 @@ public class AIGetSpiritBeastAttackTarget : BehaviorDesigner.Runtime.Tasks.Custo
         {
             return;
         }
-        // Every owner skill enters combat here, including ones cast with no target.
+        // Owner skills enter combat here, including ones cast with no target; skills on a non-enemy do not.
+        if (targetActor != null && !m_self.IsEnemy(targetActor))
+        {
+            return;
+        }
         SetFightData(targetActor);
     }
 

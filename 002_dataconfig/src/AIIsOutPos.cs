@@ -42,6 +42,14 @@ public class AIIsOutPos : Conditional
     }
     public override TaskStatus OnUpdate()
     {
+        if (m_FollowTarget == null)
+        {
+            m_FollowTarget = (IActor)m_blackBoard.GetValue(SFollowTarget);
+            if (m_FollowTarget == null)
+            {
+                return TaskStatus.Failure;
+            }
+        }
         if (!m_blackBoard.GetBool(SFightingState, false) && Vector3.Distance(lastPos,m_FollowTarget.GetPosition()) >= m_MaxDistance)
         {
             //更改为上一次位置

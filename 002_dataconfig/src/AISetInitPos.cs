@@ -42,7 +42,7 @@ public class AISetInitPos : AIActionBase
     private void OnGetOnRide(IPlayer arg1)
     {
         // The ride offset is already applied, so repeated mount messages do nothing.
-        if (ve3TempOffset == ve3RideOffset)
+        if (targetTr == null || ve3TempOffset == ve3RideOffset)
         {
             return;
         }
@@ -66,7 +66,7 @@ public class AISetInitPos : AIActionBase
     /// </summary>
     private void OnGetOffRide(IPlayer arg1)
     {
-        if (ve3TempOffset == ve3StandOffset)
+        if (targetTr == null || ve3TempOffset == ve3StandOffset)
         {
             return;
         }
@@ -103,14 +103,18 @@ public class AISetInitPos : AIActionBase
                 ve3RideOffset = new Vector3(tPetBattle.PositionSpecial[0], tPetBattle.PositionSpecial[1], tPetBattle.PositionSpecial[2]);
             }
 
-            // Reset to the stand offset on every InitData, so after a resume the owner is assumed
-            // to be on foot until a ride message arrives.
+            // Reset to the stand offset on every InitData; a reused follow point below replaces
+            // this with the offset it already has.
             ve3TempOffset = ve3StandOffset;
             if (targetTr == null && m_FollowTarget != null && m_FollowTarget.transForm != null)
             {
                 // An existing child is reused by name and keeps whatever offset it already has.
                 // Only a newly created point gets ve3TempOffset.
                 targetTr = m_FollowTarget.transForm.Find("targetTr");
+                if (targetTr != null)
+                {
+                    ve3TempOffset = targetTr.localPosition;
+                }
                 if (targetTr == null)
                 {
 

@@ -137,7 +137,11 @@ public class AIShenshouSetPos : BehaviorDesigner.Runtime.Tasks.CustomTask.AIActi
 
     public override TaskStatus OnUpdate()
     {
-        if (m_FollowTarget == null)
+        if (targetTr == null)
+        {
+            InitData();
+        }
+        if (m_FollowTarget == null || targetTr == null)
         {
             return TaskStatus.Failure;
         }

@@ -113,7 +113,10 @@ public class AIZendeLioChangeSpeed : AIActionBase
                     m_self.AttributeCalcCtrl.SetShenShouVal(395, (int)speedUp * 100);
                 }
                 //追击速度
-                m_self.CurSpeed += (m_self.CurSpeed * speedUp / 100);
+                if (m_FollowTarget != null)
+                {
+                    m_self.CurSpeed += (m_self.CurSpeed * speedUp / 100);
+                }
             }
         }
 

@@ -56,7 +56,8 @@ public class ActorAnimComp : BaseComponent
     public void SetModelShakeID(IActor caster, int modelshakeID)
     {
         IActor mActor = GetActor();
-        if (mActor == null)
+        // A hit during an active shake takes no new effect entry, which nothing would recover.
+        if (mActor == null || m_activeShake)
         {
             return;
         }

@@ -9,6 +9,7 @@ public class ActorCamera : BaseCamera
     private Transform oldParent;
     private Vector3 oldPos;
     private Quaternion oldDir;
+    private bool hasOldPose;
     /// <summary>
     /// Saves the previous parent and local pose, then attaches to the actor. pos is local to the
     /// actor and dir is in Euler degrees. A second call overwrites the saved pose.
@@ -18,6 +19,7 @@ public class ActorCamera : BaseCamera
         oldParent = OwnerObj.transform.parent;
         oldPos = OwnerObj.transform.localPosition;
         oldDir = OwnerObj.transform.localRotation;
+        hasOldPose = true;
 
         OwnerObj.transform.parent = actor.transform;
         OwnerObj.transform.localPosition = pos;
@@ -29,10 +31,11 @@ public class ActorCamera : BaseCamera
     }
     public override void UnInitialize()
     {
-        // The pose is restored only when there was a parent. A root-level owner stays under the
-        // actor.
-        if (oldParent != null)
+        // The saved parent and pose are restored whenever SetInfo saved them, including a
+        // root-level owner.
+        if (hasOldPose)
         {
+            hasOldPose = false;
             OwnerObj.transform.parent = oldParent; ;
             OwnerObj.transform.localPosition = oldPos; ;
             OwnerObj.transform.localRotation = oldDir;

@@ -224,11 +224,11 @@ public class ActorEffectCtrl : BaseComponent
    
     public void PlayImmuneEffect()
     {
-        AddEffect2Pos(0, 1, 0, "Prefabs/effect/Common/ef_common_mianyi", Vector3.zero, Vector3.zero, Vector3.zero, GetActor().GetHeadPos());
+        AddEffect2Pos(0, 1, 0, "Prefabs/effect/Common/ef_common_mianyi", Vector3.zero, GetActor().GetHeadPos(), Vector3.zero, Vector3.zero);
     }
     public void PlayXiShouEffect()
     {
-        AddEffect2Pos(0, 1, 0, "Prefabs/effect/Common/ef_common_xishou", Vector3.zero, Vector3.zero, Vector3.zero, GetActor().GetHeadPos());
+        AddEffect2Pos(0, 1, 0, "Prefabs/effect/Common/ef_common_xishou", Vector3.zero, GetActor().GetHeadPos(), Vector3.zero, Vector3.zero);
     }
     
 
@@ -464,7 +464,7 @@ public class ActorEffectCtrl : BaseComponent
         //延迟表现先缓存等待时间到了再创建
         else
         {
-            AddDelayEffect(id, curTime, lastTime, delayTime, effectName, EnumBone.eNone, worldAngle, offsetAngle, dir, pos, bForceCreate, 0, false, extraData, callBack);
+            AddDelayEffect(id, curTime, lastTime, delayTime, effectName, EnumBone.eNone, dir, pos, worldAngle, offsetAngle, bForceCreate, 0, false, extraData, callBack);
         }
     }
     public void AddEffect2Pos(uint id, float lastTime, float delayTime, string effectName, Vector3 dir, Vector3 pos, bool bForceCreate = false, EffectExtraData extraData = null, Action<Transform> callBack = null)
@@ -482,7 +482,7 @@ public class ActorEffectCtrl : BaseComponent
         //延迟表现先缓存等待时间到了再创建
         else
         {
-            AddDelayEffect(id, curTime, lastTime, delayTime, effectName, EnumBone.eNone, Vector3.zero, Vector3.zero, dir, pos, bForceCreate, 0, false, extraData, callBack);
+            AddDelayEffect(id, curTime, lastTime, delayTime, effectName, EnumBone.eNone, dir, pos, Vector3.zero, Vector3.zero, bForceCreate, 0, false, extraData, callBack);
         }
     }
 
@@ -633,7 +633,7 @@ public class ActorEffectCtrl : BaseComponent
         }
         else
         {
-            data.Set(beginTime, lastTime, delayTime, effectName, dir, pos, id, bForceCreate, extraData, cameraOffset, bOnlyFollowPos, worldAngle, offsetAngle, callBack);
+            data.Set(beginTime, lastTime, delayTime, effectName, pos, dir, id, bForceCreate, extraData, cameraOffset, bOnlyFollowPos, worldAngle, offsetAngle, callBack);
             m_lstDelayEffect.Add(data);
         }
     }

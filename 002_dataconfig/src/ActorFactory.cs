@@ -384,6 +384,8 @@ public class ActorFactory : IInitializeable
 		        model = CreateAssetGO(prefabPath, LogicObj);
             }
         }
+        if (LogicObj == null)
+            return null;
 		Utility_GameObject.RecursiveSetLayerValAll(LogicObj.transform, LayerMask.NameToLayer("UI"));
         LogicObj.AddComponent<UIEffect>();
 		return LogicObj;
@@ -401,6 +403,7 @@ public class ActorFactory : IInitializeable
                     Debug.LogWarning("prefabPath---------------找不到神兽资源，加载默认神兽");
                     prefabPath = m_defaultShenshouPath;
                     CreateUIModelAsyn(prefabPath, goName,callBack);
+                    return;
                 }
             }
 
@@ -444,6 +447,8 @@ public class ActorFactory : IInitializeable
     {
         string prefabPath = BuilderHelper.GetAssetPath(roleIndex);
         var newGo = CreateLogicGO(prefabPath, strName);
+        if (newGo == null)
+            return newGo;
 
         newGo.tag = "Monster";
         newGo.layer = LayerMask.NameToLayer("Collider_SE");
@@ -936,7 +941,11 @@ public class ActorFactory : IInitializeable
         BuilderHelper.LoadResourcesAsync(prefabPath, delegate (uint uid, GameObject prefab)
         {
             if (prefab == null)
+            {
+                if (act != null)
+                    act(null);
                 return;
+            }
             GameObject model = GameObject.Instantiate(prefab) as GameObject;
 
             var ldb = model.AddComponent<LuaDestroyBundle>();

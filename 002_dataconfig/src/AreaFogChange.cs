@@ -553,6 +553,10 @@ public class AreaFogChange : MonoBehaviour
         public Color shadowColor = Color.black;
         public Color cameraLightColor = new Color(1, 1, 1, 0);
         public Light secCharacterLight;
+        public bool secLightSaved;
+        public float secLightIntensity;
+        public Color secLightColor;
+        public Vector3 secLightForward;
 
         public void GetFogAttribute(FogController fogController)
         {
@@ -572,6 +576,13 @@ public class AreaFogChange : MonoBehaviour
             shadowColor = fogController.shadowColor;
             cameraLightColor = fogController.cameraLightColor;
             secCharacterLight = fogController.secCharacterLight;
+            secLightSaved = secCharacterLight != null;
+            if (secLightSaved)
+            {
+                secLightIntensity = secCharacterLight.intensity;
+                secLightColor = secCharacterLight.color;
+                secLightForward = secCharacterLight.transform.forward;
+            }
         }
 
         public void SetFogController(FogController fogController)
@@ -612,9 +623,11 @@ public class AreaFogChange : MonoBehaviour
             // straight onto the source light.
             if (secCharacterLight != null && targetFogAttr.secCharacterLight != null)
             {
-                Vector3 forward = Vector3.Lerp(secCharacterLight.transform.forward, targetFogAttr.secCharacterLight.transform.forward, t);
-                secCharacterLight.intensity = Mathf.Lerp(secCharacterLight.intensity, targetFogAttr.secCharacterLight.intensity, t);
-                secCharacterLight.color = Color.Lerp(secCharacterLight.color, targetFogAttr.secCharacterLight.color, t);
+                Light targetLight = targetFogAttr.secCharacterLight;
+                bool useSaved = targetLight == secCharacterLight && targetFogAttr.secLightSaved;
+                Vector3 forward = Vector3.Lerp(secCharacterLight.transform.forward, useSaved ? targetFogAttr.secLightForward : targetLight.transform.forward, t);
+                secCharacterLight.intensity = Mathf.Lerp(secCharacterLight.intensity, useSaved ? targetFogAttr.secLightIntensity : targetLight.intensity, t);
+                secCharacterLight.color = Color.Lerp(secCharacterLight.color, useSaved ? targetFogAttr.secLightColor : targetLight.color, t);
                 secCharacterLight.transform.forward = forward;
             }
         }

@@ -233,6 +233,12 @@ public class ArtCameraInput : MonoBehaviour
 			// step has finished.
 			isMultiTouch = !isMoveByJoystick && (currentMultiTouchCount == 2);
 			isSingleTouch =  zoomState == ZoomTouchState.NONE && !isMultiTouch && currentMultiTouchCount>0;
+			// A finger landing starts a new pinch, so its start positions are recorded here.
+			if (Input.touchCount > 1 && (Input.GetTouch(0).phase == TouchPhase.Began || Input.GetTouch(1).phase == TouchPhase.Began))
+			{
+				this.oldLeftPos = Input.GetTouch(0).position;
+				this.oldRightPos = Input.GetTouch(1).position;
+			}
 		}    
 	}
 

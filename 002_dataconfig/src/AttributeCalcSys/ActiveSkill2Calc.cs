@@ -160,8 +160,8 @@ namespace AttributeCalcSys
 
                 dataconfig.SkillConfigExtend sceArrtPool = Framework.GameKernel.GetDataCenter().GetResBinData().GetSkillConfigExtendByID(sc.TrueSkillEffectID);
 
-                // This bound excludes stage 0, so the first stage takes no extension effects.
-                if (order < sceArrtPool.EffectIDArray.Count && order > 0)
+                // This bound matches the base one, so every stage, the first included, takes extension effects.
+                if (order < sceArrtPool.EffectIDArray.Count && order >= 0)
                 {
                     TransSkillperf2Comp(level, sceArrtPool.EffectIDArray[order].EnemyEffectID, EnumCalcTargetType.eEnemy, add2CalcCenter);     //把技能性能ID转化为计算组件，并添加到计算中心
                     TransSkillperf2Comp(level, sceArrtPool.EffectIDArray[order].FriendEffectID, EnumCalcTargetType.eFriend, add2CalcCenter);

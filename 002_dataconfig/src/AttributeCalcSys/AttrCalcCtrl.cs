@@ -67,6 +67,7 @@ namespace AttributeCalcSys
                 // Source values are emptied before pooling so a reused instance does not carry
                 // another actor's stats.
                 acc.ClearDictData();
+                acc.ClearOtherData();
                 ms_bulder.RecoverObject(acc);
             }
         }

@@ -120,6 +120,10 @@ public class AudioSys : IInitializeable, IUpdateable
             // changes that one source only.
             m_nSkillMusic = Play(musicName, go, true, bLoop, e, 2.0f, SkillMscVol * SkillVolumPer);
         }
+        else
+        {
+            return 0;
+        }
 
         if(m_nSkillMusic != 0)
         {
@@ -441,6 +445,13 @@ public class AudioSys : IInitializeable, IUpdateable
             {
                 PlayAudio(id, adRes, e, bLoop, timeStop, fEndVol);
             }
+            else
+            {
+                m_dictAudio.Remove(id);
+                m_dictGo.Remove(id);
+                m_builder.Recover(audioGo);
+                return 0;
+            }
 
             if (go != null)
             {
@@ -715,6 +726,10 @@ public class AudioSys : IInitializeable, IUpdateable
         m_builder.Clear();
         m_audioCache.Clear();
         AddSoundClipList.Clear();
+        BattleSoundList.Clear();
+        battleSoundListKeys.Clear();
+        m_heroSound = 0;
+        m_curNormalSound = 0;
     }
 
     private void OnPlayBattleMusic(int nGrpID, int nFlckID, int nTriggerCnt)
@@ -796,9 +811,16 @@ public class AudioSys : IInitializeable, IUpdateable
                     {
                         // Scene music fades out here. The boss track itself starts in Recover once
                         // that fade ends.
-                        StopSceneMusic(true);
-                        PlayBossMusicState = true;
-                        BossMonster = monster;
+                        if (m_nSceneMusic == 0)
+                        {
+                            PlayBossMusic(mscName, monster.GetObject());
+                        }
+                        else
+                        {
+                            StopSceneMusic(true);
+                            PlayBossMusicState = true;
+                            BossMonster = monster;
+                        }
                     }
                 }
             }
@@ -906,11 +928,14 @@ public class AudioSys : IInitializeable, IUpdateable
         {
             if(ThirdPersonCameraHall.mainCamera != null)
             {
-                // Music fades down first. PlaySceneFadeUp runs from Recover when the last such
-                // sound ends.
-                PlaySceneFadeDown();
+                // Music fades down once such a sound plays. PlaySceneFadeUp runs from Recover when
+                // the last such sound ends.
                 int id2Add =  Play(path, ThirdPersonCameraHall.mainCamera.gameObject, false, isLoop, EAudioPlayType.AddSound, time, SceneMscVol * SceneVolumPer);
-                AddSoundClipList.Add(id2Add, id2Add);
+                if (id2Add != 0)
+                {
+                    PlaySceneFadeDown();
+                    AddSoundClipList.Add(id2Add, id2Add);
+                }
                 return id2Add;
             }
         }

@@ -123,6 +123,11 @@ public class BaseBuilder
             // The load yields the shared prefab asset, so each actor works on its own clone.
             actorObj = UnityEngine.Object.Instantiate<UnityEngine.GameObject>(actorObj);
         }
+        else
+        {
+            Debug.LogErrorFormat("Create Actor failed! Cannot load prefab {0} for config id {1}", path, actorConfigID);
+            return false;
+        }
         if (initialize)
         {
             // A resUID of 0 makes InitLogicObjComp skip adding LuaDestroyBundle; the real uid is

@@ -41,6 +41,10 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             // The dictionary is read by index from 0 to Count-1, so its keys must run from 0 and
             // line up with HPTrigger, HPEvenType and HPEvenParam1.
             _tmpData = m_blackBoard.GetEnumerable(DataBBName.Value) as Dictionary<int, bool>;
+            if (_tmpData == null)
+            {
+                return false;
+            }
             float curHp = m_self.GetActorData().Hp;
             float maxHp = m_self.GetActorData().MaxHp;
             // The ratio times 100 is compared as a percentage. Example: 30 of 120 HP gives 25,

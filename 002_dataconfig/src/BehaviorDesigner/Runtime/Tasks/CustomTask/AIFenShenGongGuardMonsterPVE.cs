@@ -102,16 +102,16 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                         continue;
                     }
                     // A strictly lower ratio restarts the candidate list with this monster alone.
-                    if (fMinBlood > selfData.Hp / selfData.MaxHp)
+                    if (fMinBlood > (float)selfData.Hp / selfData.MaxHp)
                     {
-                        fMinBlood = (float)(selfData.Hp / selfData.MaxHp);
+                        fMinBlood = (float)selfData.Hp / selfData.MaxHp;
                         if (tempMonsters.Count > 0)
                         {
                             tempMonsters.Clear();
                         }
                         tempMonsters.Add(monsters[i]);
                     }
-                    else if ((fMinBlood - (float)(selfData.Hp / selfData.MaxHp)) < 0.01f)  //血量比率相同
+                    else if (Mathf.Abs(fMinBlood - (float)selfData.Hp / selfData.MaxHp) < 0.01f)  //血量比率相同
                     {
                         tempMonsters.Add(monsters[i]);
                     }

@@ -98,16 +98,16 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     }
 
                     // A lower ratio starts a new group containing only this player.
-                    if (fMinBlood > selfData.Hp / selfData.MaxHp)
+                    if (fMinBlood > (float)selfData.Hp / selfData.MaxHp)
                     {
-                        fMinBlood = (float)(selfData.Hp / selfData.MaxHp);
+                        fMinBlood = (float)selfData.Hp / selfData.MaxHp;
                         if (tempPlayers.Count > 0)
                         {
                             tempPlayers.Clear();
                         }
                         tempPlayers.Add(iplayers[i]);
                     }
-                    else if (fMinBlood == (float)(selfData.Hp / selfData.MaxHp))  //血量比率相同
+                    else if (fMinBlood == (float)selfData.Hp / selfData.MaxHp)  //血量比率相同
                     {
                         // Only a ratio exactly equal to the current lowest joins the group.
                         tempPlayers.Add(iplayers[i]);

@@ -120,7 +120,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         private void OnMonsterDamage(IActor gethit, IActor actAttacker)
         {
-            if(m_monsterProperty.Invalid())return;
+            if(GetMonsterProperty.Invalid())return;
 
             if (!AICommon.IsTriggerTarget(actAttacker, gethit, m_monsterProperty.triggerTarget))
             {

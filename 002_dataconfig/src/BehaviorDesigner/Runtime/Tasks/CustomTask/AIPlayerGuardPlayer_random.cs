@@ -48,6 +48,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             if (Framework.GameKernel.IsInMultiPlayerLevel())
             {
+                enemyPlayerList.Clear();
                 players = LevelActorMgr.Instance.GetPlayerList();
                 for (int i = 0; i < players.Count; ++i)
                 {

@@ -151,6 +151,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             // NavMeshObstacle. Otherwise the task keeps running.
             if (failCount >= 10 && navMeshObstacle != null)
             {
+                failCount = 0;
                 return TaskStatus.Failure;
             }
             else

@@ -48,7 +48,10 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             ulong nTargetObjID = BB.GetULong(BattleValueType.HIT_ID);
             //定义一个bool变量验证点是否可以到达
             bool bTestPos = false;
-            Vector3 pos = GetNextPoint(BB.GetFloat(BB_RangeMax), BB.GetFloat(BB_RangeMin), LevelActorMgr.Instance.GetActor(nTargetObjID),out bTestPos);
+            IActor target = LevelActorMgr.Instance.GetActor(nTargetObjID);
+            if (target == null)
+                return TaskStatus.Failure;
+            Vector3 pos = GetNextPoint(BB.GetFloat(BB_RangeMax), BB.GetFloat(BB_RangeMin), target,out bTestPos);
             if (bTestPos)
             {
                 MovePosition.SetValue(pos);

@@ -199,7 +199,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 		public override TaskStatus OnUpdate ()
 		{
 			deltaTime += UnityEngine.Time.deltaTime;
-			if (deltaTime > 0.5f) {
+			if (deltaTime < 0.5f) {
 				return TaskStatus.Success;
 			}
 			deltaTime = 0f;

@@ -30,7 +30,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         public override TaskStatus OnUpdate()
         {
-            if (startTime < atkTime)
+            if (Time.realtimeSinceStartup < atkTime)
             {
                 List<NS_Actor.IActor> iactors;
 

@@ -60,7 +60,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             }
 
             // The shen shou list is replaced only by a non-empty array.
-            uint[] skillID = ((NS_Monster.Monster)m_self).GetShenshouSkill();
+            uint[] skillID = m_self != null ? ((NS_Monster.Monster)m_self).GetShenshouSkill() : null;
             if (skillID != null && skillID.Length > 0)
             {
                 m_skillList = skillID.ToList();

@@ -104,7 +104,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 m_nCurSparePoint = (++m_nCurSparePoint) % m_nSparePointsCount;
                 //计算终点;
                 
-                EndPosition = m_vecSparePoints[m_nSparePointsCount - 1].Position.V3;
+                EndPosition.Value = m_vecSparePoints[m_nSparePointsCount - 1].Position.V3;
 
             }
             // Fails only while no spare points have ever been read. Once the array is cached, the

@@ -175,6 +175,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         public override void Start()
         {
             mStage = 0;
+            mMoveStartTime = Time.time;
             InitLineParams();
             GetNextMoveConfig();
         }
@@ -190,7 +191,9 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 // Each call steps one frame's distance from the current position along the current
                 // facing. For example, v0 5, a 0 and a 0.02 s frame move 0.1.
-                return m_ownerActor.GetPosition() + GetDistanceByTime(Time.deltaTime) * m_ownerActor.transForm.forward;
+                float elapsed = timeNow - mMoveStartTime;
+                float step = GetDistanceByTime(elapsed) - GetDistanceByTime(Mathf.Max(0f, elapsed - Time.deltaTime));
+                return m_ownerActor.GetPosition() + step * m_ownerActor.transForm.forward;
             }
             return base.UpdatePos(timeNow);
         }
@@ -243,5 +246,6 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         private float v0;
         private float a;
+        private float mMoveStartTime;
     }
 }

@@ -74,22 +74,21 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         public override TaskStatus OnUpdate()
         {
-            // Only one pillar is handled per tick, in the order east, south, west, north. A later
-            // pillar's buff is removed only while every earlier pillar is alive or unset. A dead
-            // pillar's buff removal repeats every tick.
+            // Every pillar is checked each tick, in the order east, south, west, north. Each dead
+            // pillar's buff is removed regardless of the others, and the removal repeats every tick.
             if (eastColumn != null && !eastColumn.IsAlive())
             {
                 m_self.RemoveBuffOrPerf(eastColumnBufID);
             }
-            else if (southColumn != null && !southColumn.IsAlive())
+            if (southColumn != null && !southColumn.IsAlive())
             {
                 m_self.RemoveBuffOrPerf(southColumnBufID);
             }
-            else if (westColumn != null && !westColumn.IsAlive())
+            if (westColumn != null && !westColumn.IsAlive())
             {
                 m_self.RemoveBuffOrPerf(westColumnBufID);
             }
-            else if (northColumn != null && !northColumn.IsAlive())
+            if (northColumn != null && !northColumn.IsAlive())
             {
                 m_self.RemoveBuffOrPerf(northColumnBufID);
             }

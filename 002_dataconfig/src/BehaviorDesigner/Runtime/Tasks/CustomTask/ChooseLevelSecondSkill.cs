@@ -140,9 +140,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 }
                 else
                 {
-                    // Skill 3 is taken with no cooldown, HP or distance check.
-                    index = secondSkillID3.Value;
-                    realSkill = skillInfo3;
+                    // Skill 3 is taken only if it passes the same checks.
+                    if (CanFireSkill(skillInfo3))
+                    {
+                        index = secondSkillID3.Value;
+                        realSkill = skillInfo3;
+                    }
                 }
             }
             if (realSkill == null)

@@ -56,6 +56,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 skillIDVariable.Value = (int)m_monsterProperty.comboSkills[(int)index];
                 SkillInfo realSkill = m_self.skillCtrl.GetSkillInCtrlByID((uint)skillIDVariable.Value);
+                if (realSkill == null)
+                {
+                    // reset combo
+                    m_blackBoard.SetData(14u, -1);
+                    return TaskStatus.Failure;
+                }
                 // The last entry uses its full action time and puts the slot back to -1, which
                 // ends the combo.
                 if (index == m_monsterProperty.comboSkills.Count - 1)

@@ -146,6 +146,10 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 }
                 // The lookup is retried for later ticks, but this tick still fails.
                 monsterAttr = Framework.GameKernel.Get<IDataCenter>().GetDataType<IResBinData>().GetMonsterAttrByID((int)m_self.GetConfigID());
+                if (!monsterAttr.Invalid())
+                {
+                    OnAwake();
+                }
 
                 return TaskStatus.Failure;
             }

@@ -127,7 +127,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             List<uint> fireableSkill = ChooseVailSkill();
 
             // Integer Random.Range excludes its upper bound. With one fireable skill, index is 0.
-            int index = UnityEngine.Random.Range(0, fireableSkill.Count - 1);
+            int index = UnityEngine.Random.Range(0, fireableSkill.Count);
             int choosedSkill = index;
 
             if (fireableSkill.Count > 0)

@@ -299,15 +299,15 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             m_self = BehaviorCacheMgr.GetSelfActor(this.Owner);
 
             BB.SetInt ( BB_Column_East_BuffValue, eastColumnBuffID.Value);
-            BB.SetInt ( BB_Column_West_BuffValue, southColumnBuffID.Value);
-            BB.SetInt ( BB_Column_South_BuffValue, westColumnBuffID.Value);
+            BB.SetInt ( BB_Column_West_BuffValue, westColumnBuffID.Value);
+            BB.SetInt ( BB_Column_South_BuffValue, southColumnBuffID.Value);
             BB.SetInt ( BB_Column_North_BuffValue, northColumnBuffID.Value);  
             if (m_self != null)
             {
                 m_self.AddBuffOrPerf((uint)eastColumnBuffID.Value, null, 1u, false, 1u);
-                m_self.AddBuffOrPerf((uint)eastColumnBuffID.Value, null, 1u, false, 1u);
-                m_self.AddBuffOrPerf((uint)eastColumnBuffID.Value, null, 1u, false, 1u);
-                m_self.AddBuffOrPerf((uint)eastColumnBuffID.Value, null, 1u, false, 1u);  
+                m_self.AddBuffOrPerf((uint)westColumnBuffID.Value, null, 1u, false, 1u);
+                m_self.AddBuffOrPerf((uint)southColumnBuffID.Value, null, 1u, false, 1u);
+                m_self.AddBuffOrPerf((uint)northColumnBuffID.Value, null, 1u, false, 1u);  
             }
         }
         

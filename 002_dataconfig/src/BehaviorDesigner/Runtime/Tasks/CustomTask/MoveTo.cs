@@ -236,6 +236,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 Owner.StopCoroutine(m_Cor);
                 m_Cor = null;
+                _isWaiting = false;
             }
             if (m_obstacle != null)
             {

@@ -73,7 +73,7 @@ namespace Best
             string[] strArry = System.Text.Encoding.UTF8.GetString(data).Split(';');
             for (int s = 0; s < strArry.Length; s++)
             {
-                if (string.IsNullOrEmpty(strArry[s]))
+                if (string.IsNullOrWhiteSpace(strArry[s]))
                 {
                     continue;
                 }
@@ -84,7 +84,7 @@ namespace Best
                 string[] temp3 = temp2[0].Split(',');
                 for (int i = 0; i < temp3.Length;i++)
                 {
-                    if (string.IsNullOrEmpty(temp3[i]))
+                    if (string.IsNullOrWhiteSpace(temp3[i]))
                     {
                         continue;
                     }

@@ -49,7 +49,7 @@ public class BinHelper
             sValue = System.Text.Encoding.Default.GetString(BinName, 0, nameLength);
         }
 
-        preLength = sValue.Length;
+        preLength = nameLength;
 
         return sValue;
     }

@@ -57,15 +57,16 @@ public class BuffTAAddCurHpByKey : BuffTriggeredAction
                     // Each attribute adds value times weight / 10000, so 1000 with weight 5000
                     // gives 500. params3 needs an entry for every params2 entry.
                     addHp += ((double)owner.AttributeCalcCtrl.GetFinalVal((uint)this.m_params2[j]) * (double)this.m_params3[j]) / 10000.0;
-                    //计算治疗加成
-                    addHp *= 1 + buffAddtionDropHp;
                 }
+                //计算治疗加成
+                addHp *= 1 + buffAddtionDropHp;
 
-                // A heal above the remaining cap is clipped to it. The cap then falls to 0, which
-                // stops further heals.
-                if (SurplusHp > 0 && addHp > SurplusHp)
+                // A heal above the remaining cap is clipped to it. Each heal is taken from the cap,
+                // and once it falls to 0 further heals stop.
+                if (SurplusHp != -1)
                 {
-                    addHp = SurplusHp;
+                    if (addHp > SurplusHp)
+                        addHp = SurplusHp;
                     SurplusHp -= (int)addHp;
                 }
                 // Healing is applied through Damage with the cure type.

@@ -69,6 +69,10 @@ public class BuffTAAdditionHurt : BuffTriggeredAction
                 }
 
                 SkillInfo skillInfo = self.skillCtrl.GetCurActiveSkill();
+                if (skillInfo == null)
+                {
+                    return;
+                }
                 CalcDamageStruct damageParam = CalcDamageStruct.Creator(targetList.Count, skillInfo.curOrder, targetCritWeight);
                 double damageValue = CalcCenter.Instance.CalcDamage(actualCaster, target, skillInfo, damageParam);
 

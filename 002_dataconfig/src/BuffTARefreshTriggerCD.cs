@@ -124,7 +124,10 @@ public class BuffTARefreshTriggerCD : BuffTriggeredAction
         if (buffTriggerLogicReduceTimeList.Count > 0)
         {
             int index = buffTriggerLogicList.IndexOf(buffTriggerId);
-            reduceCD += this.buffTriggerLogicReduceTimeList[index];
+            if (index < this.buffTriggerLogicReduceTimeList.Count)
+            {
+                reduceCD += this.buffTriggerLogicReduceTimeList[index];
+            }
         }
 
         return reduceCD;

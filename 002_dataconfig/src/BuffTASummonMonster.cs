@@ -40,10 +40,10 @@ public class BuffTASummonMonster : BuffTriggeredAction
             return;
         }
 
-        var skill = owner.skillCtrl.GetCurActiveSkill();
+        var skill = owner.skillCtrl?.GetCurActiveSkill();
         Vector3 pos = owner.GetPosition();
 
-        if (m_IsNeedTarget && skill != null)
+        if (m_IsNeedTarget && skill != null && owner.targetCtrl != null)
         {
             var targetID = owner.targetCtrl.GetTargetID(TargetComp.TargetType.E_ACTOR_PRE_TARGET, skill.GetID());
             var target = LevelActorMgr.Instance.GetActor(targetID);

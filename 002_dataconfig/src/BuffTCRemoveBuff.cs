@@ -12,7 +12,7 @@ public class BuffTCRemoveBuff : BuffTriggerCondition
     {
         if(messageID == 2208)
         {
-            if(CheckBuffID(param.Interger))
+            if(CheckBuffID(param.Interger) && CheckCanHappen())
             {
                 OnTriggerStart();
             }

@@ -53,7 +53,7 @@ public class CalcConditionOpera : ICalcConditionOpera
         IDSet idset = Framework.GameKernel.GetDataCenter().GetResBinData().GetIDSetByID(id);
         if(!idset.Invalid())
         {
-            bool ret = false;
+            bool ret = true;
             for (int i = 0; i < idset.set.Count; ++i)
             {
                 // Entries other than 256 and 396 are skipped.
@@ -62,13 +62,11 @@ public class CalcConditionOpera : ICalcConditionOpera
                     case 256:
                         // val is a fraction of max HP: with MaxHp 1000 and val 0.5, the caster's
                         // Hp must exceed 500.
-                        if(caster.GetActorData().Hp > caster.GetActorData().MaxHp * val)
-                            ret &= bigger;
+                        ret &= (caster.GetActorData().Hp > caster.GetActorData().MaxHp * val) == bigger;
                         break;
                     case 396:
                         // The total of attribute 396 is compared to val directly, with no scaling.
-                        if (caster.AttributeCalcCtrl.GetTotleVal(396u) > val)
-                            ret &= bigger;
+                        ret &= (caster.AttributeCalcCtrl.GetTotleVal(396u) > val) == bigger;
                         break;
                 }
             }

@@ -216,7 +216,7 @@ public class CameraInputHelp : MonoBehaviour
             {
                 isSingleMove = false;
 
-                slideMoveFinish(lastInputInfo.paramX, lastInputInfo.paramY);
+                if (slideMoveFinish != null) slideMoveFinish(lastInputInfo.paramX, lastInputInfo.paramY);
                 LuaNotifier.Instance.dispatchCmd("MGS_CAMERA_SINGLE_MOVE_END");
             }
         }
@@ -350,7 +350,7 @@ public class CameraInputHelp : MonoBehaviour
 
                 bool isJiggle = (jiggleFingerId != -1 && jiggleFingerId == touch.fingerId);
 
-                if (touch.phase == TouchPhase.Ended)
+                if (touch.phase == TouchPhase.Ended || touch.phase == TouchPhase.Canceled)
                 {
                     if (isJiggle)
                     {

@@ -186,7 +186,8 @@ namespace Camera_Art
                 if (Application.isMobilePlatform || (Input.GetMouseButtonUp(0) && (Application.isEditor || Application.platform == RuntimePlatform.WindowsPlayer)))
                 {
                     isSingleMove = false;
-                    slideMoveFinish(lastInputInfo.paramX, lastInputInfo.paramY);
+                    if (slideMoveFinish != null)
+                        slideMoveFinish(lastInputInfo.paramX, lastInputInfo.paramY);
                 }
             }
 
@@ -394,13 +395,18 @@ namespace Camera_Art
             return delta;
         }
         /// <summary>
-        /// position is not read; the answer comes from EventSystem.current for the pointer. It is
+        /// On mobile, position selects the touch whose pointer is checked; otherwise the answer
+        /// comes from EventSystem.current for the mouse pointer. It is
         /// false whenever isCheckMouseOverUI is off, and EventSystem.current must exist while the
         /// check is on.
         /// </summary>
         public bool IsMouseOverUI(Vector2 position = default)
         {
             currOverUIName = "";
+            if (isCheckMouseOverUI && Application.isMobilePlatform)
+                for (int i = 0; i < Input.touchCount; i++)
+                    if (Input.GetTouch(i).position == position)
+                        return EventSystem.current.IsPointerOverGameObject(Input.GetTouch(i).fingerId);
             return isCheckMouseOverUI && EventSystem.current.IsPointerOverGameObject();
         }
     }

@@ -98,6 +98,7 @@ public  class CharacterBuffController:MonoBehaviour
     {
         if(buffMaterialPropBlock.Count>0)
             buffMaterialPropBlock.Clear();
+        buffMats.Clear();
 
         // One property block per SkinnedMeshRenderer, in GetComponentsInChildren order; SyncTo
         // pairs them back to renderers by that same index.

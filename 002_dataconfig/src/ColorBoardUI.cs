@@ -50,9 +50,9 @@ public class ColorBoardUI : MonoBehaviour
         if (check && KneadFacePaletteUI.Instance != null)
         {
             boardColorPoint.transform.localPosition = localPos;
-			// Converts centred local coordinates to pixel indices. On a 256-high board, local
+			// Converts centred local coordinates to pixel indices. On a 256-high board with no offset, local
 			// (0,0) reads pixel (128,128).
-			KneadFacePaletteUI.Instance.GetHeatMapColor(false, (int)(localPos.x + boardLength / 2), (int)(localPos.y + boardLength / 2));
+			KneadFacePaletteUI.Instance.GetHeatMapColor(false, (int)(localPos.x + boardLength / 2 + offset), (int)(localPos.y + boardLength / 2 + offset));
         }
     }
 }

@@ -152,9 +152,10 @@ public class ComputeMipmapLevel : MonoBehaviour
 
         //1.计算"面积"
         m_MeshUVDistributionMetric = mesh.GetUVDistributionMetric(0);
-        Vector3 v = transform.lossyScale;
+        Vector3 v = meshfilter.transform.lossyScale;
         float s = v.x * v.y * v.z;
         m_MeshUVDistributionMetric *= s;
+        m_Texture = null;
 
         //2.获取材质
         MeshRenderer meshrender = meshfilter.transform.GetComponent<MeshRenderer>();
@@ -272,7 +273,12 @@ public class ComputeMipmapLevel : MonoBehaviour
                     for (int i = 0; i < arr0.Length; i++)
                     {
                         string[] arr = arr0[i].Split(' ');
-                        string key = arr[0];
+                        int first = 1;
+                        while (first < arr.Length && arr[first].Split(':').Length != 2)
+                        {
+                            first++;
+                        }
+                        string key = string.Join(" ", arr, 0, first);
                         // A repeated name in the file replaces the earlier line's counts.
                         allDic[key] = new Dictionary<int, int>();
                         for (int j = 1; j < arr.Length; j++)

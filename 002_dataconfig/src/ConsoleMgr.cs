@@ -157,7 +157,7 @@ public class ConsoleMgr: ICmd
 
     void ShowLevel(params string[] args)
     {
-        string.Format("Current level {0} count is {1}", UnGfx.loadedLevelName, UnGfx.loadedLevel);
+        LogCmd(string.Format("Current level {0} count is {1}", UnGfx.loadedLevelName, UnGfx.loadedLevel));
         return;
     }
 
@@ -515,11 +515,11 @@ public class ConsoleMgr: ICmd
                         float size = UnGfx.GetTextureSizeBytes(texArray[i]);
                         total += size;
                         var fmt1 = UnGfx.GetTextureFormat(texArray[i]);
-                        string.Format("{0}. {1}, width {2} height {3} Format {4} Size: {5} KB", i, texArray[i].name, texArray[i].width, texArray[i].height, fmt1, size / 1024);
+                        LogCmd(string.Format("{0}. {1}, width {2} height {3} Format {4} Size: {5} KB", i, texArray[i].name, texArray[i].width, texArray[i].height, fmt1, size / 1024));
                     }
                 }
 
-                string.Format("Total texture memory is: {0}MB", total / (1024 * 1024));
+                LogCmd(string.Format("Total texture memory is: {0}MB", total / (1024 * 1024)));
             }
             else
             {
@@ -530,8 +530,8 @@ public class ConsoleMgr: ICmd
                 {
                     float size = UnGfx.GetTextureSizeBytes(texArray[idx]);
                     var fmt1 = UnGfx.GetTextureFormat(texArray[idx]);
-                    string.Format("{0} is exists in {1}, width {2} height {3} Format {4} size {5}", args[2], idx,
-                        texArray[idx].width, texArray[idx].height, fmt1, size / 1024);
+                    LogCmd(string.Format("{0} is exists in {1}, width {2} height {3} Format {4} size {5}", args[2], idx,
+                        texArray[idx].width, texArray[idx].height, fmt1, size / 1024));
                     if (args.Length == 4 && args[3] == "kill")
                     {
                         // With allowDestroyingAssets false, Unity refuses to destroy objects that
@@ -541,7 +541,7 @@ public class ConsoleMgr: ICmd
                 }
                 else
                 {
-                    string.Format("{0} is not exists", args[2]);
+                    LogCmd(string.Format("{0} is not exists", args[2]));
                 }
             }
         }
@@ -554,7 +554,7 @@ public class ConsoleMgr: ICmd
                 for (int i = 0; i < matArray.Length; ++i)
                 {
                     if (matArray[i].name != string.Empty)
-                        string.Format("{0}. {1}", i, matArray[i].name);
+                        LogCmd(string.Format("{0}. {1}", i, matArray[i].name));
                 }
                 return;
             }
@@ -563,11 +563,11 @@ public class ConsoleMgr: ICmd
             int idx = System.Array.FindIndex<Material>(matArray, p => p.name.ToLower() == args[2]);
             if (idx != -1)
             {
-                string.Format("{0} is exists in {1}", args[2], idx);
+                LogCmd(string.Format("{0} is exists in {1}", args[2], idx));
             }
             else
             {
-                string.Format("{0} is not exists", args[2]);
+                LogCmd(string.Format("{0} is not exists", args[2]));
             }
         }
         else if(args[1] == "go")
@@ -578,7 +578,7 @@ public class ConsoleMgr: ICmd
                 for (int i = 0; i < goArray.Length; ++i)
                 {
                     if (goArray[i].name != string.Empty && goArray[i].activeSelf)
-                        string.Format("{0}. {1}", i, goArray[i].name);
+                        LogCmd(string.Format("{0}. {1}", i, goArray[i].name));
                 }
                 return;
             }
@@ -586,7 +586,7 @@ public class ConsoleMgr: ICmd
             int idx = System.Array.FindIndex<GameObject>(goArray, p => p.name.ToLower().Contains(args[2]));
             if (idx != -1)
             {
-                string.Format("{0} is exists in {1}", goArray[idx].name, idx);
+                LogCmd(string.Format("{0} is exists in {1}", goArray[idx].name, idx));
                 if (args.Length == 4 && args[3] == "kill")
                 {
                     Object.DestroyImmediate(goArray[idx], false);
@@ -594,7 +594,7 @@ public class ConsoleMgr: ICmd
             }
             else
             {
-                string.Format("{0} is not exists", args[2]);
+                LogCmd(string.Format("{0} is not exists", args[2]));
             }
         }
         else if (args[1] == "atlas")
@@ -602,7 +602,7 @@ public class ConsoleMgr: ICmd
             UIAtlas[] objs = Resources.FindObjectsOfTypeAll(typeof(UIAtlas)) as UIAtlas[];
             foreach (var atlas in objs)
             {
-                string.Format("Atlas {0} have texture {1}", atlas.name, atlas.texture);
+                LogCmd(string.Format("Atlas {0} have texture {1}", atlas.name, atlas.texture));
             }
 
         }

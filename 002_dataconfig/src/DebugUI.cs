@@ -1113,7 +1113,7 @@ public class DebugUI : UIComponent<DebugUI>
 
         foreach (var item in objs)
         {
-            if (item.GetComponents<UIWidget>() == null || item.GetComponents<UIEventListener>() == null)
+            if (item.GetComponent<UIWidget>() == null || item.GetComponent<UIEventListener>() == null)
             {
                 item.enabled = !item.enabled;
             }
@@ -1123,7 +1123,7 @@ public class DebugUI : UIComponent<DebugUI>
 
         foreach (var item in objz)
         {
-            if (item.GetComponents<UIWidget>() == null || item.GetComponents<UIEventListener>() == null)
+            if (item.GetComponent<UIWidget>() == null || item.GetComponent<UIEventListener>() == null)
             {
                 item.enabled = !item.enabled;
             }
@@ -1140,12 +1140,19 @@ public class DebugUI : UIComponent<DebugUI>
 
     public void Init3DCameraInfoFeature()
     {
-        infoList.Add(new ParamItem("FOV", 0,30, () =>
+        infoListFeature.Add(new ParamItem("FOV", 0,30, () =>
         {
-            return createRoleCamera.fieldOfView;
+            if (Camera.main != null)
+            {
+                return Camera.main.fieldOfView;
+            }
+            return 0;
         }, (value) =>
         {
-            createRoleCamera.SetCameraFov(value);
+            if (Camera.main != null)
+            {
+                Camera.main.fieldOfView = value;
+            }
         },true));
 
         infoListFeature.Add(new ParamItem("偏移位置", 0, 4, () =>
@@ -1278,7 +1285,7 @@ public class DebugUI : UIComponent<DebugUI>
             item.sliderItem.onChange.Add(slider);
 
             item.inputText = item.sliderItem.transform.Find("InputFiled").GetComponent<UIInput>();
-            slider = new EventDelegate(this, "OnTextSubmit");
+            slider = new EventDelegate(this, "OnTextSubmitFeature");
             slider.parameters[0] = new EventDelegate.Parameter(i);
             item.inputText.onSubmit.Add(slider);
 
@@ -1292,6 +1299,23 @@ public class DebugUI : UIComponent<DebugUI>
     /// built without their indices colliding.
     /// </summary>
     List<ParamItem> infoListFeature = new List<ParamItem>();
+
+    private void OnTextSubmitFeature(int index)
+    {
+        ParamItem param = infoListFeature[index];
+        float value = Convert.ToSingle(param.labelValue.text);
+        if (value < param.minParam)
+        {
+            value = param.minParam;
+        }
+        if (value > param.maxParam)
+        {
+            value = param.maxParam;
+        }
+        param.sliderItem.value = (value - param.minParam) / (param.maxParam - param.minParam);
+        param.FreshLabelValue(value);
+        param.SetParam(value);
+    }
 
     private void OnSliderChangeFeature(int index)
     {

@@ -121,7 +121,7 @@ public class DrawHelp : MonoBehaviour
         // An idle pooled object is reused before any prefab is loaded.
         GameObject newgoObj = CheckObjectAndGet(pbName);
         if (null != newgoObj)
-            return newgoObj;
+            return m_bShow ? newgoObj : null;
 
         UnityEngine.Object preObj = null;
         string fullName = "Prefabs/effect/scene/" + pbName;
@@ -149,6 +149,7 @@ public class DrawHelp : MonoBehaviour
         // null and return 0.
         if (false == m_bShow)
         {
+            goObj.SetActive(false);
             return null;
         }
 
@@ -177,6 +178,8 @@ public class DrawHelp : MonoBehaviour
 
             if (duration != -1)
                 mTimerList[hashCode] = Time.time + duration;
+            else
+                mTimerList.Remove(hashCode);
             
             return hashCode;
         }

@@ -46,8 +46,8 @@ public class EmojiFilter
     /// <returns></returns>
     public static string filterEmoji(string source)
     {
-        // Null, empty, or strings with no accepted character are returned as is.
-        if (!containsEmoji(source))
+        // Null or empty strings are returned as is.
+        if (string.IsNullOrEmpty(source))
         {
             return source;
         }
@@ -75,7 +75,7 @@ public class EmojiFilter
 
         if (buf == null)
         {
-            return source;
+            return string.Empty;
         }
         else
         {

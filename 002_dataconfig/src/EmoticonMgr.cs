@@ -128,7 +128,7 @@ public class EmoticonMgr : MonoBehaviour
                 {
                     Transform child = this.transform.GetChild(0);
                     prefabEmo = child.GetComponent<Emoticon>();
-                    spr = prefabEmo.spriteEmoticon;
+                    spr = prefabEmo != null ? prefabEmo.spriteEmoticon : null;
                 }
                 
             }
@@ -334,7 +334,7 @@ public class EmoticonMgr : MonoBehaviour
 
                     // An emoticon is never split. If its whole gap does not fit, the line breaks
                     // before it.
-                    if (cur_width + blankWidth > max_width)
+                    if (width > 0 && cur_width + blankWidth > max_width)
                     {
                         if (isSplite && curLine == 1)
                         {
@@ -406,7 +406,7 @@ public class EmoticonMgr : MonoBehaviour
                     cur_width += charWidth;
                     // On overflow the character starts the next line's width. No newline is
                     // appended here, unlike the emoticon case.
-                    if (cur_width > max_width)
+                    if (width > 0 && cur_width > max_width)
                     {
                         if (isSplite && curLine == 1)
                         {

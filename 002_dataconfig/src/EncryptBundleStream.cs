@@ -34,7 +34,7 @@ public class EncryptBundleStream : FileStream
         // Bytes are XORed after the base read returns. num is the count actually read.
         int num = base.Read(array, offset, count);
 
-        for (int i = 0; i < array.Length; i++)
+        for (int i = offset; i < offset + num; i++)
         {
             array[i] = (byte) (array[i] ^ _xorKey);
         }

@@ -46,7 +46,8 @@ public class EnvironmentManager : MonoBehaviour
                 ScenePartLightmapData[] datas = GetComponentsInChildren<ScenePartLightmapData>(true);
                 if (datas.Length == 0)
                 {
-                    EnvironmentManager.instance.enabled = false;   
+                    enabled = false;
+                    return null;
                 }
                 else if (datas.Length == 1)
                 {

@@ -252,7 +252,7 @@ public class FaceBoneControl
                         // A property is skipped unless both limit lists carry x, y and z. No
                         // RangeValue then exists for it, so ChangeBoneProperty must not be called
                         // for that property of this bone.
-                        if (maxList == null || maxList.Count == 1 || minList == null || minList.Count == 1)
+                        if (maxList == null || maxList.Count < 3 || minList == null || minList.Count < 3)
                         {
                             continue; //骨骼未配置 x，y，z 轴坐标值
                         }
@@ -392,13 +392,14 @@ public class FaceBoneControl
             faceinitvalue faceValue = FaceValueArray.items[i];
             try
             {
-                // faceinitvalue and facechange rows are paired by index, wrapping around when
-                // there are more init values than change rows.
-                change = FaceChangeArray.items[i % FaceChangeArray.items.Count];
+                // faceinitvalue and facechange rows are paired by index. An init value with no
+                // change row at its index is logged and skipped.
+                change = FaceChangeArray.items[i];
             }
             catch (System.ArgumentOutOfRangeException)
             {
                 Debug.LogErrorFormat("faceinitvalue表中faceType={0},ID={1}在facechange表中不存在，请删除！", faceValue.ModelID, faceValue.ID);
+                continue;
             }
             for (int j = 0; j < change.Bones.Count; j++)
             {
@@ -499,7 +500,7 @@ public class FaceBoneControl
         {
             faceBoneAxisDic = new Dictionary<int, Dictionary<int, Dictionary<int, Vector3>>>();
         }
-        if (!faceBoneAxisDic.ContainsKey(faceType))
+        if (!faceBoneAxisDic.ContainsKey(faceType) && rangeValueDic.ContainsKey(faceType))
         {
             InitFaceBoneAxis(faceType, Target.transform);
         }

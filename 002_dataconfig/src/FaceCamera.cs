@@ -244,10 +244,10 @@ public class FaceCamera : MonoBehaviour
     {
         float leftRotation = Quaternion.Dot(leftRota, leftRota2);
         float rightRotaion = Quaternion.Dot(rightRota, rightRota2);
-        // True only when both dot products truncate to ±1. A dot of 0.9999 truncates to 0, so this
-        // holds only once both pairs are exactly aligned. The absolute value treats q and -q as
+        // True only when both dot products are within Quaternion.kEpsilon of ±1, so this holds
+        // once both pairs are aligned. The absolute value treats q and -q as
         // the same rotation.
-        if (System.Math.Abs((int)leftRotation) == 1 && System.Math.Abs((int)rightRotaion) == 1)
+        if (System.Math.Abs(leftRotation) > 1f - Quaternion.kEpsilon && System.Math.Abs(rightRotaion) > 1f - Quaternion.kEpsilon)
         {
             return true;
         }
@@ -263,7 +263,7 @@ public class FaceCamera : MonoBehaviour
                 return;  
             headTransform.localRotation = Quaternion.Slerp(headTransform.localRotation, headIdleLocalRot, Time.deltaTime * headSpeed);
             // Snaps to idle once aligned so the finish test holds.
-            if ((int)Quaternion.Dot(headTransform.localRotation, headIdleLocalRot)==1)
+            if (System.Math.Abs(Quaternion.Dot(headTransform.localRotation, headIdleLocalRot)) > 1f - Quaternion.kEpsilon)
             {
                 isHeadFinish = true;
                 headTransform.localRotation = headIdleLocalRot;

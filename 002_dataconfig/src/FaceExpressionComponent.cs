@@ -519,12 +519,12 @@ public class FaceExpressionComponent : MonoBehaviour
                 MouthDownGO.transform.localPosition = Vector3.Lerp(MouthDownGO.transform.localPosition,
                     MouthDownGO.transform.localPosition + mouthDownRange, ang);
 
-                var moveLE = new Vector3(LeftMouthGO.transform.eulerAngles.x + mouthPosRange.x,
-                    LeftMouthGO.transform.eulerAngles.y + mouthPosRange.y,
-                    LeftMouthGO.transform.eulerAngles.z + mouthPosRange.z);
-                var moveRE = new Vector3(RightMouthGO.transform.eulerAngles.x - mouthPosRange.x,
-                    RightMouthGO.transform.eulerAngles.y - mouthPosRange.y,
-                    RightMouthGO.transform.eulerAngles.z + mouthPosRange.z);
+                var moveLE = new Vector3(LeftMouthGO.transform.eulerAngles.x + mouthRotaRange.x,
+                    LeftMouthGO.transform.eulerAngles.y + mouthRotaRange.y,
+                    LeftMouthGO.transform.eulerAngles.z + mouthRotaRange.z);
+                var moveRE = new Vector3(RightMouthGO.transform.eulerAngles.x - mouthRotaRange.x,
+                    RightMouthGO.transform.eulerAngles.y - mouthRotaRange.y,
+                    RightMouthGO.transform.eulerAngles.z + mouthRotaRange.z);
 
                 LeftMouthGO.transform.eulerAngles =
                     Vector3.Lerp(LeftMouthGO.transform.eulerAngles, moveLE, ang);
@@ -553,12 +553,12 @@ public class FaceExpressionComponent : MonoBehaviour
                 MouthDownGO.transform.localPosition = Vector3.Lerp(MouthDownGO.transform.localPosition,
                     MouthDownGO.transform.localPosition - mouthDownRange, ang);
 
-                var moveLE = new Vector3(LeftMouthGO.transform.eulerAngles.x - mouthPosRange.x,
-                    LeftMouthGO.transform.eulerAngles.y - mouthPosRange.y,
-                    LeftMouthGO.transform.eulerAngles.z - mouthPosRange.z);
-                var moveRE = new Vector3(RightMouthGO.transform.eulerAngles.x + mouthPosRange.x,
-                    RightMouthGO.transform.eulerAngles.y + mouthPosRange.y,
-                    RightMouthGO.transform.eulerAngles.z - mouthPosRange.z);
+                var moveLE = new Vector3(LeftMouthGO.transform.eulerAngles.x - mouthRotaRange.x,
+                    LeftMouthGO.transform.eulerAngles.y - mouthRotaRange.y,
+                    LeftMouthGO.transform.eulerAngles.z - mouthRotaRange.z);
+                var moveRE = new Vector3(RightMouthGO.transform.eulerAngles.x + mouthRotaRange.x,
+                    RightMouthGO.transform.eulerAngles.y + mouthRotaRange.y,
+                    RightMouthGO.transform.eulerAngles.z - mouthRotaRange.z);
 
 
                 LeftMouthGO.transform.eulerAngles =

@@ -129,7 +129,7 @@ class FaceNetControl
             // The previous material load is released before the path is replaced.
             GameKernel.ResourceMgr.Unload(ref matUID);
             NetMatPath = m_facetype.faceNetMatPath;
-            NetMatName = NetMatPath.Substring(NetMatPath.LastIndexOf("/"));
+            NetMatName = NetMatPath.Substring(NetMatPath.LastIndexOf("/") + 1);
 
             m_CurNetMat = GetNetMaterial();
         }
@@ -177,6 +177,7 @@ class FaceNetControl
         m_NetMat = null;
         m_CurNetMat = null;
         m_SkinMesh = null;
+        m_CurTransform = null;
         m_NetTexDic = null;
         m_FaceNetConfig = facenet.DummyObj;
     }
@@ -249,6 +250,7 @@ class FaceNetControl
         }
         else
         {
+            GameKernel.ResourceMgr.Unload(ref matUID);
             matUID = GameKernel.ResourceMgr.LoadAsync<Material>(NetMatPath, (uint uid, Material asset) =>
             {
                 if (asset == null) return;

@@ -989,7 +989,7 @@ public class FaceSystem : MonoBehaviour
     {
         if (actorDate != null && rtDic.ContainsKey(actorDate) && rtDic[actorDate] != null)
         {
-            return (RenderTexture)rtDic[actorDate].smr.material.mainTexture;
+            return rtDic[actorDate].smr.material.mainTexture as RenderTexture;
         }
         return null;
     }
@@ -1082,6 +1082,12 @@ public class FaceSystem : MonoBehaviour
     }
 
     private Dictionary<string, GameObject> m_dictHairBone = new Dictionary<string, GameObject>();
+    private Dictionary<GameObject, string> m_dictLastHairBone = new Dictionary<GameObject, string>();
+
+    private static string GetHairBoneKey(GameObject go, GameObject hair)
+    {
+        return go.GetInstanceID() + "/" + hair.name;
+    }
 
     public void changeHair(GameObject go, string oldPath, string curPath)
     {
@@ -1122,15 +1128,16 @@ public class FaceSystem : MonoBehaviour
                     {
                         Transform[] _bones = new Transform[smhairs[j].bones.Length];
                         // A hairstyle with its own "zhongxin/headadd" bones uses a copy of that
-                        // bone tree attached to the head. The copy is reused while its prefab name
-                        // stays in m_dictHairBone.
+                        // bone tree attached to the head. The copy is reused while its character
+                        // and prefab name stay in m_dictHairBone.
                         Transform tranHair_Bone = newHair.transform.Find("zhongxin/headadd");
                         if (tranHair_Bone != null)
                         {
                             isNeedMoveTransToActor = true;
-                            if (m_dictHairBone.ContainsKey(newHair.gameObject.name))
+                            string hairKey = GetHairBoneKey(go, newHair);
+                            if (m_dictHairBone.ContainsKey(hairKey))
                             {
-                                hairObj = m_dictHairBone[newHair.gameObject.name];
+                                hairObj = m_dictHairBone[hairKey];
                             }
                             if (hairObj == null)
                             {
@@ -1210,25 +1217,24 @@ public class FaceSystem : MonoBehaviour
     /// <param name="go"></param>
     public void MoveHairBoneToActor(Transform tranHair_Bone, GameObject go, GameObject NewGo)
     {
-        // Only one bone copy exists at a time. The copy made for the previous prefab is destroyed
-        // and its entry removed before a new one is made.
-        if (lastGo != null)
+        // Each character has one bone copy at a time. The copy made for its previous prefab is
+        // destroyed and its entry removed before a new one is made.
+        string lastKey;
+        if (m_dictLastHairBone.TryGetValue(go, out lastKey) && m_dictHairBone.ContainsKey(lastKey))
         {
-            GameObject.DestroyImmediate(m_dictHairBone[lastGo]);
-            m_dictHairBone.Remove(lastGo);
+            GameObject.DestroyImmediate(m_dictHairBone[lastKey]);
+            m_dictHairBone.Remove(lastKey);
         }
         // Copies the parent of headadd, so the whole subtree under it comes along.
         hairObj = GameObject.Instantiate(tranHair_Bone.transform.parent.gameObject);
-        // The head transform is looked up once, from the first go passed in, and reused for every
-        // later call.
-        if (Bip001HeadTrans == null)
-        {
-            Bip001HeadTrans = GetBip001HeadTrans(go);
-        }
+        // The head transform is looked up from the go passed in.
+        Bip001HeadTrans = GetBip001HeadTrans(go);
         hairObj.transform.parent = Bip001HeadTrans;
         hairObj.transform.localPosition = Vector3.zero;
         hairObj.transform.localEulerAngles = new Vector3(-90, 90, 0);
-        m_dictHairBone[NewGo.gameObject.name] = hairObj;
+        string newKey = GetHairBoneKey(go, NewGo);
+        m_dictHairBone[newKey] = hairObj;
+        m_dictLastHairBone[go] = newKey;
         lastGo = NewGo.gameObject.name;
         // Lua is told the head's parent and the prefab name.
         LuaNotifier.Instance.dispatchCmd<Transform, string>("MSG_HAIR_ADD_DYNAMICBONE", Bip001HeadTrans.parent, NewGo.name);

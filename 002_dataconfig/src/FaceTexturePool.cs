@@ -125,10 +125,14 @@ public class FaceTexturePool
     {
         pathQueue.Clear();
         TextureDic.Clear();
-        RelyOnDic.Clear();
 
         if (GameKernel.ResourceMgr != null)
         {
+            foreach (var relyItem in RelyOnDic.Values)
+            {
+                uint relyUid = relyItem.uid;
+                GameKernel.ResourceMgr.Unload(ref relyUid);
+            }
             foreach (var resUid in pathResQueue)
             {
                 uint resUidCopy = resUid;
@@ -136,6 +140,7 @@ public class FaceTexturePool
             }
         }
         pathResQueue.Clear();
+        RelyOnDic.Clear();
 
         foreach (var item in heroFaceTextureDic)
         {

@@ -992,6 +992,7 @@ public class FingerBaseCamera : BaseCamera
         if (m_followedTransform == null)
         {
             Debug.LogWarning("m_followedTransform is null");
+            return;
         }
 
         Vector3 cameraForward = (targetTr.position - m_followedTransform.position).normalized;
@@ -1890,7 +1891,7 @@ public class FingerBaseCamera : BaseCamera
             {
                 if (attr.Key == null || !attr.Key.material.HasProperty("_Transparency"))
                 {
-                    break;
+                    continue;
                 }
                 attr.Key.material.DisableKeyword("_STIPPLE_TRANSPARENCY");
                 attr.Key.material.SetFloat("_Transparency", 1);

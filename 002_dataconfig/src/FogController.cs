@@ -414,9 +414,9 @@ public partial class FogController : MonoBehaviour
         //重新设置雾效数值
         if (FogController.instance.fog != null)
         {
-            // The render type is read from this controller's fog, while the distances are written
+            // The render type is read from the instance's fog, and the distances are written
             // to the instance's fog.
-            if (fog.m_thisRanderType == FSP_RANDERTYPE.DEFAULT)
+            if (FogController.instance.fog.m_thisRanderType == FSP_RANDERTYPE.DEFAULT)
             {
                 switch (FogController.FogDistanceSetting){
                     case (int) ClientConfig.FogQualityGrade.Viewer1:
@@ -440,7 +440,7 @@ public partial class FogController : MonoBehaviour
                         FogController.instance.fog.fogMax = FogController.instance.HighFogEndDistance;
                         break; }
             }
-            else if (fog.m_thisRanderType == FSP_RANDERTYPE.HEIGHT)
+            else if (FogController.instance.fog.m_thisRanderType == FSP_RANDERTYPE.HEIGHT)
             {
                 switch (FogController.FogDistanceSetting){
                     case (int) ClientConfig.FogQualityGrade.Viewer1:

@@ -170,7 +170,7 @@ public class FullView3DCamera : FingerBaseCamera
         // The Hero layer is hidden once the camera is at or inside hideHeroDistance.
         // isHideHeroLayer keeps this from repeating, and it is restored only when the distance
         // goes strictly above that value.
-        if (distance <= hideHeroDistance && !isHideHeroLayer && CheckLayerMaskIsExit(LayerMask.NameToLayer("Hero")))
+        if (distance <= hideHeroDistance && !isHideHeroLayer && CheckLayerMaskIsExit(1 << LayerMask.NameToLayer("Hero")))
         {
             Util.MakeLayerUnVisible(LayerMask.NameToLayer("Hero"));
             isHideHeroLayer = true;

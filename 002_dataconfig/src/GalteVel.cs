@@ -536,7 +536,10 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public void OnDownload(ErrorCode errorCode, MessageInfoBase message, string strSavePath)
     {
         LogWarning(errorCode, "GalteVelAgent.OnDownload");
-        StartCoroutine("Play", strSavePath);
+        if (errorCode == ErrorCode.Success)
+            StartCoroutine("Play", strSavePath);
+        else
+            OnPlayComplete();
     }
 
     /**
@@ -783,7 +786,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     /// </summary>
     public void PlayVoiceByFile(string fileName, string downloadUrl)
     {
-        string url = null;
+        string url = fileName;
         if (!fileName.EndsWith(AUDIO_EXT))
         {
             url = string.Format("{0}/{1}{2}", mCachePath, fileName, AUDIO_EXT);
@@ -832,7 +835,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         string xmlValue = url;
         if (!url.EndsWith(AUDIO_EXT))
         {
-            url = string.Format("{0}/{1}.{2}", mCachePath, url, AUDIO_EXT);
+            url = string.Format("{0}/{1}{2}", mCachePath, url, AUDIO_EXT);
         }
         if (File.Exists(url))
         {

@@ -67,7 +67,7 @@ public class GameCamera
                 m_curCamera.UnInitialize();
             }
             // The camera root is set before Initialize, which may rely on it.
-            bc.m_cameraRoot = m_ownerGameObject.transform.parent.gameObject;
+            if (bc != null) bc.m_cameraRoot = m_ownerGameObject.transform.parent.gameObject;
             m_curCamera = bc;
 
             if (m_curCamera != null)

@@ -108,8 +108,9 @@ public class HardwareInfo
             return;
         }
 
-        // Logged in every build, unlike the notch string above.
-        LuaInterface.Debugger.Log("HardwareInfo==>" + info);
+        // Logged only outside release builds, like the notch string above.
+        if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer)
+            LuaInterface.Debugger.Log("HardwareInfo==>" + info);
 
         try
         {

@@ -49,7 +49,7 @@ public class HudUpdater3D : MonoBehaviour
 
     void OnDisable()
     {
-        if (PostProcessLayer.UseHUDCommandBuffer && _rects != null)
+        if ((PostProcessLayer.UseHUDCommandBuffer || showFlag) && _rects != null)
         {
             HUDHelper.RemoveWidgets(_rects);
             showFlag = false;

@@ -57,15 +57,26 @@ public class ImageDownloadTool
         using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
         {
 
-          using (FileStream fs = new FileStream(savePath, FileMode.Create, FileAccess.Write))
+          try
           {
-            byte[] bArr = new byte[1024];
-            int iBytes = 0;
-            while ((iBytes = stream.Read(bArr, 0, 1024)) > 0)
+            using (FileStream fs = new FileStream(savePath, FileMode.Create, FileAccess.Write))
             {
-              fs.Write(bArr, 0, iBytes);
-              fs.Flush();
+              byte[] bArr = new byte[1024];
+              int iBytes = 0;
+              while ((iBytes = stream.Read(bArr, 0, 1024)) > 0)
+              {
+                fs.Write(bArr, 0, iBytes);
+                fs.Flush();
+              }
             }
+          }
+          catch
+          {
+            if (File.Exists(savePath))
+            {
+              File.Delete(savePath);
+            }
+            throw;
           }
         }
       }
@@ -129,7 +140,14 @@ public class ImageDownloadTool
         string url = e.Current.Key;
         string saveName = e.Current.Value;
         string savePath = Path.Combine(filePath, saveName);
-        SyncDownLoadImage(url, savePath);
+        try
+        {
+          SyncDownLoadImage(url, savePath);
+        }
+        catch (Exception ex)
+        {
+          Debug.LogWarning(ex);
+        }
       }
 
       Loom.QueueOnMainThread(() => {

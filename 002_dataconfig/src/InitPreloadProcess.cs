@@ -109,5 +109,9 @@ public class InitPreloadProcess : SceneSystem.SceneProcessBase
             Complete();
             yield return null;
         }
+        else
+        {
+            Complete();
+        }
     }
 }

@@ -43,7 +43,7 @@ public class InputDetermine : IInitializeable
         if (ThirdPersonCameraHall.mainCamera == null) return null;
 
         Camera cam = ThirdPersonCameraHall.mainCamera;
-        Vector3 posScreenPos = ThirdPersonCameraHall.mainCamera.WorldToScreenPoint(pos) * ThirdPersonCameraHall.GetRatio();
+        Vector3 posScreenPos = ThirdPersonCameraHall.mainCamera.WorldToScreenPoint(pos);
         Ray ray1 = cam.ScreenPointToRay(posScreenPos);
 
         // The ray spans the clip range plus 100 units of margin; every cast in this class uses the

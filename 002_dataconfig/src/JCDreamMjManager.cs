@@ -453,9 +453,8 @@ public class JCDreamMjManager
                         {
                             Console.WriteLine(e + "5555 bundleFullName = " + bundleFullName);
                         }
-                        return assetBundle;    
                     }
-                    
+                    return assetBundle;
                 }    
             }
             //下面读streaming
@@ -488,9 +487,8 @@ public class JCDreamMjManager
                                 {
                                     Console.WriteLine(e + "88888888 tempName = " + tempName);
                                 }
-                                return assetBundle;    
                             }
-                            
+                            return assetBundle;
                         }
                     }
 
@@ -914,6 +912,10 @@ public class JCDreamMjManager
         {
             // Audio entries map straight to a name string, unlike the md5/ext objects in the build
             // table.
+            if (Instance._allAudioJsonData == null)
+            {
+                Instance.MakeAllAudioFileDictionary();
+            }
             var jsonData = Instance._allAudioJsonData[sourceName];
             if (jsonData!=null)
             {

@@ -190,9 +190,9 @@ public class KneadFacePaletteUI : MonoBehaviour
 
     private void RefreshColorBoard(float x, float y)
     {
-		// Reads the source at (outerRingRadius - x, outerRingRadius + y) and rebuilds the board
+		// Reads the source at (outerRingRadius + x, outerRingRadius + y) and rebuilds the board
 		// from that color.
-		int x1 = (int)(-x + outerRingRadius);
+		int x1 = (int)(x + outerRingRadius);
 		int y1 = (int)(y + outerRingRadius);
 		outputColor = colorBoardSource.GetPixel(x1, y1);
         Color[] colors = CalcArrayColor(outputColor);

@@ -193,7 +193,7 @@ public class LevelActorMgr : Framework.IUpdateable, Framework.IInitializeable
     /// </intro>
     public IActor GetActorByConfigId(int configId)
     {
-        for (int i = 1; i < actorList.Count; i++)
+        for (int i = 0; i < actorList.Count; i++)
         {
             // The config ID is cast to long and compared with the int argument.
             if ((long)actorList[i].GetConfigID() == configId)

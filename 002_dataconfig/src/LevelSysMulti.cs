@@ -194,15 +194,15 @@ public class LevelSysMulti : ILevelSysMulti, Framework.IUpdateable
                             {
                                 if (actorData.Hp != 0)
                                 {
-                                    if (value > 0)//heal
+                                    if ((int)value > 0)//heal
                                     {
                                         actorData.Hp += value;
                                         HurtStatisticsMgr.Instance.Statictis(hurtActor, caster, 2, 3, value);
                                     }
                                     else//hurt
                                     {
-                                        actorData.Hp -= value;
-                                        HurtStatisticsMgr.Instance.Statictis(hurtActor, caster, 1, 1, value);
+                                        actorData.Hp += (int)value;
+                                        HurtStatisticsMgr.Instance.Statictis(hurtActor, caster, 1, 1, (uint)(-(int)value));
                                     }
                                     // Clamps to the range 1 to MaxHp, so this step never brings Hp
                                     // to 0.
@@ -647,7 +647,7 @@ public class LevelSysMulti : ILevelSysMulti, Framework.IUpdateable
                 // Plays at once, bypassing the queue, when the limit is off, the cast targets the
                 // hero, the skill is a displacement skill, or the caster is a boss monster. These
                 // direct plays still count against the next frame's queue budget.
-                if (!isOpenLimit || doSkillNtf.ActorID == GetHero().GetID() || (skillOwner != null && skillOwner.skillCtrl.GetSkillInCtrlByID(doSkillNtf.SkillID).IsDisplacementSkill() || isCurMonsterOverView))
+                if (!isOpenLimit || doSkillNtf.ActorID == GetHero().GetID() || (skillOwner != null && skillOwner.skillCtrl.GetSkillInCtrlByID(doSkillNtf.SkillID) != null && skillOwner.skillCtrl.GetSkillInCtrlByID(doSkillNtf.SkillID).IsDisplacementSkill() || isCurMonsterOverView))
                 {
                     // Counted before playing, so the queue walk in PlayDoSkillByFrame sees the
                     // direct plays.

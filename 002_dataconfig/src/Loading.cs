@@ -188,13 +188,13 @@ public class Loading : UIComponent<Loading>
                     while (index == 0)
                     {
                         index = Random.Range(1, m_tipsID.Count);
-                        if (index == Loading.forTipIndex)
+                        if (index == Loading.forTipIndex && m_tipsID.Count > 2)
                             index = 0;
                     }
                 }
                 else
                 {
-                    index = Random.Range(1, m_tipsID.Count);
+                    index = Random.Range(0, m_tipsID.Count);
                 }
                 Loading.forTipIndex = index;
                 if (tip != null)

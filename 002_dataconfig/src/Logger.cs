@@ -61,7 +61,7 @@ public class Logger : ILogger
         catch
         {
             // If Debug.Log cannot be opened, this tries Debug1.Log, Debug2.Log and so on, always
-            // overwriting. The loop ends only when one of them opens.
+            // overwriting. The loop ends when one of them opens, or when a new file cannot be created.
             int index = 1;
             while (true)
             {
@@ -72,7 +72,10 @@ public class Logger : ILogger
                     break;
                 }
                 catch
-                { }
+                {
+                    if (!File.Exists(filePath))
+                        break;
+                }
             }
         }
 

@@ -417,7 +417,7 @@ public class MOCTrigger : MonoBehaviour {
     {
         if(mOwnerAcotr != null && mOwnerAcotr.actorStateCtrl != null && mOwnerAcotr.actorStateCtrl.IsBitMaskState(EnumActorState.eBlowingFly))
         {
-            Vector3 dstPos = mNavMeshAgentTR.position + detaPos;
+            Vector3 dstPos = (null != mNavMeshAgentTR ? mNavMeshAgentTR.position : this.transform.position) + detaPos;
 
             float minHeight = Utility_GameObject.AdjustPosition(mOwnerAcotr.GetPosition(), 10).y;
             if (dstPos.y < minHeight)

@@ -31,6 +31,22 @@ public class MapGenerator : MonoBehaviour
         s.Close();
     }
 
+    void OnPreCull()
+    {
+        if (!done)
+        {
+            Camera cam = GetComponent<Camera>();
+            cam.orthographic = true;
+            // Orthographic size is half the view height, so 128 shows 256 world units; centred on
+            // x = z = 128, the capture covers 0 to 256 on both axes.
+            cam.orthographicSize = MAP_SIZE / 2;
+            cam.backgroundColor = new Color(0.0f, 0.0f, 0.0f);
+            cam.gameObject.transform.position = cameraPos;
+            cam.gameObject.transform.Rotate(new Vector3(1, 0, 0), 90);
+            cam.cullingMask = 1 << 21;
+        }
+    }
+
     void OnPostRender()
     {
         if (!done)
@@ -45,16 +61,6 @@ public class MapGenerator : MonoBehaviour
             // The extensions are appended only once, which the done flag guarantees.
             fileName = fileName + ".bytes";
 
-            Camera cam = GetComponent<Camera>();
-            cam.orthographic = true;
-            // Orthographic size is half the view height, so 128 shows 256 world units; centred on
-            // x = z = 128, the capture covers 0 to 256 on both axes.
-            cam.orthographicSize = MAP_SIZE / 2;
-            cam.backgroundColor = new Color(0.0f, 0.0f, 0.0f);
-            cam.gameObject.transform.position = cameraPos;
-            cam.gameObject.transform.Rotate(new Vector3(1, 0, 0), 90);
-            cam.cullingMask = 1 << 21;
-
             // create a new empty texture  
             Texture2D tex = new Texture2D(Screen.width, Screen.height);
 
@@ -66,9 +72,9 @@ public class MapGenerator : MonoBehaviour
             byte[] map = new byte[MAP_SIZE * MAP_SIZE];
 
             bool found = false;
-            for (int x = 0; x < tex.width; x++)
+            for (int x = 0; x < Mathf.Min(tex.width, MAP_SIZE); x++)
             {
-                for (int y = 0; y < tex.height; y++)
+                for (int y = 0; y < Mathf.Min(tex.height, MAP_SIZE); y++)
                 {
                     // Rows are read from the top of the screen down, so y = 0 is the top row of
                     // the image.
@@ -81,7 +87,7 @@ public class MapGenerator : MonoBehaviour
                         col.g = 1;
                         col.b = 1;
                         col.a = 1;
-                        map[x * tex.width + y] = 1;
+                        map[x * MAP_SIZE + y] = 1;
 
                         found = true;
                     }
@@ -93,7 +99,7 @@ public class MapGenerator : MonoBehaviour
                         col.b = 0;
                         col.a = 1;
 
-                        map[x * tex.width + y] = 0;
+                        map[x * MAP_SIZE + y] = 0;
                     }
 
                     tex.SetPixel(x, tex.height - 1 - y, col);

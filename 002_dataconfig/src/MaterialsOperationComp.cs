@@ -261,10 +261,14 @@ public class MaterialsOperationComp : BaseComponent {
             Material[] mat = Skinned.sharedMaterials;
             List<Material> temp = new List<Material>();
             for(int i = 0; i < matList.Count; ++i) {
+                bool found = false;
                 for(int j = 0; j < mat.Length; ++j) {
-                    if(mat[j] != null && matList[i] != null && mat[j].name != matList[i].name) {
-                        temp.Add(matList[i]);
+                    if(mat[j] != null && matList[i] != null && mat[j].name == matList[i].name) {
+                        found = true;
                     }
+                }
+                if(!found && matList[i] != null) {
+                    temp.Add(matList[i]);
                 }
             }
 
@@ -419,7 +423,7 @@ public class MaterialsOperationComp : BaseComponent {
         for (int i = 0; i < modelEffect.EffectIDArray.Count - 1; ++i) {
             curTimePoint = modelEffect.EffectIDArray[i].time * 0.001f;
             nextTimePoint = modelEffect.EffectIDArray[i + 1].time * 0.001f;
-            if (modelEffectData.curTime >= curTimePoint && modelEffectData.curTime <= nextTimePoint) {
+            if (curTime - delayedStartTime * 0.001f >= curTimePoint && curTime - delayedStartTime * 0.001f <= nextTimePoint) {
                 modelEffectData.curTimePoint = curTimePoint;
                 modelEffectData.nextTimePoint = nextTimePoint;
                 modelEffectData.index = i;

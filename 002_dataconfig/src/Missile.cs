@@ -97,6 +97,7 @@ public class Missile
         m_noFixTime = 0;
         m_slowDown =(int) EnumMissile.kMissileSlowDownTypeNo;
         m_isArrive = false;
+        m_isLostTarget = false;
         m_turning = true;
         onArrive = null;
 

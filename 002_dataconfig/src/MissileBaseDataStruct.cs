@@ -53,6 +53,7 @@ public class MissileBaseDataStruct
         this.skillCfg = dataconfig.SkillConfig.DummyObj;
         this.skillCfgExtend = dataconfig.SkillConfigExtend.DummyObj;
         this.skillInfo = null;
+        this.summonID = 0;
         this.endOffsetType = 0;
         this.endOffset.x = 0;
         this.endOffset.y = 0;
@@ -87,6 +88,7 @@ public class MissileBaseDataStruct
         _data.skillCfg = skillCfg;
         _data.skillCfgExtend = skillCfgExtend;
         _data.skillInfo = skillInfo;
+        _data.summonID = summonID;
         _data.endOffsetType = endOffsetType;
         _data.endOffset = endOffset;
         _data.endHangPoint = endHangPoint;

@@ -61,6 +61,7 @@ public class MouseDrag2Furniture : MonoBehaviour
     void Start()
     {
         m_CachePos = transform.localPosition;
+        m_LastPos = transform.localPosition;
         m_BoxCollider = transform.GetComponent<BoxCollider>();
         m_Homelande_mask = 1 << LayerMask.NameToLayer("Collider_Trigger");
 
@@ -270,9 +271,8 @@ public class MouseDrag2Furniture : MonoBehaviour
             m_Tmp_Point_3 = new Vector3(m_Bounds.max.x, m_Bounds.max.y, m_Bounds.min.z);
             m_Tmp_Point_5 = new Vector3(m_Bounds.min.x, m_Bounds.max.y, m_Bounds.max.z);
 
-            // The yaw is truncated to an int, so only exactly 0, 90, 180 or 270 selects a face;
-            // 89.99 becomes 89 and matches no case.
-            switch ((int)transform.eulerAngles.y)
+            // The yaw is rounded to the nearest int and wrapped to 0..359, so 89.99 selects 90.
+            switch (Mathf.RoundToInt(transform.eulerAngles.y) % 360)
             {
                 case 0:
                     m_Furniture_Point_2 = m_Tmp_Point_1;

@@ -54,9 +54,9 @@ public class MultiRowWrapContent : UIWrapContent
 
     public override void WrapContent()
     {
-        // Integer division: 12 or 13 children with RowNum 3 both count as 4 rows. With itemSize
-        // 100 a row wraps once it is more than 200 from the centre and jumps 400.
-        var singleRowNum = mChildren.Count / RowNum;
+        // Vertical mode uses integer division: 12 or 13 children with RowNum 3 both count as 4 rows. With itemSize
+        // 100 a row wraps once it is more than 200 from the centre and jumps 400. Horizontal mode uses one row.
+        var singleRowNum = mHorizontal ? mChildren.Count : mChildren.Count / RowNum;
 		float extents = itemSize * singleRowNum * 0.5f;
 		Vector3[] corners = mPanel.worldCorners;
 

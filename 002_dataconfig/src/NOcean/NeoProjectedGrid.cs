@@ -106,6 +106,7 @@ namespace NOcean
             m_map0.filterMode = FilterMode.Trilinear;
             m_map0.wrapMode = TextureWrapMode.Repeat;
             m_map0.anisoLevel = m_anisoLevel;
+            m_map0.useMipMap = usemips;
             m_map0.autoGenerateMips = usemips;
             m_map0.hideFlags = HideFlags.DontSave;
             m_map0.Create();

@@ -127,9 +127,9 @@ namespace NS_AI
                 else
                 {
                     tree = m_dicTree[namePath];
-                    // On a cache hit the callback runs before GetAsync returns. It receives the
-                    // cached instance itself, not a fresh clone as Get returns.
-                    callback(tree);
+                    // On a cache hit the callback runs before GetAsync returns. It receives a
+                    // fresh clone, as Get returns.
+                    callback(CloneTree(tree));
                 }
             }
             else
@@ -141,7 +141,7 @@ namespace NS_AI
                 else
                 {
                     tree = m_dicTreeGloable[namePath];
-                    callback(tree);
+                    callback(CloneTree(tree));
                 }
             }
         }
@@ -224,9 +224,10 @@ namespace NS_AI
                             {
                                 m_dicTree.Add(namePath, dic);
                             }
-                            // Invokes every combined waiter in the order it was added, all with
-                            // the same instance.
-                            m_loadingDic[namePath](dic);
+                            // Invokes every combined waiter in the order it was added, each with
+                            // its own clone.
+                            foreach (AsyncLoading waiter in m_loadingDic[namePath].GetInvocationList())
+                                waiter(CloneTree(dic));
                         }
                         else
                         {
@@ -261,7 +262,8 @@ namespace NS_AI
                             {
                                 m_dicTreeGloable.Add(namePath, dic);
                             }
-                            m_loadingDic[namePath](dic);
+                            foreach (AsyncLoading waiter in m_loadingDic[namePath].GetInvocationList())
+                                waiter(CloneTree(dic));
                         }
                         else
                         {
@@ -272,6 +274,13 @@ namespace NS_AI
                     });
                 }
             }
+        }
+
+        private static ExternalBehaviorTree CloneTree(ExternalBehaviorTree tree)
+        {
+            ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(tree);
+            dic.name = tree.name;
+            return dic;
         }
 
         private void InsertLoading(GameObject obj, string sPath, AsyncLoading callback)

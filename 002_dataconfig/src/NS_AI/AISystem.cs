@@ -436,6 +436,7 @@ namespace NS_AI
                 {
                     validPlayerAIFile = ROBOT_AI_PATH_NEW;
                 }
+                assetPath = validPlayerAIFile;
             }
             else
             {
@@ -892,7 +893,7 @@ namespace NS_AI
                     if (list[i].gameObject.name.Equals(objName))
                     {
                         BehaviorTree tmpTree = BehaviorCacheMgr.TryGetBehaviorTree(list[i].gameObject);
-                        m_testBehaviorTree.Add(objName, tmpTree);
+                        m_testBehaviorTree[objName] = tmpTree;
                         return true;
                     }
                 }
@@ -933,7 +934,7 @@ namespace NS_AI
             }
             else
             {
-                if (curTestName != null && SetTestMode(curTestName, true))
+                if (curTestName != null && (SetTestMode(curTestName, true) || m_testBehaviorTree.ContainsKey(curTestName)))
                 {
                     // The non-hero path reads the "TargetEnemy" value, not key 20.
                     return (BehaviorCacheMgr.GetBB(m_testBehaviorTree[curTestName].GetBehaviorSource().RootTask.Owner).GetValue("TargetEnemy") as IActor).gameObject.name;

@@ -65,7 +65,8 @@ namespace NS_AI
 
             for (int i = 0; i < buffModes.Count; ++i)
             {
-                // Mode 1 buffs the target, 2 buffs self, and 4 buffs self through AddBuffOwener.
+                // Mode 1 buffs the target and 2 buffs self; 3 and 4 buff the owner of the target
+                // and of self through AddBuffOwener.
                 // Any other value is skipped.
                 if (buffModes[i] == 1u)
                 {
@@ -75,7 +76,7 @@ namespace NS_AI
                 {
                     AICommon.AddBuffActor(self, buffIds[i]);
                 }
-                else if (buffModes[i] == 1u)
+                else if (buffModes[i] == 3u)
                 {
                     AICommon.AddBuffOwener(target, buffIds[i]);
                 }

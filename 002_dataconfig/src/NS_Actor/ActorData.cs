@@ -141,6 +141,7 @@ namespace NS_Actor
             SetEquipTypeID(0, 0);
             mOutWardIdDict.Clear();
             mOutWardDyeIdDict.Clear();
+            mOutWardColorDict.Clear();
             mLevelZhuanWeaponData.Clear();
             
             m_ActorAttr.ResetData();

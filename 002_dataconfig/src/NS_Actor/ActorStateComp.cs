@@ -61,19 +61,19 @@ namespace NS_Actor
 		}
 
 		/// <summary>
-		/// Word index of a state. Example: state 70 gives 70 / 65 = 1.
+		/// Word index of a state. Example: state 70 gives 70 / 64 = 1.
 		/// </summary>
 		private int GetLength(EnumActorState e)
 		{
-			return (int)e / 65;
+			return (int)e / DEFULTLENGTH;
 		}
 
 		/// <summary>
-		/// Bit index within the word. Example: state 70 gives 70 % 65 = 5.
+		/// Bit index within the word. Example: state 70 gives 70 % 64 = 6.
 		/// </summary>
 		private int GetIndex(EnumActorState e)
 		{
-			return (int)e % 65;
+			return (int)e % DEFULTLENGTH;
 		}
 
 		public bool IsAutoFight()

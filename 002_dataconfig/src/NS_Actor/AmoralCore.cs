@@ -214,11 +214,11 @@ namespace NS_Actor
 
         public void PlayLeftEffect(int parm)
         {
-            if (m_owner.footEffectCtrl != null) m_owner.footEffectCtrl.PlayLeftEffect(parm);
+            if (m_owner != null && m_owner.footEffectCtrl != null) m_owner.footEffectCtrl.PlayLeftEffect(parm);
         }
         public void PlayRightEffect(int parm)
         {
-            if (m_owner.footEffectCtrl != null) m_owner.footEffectCtrl.PlayRightEffect(parm);
+            if (m_owner != null && m_owner.footEffectCtrl != null) m_owner.footEffectCtrl.PlayRightEffect(parm);
         }
     }
 }

@@ -1357,7 +1357,15 @@ namespace NS_Actor
             Material[] matArr = new Material[count];
             uint[] newUidArry = new uint[count];
 
-            matCount = 0;
+            int loadCount = 0;
+            int needCount = 0;
+            for (int i = 0; i < count; i++)
+            {
+                if (body.sharedMaterials[i] != null)
+                {
+                    needCount++;
+                }
+            }
             for (int i = 0; i < count; i++)
             {
                 if (body.sharedMaterials[i] == null)
@@ -1434,10 +1442,10 @@ namespace NS_Actor
                             return;
                         }
                         matArr[matIndex1] = nMat;
-                        matCount++;
-                        // Materials are only assigned once the completion count reaches the slot
-                        // count, so a partly loaded set is never shown.
-                        if (matCount == count)
+                        loadCount++;
+                        // Materials are only assigned once the completion count reaches the number
+                        // of slots holding a material, so a partly loaded set is never shown.
+                        if (loadCount == needCount)
                         {
                             PartInfo cachePart = null;
                             if (OrgPartInfoDic.TryGetValue(part, out cachePart))
@@ -1451,7 +1459,7 @@ namespace NS_Actor
                                     OnChangePartMat(StringBuilderCache.GetStringAndRelease(matResUIDKeyBuilder), newUidArry[uidIndex]);
                                 }
                             }
-                            matCount = 0;
+                            loadCount = 0;
                         }
                     }
                     else
@@ -1461,8 +1469,6 @@ namespace NS_Actor
                 });
             }
         }
-
-        int matCount = 0;
 
         /// <summary>
         /// Runs only when the player has a custom colour for this part, and tints only materials
@@ -1477,6 +1483,10 @@ namespace NS_Actor
                 return;
             }
             var player = this.GetActor() as Player;
+            if (player == null)
+            {
+                return;
+            }
             IPlayerData playerData = player.GetPlayerData();
 
             uint changeEquipEnum = AvatarUtils.GetPartIndex(part);
@@ -1755,7 +1765,7 @@ namespace NS_Actor
             {
                 mCurFaceID = faceId;
 
-                string path = AvatarUtils.GetOutwardPathByID((int)ChangeEquipEnum.eChangeEquipEnum_Hair, m_actor.GetActorData().weaponType,
+                string path = AvatarUtils.GetOutwardPathByID((int)ChangeEquipEnum.eChangeEquipEnum_Face, m_actor.GetActorData().weaponType,
                     faceId, configID, m_actor);
 
                 // Async part loads are matched against the current ID for their part. If the ID

@@ -140,6 +140,7 @@ namespace NS_Actor
 				sbSub.Append (EffectRootNameSubH);
 				Transform subObj = effectObja.transform.Find (sbSub.ToString());
 				if(subObj == null){
+					Object.Destroy (effectObja);
 					return;
 				}
 				GameObject effectObj = Object.Instantiate(subObj.gameObject) as GameObject;

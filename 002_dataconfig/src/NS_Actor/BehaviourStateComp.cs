@@ -83,6 +83,7 @@ namespace NS_Actor
             if (m_curState != null)
             {
                 m_curState.Exit();
+                m_curState = null;
             }
 
             Clear();
@@ -104,6 +105,7 @@ namespace NS_Actor
             if (m_curState != null)
             {
                 m_curState.Exit();
+                m_curState = null;
             }
 
             Clear();

@@ -255,6 +255,21 @@ namespace NS_Actor
                     mapTick[childType] = null;
                     mapTick.Remove(childType);
                     --mTickClockCount;
+
+                    // 当前运行源被移除时，从剩余源中选出间隔最大的继续运行
+                    if (mCurRunningTickChange == null)
+                    {
+                        foreach (var map in mDictAllInCtrlTick.Values)
+                        {
+                            foreach (var tick in map.Values)
+                            {
+                                if (mCurRunningTickChange == null || tick.addValueInterval > mCurRunningTickChange.addValueInterval)
+                                {
+                                    mCurRunningTickChange = tick;
+                                }
+                            }
+                        }
+                    }
                 }
             }
         }

@@ -161,6 +161,7 @@ namespace NS_Actor
                 pPlayer.AddComponent(BaseComponentFactory.New_ActorAnimComp());
                 pPlayer.AddComponent(BaseComponentFactory.New_PlayerAndBeastTransSyncComp());
                 pPlayer.AddComponent(BaseComponentFactory.New_MultiBeastTransReqComp());
+                pPlayer.AddComponent(BaseComponentFactory.New_ActorTailCtrl());
             }
             else
             {

@@ -116,6 +116,10 @@ namespace NS_Actor
                         {
                             CreateModelAsync(pMonster, roleConfigID, asyncCB);
                         }
+                        else if (null != asyncCB)
+                        {
+                            asyncCB.Invoke(null, pMonster);
+                        }
                     }
                     else
                     {
@@ -158,7 +162,7 @@ namespace NS_Actor
                 { logicTmpGo.layer = m_objLayer; }
 
                 BuilderHelper.InitLogicObjComp(logicTmpGo, false);
-                pMonster.SetObject(guid, logicTmpGo, (uint)roleConfigID, null);
+                pMonster.SetObject(guid, logicTmpGo, (uint)roleConfigID, actorData);
                 ActorObjectData aod = Utility_GameObject.AddMonoBehaviour<ActorObjectData>(logicTmpGo);
                 aod.Init(pMonster);
                 aod.resUID = fileUID;

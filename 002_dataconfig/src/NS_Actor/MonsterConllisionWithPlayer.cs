@@ -71,7 +71,7 @@ namespace NS_Actor
 
 		public override void OnDisable()
 		{
-			base.OnEnable();
+			base.OnDisable();
             Enable(false);
 		}
 

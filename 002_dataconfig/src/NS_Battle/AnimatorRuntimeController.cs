@@ -102,7 +102,9 @@ namespace NS_Battle
         {
             if (m_IsInit)
             {
+                IActor actor = m_actor;
                 Uninitialize();
+                this.m_actor = actor;
             }
             this.animatorControllerResId = resId;
             this.controller = controller;

@@ -71,6 +71,7 @@ namespace NS_Battle
             if (m_canAbsorbValue < 0)
             {
                 val = m_canAbsorbValue;
+                m_canAbsorbValue = 0;
             }
             else
             {

@@ -260,9 +260,9 @@ namespace NS_Battle
             }
 
             double cal = UnityEngine.Mathf.Pow((float)casterAtk, (float)attr_hurt_correction);
-            // The dot value is added to the denominator. For example, with atk 200, reduced def 75
-            // and dot 25: 40000 / 300 ≈ 133.3, then times the scaled coefficient.
-            return (cal / (caster_denominator + casterDotVal)) * casterDotCoef;
+            // The dot value is added to the quotient. For example, with atk 200, reduced def 75
+            // and dot 25: 40000 / 275 + 25 ≈ 170.5, then times the scaled coefficient.
+            return (cal / caster_denominator + casterDotVal) * casterDotCoef;
         }
         public override double CalcValue(NS_Actor.IActor caster, NS_Actor.IActor hit, dataconfig.BuffConfig bc, int buffLevel
                                         , Vector3 startPos)
@@ -774,6 +774,8 @@ namespace NS_Battle
             // Quitting forces the animator back to normal speed, even if the pause has not
             // elapsed.
             PlayFrame(true);
+            ActorOwner.actorStateCtrl.SetBitMaskState(NS_Actor.EnumActorState.eStopFrame, false);
+            ActorOwner.matOperationCtrl.SetFreezeState(false);
         }
     }
     //昏迷 

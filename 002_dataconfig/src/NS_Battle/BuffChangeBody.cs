@@ -112,9 +112,12 @@ namespace NS_Battle
                         if (isLoadObjsuccess)
                             return;
                         isLoadObjsuccess = true;
-                        // If the buff ended before loading finished, the result is discarded.
+                        // If the buff ended before loading finished, the result is returned to the cache.
                         if (!isTransHeroState)
+                        {
+                            GlobalAssetCacheMgr.Instance.HeroCache.Return(path1, go);
                             return;
+                        }
                         mVirtualBody = go;
                         
                         if (mVirtualBody == null || mVirtualBody.transform == null)

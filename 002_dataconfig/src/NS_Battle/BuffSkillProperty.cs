@@ -278,7 +278,8 @@ namespace NS_Battle
 
         protected override void ResetData()
         {
-
+            // A recycled buff quit at layer 0; it starts again at one layer, as a new one does.
+            m_layer = 1;
             this.BuffStartTime = Time.time;
             if (!BuffCfg.Invalid())
             {
@@ -692,7 +693,7 @@ namespace NS_Battle
                     while (e.MoveNext())
                     {
                         KeyValuePair<uint, double> tmpKV = e.Current;
-                        AddBuffVal(tmpKV.Key, tmpKV.Value);
+                        AddBuffVal(tmpKV.Key, tmpKV.Value * delta);
                         ActorOwner.AttributeCalcCtrl.SetBuffVal(tmpKV.Key, ActorOwner.AttributeCalcCtrl.GetBuffVal(tmpKV.Key) + tmpKV.Value * delta);
                     }
                     return;
@@ -702,7 +703,7 @@ namespace NS_Battle
                     uint buffKey = BuffCfg.paramList[outerIndex].key;
                     int val = BuffCfg.paramList[outerIndex].value + NS_SkillSys.StepHelper.Instance.GetStepVal(BuffCfg.paramList[outerIndex].stepid, m_buffLvl);
 
-                    AddBuffVal(buffKey, val);
+                    AddBuffVal(buffKey, val * delta);
                     ActorOwner.AttributeCalcCtrl.SetBuffVal(buffKey, ActorOwner.AttributeCalcCtrl.GetBuffVal(buffKey) + val * delta);
                 }
             }
@@ -715,7 +716,7 @@ namespace NS_Battle
 
         public virtual void ReduceLayer(uint changeValue)
         {
-            SetLayer(m_layer - changeValue);
+            SetLayer(m_layer >= changeValue ? m_layer - changeValue : 0);
         }
 
         public virtual void SetLayer(uint newLayer)

@@ -99,6 +99,8 @@ namespace NS_Battle
 			//如果结点数量为0,创建链表头
 			if (_count == 0)
 			{
+				n.Next = n;
+				n.Prev = n;
 				_linkHead = n;
 			}
 			else
@@ -194,6 +196,7 @@ namespace NS_Battle
 				_linkHead.Prev.Next = n;
 			}
 			_linkHead.Prev = n;
+			_linkHead = n;
 		}
 
 		/// <summary>

@@ -120,7 +120,11 @@ namespace NS_Battle
         }
         public void Replace(System.String key, T value)
         {
-            if (IsContain(key))
+            if (IsContainLRU(key))
+            {
+                _lru.Replace(key, value);
+            }
+            else if (IsContain(key))
             {
                 _dic[key.GetHashCode()].Value = value;
 

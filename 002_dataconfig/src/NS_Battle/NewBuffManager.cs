@@ -379,31 +379,31 @@ namespace NS_Battle
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_ERTIGO:
 				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
-				// This branch and the next three read the caster's attributes, so caster must be
-				// non-null for these rate types. The step value is added to buffRate before the
-				// attribute adjustment.
-				if (this.m_actor.AttributeCalcCtrl != null && caster.AttributeCalcCtrl != null)
+				// This branch and the next three read the caster's attributes, and without a
+				// caster the attribute adjustment is skipped. The step value is added to buffRate
+				// before the attribute adjustment.
+				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
 					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_FIXEDBODY:
 				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
-				if (this.m_actor.AttributeCalcCtrl != null && caster.AttributeCalcCtrl != null)
+				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
 					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLOW:
 				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
-				if (this.m_actor.AttributeCalcCtrl != null && caster.AttributeCalcCtrl != null)
+				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
 					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLIENT:
 				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
-				if (this.m_actor.AttributeCalcCtrl != null && caster.AttributeCalcCtrl != null)
+				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
 					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
 				}

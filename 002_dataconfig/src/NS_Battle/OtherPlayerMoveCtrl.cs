@@ -152,7 +152,7 @@ namespace NS_Battle
 
         bool IsEmptyPosOrDir(Vector3 v)
         {
-            return (CommHelper.IsFloatZero(v.x) && CommHelper.IsFloatZero(v.y)) || CommHelper.IsFloatZero(v.z);
+            return CommHelper.IsFloatZero(v.x) && CommHelper.IsFloatZero(v.y) && CommHelper.IsFloatZero(v.z);
         }
     }
 }

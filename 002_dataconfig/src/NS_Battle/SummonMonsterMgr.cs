@@ -58,11 +58,12 @@ namespace NS_Battle
         // 召唤类回调
         private void OnMonsterMasterDeath(IMonster monster)
         {
-            // A dead monster with a master is a summon. One without a master may itself own
+            // A dead monster with a master is a summon. Any dead monster may itself own
             // summons.
             if(monster.GetMasterID() != 0)
             {
                 SlaveDeath(monster.GetMasterID(),monster.GetID());
+                MasterDeath(monster.GetID());
             }
             else
             {

@@ -222,6 +222,11 @@ namespace NS_BehaviorTree
         {
             CallLuaFunction(m_luaClassName + ".OnReset");
         }
+
+        public override void OnBehaviorComplete()
+        {
+            ReleaseLuaRes();
+        }
         #endregion
 
         public override string FriendlyName

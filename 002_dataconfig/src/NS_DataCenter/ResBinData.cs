@@ -1671,7 +1671,11 @@ namespace NS_DataCenter
                         if (isValid && tempConfigs.Count > 0)
                         {
                             AnimatorControllerData aData = new AnimatorControllerData(tempConfigs);
-                            _animatorDatas.Add(nameHash, aData);
+                            if (_animatorDatas.ContainsKey(nameHash))
+                            {
+                                Debug.LogError("状态机配置存在2个名字一样的状态机，请战斗策划检查配置表 " + nameStr);
+                            }
+                            _animatorDatas[nameHash] = aData;
                             tempConfigs.Clear();
                         }
                     }
@@ -1782,7 +1786,7 @@ namespace NS_DataCenter
         }
         public SequenceArray GetSequenceArray()
         {
-            return new SequenceArray(GetConfigArray("dataconfig_scenerestfenbao", Sequence.Ctor));
+            return new SequenceArray(GetConfigArray("dataconfig_sequence", Sequence.Ctor));
         }
 
         public ResConfigArray GetResConfigArray()

@@ -137,7 +137,9 @@ namespace NS_Level
             m_bCurTriggerHasOccur = false;
             m_bHasStart = false;
             m_isWaitingCreate = false;
+            m_nTriggerCount = -1;
             m_flockList.Clear();
+            m_listAliveMonsterGO.Clear();
             m_listAliveMonsterDict.Clear();
             m_listAllMonsterLoadingStateDict.Clear();
             m_batchFlockIdxDict.Clear();
@@ -180,7 +182,8 @@ namespace NS_Level
             LuaNotifier.Instance.dispatchCmd<int, int>("MSG_LEVEL_CREATE_BATCH", m_batchGroupID, nFlockID);
 
 			// The total arrives through the callback when the spawn coroutine ends, so
-			// m_curBatchMonsterCount holds the previous wave's total until then.
+			// m_curBatchMonsterCount holds -1 until then.
+			m_curBatchMonsterCount = -1;
 			CreateBatchesObjectInner(nFlockID, nAllowMaxNew, (int count)=>{m_curBatchMonsterCount = count;});
 			m_bCurTriggerHasOccur = true;
 
@@ -189,9 +192,9 @@ namespace NS_Level
             LevelFlock nextFlockDummy = null;
             int nextIndex = GetNextTrigger(out nextFlockDummy);
             // For a timed trigger the next wave is scheduled now, birthParam seconds plus 0.01
-            // after this wave spawns, whatever the kill state; a next index of 0 schedules
+            // after this wave spawns, whatever the kill state; no next index schedules
             // nothing.
-            if (nextIndex > 0 && curFlock.Trigger.Birth == TriggerBirth.MONSTER_ELAPSE_SEC)
+            if (nextIndex >= 0 && curFlock.Trigger.Birth == TriggerBirth.MONSTER_ELAPSE_SEC)
             {
                 // Read by IsWaitingCreateNextTrigger and by the MONSTER_DIE_ALL_ELAPSE_SEC check
                 // while the delayed creation runs.
@@ -337,6 +340,9 @@ namespace NS_Level
             int nItemDropIndex = 0;
             int MonsterCount = 0;
             LevelMonster monsterInfo = null;
+            int pending = 0;
+            int requested = 0;
+            bool loopDone = false;
 
             // Registers a loaded monster as CreateMonsterTor does, plus the boss visibility check.
             System.Action<IMonster, int> creatOk = (monster, i) =>
@@ -362,14 +368,15 @@ namespace NS_Level
                     nItemDropIndex = GeneralItemDropIdx(nFlockID, m_nTriggerCount, i);
                     monster.SetItemDropIdx(nItemDropIndex);
                     monster.SetSceneMonster(false);
-                    monster.SetPatrolRadius(monsterInfo.patrolRadius);
+                    LevelMonster info = flock.Monster[i];
+                    monster.SetPatrolRadius(info.patrolRadius);
                     Vector3[] patrolPoins = null;
-                    if (monsterInfo.patrolPoints.Length > 0)
+                    if (info.patrolPoints.Length > 0)
                     {
-                        patrolPoins = new Vector3[monsterInfo.patrolPoints.Length];
-                        for (int j = 0; j < monsterInfo.patrolPoints.Length; j++)
+                        patrolPoins = new Vector3[info.patrolPoints.Length];
+                        for (int j = 0; j < info.patrolPoints.Length; j++)
                         {
-                            patrolPoins[j] = monsterInfo.patrolPoints[j].V3;
+                            patrolPoins[j] = info.patrolPoints[j].V3;
                         }
                     }
                     monster.SetPatrolPoints(patrolPoins);
@@ -389,6 +396,7 @@ namespace NS_Level
                         {
                             bool needHide = OnCheckBossAnimFunc.Invoke<int, IMonster, bool>(nFlockID, monster);
                             OnCheckBossAnimFunc.Dispose();
+                            OnCheckBossAnimFunc = null;
                             if (needHide)
                             {
                                 monster.AvatarDataCtrl.SetVisible(false, false, 1, false);
@@ -413,8 +421,12 @@ namespace NS_Level
                 
                 if (monsterInfo.BirthType == (int)ExportMonsterBirthType.EXPORT_MONSTER_BIRTH_ALWAYS)
                 {
+                    int idx = i;
+                    pending++;
+                    requested++;
                     LevelObjectMgr.Instance.CreateMonsterAsync(monsterInfo.RoleID, monsterInfo.normalAttr.Position.V3, monsterInfo.normalAttr.Rotate.V3, monsterInfo.normalAttr.Scale.V3, null, (monster) =>
                     {
+                        pending--;
                         if (monster != null)
                         {
                             // A monster that finishes loading after the level left the image map
@@ -423,11 +435,7 @@ namespace NS_Level
                             if (SceneMgr.Instance.IsInImageMap && m_bInitialized)
                             {
 
-                                creatOk(monster, i);
-                                if (m_listAllMonsterLoadingStateDict.ContainsKey(nFlockID))
-                                {
-                                    m_listAllMonsterLoadingStateDict[nFlockID] = false;
-                                }
+                                creatOk(monster, idx);
                             }
                             else
                             {
@@ -435,6 +443,10 @@ namespace NS_Level
                                 monster.SetDiedActionState();
                                 monster.AvatarDataCtrl.SetVisible(false, false, 0, false);
                             }
+                        }
+                        if (pending == 0 && loopDone && m_listAllMonsterLoadingStateDict.ContainsKey(nFlockID))
+                        {
+                            m_listAllMonsterLoadingStateDict[nFlockID] = false;
                         }
                     });
                 }
@@ -448,11 +460,15 @@ namespace NS_Level
             }
             
 
-            // Passes flock.MonsterCount, not the number loaded, without waiting for loads still in
-            // flight.
+            loopDone = true;
+            if (pending == 0 && m_listAllMonsterLoadingStateDict.ContainsKey(nFlockID))
+            {
+                m_listAllMonsterLoadingStateDict[nFlockID] = false;
+            }
+            // Passes the number of loads requested, without waiting for loads still in flight.
             if (action != null)
             {
-                action.Invoke(flock.MonsterCount);
+                action.Invoke(requested);
             }
             
 		}
@@ -552,7 +568,7 @@ namespace NS_Level
         
         public void onTimer_Update(float fDetalTime)
         {
-            if(!m_bInitialized)
+            if(!m_bInitialized || m_CurBatchTriggerIndex < 0)
             {
                 return;
             }
@@ -603,7 +619,7 @@ namespace NS_Level
                         {
                             LevelFlock nextFlockDummy = null;
                             int nextIndex = GetNextTrigger(out nextFlockDummy);
-                            if (nextIndex > 0)
+                            if (nextIndex >= 0)
                             {
                                 m_isWaitingCreate = true;
                                 GameKernel.StartMonoCoroutine(GeneralNextBatchAync(trigger.birthParam + 0.01f));
@@ -633,9 +649,15 @@ namespace NS_Level
                 return false;
             }
 
+            // Nor while the wave total is still unknown.
+            if (m_curBatchMonsterCount < 0)
+            {
+                return false;
+            }
+
             // Share of the wave still counted as alive, e.g. 3 of 10 gives 0.3, which fires a
-            // trigger with birthParam 0.5.
-            float val = (float)GetCurFlockMonsterCount()/(float)m_curBatchMonsterCount;
+            // trigger with birthParam 0.5; an empty wave gives 0.
+            float val = m_curBatchMonsterCount > 0 ? (float)GetCurFlockMonsterCount()/(float)m_curBatchMonsterCount : 0f;
             // A parameter of exactly 1.0 means all dead, so it fires only when the count reaches
             // 0.
             if(percent == 1.0f)

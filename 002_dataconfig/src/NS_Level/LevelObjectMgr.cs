@@ -822,6 +822,7 @@ namespace NS_Level
                         }
                     }
                 });
+                return;
             }
             else
             {
@@ -922,6 +923,7 @@ namespace NS_Level
                     {
                         Debug.LogWarning("monster in CD: " + RoleID);
                     }
+                    return;
                 }
 
                 CreateMontserObjectAsync(RoleID, Position, Rotate, Scale, (imonster) =>

@@ -605,6 +605,7 @@ namespace NS_Level
                 }
 
                 int skillHurtTimesToPlayer = 0;
+                heroCasterIdList.Clear();
                 ulong heroActorID = GetHero() != null ? GetHero().GetID() : 0;
                 for (int i = 0; i < data.HurtLst.Count; i++)
                 {

@@ -232,9 +232,8 @@ public class MonsterData : IMonsterData
             return;
         }
 
-        // From here Level holds the fight row's own level, so the ADAPTIVE formulas below are
-        // evaluated with it.
-        Level = m_monsterFightAttr.level;
+        // Level holds what RefreshFightAttr set: the lookup level for ADAPTIVE rows and the fight
+        // row's own level otherwise. The ADAPTIVE formulas below are evaluated with it.
 
         SetIntValue(ActorAttr.isAct,(int)m_MonsterBaseAttr.speed);
         SetIntValue(ActorAttr.unitID,(int)configID);

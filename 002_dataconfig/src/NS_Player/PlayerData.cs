@@ -297,7 +297,10 @@ namespace NS_Player
             if (!m_SkillPool.ContainsKey(uSkillID) || (m_SkillPool[uSkillID].IsTrueSkill != isTrueSkill))
             {
                 skillInfo = skillData.CreateSkillInfo(uSkillID, null, null, isTrueSkill);
-                m_SkillPool[uSkillID] = skillInfo;
+                if (skillInfo != null)
+                {
+                    m_SkillPool[uSkillID] = skillInfo;
+                }
             }
             else
             {

@@ -178,8 +178,8 @@ namespace NS_Player
                 return 0;
             }
             bool isMove = (nHurtType == (int)MSG_DAMAGETYPE.MSG_DAMAGETYPE_MOVE);
-            // Damage is skipped in the avoid-hurt and god states. Healing always applies.
-            if ((!actorStateCtrl.IsBitMaskState(EnumActorState.eAvoidHurt) && !actorStateCtrl.IsBitMaskState(EnumActorState.eGod)) || ulDamgeHp > 0)
+            // Damage is skipped in the avoid-hurt and god states unless death is forced. Healing always applies.
+            if ((!actorStateCtrl.IsBitMaskState(EnumActorState.eAvoidHurt) && !actorStateCtrl.IsBitMaskState(EnumActorState.eGod)) || ulDamgeHp > 0 || isForceDeath)
             {
                 if (bShowTip && ulDamgeHp != 0)
                 {

@@ -210,6 +210,13 @@ namespace NS_Player
             if (!m_SkillPool.ContainsKey(uSkillID))
             {
                 newInfo = skillData.CreateSkillInfo(uSkillID, null, null, false);
+                if (newInfo != null)
+                {
+                    cs.PBSkillData pbSkill = new cs.PBSkillData();
+                    pbSkill.SkillID = uSkillID;
+                    pbSkill.SkillLevel = (uint)srvData.nLevel;
+                    newInfo.SetSrvData(pbSkill);
+                }
                 m_SkillPool[uSkillID] = newInfo;
             }
             else
@@ -350,6 +357,8 @@ namespace NS_Player
             if (data != null)
             {
                 data.UnInitialize();
+                data.m_SkillPool.Clear();
+                data.m_skillList.Clear();
                 mIRiderDataPool.RecoverObject(data);
             }
         }

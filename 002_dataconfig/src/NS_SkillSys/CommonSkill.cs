@@ -89,6 +89,10 @@ namespace NS_SkillSys
 
             m_fTotleCoolTime = -1;
             m_index = index;
+            for (int i = count; i < m_skills.Length; i++)
+            {
+                m_skills[i] = null;
+            }
             for (int i = 0; i < count; i++)
             {
                 m_skills[i] = lstSkill[i];

@@ -61,13 +61,13 @@ namespace NS_SkillSys
             if (Physics.CapsuleCast(m_startPos, mCapsuleUp, ActorOwner.GetActorData().Radius,
                             ActorOwner.transForm.forward, out hit, m_fDist, nLayerMask))
             {
-                // Stops one radius short of the hit. With dist 5, a hit 3 away and radius 0.5, the
-                // target ends 2.5 along.
-                float fTemp = Mathf.Sqrt(UtilTool.GetSqrDist(m_startPos, hit.point));
+                // Stops where the swept capsule touches the hit, one radius short of a contact in
+                // front. With dist 5, a contact 3 away and radius 0.5, the target ends 2.5 along.
+                float fTemp = hit.distance;
 
                 mCapsuleUp = m_targetPos - m_startPos;
                 mCapsuleUp.Normalize();
-                m_targetPos = m_startPos + (fTemp - ActorOwner.GetActorData().Radius) * mCapsuleUp;
+                m_targetPos = m_startPos + fTemp * mCapsuleUp;
             }
 
             ActorOwner.actorStateCtrl.SetBitMaskState(EnumActorState.eDash2Actor, true);

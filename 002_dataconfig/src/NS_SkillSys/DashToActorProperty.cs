@@ -46,14 +46,14 @@ namespace NS_SkillSys
             layer += (ActorOwner.IsHero==true)?  LAYER_VAL.PLAYER: LAYER_VAL.HERO;
             if (Physics.CapsuleCast(m_startPos, dashCapSize, ActorOwner.GetActorData().Radius, ActorOwner.transForm.forward, out hitInfo, m_fDist, layer))
             {
-                var dis = Vector3.Distance(m_startPos, hitInfo.point);
+                var dis = hitInfo.distance;
                 
                 Vector3 dir = m_targetPos - m_startPos;
                 dir.Normalize();
                 
-                // The dash stops one radius before the hit point. With a hit 4 away and radius
-                // 0.5, the owner moves 3.5.
-                m_targetPos = m_startPos + (dis-ActorOwner.GetActorData().Radius)*dir;
+                // The dash stops where the swept capsule touches the hit, one radius before a
+                // contact in front. With a contact 4 away and radius 0.5, the owner moves 3.5.
+                m_targetPos = m_startPos + dis*dir;
             }
 
             return m_targetPos;

@@ -153,7 +153,8 @@ namespace NS_SkillSys
                 {
                     // Cleared first so that EffectPoint2Pos is issued only once per run.
                     needUpdate = false;
-                    ActorOwner.actorEffectCtrl.EffectPoint2Pos((uint)mEffectId);
+                    if (ActorOwner != null && ActorOwner.actorEffectCtrl != null)
+                        ActorOwner.actorEffectCtrl.EffectPoint2Pos((uint)mEffectId);
                 }
             }
             return true;

@@ -39,29 +39,27 @@ namespace NS_SkillSys
         public float CameraOffset = 0.3f;
 
         /// <summary>
-        /// Cached config, with DummyObj meaning not loaded. It is reloaded whenever it is invalid
-        /// or its id differs from EffectId.
+        /// Cached config, with DummyObj meaning not loaded. It is reloaded whenever it is invalid,
+        /// its id differs from EffectId, or resource data was unloaded since it was loaded.
         /// </summary>
         dataconfig.EffectConfig effectConfig = dataconfig.EffectConfig.DummyObj;
 
+        private static int s_unloadVersion = 0;
+        private int loadedVersion = 0;
+
+        static HitEffectCommonProperty()
+        {
+            // Registered once so that unloading resource data invalidates every cached config.
+            GDataCPPRelated.AddUnloadResBinDataCB(OnUnloadResBinData);
+        }
+
+        private static void OnUnloadResBinData()
+        {
+            s_unloadVersion++;
+        }
+
         public HitEffectCommonProperty()
         {
-            // Registered so that unloading resource data drops the cached config. The finalizer
-            // unregisters it.
-            GDataCPPRelated.AddUnloadResBinDataCB(UnLoadCfg);
-        }
-
-        ~HitEffectCommonProperty()
-        {
-            GDataCPPRelated.RemoveUnloadResBinDataCB(UnLoadCfg);
-        }
-
-        /// <summary>
-        /// Reset to the dummy so the next lookup loads from the fresh data.
-        /// </summary>
-        void UnLoadCfg()
-        {
-            effectConfig = dataconfig.EffectConfig.DummyObj;
         }
 
         /// <summary>
@@ -187,9 +185,10 @@ namespace NS_SkillSys
             sEffectName = "";
             if (this.EffectId > 0)
             {
-                if (this.effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId)
+                if (this.effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
                 {
                     this.effectConfig = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByID((uint)this.EffectId);
+                    this.loadedVersion = s_unloadVersion;
                 }
                 string name = "";
                 // Get-hit skills pass the caster so the name can depend on it.
@@ -247,9 +246,10 @@ namespace NS_SkillSys
             effectType = 3;
             if (this.EffectId > 0)
             {
-                if (effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId)
+                if (effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
                 {
                     this.effectConfig = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByID((uint)this.EffectId);
+                    this.loadedVersion = s_unloadVersion;
                 }
 
                 if (HitCaster == null)

@@ -64,8 +64,8 @@ namespace NS_SkillSys
                 // subTime.
                 m_lerpPos = Vector3.Lerp(m_startPos, m_targetPos, (fEclipseTime - m_subStartTime) / m_subTime) - ActorOwner.GetPosition();
                 ActorOwner.AddDetlaPostion(m_lerpPos, true);
-                // A new segment begins once time passes subTime × segments started so far.
-                if (fEclipseTime > m_subTime * m_curCount)
+                // A new segment begins once time passes the property start time plus subTime × segments started so far.
+                if (fEclipseTime > m_fStartTime + m_subTime * m_curCount)
                 {
                     _init(fEclipseTime);
                 }

@@ -273,9 +273,10 @@ namespace NS_SkillSys
             SendMsg2Srv();
             UnRegisterEvent();
 
+            if (ActorOwner != null)
+                ActorOwner.actorStateCtrl.SetBitMaskState(EnumActorState.eRush, false);
             if (ActorOwner != null && ActorOwner.actorEffectCtrl != null)
             {
-                ActorOwner.actorStateCtrl.SetBitMaskState(EnumActorState.eRush, false);
                 ActorOwner.actorEffectCtrl.StopAndRemoveEffect(OwnerSkillID);
             }
 
@@ -305,9 +306,9 @@ namespace NS_SkillSys
         //逐步改变位置的方法
         public override bool Update_impl(float fEclipseTime)
         {
-            // While a batch is pending, targets are flushed on frames within SRV_GLAP seconds of
-            // the first hit. With no pending hit the bound is -0.9, so nothing is sent.
-            if (IsSrvNeedSpecalDopose() && Time.time < m_fSrvGlap + SRV_GLAP)
+            // While a batch is pending, targets are flushed on the first frame at least SRV_GLAP
+            // seconds after the first hit. With no pending hit nothing is sent.
+            if (IsSrvNeedSpecalDopose() && m_fSrvGlap >= 0 && Time.time >= m_fSrvGlap + SRV_GLAP)
                 SendMsg2Srv();
 
             base.Update_impl(fEclipseTime);

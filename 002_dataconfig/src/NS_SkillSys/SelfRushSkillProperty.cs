@@ -146,7 +146,10 @@ namespace NS_SkillSys
 				// Clears the rush state; only non-heroes have their position passed through
 				// AdjustPosition.
 				m_nCount = 0;
-				Messenger.Broadcast<bool>(NS_Battle.MessageID.MSG_HERO_SKILL_MOVE_EVENT, false);
+				if (ActorOwner.IsHero)
+				{
+					Messenger.Broadcast<bool>(NS_Battle.MessageID.MSG_HERO_SKILL_MOVE_EVENT, false);
+				}
 				if (!ActorOwner.IsHero)
 				{
 					ActorOwner.SetPosition(Utility_GameObject.AdjustPosition(ActorOwner.GetPosition(),100.0f));

@@ -158,7 +158,7 @@ namespace NS_SkillSys
         {
             base.SaveBin(bw);
             bw.Write(AudioNameAttribueStr);
-            bw.Write(m_strAudioName);
+            bw.Write(m_strAudioName ?? string.Empty);
             bw.Write(SexTypeAttribueStr);
             // mSexType is written as a 4-byte int. LoadBin reads it with LoadBinIntValue in the
             // same position.

@@ -501,14 +501,14 @@ namespace NS_SkillSys
             // Each value is preceded by its attribute name. LoadBin skips the names and reads
             // values by position, so the order and types here must match LoadBin exactly.
             bw.Write(RushActNameAttributeStr);
-            bw.Write(m_strRushActName);
+            bw.Write(m_strRushActName ?? string.Empty);
             bw.Write(RushSpeedAttributeStr);
             bw.Write(m_fRushSpeed);
             bw.Write(RushTimeAttributeStr);
             bw.Write(m_fRushTime);
 
             bw.Write(AttackActNameAttributeStr);
-            bw.Write(m_strAttackActName);
+            bw.Write(m_strAttackActName ?? string.Empty);
             bw.Write(AttackRushSpeedAttributeStr);
             bw.Write(m_fAttackRushSpeed);
             bw.Write(AttackRushTimeAttributeStr);

@@ -103,8 +103,8 @@ namespace NS_SkillSys
             }
 
             element.SetAttribute(LastTimeStr, m_fLastTime.ToString());
-            element.SetAttribute(ShowBarFuncStr, m_strShowBarFunc.ToString());
-            element.SetAttribute(CloseBarFuncStr, m_strCloseBarFunc.ToString());
+            element.SetAttribute(ShowBarFuncStr, m_strShowBarFunc ?? string.Empty);
+            element.SetAttribute(CloseBarFuncStr, m_strCloseBarFunc ?? string.Empty);
             return element;
         }
 
@@ -116,9 +116,9 @@ namespace NS_SkillSys
             bw.Write(LastTimeStr);
             bw.Write(m_fLastTime);
             bw.Write(ShowBarFuncStr);
-            bw.Write(m_strShowBarFunc);
+            bw.Write(m_strShowBarFunc ?? string.Empty);
             bw.Write(CloseBarFuncStr);
-            bw.Write(m_strCloseBarFunc);
+            bw.Write(m_strCloseBarFunc ?? string.Empty);
         }
 
         public override void LoadBin(byte[] sourceData, ref int index, ref int preLength, eSkillPro etype)

@@ -102,7 +102,7 @@ namespace NS_SkillSys
             // The name and value order for the range string, angleSpeed and lockTarget must match
             // LoadBin.
             bw.Write(DirectLockAttribueStr);
-            bw.Write(directLock);
+            bw.Write(directLock ?? string.Empty);
             bw.Write(AngleSpeedAttribueStr);
             bw.Write(angleSpeed);
             bw.Write(LockTargetAttribueStr);

@@ -57,7 +57,7 @@ namespace NS_SkillSys
             base.SaveBin(bw);
             bw.Write(MoveLockAttribueStr);
             // Must stay in step with LoadBin: the name, then the range string.
-            bw.Write(moveLock);
+            bw.Write(moveLock ?? string.Empty);
         }
 
         public override void LoadBin(byte[] sourceData, ref int index, ref int preLength, eSkillPro etype)

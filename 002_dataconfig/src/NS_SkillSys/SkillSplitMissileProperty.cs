@@ -426,7 +426,7 @@ namespace NS_SkillSys
             bw.Write(splitAmountCountStr);
             bw.Write(m_splitAmountCount);
             bw.Write(splitDamageChangeStr);
-            bw.Write(m_splitDamageChange);
+            bw.Write(m_splitDamageChange ?? string.Empty);
             bw.Write(splitSearchRangeStr);
             bw.Write(m_splitSearchRange);
         }

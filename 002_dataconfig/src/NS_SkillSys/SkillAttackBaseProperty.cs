@@ -525,6 +525,7 @@ namespace NS_SkillSys
                 sspower.m_npcDir = m_npcDir;
                 sspower.PropertyOrder = PropertyOrder;
                 sspower.m_npcDirFlg = m_npcDirFlg;
+                sspower.m_npcYOffset = m_npcYOffset;
                 sspower.m_npcForwardDir = m_npcForwardDir;
                 sspower.m_npcDist = m_npcDist;
                 sspower.m_pauseType = m_pauseType;
@@ -538,6 +539,7 @@ namespace NS_SkillSys
                 sspower.EffectLastTime = EffectLastTime;
                 sspower.EffectHangPoint = EffectHangPoint;
                 sspower.EffectNotFollow = EffectNotFollow;
+                sspower.EffectCameraOffset = EffectCameraOffset;
 
                 sspower.DeathEffectProbability = DeathEffectProbability;
                 sspower.DeathEffectType = DeathEffectType;

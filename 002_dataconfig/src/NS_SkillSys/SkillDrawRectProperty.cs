@@ -43,7 +43,7 @@ namespace NS_SkillSys
             base.Update_impl(timeNow);
             if (m_fPulseTime > 0)
             {
-                float process = timeNow / m_fPulseTime;
+                float process = (timeNow - m_fStartTime) / m_fPulseTime;
                 DrawHelp.Instance.SetDrawObjectRatio(m_DrawObjectHashCode, mMaterialEffectName, process);
             }
             return true;

@@ -800,12 +800,12 @@ namespace NS_SkillSys
         public override bool Update_impl(float timeNow)
         {
             base.Update_impl(timeNow);
-            // A zero or negative pulse time leaves the fill unchanged. Example: a 2 s pulse at
-            // timeNow 0.5 gives ratio 0.25. The ratio is not clamped, so it goes past 1 after the
-            // pulse time.
+            // A zero or negative pulse time leaves the fill unchanged. Example: a 2 s pulse 0.5 s
+            // after the start time gives ratio 0.25. The ratio is not clamped, so it goes past 1
+            // after the pulse time.
             if ( m_fPulseTime > 0 )
             {
-                float fTimeRatio = timeNow / m_fPulseTime;
+                float fTimeRatio = (timeNow - m_fStartTime) / m_fPulseTime;
                 DrawHelp.Instance.SetDrawObjectRatio(m_DrawObjectHashCode, SkillDrawProperty.mMaterialEffectName, fTimeRatio);
             }
             // Returns true whatever the base returned.

@@ -991,7 +991,7 @@ namespace NS_SkillSys
 			int useConsumeVal = GetUseConsumeVal();
 			if (acc != null)
 			{
-				return 0;
+				return useConsumeVal;
 			}
 			return useConsumeVal;
 		}

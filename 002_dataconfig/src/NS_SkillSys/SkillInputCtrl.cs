@@ -252,7 +252,7 @@ namespace NS_SkillSys
             SkillInfo skillInfo = m_listReadySkill[num];
             if (!skillInfo.IsSkillCategory((int)SkillCategory.SkillCategory_Active))
             {
-                for (int i = num; i > 0; --i)
+                for (int i = num; i >= 0; --i)
                 {
                     if (m_listReadySkill[i].IsSkillCategory((uint)SkillCategory.SkillCategory_Active))
                     {

@@ -46,10 +46,10 @@ namespace NS_SkillSys
         private List<IActor> m_tmpSplitActorList = new List<IActor>();
         private List<IActor> m_splitTargetList = new List<IActor>();
         /// <summary>
-        /// Static, so every instance shares it and each Init overwrites it. The static arrival
-        /// handler reads it by generation.
+        /// Set by each Init of this instance. The static arrival handler reads it through the
+        /// owning instance by generation.
         /// </summary>
-        private static float[] m_hurtRadios;
+        private float[] m_hurtRadios;
         static string splitOutRadiusStr = "splitOutRadius";
         static string splitInRadiusStr = "splitInRadius";
         static string splitOffsetDisStr = "splitOffsetDis";
@@ -152,7 +152,7 @@ namespace NS_SkillSys
                                     caster.skillCtrl.CurSplitMissileGeneration = curGeneration;
                                     if (curGeneration > 0)
                                     {
-                                        caster.skillCtrl.CurSplitMissileHurtRate = m_hurtRadios[curGeneration - 1];
+                                        caster.skillCtrl.CurSplitMissileHurtRate = smp.m_hurtRadios[curGeneration - 1];
                                     }
                                     GameKernel.GetSkillSys().SendNodeMsg2Srv(caster, cfg.nSkillID, orderID, SkillScopeBaseProperty.s_lstTarget,null,smp.s_LstSummonMonsterPos);
                                     caster.skillCtrl.CurSplitMissileGeneration = 0;
@@ -291,7 +291,7 @@ namespace NS_SkillSys
             else
             {
                 //目标偏移
-                m_missileDataStruct.initPos = target.transForm.position + caster.transForm.TransformPoint(this.m_startOffset) - target.transForm.position + GetStartPosRange();
+                m_missileDataStruct.initPos = target.transForm.position + caster.transForm.TransformPoint(this.m_startOffset) - caster.transForm.position + GetStartPosRange();
             }
         }
 
@@ -380,7 +380,7 @@ namespace NS_SkillSys
             m_splitChainCount = XMLHelper.GetValueWithInt(xmlElement, splitChainCountStr);
             m_splitAmountCount = XMLHelper.GetValueWithInt(xmlElement, splitAmountCountStr);
             m_splitDamageChange = XMLHelper.GetValueWithString(xmlElement, splitDamageChangeStr);
-            m_splitSearchRange = XMLHelper.GetValueWithInt(xmlElement, splitSearchRangeStr);
+            m_splitSearchRange = XMLHelper.GetValueWithFloat(xmlElement, splitSearchRangeStr);
         }
 
         public override XmlElement Save(XmlDocument xmlDoc, XmlNode root)

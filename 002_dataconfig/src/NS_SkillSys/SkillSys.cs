@@ -329,7 +329,7 @@ namespace NS_SkillSys
                 SendBeastSkillMsg(sInfo, caster);
             }
 
-            SendPlayerSkillMsg(sInfo.GetID(), caster, caster.targetCtrl.GetTargetID(TargetComp.TargetType.E_ACTOR_PRE_TARGET, sInfo.GetID()));
+            SendPlayerSkillMsg(sInfo.GetID(), caster, caster.targetCtrl != null ? caster.targetCtrl.GetTargetID(TargetComp.TargetType.E_ACTOR_PRE_TARGET, sInfo.GetID()) : 0);
         }
 
         private void SendBeastSkillMsg(SkillInfo skillinfo, IActor caster)

@@ -463,7 +463,7 @@ namespace NS_VersionUpdate
             }
 
             // Plain substring match on the raw JSON text.
-            if (doc.Contains(servername))
+            if (!string.IsNullOrEmpty(servername) && doc.Contains(servername))
             {
                 Debug.Log("Is check env");
                 return true;

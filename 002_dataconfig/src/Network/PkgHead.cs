@@ -52,14 +52,14 @@ namespace Network
         {
             // Fields are written as 4 bytes each, in the same order ConvertFromByte reads them: 8
             // fields, 32 bytes.
-            binaryWriter.Write(CmdID);
-            binaryWriter.Write(MsgSeqID);
-            binaryWriter.Write(Timestamp);
-            binaryWriter.Write(IsRetry);
-            binaryWriter.Write(Reserve);
-            binaryWriter.Write(EncryptType);
-            binaryWriter.Write(CompressType); 
-            binaryWriter.Write(NotifyMsgSeqID);
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)CmdID));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)MsgSeqID));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)Timestamp));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)IsRetry));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)Reserve));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)EncryptType));
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)CompressType)); 
+            binaryWriter.Write(IPAddress.HostToNetworkOrder((int)NotifyMsgSeqID));
             binaryWriter.Flush();
             return writeStream;
         }

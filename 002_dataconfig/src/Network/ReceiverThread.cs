@@ -49,6 +49,8 @@ namespace Network
 
         private CallbackRecvReply OnRecvReply;
 
+        private bool m_StreamFailed = false;
+
         public ReceiverThread(NetworkStream stream) : base(stream)
         {
             m_RecBufOffset = 0;
@@ -79,7 +81,7 @@ namespace Network
 
             // Each pass reads what is available, cuts every complete frame, then delivers. The
             // terminate flag is only seen between these steps.
-            while (!IsTerminateFlagSet())
+            while (!IsTerminateFlagSet() && !m_StreamFailed)
             {
                 ReadFromStream();
                 ScanPackets();
@@ -112,6 +114,12 @@ namespace Network
             }
             catch (Exception errMsg1)
             {
+                m_StreamFailed = true;
+                if (RunMode.Instance.LogNetwork && 
+                    !BuildManifestUtility.GetBuildManifest().IsReleaseVer)
+                {
+                    UnityEngine.Debug.LogWarning("ReceiverThread.ReadFromStream : " + errMsg1);
+                }
             }
         }
 

@@ -73,11 +73,14 @@ namespace Network
                     continue;
                 }
 
-                // The write and flush happen while the lock is held, so a concurrent Send waits
-                // until the socket write completes.
+                // Only the dequeue happens under the lock. The write and flush run outside it, so a
+                // concurrent Send does not wait for the socket write.
+                MemoryStream msBuf;
                 lock (m_ThreadSafeQueue)
                 {
-                    MemoryStream msBuf = (MemoryStream)m_ThreadSafeQueue.Dequeue();
+                    msBuf = (MemoryStream)m_ThreadSafeQueue.Dequeue();
+                }
+                {
                     NetStream.Write(msBuf.GetBuffer(), 0, (int)msBuf.Length);
 
                     if (ProtocolCountTool.isStart && ProtocolCountTool.Instance.CS_Collect_ENM_SMT_THREAD_SEND == true)

@@ -54,7 +54,7 @@ namespace Network
         private static LuaState luaState = null;
         private static Broadcast broadcast = null;
         private static Dictionary<uint, TimeCostInfo> costInfos = new Dictionary<uint, TimeCostInfo>();
-        public static bool IsPlaying { get => isPlaying; set => value = isPlaying; }
+        public static bool IsPlaying { get => isPlaying; set => isPlaying = value; }
 
         /// <summary>
         /// Only the listed types may be deserialized. Any other type throws SerializationException.

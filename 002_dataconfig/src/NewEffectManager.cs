@@ -34,6 +34,9 @@ public class NewEffectManager
 					{
 						useEffectSet.Clear();
 					}
+					NewEffectManager.EffectNum = 0;
+					NewEffectManager.OtherHitEffectNum = 0;
+					NewEffectManager.HeroHitEffectNum = 0;
 					NewEffectManager.m_effectCache = null;
 				});
 			}

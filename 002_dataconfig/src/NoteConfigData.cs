@@ -150,7 +150,7 @@ public class NoteConfigData
                     continue;
                 }
                 string[] values = line.Split(new string[] { " " }, StringSplitOptions.None);
-                noteTime.Add(float.Parse(values[1]));				// 下落到底时间
+                noteTime.Add(float.Parse(values[1], System.Globalization.CultureInfo.InvariantCulture));				// 下落到底时间
                 noteTrack.Add(int.Parse(values[2]));				// 对应的Hex Index
             }
         }

@@ -14,7 +14,7 @@ public class OSVersionParameter : Parameter
 			return;
 		}
 
-		osEv = osEv.Replace ('.', '\0');
+		osEv = osEv.Replace (".", string.Empty);
 
 		float osVal;
 		if (float.TryParse(osEv, out osVal))

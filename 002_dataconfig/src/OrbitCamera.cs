@@ -136,7 +136,8 @@ public class OrbitCamera : BaseCamera
     private AnimationClip LoadAniClip(string name)
     {
         AnimationClip clip = null;
-        // Each load overwrites m_resUID, so UnInitialize releases only the latest handle.
+        // The previous handle is released before each load, so UnInitialize releases only the latest handle.
+        Framework.GameKernel.ResourceMgr.Unload(ref m_resUID);
         m_resUID = Framework.GameKernel.ResourceMgr.LoadSync<AnimationClip>(name, out clip);
         if (clip == null)
         {

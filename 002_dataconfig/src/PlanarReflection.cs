@@ -33,9 +33,11 @@ public class PlanarReflection : MonoBehaviour
         if (reflectionRT == null)
         {
             RenderTextureFormat format = SystemInfo.SupportsRenderTextureFormat(RenderTextureFormat.RGB111110Float) ? RenderTextureFormat.RGB111110Float : RenderTextureFormat.Default;
-            // Half the main camera's resolution, e.g. 1920x1080 gives 960x540. It is made once, at
-            // the first render's size.
+            // Half the main camera's resolution, e.g. 1920x1080 gives 960x540. It is made at the
+            // first render after enabling, at that render's size.
             reflectionRT = RenderTexture.GetTemporary(camera.pixelWidth / 2, camera.pixelHeight / 2, 16, format, RenderTextureReadWrite.sRGB);
+            if (reflectionCamera != null)
+                reflectionCamera.targetTexture = reflectionRT;
         }
 
         if (reflectionCamera == null)
@@ -69,6 +71,7 @@ public class PlanarReflection : MonoBehaviour
         Vector4 refectPlane = reflectionCamera.worldToCameraMatrix.inverse.transpose * plane;
         // The oblique near plane clips what lies behind the mirror, so it cannot show up in the
         // reflection.
+        reflectionCamera.projectionMatrix = camera.projectionMatrix;
         Matrix4x4 obliqueMatrix = reflectionCamera.CalculateObliqueMatrix(refectPlane);
         reflectionCamera.projectionMatrix = obliqueMatrix;
 
@@ -91,6 +94,17 @@ public class PlanarReflection : MonoBehaviour
 
         reflectionMaterial.SetTexture("_ReflectionTex", reflectionRT);
         isReflectionCameraRendering = false;
+    }
+
+    private void OnDisable()
+    {
+        if (reflectionRT != null)
+        {
+            if (reflectionCamera != null)
+                reflectionCamera.targetTexture = null;
+            RenderTexture.ReleaseTemporary(reflectionRT);
+            reflectionRT = null;
+        }
     }
 
     /// <summary>

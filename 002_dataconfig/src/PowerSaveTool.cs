@@ -107,6 +107,15 @@ public class PowerSaveTool
 
 	public PowerSaveTool()
 	{
+		if (Application.platform == RuntimePlatform.Android)
+		{
+			powerSave = new PowerSaveAndroid();
+		}
+		else if (Application.platform == RuntimePlatform.IPhonePlayer)
+		{
+			powerSave = new PowerSaverIOS();
+		}
+
 		if(powerSave != null)
 		{
 			powerSave.Init();

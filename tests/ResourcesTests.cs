@@ -599,6 +599,31 @@ public class ResourcesTests
         }
     }
 
+    // A batch of images a script downloads into a cache folder (AsyncDownloadImagesToCache) goes on
+    // past one the file server does not have, and the script's callback runs once all were tried.
+    [Fact]
+    public void ImageDownloadTool_ABatchWithAMissingImageFetchesTheOthersAndCallsBack()
+    {
+        Boot();
+        string dir = NewDir("tiles");
+        byte[] png = new Texture2D(4, 4).EncodeToPNG();
+        File.WriteAllBytes(Path.Combine(dir, "tile_1.png"), png);
+        string cache = "tiles-" + System.Guid.NewGuid().ToString("N");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            cdn.Start();
+            LuaState L = LuaClient.GetMainState();
+            L["base"] = cdn.Url;
+            L["cache"] = cache;
+            L.DoString("tiles_done = false ImageDownloadTool.AsyncDownloadImagesToCache(cache, "
+                + "{ [base .. 'tile_0.png'] = 'tile_0.png', [base .. 'tile_1.png'] = 'tile_1.png' }, function() tiles_done = true end)");
+            Assert.True(Pump(() => L.DoString<bool>("return tiles_done")));
+        }
+        string saved = Path.Combine(Application.persistentDataPath, cache);
+        Assert.Equal(png, File.ReadAllBytes(Path.Combine(saved, "tile_1.png")));
+        Assert.False(File.Exists(Path.Combine(saved, "tile_0.png")));
+    }
+
     // A picture a script uploads (UploadPhotoByUITexture, the game's own file server) is stored by
     // the server, whose answer (status, the stored file's url, business type) reaches the callback;
     // shown with SetAsyncImage, it comes as the server's thumbnail at the size the widget asks for.

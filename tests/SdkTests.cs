@@ -168,6 +168,25 @@ public class SdkTests
     }
 
     [Fact]
+    public void ALoginWhileTheBackEndIsUnreachableFailsToTheListener()
+    {
+        string url = Environment.GetEnvironmentVariable("SDK_BASE_URL");
+        Environment.SetEnvironmentVariable("SDK_BASE_URL", "http://127.0.0.1:1/");
+        try
+        {
+            var calls = new List<(int, string, string)>();
+            ZallaNo.SetOnAccountListener((code, a, b) => calls.Add((code, a, b)));
+            ZallaNo.Login("nobody@example.com", "secret1");
+            EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return calls.Count > 0; }, 600);
+            Assert.Equal(new[] { (0, "FAILURE", "FAILURE") }, calls);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("SDK_BASE_URL", url);
+        }
+    }
+
+    [Fact]
     public void TrackEventIsSentToTheBackEnd()
     {
         ZallaNo.TrackEvent("open_shop", new Dictionary<string, string> { { "open_shop", "1" } });

@@ -238,6 +238,39 @@ public class AiTests
     }
 
     [Fact]
+    public void FenShenBowGuardPicksTheLeastHealthyMonsterInRangeOverANearerOne()
+    {
+        ExternalBehaviorTree asset = ScriptableObject.CreateInstance<ExternalBehaviorTree>();
+        asset.BehaviorSource.RootTask = new AIFenShenGongGuardMonsterPVE { BB_GuardRadiu = "guardRadius" };
+        SetUpLevel();
+        try
+        {
+            // Two monsters of another camp in range: the farther one, met first, at 30% of its
+            // 1000 HP; the nearer one at 80%.
+            IMonster guard = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
+            IMonster hurt = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, new Vector3(5f, 0f, 0f), Vector3.zero, Vector3.one, 0, false);
+            IMonster near = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, new Vector3(2f, 0f, 0f), Vector3.zero, Vector3.one, 0, false);
+            guard.GetActorData().GroupCampID = 2;
+            hurt.GetActorData().GroupCampID = 1;
+            near.GetActorData().GroupCampID = 1;
+            hurt.GetActorData().Hp = 300;
+            near.GetActorData().Hp = 800;
+            EngineLoop.Frame();
+            BehaviorTree tree = guard.gameObject.GetComponent<BehaviorTree>();
+            tree.ExternalBehavior = asset;
+            GameKernel.GetAISystem().StartAI(guard);
+            guard.GetBlackBoard.SetFloat("guardRadius", 8f);
+            EngineLoop.Frame();
+            Assert.Equal(hurt.GetID(), guard.GetBlackBoard.GetULong(BlackBoard.KEY_SELECT_TARGET_ENMEY));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void HeroBehaviourStateGoesToReadyFightOnASkillAndBackToIdleAfterTheQuietTime()
     {
         ConfigData.Install();

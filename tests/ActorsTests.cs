@@ -90,6 +90,29 @@ public class ActorsTests
     }
 
     [Fact]
+    public void AUiModelWithoutArtGivesNullOrItsCallbackAnObjectOnTheUiLayer()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            // Neither the model nor the default the factory falls back to ships.
+            ActorFactory factory = GameKernel.GetActorFactory();
+            Assert.Null(factory.CreateUIModel("Actor/Monster/monster_9999", "ui_model"));
+            GameObject model = null;
+            int calls = 0;
+            factory.CreateUIModelAsyn("Actor/Monster/monster_9999", "ui_model", go => { model = go; calls++; });
+            Assert.True(EngineLoop.RunUntil(() => model != null, 10));
+            for (int i = 0; i < 5; i++) EngineLoop.Frame();
+            Assert.Equal(1, calls);
+            Assert.Equal(LayerMask.NameToLayer("UI"), model.layer);
+        }
+        finally
+        {
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    [Fact]
     public void HeroesAreBuiltFromTheirShippedPrefabsWithTheirShadows()
     {
         StartKernel();

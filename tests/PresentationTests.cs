@@ -1,6 +1,7 @@
 // Tests of the presentation part: the art camera following its target and answering orbit/zoom
 // input, the audio fades on a sound's source, the kernel starting the Wwise front end the game plays through,
-// a skill effect taken from the effect pool and given back after its time.
+// a skill effect taken from the effect pool and given back after its time, a delayed one put
+// where it was asked for.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.StandIn;
@@ -343,6 +344,37 @@ public class PresentationTests
             EngineLoop.Frame();
         }
     }
+    // A position effect asked for with a delay waits in its owner's ActorEffectCtrl and is placed
+    // where it was asked for, away from the owner, once the kernel's actor updates pass the delay.
+    [Fact]
+    public void ADelayedPositionEffectAppearsAtItsPositionAfterItsDelay()
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        NS_Actor.IActor owner = Framework.GameKernel.GetActorFactory().CreateActorSyncByType(ActorFactory.ActorType.TYPE_MONSTER, 22UL, 200001);
+        LevelActorMgr.Instance.AddActor(owner, owner.GetID());
+        try
+        {
+            Transform placed = null;
+            Vector3 where = new Vector3(3f, 0f, 4f);
+            float asked = Time.time;
+            owner.actorEffectCtrl.AddEffect2Pos(8, 2f, 0.2f, "Effect/missile_5001", Vector3.forward, where, false, null, t => placed = t);
+            Assert.True(EngineLoop.RunUntil(() => placed != null, 100));
+            Assert.True(Time.time - asked > 0.2f);
+            Assert.Same(NewEffectManager.EffectParent, placed.parent);
+            Near(where, placed.position);
+        }
+        finally
+        {
+            LevelActorMgr.Instance.RemoveActor(owner);
+            Object.DestroyImmediate(owner.gameObject);
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
     // An area in Transition mode blends the scene's FogController to its own fog over changeTime;
     // the AmbientController puts its intensities into the
     // render settings each frame and gives the reflection back when disabled.

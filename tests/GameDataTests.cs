@@ -211,6 +211,66 @@ public class GameDataTests
     }
 
     [Fact]
+    public void EachSkillDamagedNoticeListsOnlyTheTargetsOfItsOwnHit()
+    {
+        InLevel((hero, monsters) =>
+        {
+            IMonster monster = Target(hero, monsters);
+            // The other monster stands out of the circle hit's reach.
+            GameKernel.GetAISystem().PauseAI(monsters[1]);
+            monsters[1].SetPosition(new Vector3(40f, 0f, 40f));
+            LuaInterface.LuaState L = LuaClient.GetMainState();
+            L.DoString("listed = {} LuaNotifier = { dispatchCmd = function(cmd, n, kills, isHero, targets) if cmd == 'MSG_SKILL_DAMAGED' then listed[#listed + 1] = targets.Count end end }");
+            try
+            {
+                GameKernel.GetLevelSys().NeedCountHurt = true;
+                HeroHits(hero, monster);
+                HeroHits(hero, monster);
+                Assert.Equal(2, L.DoString<int>("return #listed"));
+                Assert.Equal(1, L.DoString<int>("return listed[1]"));
+                Assert.Equal(1, L.DoString<int>("return listed[2]"));
+            }
+            finally
+            {
+                L.DoString("LuaNotifier = nil");
+            }
+        });
+    }
+
+    [Fact]
+    public void TheServersHitNumberOfAMonstersSkillCountsAsItsDamageInTheHurtStatistics()
+    {
+        InLevel((hero, monsters) =>
+        {
+            // The online level's hit number (4927): the other monster's skill takes 100 HP (key 37
+            // with a negative value) and leaves 900.
+            var hurt = new cs.CSHurtValueInfo { ActorID = monsters[0].GetID(), CurHp = 900 };
+            hurt.HurtValue.Add(new cs.CSHurt { key = 37, value = -100 });
+            var notice = new cs.CSSkillEffectAttrNotify { CasterID = monsters[1].GetID() };
+            notice.HurtLst.Add(hurt);
+            var received = new System.IO.MemoryStream(cs.CSSkillEffectAttrNotify.SerializeToBytes(notice));
+            HurtStatisticsMgr stats = HurtStatisticsMgr.Instance;
+            stats.ClearAllData();
+            stats.IsActive = true;
+            try
+            {
+                typeof(LevelSysMulti).GetMethod("OnReceiveHitSkillNumber", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(GameKernel.GetLevelSysMulti(), new object[] { 4927u, Network.CMsgResult.NoError, received, null });
+                // Recorded as the caster's hurt (1) of 100, not as a heal (2).
+                HurtStatisticsData dealt = stats.GetSkillList(SceneMgr.Instance.SceneId, (long)monsters[1].GetID(), 0)[0];
+                Assert.Equal(1u, dealt.ID);
+                Assert.Equal(100L, dealt.Hurt);
+                Assert.Equal(900L, (long)monsters[0].GetActorData().Hp);
+            }
+            finally
+            {
+                stats.IsActive = false;
+                stats.ClearAllData();
+            }
+        });
+    }
+
+    [Fact]
     public void TheLevelsBatchesAreOverOnceItsLastWaveDies()
     {
         InLevel((hero, monsters) =>

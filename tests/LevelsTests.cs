@@ -114,6 +114,45 @@ public class LevelsTests
     }
 
     [Fact]
+    public void AFlockWhoseTimedTriggerComesTwicePlacesItAgainForItsSecondWave()
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+            LevelObjectMgr.Instance.Initialize(1001);
+            // Level 1001's only flock, its trigger set to come twice.
+            LevelObjectMgr.Instance.GetLevelBatchDataCenter().GetDataInfo().Flock[0].Trigger.Trig = TriggerType.TWO;
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+
+            hero.GetCharacterCtrl.Move(new Vector3(12f, 0f, 12f));
+            var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2, 100));
+            // birthParam (0 s) after the first wave its trigger stands again; the hero walks out and
+            // back into it, and the second wave is born.
+            Assert.True(EngineLoop.RunUntil(() => GameObject.Find("MonsterGroupTrigger_1_0") != null, 100));
+            hero.GetCharacterCtrl.Move(new Vector3(-12f, 0f, -12f));
+            EngineLoop.Frame();
+            hero.GetCharacterCtrl.Move(new Vector3(12f, 0f, 12f));
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 4, 100));
+            GameKernel.GetLevelSys().Exit();
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void SceneSwitchRunsItsStepsInOrderAndWaitsForEachToComplete()
     {
         var log = new List<string>();

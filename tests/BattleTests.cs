@@ -1,6 +1,6 @@
-// Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), hurt statistics, missiles, the
-// hit roll of the damage calculation. The fighters are training-dummy monsters built by the
-// kernel's actor factory from the shipped config tables.
+// Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), layered
+// buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation. The fighters are
+// training-dummy monsters built by the kernel's actor factory from the shipped config tables.
 using System;
 using System.Collections.Generic;
 using Framework;
@@ -84,6 +84,39 @@ public class BattleTests
             // Half the caster's outer attack, taken at once by the trigger's do-hurt action.
             Assert.Equal(850L, (long)data.Hp);
         });
+    }
+
+    [Fact]
+    public void ALayeredAttributeBuffAddsItsShareForEachLayerAndTakesItAllOffWhenItExpires()
+    {
+        Fight((a, b) =>
+        {
+            // Buff 9004 stacks (mutex type 2); each layer adds 100 to attribute 258.
+            b.AddBuffOrPerf(9004, a, 1, true);
+            b.AddBuffOrPerf(9004, a, 1, true);
+            Assert.Equal(2u, b.BuffCtrl.GetBuffPropert(9004).GetCurLayer());
+            Assert.Equal(200d, b.AttributeCalcCtrl.GetBuffVal(258u));
+
+            Assert.True(EngineLoop.RunUntil(() => !b.BuffCtrl.IsHadBuff(9004), 300));
+            Assert.Equal(0d, b.AttributeCalcCtrl.GetBuffVal(258u));
+        });
+    }
+
+    // The animator's clip cache: once full, a new clip unloads the one unused longest, and a read
+    // counts as a use.
+    [Fact]
+    public void TheClipCacheUnloadsTheClipUnusedLongestWhenANewOneOverfillsIt()
+    {
+        var unloaded = new List<string>();
+        var cache = new NS_Battle.LRU<string>(2, new NS_Battle.MotionUnLoadEvent<string>(unloaded.Add));
+        cache.Add("run", "run clip");
+        cache.Add("jump", "jump clip");
+        Assert.Equal("run clip", cache.Get("run"));
+
+        cache.Add("fall", "fall clip");
+        Assert.Equal(new[] { "jump" }, unloaded);
+        Assert.True(cache.IsContain("run"));
+        Assert.True(cache.IsContain("fall"));
     }
 
     // The hit roll: the caster's hit (100, its fight row) against the target's dodge, which its

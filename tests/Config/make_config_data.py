@@ -190,11 +190,14 @@ table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
 ])
 # Battle: a buff (logic 0: attributes) lasting 2 s whose trigger (9101) fires on a 0.5 s timer and adds buff
 # 9002 (1 s) to its owner; a buff (9003) whose trigger (9102) hurts its owner at once by half the
-# caster's outer attack (attribute 258).
+# caster's outer attack (attribute 258); a buff (9004) of up to 3 layers (mutex type 2: effect add),
+# each adding 100 to attribute 258.
 table("dataconfig_buffconfig", "DataConfig.cs", "BuffConfig", [
     {"nBuffID": 9001, "nBuffLogicID": 0, "mutexID": 1, "nLastTime": 2000, "buffRate": 10000, "buffTriggerID": [9101]},
     {"nBuffID": 9002, "nBuffLogicID": 0, "mutexID": 2, "nLastTime": 1000, "buffRate": 10000},
     {"nBuffID": 9003, "nBuffLogicID": 0, "mutexID": 3, "nLastTime": 1000, "buffRate": 10000, "buffTriggerID": [9102]},
+    {"nBuffID": 9004, "nBuffLogicID": 0, "mutexID": 4, "mutexType": 2, "num": 3, "nLastTime": 1000, "buffRate": 10000,
+     "paramList": [element("DataConfig.cs", "InternalType_paramList", {"key": 258, "value": 100})]},
 ])
 table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
     {"ID": 9101, "lv": 1, "triggerCondition": 3, "triggerParams1": [500], "probability": 10000,

@@ -213,6 +213,60 @@ public class BattleTests
         });
     }
 
+    // A tracking missile (target type 12) whose target is gone flies to a fallback point; the pool
+    // hands the same missile to the next flight, which follows its live target as it moves.
+    [Fact]
+    public void APooledMissileThatLostItsTargetFollowsTheLiveTargetOfItsNextFlight()
+    {
+        Fight((a, b) =>
+        {
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 10f);
+            var data = new MissileBaseDataStruct();
+            data.initPos = a.transForm.position;
+            data.initDir = Vector3.forward;
+            data.initSpeed = 10f;
+            data.durationTime = 1f;
+            data.effectTime = 0.2f;
+            data.turnTime = 0f;
+            data.targetType = 12;
+            data.targetID = 999UL;
+            data.endOffsetType = 1;
+            data.maxDis = 20f;
+            Missile first = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, null);
+            Assert.True(EngineLoop.RunUntil(() => first.State == MissileState.STATE_FINISH, 300));
+            EngineLoop.Frame();
+            EngineLoop.Frame();
+
+            data.targetID = b.GetID();
+            var hits = new List<Vector3>();
+            Missile second = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, m => hits.Add(m.CurrentPos));
+            Assert.Same(first, second);
+            EngineLoop.Frame();
+            b.transForm.position = new Vector3(4f, 0f, 10f);
+            Assert.True(EngineLoop.RunUntil(() => hits.Count > 0, 300));
+            Assert.True(Vector3.Distance(hits[0], b.transForm.position) < 0.5f, "hit at " + hits[0]);
+        });
+    }
+
+    // An impact property charges in segments of subTime, each in a new random direction; one that
+    // starts 1 s into its skill keeps its first segment's heading for the whole subTime.
+    [Fact]
+    public void AnImpactStartingLateInItsSkillKeepsEachSegmentForItsWholeTime()
+    {
+        Fight((a, b) =>
+        {
+            var impact = new NS_SkillSys.ImpactActorSkillProperty { ActorOwner = a, m_fStartTime = 1f, m_fFinishTime = 3f, m_speed = 4f, m_subTime = 0.5f };
+            Assert.True(impact.Update(1f));
+            float yaw = a.transForm.localEulerAngles.y;
+            for (int i = 1; i <= 4; i++)
+            {
+                impact.Update(1f + 0.1f * i);
+                Assert.Equal(yaw, a.transForm.localEulerAngles.y);
+            }
+        });
+    }
+
     [Fact]
     public void ASkillHitFromOneActorOnAnEnemyDealsTheDamageTheCalculationGives()
     {

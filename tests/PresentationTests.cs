@@ -188,6 +188,49 @@ public class PresentationTests
         }
     }
 
+    /// <summary>
+    /// A blended area with its own character light turns the controller's character light toward
+    /// it; leaving the area turns that light back to the values it had before.
+    /// </summary>
+    [Fact]
+    public void LeavingABlendedFogAreaGivesTheCharacterLightBackItsValues()
+    {
+        FogController.HasChangeState = false;
+        FogController.instance = null;
+        var fog = new GameObject("Fog").AddComponent<FogController>();
+        var area = new GameObject("Area").AddComponent<AreaFogChange>();
+        area.changeMode = AreaFogChange.FOGCHANGEMODE.Transition;
+        area.changeTime = 1f;
+        area.secCharacterLight = new GameObject("AreaLight").AddComponent<Light>();
+        area.secCharacterLight.intensity = 3f;
+        area.secCharacterLight.color = Color.red;
+        try
+        {
+            EngineLoop.Frame();
+            Light light = fog.secCharacterLight;
+            area.LuaToControlFog(true);
+            float start = Time.time;
+            EngineLoop.RunUntil(() => Time.time - start > 1.5f, 200);
+            Assert.Equal(3f, light.intensity, 3);
+
+            area.LuaToControlFog(false);
+            start = Time.time;
+            EngineLoop.RunUntil(() => Time.time - start > 1.5f, 200);
+            Assert.Same(light, fog.secCharacterLight);
+            Assert.Equal(1f, light.intensity, 3);
+            Near(new Vector3(1f, 1f, 1f), new Vector3(light.color.r, light.color.g, light.color.b));
+        }
+        finally
+        {
+            FogController.HasChangeState = false;
+            FogController.instance = null;
+            Object.Destroy(area.secCharacterLight.gameObject);
+            Object.Destroy(area.gameObject);
+            Object.Destroy(fog.gameObject);
+            EngineLoop.Frame();
+        }
+    }
+
     [Fact]
     public void WheelZoomAndMouseDragChangeTheViewAsTheCameraCodeSays()
     {
@@ -223,6 +266,51 @@ public class PresentationTests
         for (int i = 0; i < 200; i++) { EngineLoop.Frame(); r.Cam.LateUpdate(); }
         Assert.Equal(yawTarget, r.Cam.yawAngle, 1);
         Near(Expected(r), r.Root.transform.position);
+    }
+
+    /// <summary>
+    /// Leaving the close-up sets the face tracking to rest: the head, turned to the side, eases back
+    /// to its idle pose and the component turns itself off, so it no longer holds the head bone.
+    /// </summary>
+    [Fact]
+    public void FaceTrackingAtRestEasesTheHeadBackToIdleAndTurnsItselfOff()
+    {
+        Camera before = ThirdPersonCameraHall.mainCamera;
+        var cameraObject = new GameObject("FaceCameraView");
+        cameraObject.transform.position = new Vector3(0f, 1.6f, 20f);
+        ThirdPersonCameraHall.mainCamera = cameraObject.AddComponent<Camera>();
+        var hero = new GameObject("Hero");
+        Transform body = new GameObject("zhongxin").transform;
+        body.parent = hero.transform;
+        Transform head = new GameObject("Bip001 Head").transform;
+        head.parent = body;
+        head.localRotation = Quaternion.Euler(10f, 20f, 30f);
+        Quaternion idle = head.localRotation;
+        Transform leftEye = new GameObject("B_eyeball_l").transform;
+        leftEye.parent = head;
+        leftEye.localRotation = Quaternion.Euler(-80f, 90f, 0f);
+        Transform rightEye = new GameObject("B_eyeball_r").transform;
+        rightEye.parent = head;
+        rightEye.localRotation = Quaternion.Euler(-80f, 90f, 180f);
+        FaceCamera face = hero.AddComponent<FaceCamera>();
+        try
+        {
+            EngineLoop.Frame();
+            face.localRotation = Quaternion.Euler(0f, 270f, 0f);
+            face.useLocalRotation = true;
+            EngineLoop.Frame();
+            face.useLocalRotation = false;
+            face.SetRestHead(true, true);
+            EngineLoop.RunUntil(() => !face.enabled, 600);
+            Assert.False(face.enabled);
+            Assert.True(Mathf.Abs(Quaternion.Dot(idle, head.localRotation)) > 0.9999f);
+        }
+        finally
+        {
+            ThirdPersonCameraHall.mainCamera = before;
+            Object.DestroyImmediate(hero);
+            Object.DestroyImmediate(cameraObject);
+        }
     }
 
     [Fact]

@@ -230,6 +230,27 @@ public class ActorsTests
         }
     }
 
+    [Fact]
+    public void FaceShapingOfAFaceTypeNotInTheConfigLeavesTheFaceAsItIs()
+    {
+        ConfigData.Install();
+        GDataCPPRelated.Init();
+        GameObject face = new GameObject("face_2");
+        GameObject nose = new GameObject("nose");
+        nose.transform.SetParent(face.transform, false);
+        nose.transform.localPosition = new Vector3(0f, 1f, 0f);
+        try
+        {
+            // Face type 2 has no row in facetype: the call is logged and changes nothing.
+            FaceBoneControl.GetInstance().ChangeBoneProperty(0.8f, -1f, -1f, 12, FaceBonePropertyEnum.Position, 2, face);
+            AssertNear(new Vector3(0f, 1f, 0f), nose.transform.localPosition);
+        }
+        finally
+        {
+            Object.DestroyImmediate(face);
+        }
+    }
+
     static void AssertNear(Vector3 expected, Vector3 actual)
     {
         Assert.True((expected - actual).magnitude < 1e-4f, "expected " + expected + " got " + actual);

@@ -331,6 +331,14 @@ public class UiTests
     }
 
     [Fact]
+    public void EmojiFilterDropsEmojiFromChatTextEvenWhenTheTextIsOnlyEmoji()
+    {
+        Assert.Equal("a", EmojiFilter.filterEmoji("a\U0001F600"));
+        Assert.Equal("", EmojiFilter.filterEmoji("\U0001F600\U0001F44D"));
+        Assert.Equal("hi ^001", EmojiFilter.filterEmoji("hi ^001"));
+    }
+
+    [Fact]
     public void LoopTitleGridFilledFromLuaShowsATitleRowPerKeyThenItsItemsAndReusesItsRows()
     {
         // The grid as a screen holds it: a title template 40 high, item cells 100 x 100, two a line.

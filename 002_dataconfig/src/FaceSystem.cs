@@ -1207,8 +1207,6 @@ public class FaceSystem : MonoBehaviour
         return go.transform.parent.transform.Find("zhongxin/Bip001/Bip001 Pelvis/Bip001 Spine/Bip001 Spine1/Bip001 Neck/Bip001 Head");
     }
 
-    string lastGo = null;
-
     Transform Bip001HeadTrans = null;
     /// <summary>
     /// 将发型骨骼转移到actor挂载点下
@@ -1235,7 +1233,6 @@ public class FaceSystem : MonoBehaviour
         string newKey = GetHairBoneKey(go, NewGo);
         m_dictHairBone[newKey] = hairObj;
         m_dictLastHairBone[go] = newKey;
-        lastGo = NewGo.gameObject.name;
         // Lua is told the head's parent and the prefab name.
         LuaNotifier.Instance.dispatchCmd<Transform, string>("MSG_HAIR_ADD_DYNAMICBONE", Bip001HeadTrans.parent, NewGo.name);
     }

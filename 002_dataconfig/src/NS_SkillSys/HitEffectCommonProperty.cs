@@ -58,10 +58,6 @@ namespace NS_SkillSys
             s_unloadVersion++;
         }
 
-        public HitEffectCommonProperty()
-        {
-        }
-
         /// <summary>
         /// All settings are copied from the owning skill's PassthroughInfo on every start. Load and
         /// Save store none of them.

@@ -412,12 +412,12 @@ public class PreloadManager
     {
         bool bRet = false;
         // Speed-up applies only on MEDIUM hardware, when the current scene id is not 999998, and
-        // on PvP maps.
+        // on PvE (non-PvP) maps.
         if (GameKernel.GetHardwareMgr().HwLevel() == HardwareLevel.MEDIUM && SceneMgr.Instance.SceneId != 999998)
         {
             // The map type comes from sceneIDPara, while the id check reads the current scene.
             LevelConfig levelInfo = GameKernel.GetDataCenter().GetResBinData().GetLevelInfoByID(sceneIDPara);
-            if (levelInfo.MapType == (int)eSceneType.ES_pvp)
+            if (levelInfo.MapType != (int)eSceneType.ES_pvp)
             {
                 bRet = true;
             }

@@ -11,7 +11,7 @@ public class ProtocolAnalyzeTool
     private static ProtocolAnalyzeTool instance = null;
     public static ProtocolAnalyzeTool Instance {
         get {
-            if(instance == null)
+            if(instance == null || (isStart && instance.analyzeDataStack == null))
             {
                 instance = new ProtocolAnalyzeTool();
             }
@@ -52,7 +52,8 @@ public class ProtocolAnalyzeTool
 
 
     /// <summary>
-    /// Collections are allocated only if isStart is already true when Instance is first read.
+    /// Collections are allocated only if isStart is true when the instance is created; Instance
+    /// recreates it once isStart becomes true.
     /// </summary>
     public ProtocolAnalyzeTool()
     {
@@ -87,6 +88,7 @@ public class ProtocolAnalyzeTool
         frameIndex = Time.frameCount % 1000;
         float deltaTime = Time.deltaTime;
         deltaArr[frameIndex] = deltaTime;
+        sendTimeArr[frameIndex] = 0;
     }
 
     /// <summary>

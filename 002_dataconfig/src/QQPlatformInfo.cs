@@ -20,6 +20,7 @@ public class QQPlatformInfo
     private string userInfo;//QQhttp协议返回的玩家数据
     private string isLogin;//QQhttp协议返回的是否登录
     private string multiInfo;//QQhttp协议返回的批量获取好友账号信息（IDIP）
+    private string multiInfoIds;//批量获取好友账号信息对应的ids
     private string figure;//QQhttp协议返回的获取好友的平台账号信息
     private string blueVipInfo;//QQhttp协议返回的蓝钻信息
     private string isSandbox = "0";
@@ -194,7 +195,7 @@ public class QQPlatformInfo
     //获取QQ批量获取好友账号信息（IDIP）
     public string GetMultiInfo(string ids,bool update = false)
     {
-        if (!string.IsNullOrEmpty(multiInfo) && !update)
+        if (!string.IsNullOrEmpty(multiInfo) && !update && ids == multiInfoIds)
         {
             return multiInfo;
         }
@@ -202,6 +203,7 @@ public class QQPlatformInfo
         //http请求
         Dictionary<string, string> paramDic = GetPublicParam();
         paramDic["ids"] = ids;
+        multiInfoIds = ids;
         string requestUrl = GetRequestUrl("/v3/user/get_multi_info", paramDic);
         byte count = 3;
         bool isSuccess = true;

@@ -8,6 +8,7 @@ public class RealTimeParticle : MonoBehaviour {
     // Use this for initialization
     void Awake () {
         _particle = GetComponent<ParticleSystem>();
+        _timeAtLastFrame = Time.realtimeSinceStartup;
     }
 	
 	// Update is called once per frame

@@ -90,7 +90,7 @@ public class RenderAPI
                 // kept, so a later SetObjectTransparent takes the update branch.
                 for (var j = 0; j < childRenderers[i].sharedMaterials.Length; j++)
                 {
-                    if (childRenderers[i].sharedMaterial.shader != ShaderLibs.Find(li[j]))
+                    if (childRenderers[i].sharedMaterials[j].shader != ShaderLibs.Find(li[j]))
                     {
                         childRenderers[i].sharedMaterials[j].shader = ShaderLibs.Find(li[j]);
                     }

@@ -268,6 +268,7 @@ public class requestorBaseState : BehaviourStateBase
                             // A load that finishes after the state changed is ignored.
                             if (bSucc == false || Owner.GetCurrentState() != EventType)
                             {
+                                m_bWaiting = false;
                                 return;
                             }
                             selfAnimatorChangeComplete = true;
@@ -290,6 +291,7 @@ public class requestorBaseState : BehaviourStateBase
                     {
                         if (bSucc == false || Owner.GetCurrentState() != EventType)
                         {
+                            m_bWaiting = false;
                             return;
                         }
                         check2 = true;

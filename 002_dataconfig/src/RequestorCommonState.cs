@@ -7,9 +7,9 @@ using Framework;
 public class RequestorCommonState : requestorBaseState
 {
     /// <summary>
-    /// Static, so it is shared by every instance. Exit_impl resets it to the dummy config.
+    /// Held per instance. Exit_impl resets it to the dummy config.
     /// </summary>
-    private static DoubleAction s_cfg;
+    private DoubleAction s_cfg;
     public RequestorCommonState()
         : base()
     {

@@ -214,7 +214,8 @@ public class RidePool : IInitializeable
             {
                 retActor.gameObject.AddComponent<RideNoSpin>();
             }
-            actorObjectData.ModelRootGo.transform.parent = actorObjectData.Actor.transForm;
+            if (actorObjectData.ModelRootGo != null)
+                actorObjectData.ModelRootGo.transform.parent = actorObjectData.Actor.transForm;
         }
     }
     #endregion

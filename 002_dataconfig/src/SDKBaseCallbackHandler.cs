@@ -703,7 +703,6 @@ public class SDKBaseCallbackHandler
                 if (screenCaptureCallbackByLua != null)
                 {
                     Utility_LuaHelper.CallParaLuaFunc(screenCaptureCallbackByLua);
-                    loginCallbackByLua = null;
                 }
             }
         }

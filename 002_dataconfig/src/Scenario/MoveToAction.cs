@@ -42,9 +42,13 @@ namespace Scenario
 						Finish();
 					}
 				}
-				else if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer)
+				else
 				{
-					Debugger.LogError("MoveToAction not navMeshAgent");
+					if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer)
+					{
+						Debugger.LogError("MoveToAction not navMeshAgent");
+					}
+					Finish();
 				}
 			}
 			else

@@ -11,6 +11,7 @@ public class Scenario_WaitForTimelineFinishWrap
 	{
 		L.BeginClass(typeof(global::Scenario.WaitForTimelineFinish), typeof(global::Scenario.BaseAction), null);
 		L.RegFunction("Start", Start);
+		L.RegFunction("Stop", Stop);
 		L.RegFunction("New", _CreateScenario_WaitForTimelineFinish);
 		L.RegFunction("__tostring", ToLua.op_ToString);
 		L.RegVar("Name", get_Name, set_Name);
@@ -25,6 +26,22 @@ public class Scenario_WaitForTimelineFinishWrap
 			ToLua.CheckArgsCount(L, 1);
 			global::Scenario.WaitForTimelineFinish obj = (global::Scenario.WaitForTimelineFinish)ToLua.CheckObject<global::Scenario.WaitForTimelineFinish>(L, 1);
 			obj.Start();
+			return 0;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Stop(IntPtr L)
+	{
+		try
+		{
+			ToLua.CheckArgsCount(L, 1);
+			global::Scenario.WaitForTimelineFinish obj = (global::Scenario.WaitForTimelineFinish)ToLua.CheckObject<global::Scenario.WaitForTimelineFinish>(L, 1);
+			obj.Stop();
 			return 0;
 		}
 		catch (Exception e)

@@ -700,8 +700,14 @@ namespace Scenario
 			// example, "Intro(Clone)" matches a Name of "Intro".
 			if (name.Substring(0, name.Length - 7) == Name)
 			{
+				Messenger.RemoveListener<string>("MSG_TIMELINE_ITEM_DISPOS", OnTimelineDispose);
 				Finish();
 			}
+		}
+
+		public override void Stop()
+		{
+			Messenger.RemoveListener<string>("MSG_TIMELINE_ITEM_DISPOS", OnTimelineDispose);
 		}
 	}
 

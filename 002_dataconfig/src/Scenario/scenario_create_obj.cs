@@ -184,6 +184,7 @@ namespace Scenario
 
             if (gameObj == null)
             {
+                Finish();
                 return;
             }
 

@@ -14,6 +14,7 @@ public class ScenarioActionComp : BaseComponent
 
     private List<BaseAction> m_lstAction = new List<BaseAction>();
     private List<BaseAction> m_lstResAction = new List<BaseAction>();
+    private List<BaseAction> m_lstRunAction = new List<BaseAction>();
 
     public ScenarioActionComp()
     {
@@ -45,8 +46,13 @@ public class ScenarioActionComp : BaseComponent
             action = false;
             if (m_curAction == null
                 || (m_curAction.ActionType == enumAction.Finish)
+                || m_curAction.BNxt
                 )
             {
+                if (m_curAction != null && m_curAction.ActionType != enumAction.Finish)
+                {
+                    m_lstRunAction.Add(m_curAction);
+                }
                 m_curAction = null;
                 if (m_lstAction.Count > 0)
                 {
@@ -74,9 +80,21 @@ public class ScenarioActionComp : BaseComponent
         } while (action);
         if (this.m_curAction != null)
         {
-            // Only the current action is updated here. Actions started from the resource message
-            // get no Update from this component.
+            // The current action and started non-blocking actions are updated here. Actions started
+            // from the resource message get no Update from this component.
             this.m_curAction.Update(UnityEngine.Time.time);
+        }
+        for (int i = 0; i < m_lstRunAction.Count; i++)
+        {
+            if (m_lstRunAction[i].ActionType == enumAction.Finish)
+            {
+                m_lstRunAction.RemoveAt(i);
+                i--;
+            }
+            else
+            {
+                m_lstRunAction[i].Update(UnityEngine.Time.time);
+            }
         }
     }
 
@@ -99,6 +117,11 @@ public class ScenarioActionComp : BaseComponent
         {
             m_curAction.Stop();
         }
+        for (int i = 0; i < m_lstRunAction.Count; i++)
+        {
+            m_lstRunAction[i].Stop();
+        }
+        m_lstRunAction.Clear();
         m_lstAction.Clear();
         // Deferred actions are dropped without Stop because they were never started.
         m_lstResAction.Clear();

@@ -28,7 +28,7 @@ public class ScenarioTrigger : MonoBehaviour
 						if (!string.IsNullOrEmpty (scenarioId)) {
 								string funName = "scenario_mgr_copy.start_scenario";
 								if (onlyPlayOnce) {
-										funName = "scenario_mgr_cpoy.start_scenario_once";
+										funName = "scenario_mgr_copy.start_scenario_once";
 								} 
 								LuaFunction startScenarioFunc = null;
 								startScenarioFunc = LuaClient.GetMainState ().GetFunction (funName);

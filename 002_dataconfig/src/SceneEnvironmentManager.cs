@@ -25,6 +25,7 @@ public class SceneEnvironmentManager
 	private const string _Color = "Main Color";
 	private List<Material> graySwitchMaterial = new List<Material>();
 	private List<Material> mainColorMaterial = new List<Material>();
+	private Dictionary<Renderer, Vector4> savedMainColors = new Dictionary<Renderer, Vector4>();
 
 	/// <summary>
 	/// Each color channel is 66/255, about 0.259, and alpha is 1.
@@ -65,6 +66,10 @@ public class SceneEnvironmentManager
 				else if(TerrainRender[i].material.HasProperty(Color))
 				{
 					this.mainColor = TerrainRender[i].material.GetVector(Color);
+					if (!savedMainColors.ContainsKey(TerrainRender[i]))
+					{
+						savedMainColors.Add(TerrainRender[i], this.mainColor);
+					}
 					TerrainRender[i].material.SetVector(Color, this.grayColor);
 				}
 			}
@@ -88,13 +93,18 @@ public class SceneEnvironmentManager
 				else if(TerrainRender[i].material.HasProperty(Color))
 				{
 
-					TerrainRender[i].material.SetVector(Color, this.mainColor);
+					Vector4 savedColor;
+					if (savedMainColors.TryGetValue(TerrainRender[i], out savedColor))
+					{
+						TerrainRender[i].material.SetVector(Color, savedColor);
+					}
 				}
 				// Dropping the references forces SetAllEnvironmentGray to find the terrain again
 				// next time.
 				TerrainRender[i] = null;
 			}
 			TerrainRender = null;
+			savedMainColors.Clear();
 		}
 		if (waterRenderer != null)
 		{

@@ -1,5 +1,6 @@
 using LuaInterface;
 using System;
+using System.Globalization;
 using System.Text;
 using UnityEngine;
 
@@ -67,13 +68,13 @@ namespace SceneLoad
 				return;
 			}
 
-			sb.Append(string.Format("{0:##.###}", x));
+			sb.Append(string.Format(CultureInfo.InvariantCulture, "{0:##.###}", x));
 		}
 
 		private void AppandLightMapOffSet(float x, StringBuilder sb)
 		{
 			// "##.#########" turns 0 into an empty string, so it is replaced with "0".
-			string xx = string.Format("{0:##.#########}", x);
+			string xx = string.Format(CultureInfo.InvariantCulture, "{0:##.#########}", x);
 			if (xx.Length == 0)
 			{
 				xx = "0";
@@ -154,9 +155,9 @@ namespace SceneLoad
 			string[] objs = str.Split(',');
 			if (objs.Length == 3)
 			{
-				float x = float.Parse(objs[0]);
-				float y = float.Parse(objs[1]);
-				float z = float.Parse(objs[2]);
+				float x = float.Parse(objs[0], CultureInfo.InvariantCulture);
+				float y = float.Parse(objs[1], CultureInfo.InvariantCulture);
+				float z = float.Parse(objs[2], CultureInfo.InvariantCulture);
 				return new Vector3(x, y, z);
 			}
 
@@ -168,10 +169,10 @@ namespace SceneLoad
 			string[] objs = str.Split(',');
 			if (objs.Length == 4)
 			{
-				float x = objs[0].Length == 0 ? 0 : float.Parse(objs[0]);
-				float y = objs[1].Length == 0 ? 0 : float.Parse(objs[1]);
-				float z = objs[2].Length == 0 ? 0 : float.Parse(objs[2]);
-				float w = objs[3].Length == 0 ? 0 : float.Parse(objs[3]);
+				float x = objs[0].Length == 0 ? 0 : float.Parse(objs[0], CultureInfo.InvariantCulture);
+				float y = objs[1].Length == 0 ? 0 : float.Parse(objs[1], CultureInfo.InvariantCulture);
+				float z = objs[2].Length == 0 ? 0 : float.Parse(objs[2], CultureInfo.InvariantCulture);
+				float w = objs[3].Length == 0 ? 0 : float.Parse(objs[3], CultureInfo.InvariantCulture);
 				return new Vector4(x, y, z, w);
 			}
 
@@ -186,10 +187,10 @@ namespace SceneLoad
 			string[] objs = str.Split(',');
 			if (objs.Length == 4)
 			{
-				float x = objs[0].Length == 0 ? 0 : float.Parse(objs[0]);
-				float y = objs[1].Length == 0 ? 0 : float.Parse(objs[1]);
-				float z = objs[2].Length == 0 ? 0 : float.Parse(objs[2]);
-				float w = objs[3].Length == 0 ? 0 : float.Parse(objs[3]);
+				float x = objs[0].Length == 0 ? 0 : float.Parse(objs[0], CultureInfo.InvariantCulture);
+				float y = objs[1].Length == 0 ? 0 : float.Parse(objs[1], CultureInfo.InvariantCulture);
+				float z = objs[2].Length == 0 ? 0 : float.Parse(objs[2], CultureInfo.InvariantCulture);
+				float w = objs[3].Length == 0 ? 0 : float.Parse(objs[3], CultureInfo.InvariantCulture);
 				return new Quaternion(x, y, z, w);
 			}
 

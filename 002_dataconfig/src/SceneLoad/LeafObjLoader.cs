@@ -86,6 +86,7 @@ namespace SceneLoad
 		public void ClearData()
 		{
 			needInstanceGO.Clear();
+			curNum = 0;
 
 			dictGo.Clear();
 			dictObj.Clear();

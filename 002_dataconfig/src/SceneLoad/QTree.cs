@@ -75,6 +75,7 @@ namespace SceneLoad
             LeafObjLoader.Instance.ClearData();
             LeafObjLoader.Instance.UnloadRes();
             mSwitchOnOff = false;
+            curID = -1;
         }
         //editor use
         public void SaveStr(StringBuilder sb)

@@ -52,6 +52,7 @@ public class SceneLog
     public void EndLoadScene(string sceneName)
     {
         enterSceneTime = (uint)UnityEngine.Time.realtimeSinceStartup;
+        frames = 0;
         if (startLoadTime != 0)
         {
             SendLoadingTime();
@@ -96,7 +97,7 @@ public class SceneLog
             return;
         }
         uint averageFPS = frames / time;
-        // The frame count is reset only here. Quality-change reports leave it running.
+        // The frame count is reset here and on scene entry. Quality-change reports leave it running.
         frames = 0;
         if (fpsFunc == null)
         {

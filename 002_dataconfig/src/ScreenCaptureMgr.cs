@@ -44,12 +44,16 @@ public class ScreenCaptureMgr : MonoBehaviour
         // the capture is done.
         CoClass.instance.WaitForSeconds(1f, () => {
 
+            if (temptexture != null)
+                UnityEngine.Object.Destroy(temptexture);
             temptexture = new Texture2D(width, height);
             temptexture.hideFlags = HideFlags.HideAndDontSave;
             temptexture.wrapMode = TextureWrapMode.Clamp;
             temptexture.filterMode = FilterMode.Trilinear;
             temptexture.anisoLevel = 0;
 
+            if (texture != null)
+                UnityEngine.Object.Destroy(texture);
             texture = new Texture2D(width, height);
             texture.hideFlags = HideFlags.HideAndDontSave;
             texture.wrapMode = TextureWrapMode.Clamp;
@@ -63,11 +67,15 @@ public class ScreenCaptureMgr : MonoBehaviour
             cameraCapt.GetComponentInChildren<Camera>().GetComponents<Behaviour>()[4].enabled = false;//关闭景深效果
 
             cameraCapt.GetComponentInChildren<Camera>().enabled = true;
+            RenderTexture prevTarget = cameraCapt.GetComponentInChildren<Camera>().targetTexture;
+            cameraCapt.GetComponentInChildren<Camera>().targetTexture = temp;
+            cameraCapt.GetComponentInChildren<Camera>().Render();
             // ReadPixels copies from RenderTexture.active, so temp must be made active before the
             // read.
             RenderTexture.active = temp;
             texture.ReadPixels(new Rect(0, 0, width, height), 0, 0);
             texture.Apply();
+            cameraCapt.GetComponentInChildren<Camera>().targetTexture = prevTarget;
             cameraCapt.GetComponentInChildren<Camera>().enabled = false;
             cameraCapt.GetComponentInChildren<Camera>().GetComponents<Behaviour>()[4].enabled = isOpenDepthOfField;            
 

@@ -30,9 +30,9 @@ public class ScreenShot : MonoBehaviour
 
     public IEnumerator StartScreenShot()
     {
-        // Waits two frames before reading pixels from the screen.
+        // Waits a frame, then for the end of the next frame, before reading pixels from the screen.
         yield return null;
-        yield return null;
+        yield return new WaitForEndOfFrame();
 
         Rect rect = new Rect(Screen.width * 0.0f, Screen.height * 0.0f, Screen.width * 1f, Screen.height * 1f);
         Texture2D texture = new Texture2D((int)rect.width, (int)rect.height, TextureFormat.RGB24, false);
@@ -43,13 +43,21 @@ public class ScreenShot : MonoBehaviour
 
         //进行编码
         byte[] bytes = texture.EncodeToPNG();
+        Destroy(texture);
         var time = System.DateTime.Now;
         // The file name is built from local time, down to the second, so two shots in the same
         // second share a name.
         string fileName = time.Year + "年" + time.Month + "月" + time.Day + "日" + time.Hour + "时" + time.Minute + "分" + time.Second + "秒" + ".png";
-        System.IO.File.WriteAllBytes("/mnt/sdcard/bestScreenshot" + fileName, bytes);
-        System.IO.File.WriteAllBytes(Application.dataPath + fileName, bytes);
+        try
+        {
+            System.IO.File.WriteAllBytes("/mnt/sdcard/bestScreenshot" + fileName, bytes);
+        }
+        catch (System.Exception e)
+        {
+            Debug.LogWarning(e.Message);
+        }
+        System.IO.File.WriteAllBytes(System.IO.Path.Combine(Application.dataPath, fileName), bytes);
 
-        System.IO.File.WriteAllBytes(Application.persistentDataPath + fileName, bytes);
+        System.IO.File.WriteAllBytes(System.IO.Path.Combine(Application.persistentDataPath, fileName), bytes);
     }
 }

@@ -92,6 +92,10 @@ public class ShenshiSys
                 else if (r is MeshRenderer)
                 {
                     var mf = r.GetComponent<MeshFilter>();
+                    if (mf == null)
+                    {
+                        continue;
+                    }
                     var list = new List<int>();
                     for (int index = 0; index < mf.sharedMesh.subMeshCount; ++index)
                     {

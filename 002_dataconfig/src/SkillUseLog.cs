@@ -79,7 +79,7 @@ using UnityEngine;
         }
         else if (m_skillCheck == SkillCheck.CHECK_NOT_NORMAL)
         {
-            if (skillID > (m_notifySkillID + 4) || skillID < m_notifySkillID)
+            if (skillID >= (m_notifySkillID + 4) || skillID < m_notifySkillID)
                 LuaNotifier.Instance.dispatchCmd("MSG_SKILL_USE_COMMONSKILL");
         }
 

@@ -84,7 +84,26 @@ public class SourceSiteService : CloudServiceBase
         // onto the main thread.
         Loom.RunAsync(() =>
           {
-              string str = new StreamReader(((HttpWebResponse)curUploadRequestState.request.GetResponse()).GetResponseStream(), Encoding.Default).ReadToEnd();
+              string str;
+              try
+              {
+                  str = new StreamReader(((HttpWebResponse)curUploadRequestState.request.GetResponse()).GetResponseStream(), Encoding.Default).ReadToEnd();
+              }
+              catch (Exception)
+              {
+                  Loom.QueueOnMainThread(() =>
+                  {
+                      if (curUploadRequestState.cb != null)
+                      {
+                          curUploadRequestState.cb.BeginPCall();
+                          curUploadRequestState.cb.PCall();
+                          curUploadRequestState.cb.EndPCall();
+                      }
+                      curUploadRequestState.Abort();
+                      curUploadRequestState = null;
+                  });
+                  return;
+              }
               JsonData jret = JsonMapper.ToObject(str);
               Loom.QueueOnMainThread(() =>
               {
@@ -205,7 +224,26 @@ public class SourceSiteService : CloudServiceBase
         {
             // Reading and parsing the reply happens off the main thread. Only the callback runs on
             // the main thread.
-            string str = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream(), Encoding.Default).ReadToEnd();
+            string str;
+            try
+            {
+                str = new StreamReader(((HttpWebResponse)request.GetResponse()).GetResponseStream(), Encoding.Default).ReadToEnd();
+            }
+            catch (Exception)
+            {
+                Loom.QueueOnMainThread(() =>
+                {
+                    if (callbackfunc != null)
+                    {
+                        callbackfunc.BeginPCall();
+                        callbackfunc.PCall();
+                        callbackfunc.EndPCall();
+                    }
+                    request.Abort();
+                    request = null;
+                });
+                return;
+            }
             JsonData jret = JsonMapper.ToObject(str);
             Loom.QueueOnMainThread(() =>
             {

@@ -59,6 +59,12 @@ public class SpaTrayCtrl : MonoBehaviour
     {
         OhFadeInTime = _time;
         IsHide = _isHide;
+        StopNum = 0;
+        foreach (var _attr in transObjDic.Values)
+        {
+            _attr.curFadeTime = 0;
+            _attr.transFlag = true;
+        }
         ShowOrHideTray(!_isHide);
         IsUpdate = true;
     }
@@ -97,21 +103,20 @@ public class SpaTrayCtrl : MonoBehaviour
             var _curObjAttr = objEnumerator.Current;
             if (_curObjAttr.Value.transFlag)
             {
-                // Once past the fade time, this renderer counts as finished and its timer
-                // restarts.
+                // Once past the fade time, this renderer counts as finished and stops fading.
                 if (_curObjAttr.Value.curFadeTime > OhFadeInTime)
                 {
                     StopNum++;
                     _curObjAttr.Value.curFadeTime = 0;
-                    _curObjAttr.Value.transFlag = true;
+                    _curObjAttr.Value.transFlag = false;
                     continue;
                 }
+                _curObjAttr.Value.curFadeTime += Time.deltaTime;
                 var _count = _curObjAttr.Value.materials.Length;
                 for (int i = 0; i < _count; i++)
                 {
                     if (!_curObjAttr.Value.materials[i].HasProperty("_Alpha")) break;
                     float _curAlpha = _curObjAttr.Value.materials[i].GetFloat("_Alpha");
-                    _curObjAttr.Value.curFadeTime += Time.deltaTime;
                     // With a 0.5 s fade, after 0.25 s the factor is 0.5 and alpha is 0.5.
                     float _factor = _curObjAttr.Value.curFadeTime / OhFadeInTime;
                     if (IsHide)

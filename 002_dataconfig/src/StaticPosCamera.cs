@@ -38,8 +38,8 @@ public class StaticPosCamera : BaseCamera
         // With no target the camera keeps its last rotation.
         if (this.m_target != null)
         {
-            // The aim point is built from the target's local position, not its world position.
-            this.m_tmpLookAtPos = this.m_target.transform.localPosition + this.m_offset;
+            // The aim point is built from the target's world position.
+            this.m_tmpLookAtPos = this.m_target.transform.position + this.m_offset;
             this.m_camera.transform.LookAt(this.m_tmpLookAtPos, Vector3.up);
         }
     }

@@ -46,13 +46,19 @@ public class SurroundCamera:BaseCamera
     }
     public override void UnInitialize()
     {
+        if (surroundUI != null)
+        {
+            UIEventListener.Get(confirmChange).onClick -= ParasChange;
+            Object.Destroy(surroundUI);
+            surroundUI = null;
+        }
         GameKernel.ResourceMgr.Unload(ref resUID);
         base.UnInitialize();
     }
     public override void SetFollowObject(GameObject go)
     {
         m_trasform = m_camera.transform;
-        // The panel is built only on the first follow, never again.
+        // The panel is built on the first follow after it was last released.
         if (surroundUI == null)
         {
             InitUI();

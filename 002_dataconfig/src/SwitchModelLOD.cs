@@ -172,6 +172,7 @@ public class SwitchModelLOD : BaseComponent
                 return;
             }
             uint targetLodLevel = GetCurrLodLevel(curQsInfo);
+            lastQsInfo = curQsInfo;
             if (targetLodLevel == currLodLevel)
             {
                 return;

@@ -32,7 +32,7 @@ public class TimeLineDataWrap
             // Only the form with no arguments is accepted. Any argument reaches the throw below.
             if (count == 0)
             {
-                TimeLineData obj = new TimeLineData();
+                TimeLineData obj = UnityEngine.ScriptableObject.CreateInstance<TimeLineData>();
                 ToLua.Push(L, obj);
                 return 1;
             }

@@ -29,7 +29,7 @@ public class UnityEngine_Rendering_PostProcessing_DepthOfFieldWrap
 
 			if (count == 0)
 			{
-				global::UnityEngine.Rendering.PostProcessing.DepthOfField obj = new global::UnityEngine.Rendering.PostProcessing.DepthOfField();
+				global::UnityEngine.Rendering.PostProcessing.DepthOfField obj = global::UnityEngine.ScriptableObject.CreateInstance<global::UnityEngine.Rendering.PostProcessing.DepthOfField>();
 				ToLua.Push(L, obj);
 				return 1;
 			}

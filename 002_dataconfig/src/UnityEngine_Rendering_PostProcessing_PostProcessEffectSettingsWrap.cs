@@ -27,7 +27,7 @@ public class UnityEngine_Rendering_PostProcessing_PostProcessEffectSettingsWrap
 
 			if (count == 0)
 			{
-				global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings obj = new global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings();
+				global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings obj = global::UnityEngine.ScriptableObject.CreateInstance<global::UnityEngine.Rendering.PostProcessing.PostProcessEffectSettings>();
 				ToLua.Push(L, obj);
 				return 1;
 			}

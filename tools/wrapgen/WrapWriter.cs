@@ -341,6 +341,13 @@ class WrapWriter
         body.Append(Function(name, lines));
     }
 
+    static bool IsScriptable(Type t)
+    {
+        for (Type b = t.BaseType; b != null; b = b.BaseType)
+            if (b.FullName == "UnityEngine.ScriptableObject") return true;
+        return false;
+    }
+
     List<string> Call(Variant v, bool check, bool ctor)
     {
         List<string> lines = new List<string>();
@@ -377,7 +384,8 @@ class WrapWriter
         int returns = 0;
         if (ctor)
         {
-            lines.Add(tn + " obj = new " + tn + "(" + argList + ");");
+            // A ScriptableObject made with new has no engine object behind it: Unity makes them with CreateInstance.
+            lines.Add(tn + " obj = " + (IsScriptable(type) && argList.Length == 0 ? "global::UnityEngine.ScriptableObject.CreateInstance<" + tn + ">()" : "new " + tn + "(" + argList + ")") + ";");
             lines.Add(Push(type, "obj"));
             returns = 1;
         }

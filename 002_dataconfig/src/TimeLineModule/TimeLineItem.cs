@@ -186,7 +186,8 @@ namespace TimeLineModule
             }
 
             // Read before rebinding, so the old bound object can be hidden afterwards.
-            GameObject timelineBindObj = Director.GetGenericBinding(track) as GameObject;
+            var timelineBinding = Director.GetGenericBinding(track);
+            GameObject timelineBindObj = timelineBinding is Animator ? (timelineBinding as Animator).gameObject : timelineBinding as GameObject;
             TrackData trackData = TrackDataDic[track.name];
             if (trackData.IsMatch())
             {

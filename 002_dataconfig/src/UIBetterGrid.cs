@@ -56,6 +56,12 @@ public class UIBetterGrid : MonoBehaviour
     // 当Grid的位置发生自动调整时调用此函数重新刷新数据
     public void RefreshItemData()
     {
+        for (int i = 0; i < m_itemList.Count; ++i)
+        {
+            if (m_itemActiveFlag[i] && m_itemList[i] != null)
+                m_itemList[i].SetActive(true);
+        }
+
         m_itemList.Clear();
         m_itemAABB.Clear();
         m_itemActiveFlag.Clear();

@@ -18,6 +18,7 @@ public class UIDragChangePlaceItem : UIDragDropItem
 		// On DragBottom the item moves into the target slot and notifies with type 1. On DragTop
 		// it swaps parents with the item it was dropped on and notifies with type 2, passing both
 		// parent names.
+		if(surface==null) return;
 		if(surface.tag=="DragBottom")
 		{
 			Transform current=gameObject.transform.parent;

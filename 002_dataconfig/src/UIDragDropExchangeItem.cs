@@ -57,7 +57,7 @@ public class UIDragDropExchangeItem : UIDragDropItem
 					Invoke("EnableDragScrollView", 0.001f);
 
 				NGUITools.MarkParentAsChanged(gameObject);
-				NGUITools.MarkParentAsChanged(surface);
+				if (surface != null) NGUITools.MarkParentAsChanged(surface);
 				if (mTable != null) mTable.repositionNow = true;
 				if (mGrid != null) mGrid.repositionNow = true;
 			}

@@ -48,7 +48,7 @@ public class UIDragDropPressItem : UIDragDropItem
 	{
 		base.OnDragDropStart();
 
-        if (onPressDragStart != null)
+        if ((mOriginaItem != null ? mOriginaItem.onPressDragStart : onPressDragStart) != null)
         {
             // A clone reports the original object, so listeners receive the object they registered
             // on.
@@ -67,7 +67,7 @@ public class UIDragDropPressItem : UIDragDropItem
 	{
 		base.OnDragDropEnd();
         
-		if (onPressDragEnd != null)
+		if ((mOriginaItem != null ? mOriginaItem.onPressDragEnd : onPressDragEnd) != null)
         { 
             if (mOriginaItem != null)
                 mOriginaItem.onPressDragEnd(mOriginalObject);

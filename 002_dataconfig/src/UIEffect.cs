@@ -244,7 +244,18 @@ public class UIEffect : UIWidget
 
                                     try
                                     {
-                                        renderer.materials[j] = matTemp;
+                                        Material[] rendererMats = renderer.sharedMaterials;
+                                        int matIndex = System.Array.IndexOf(rendererMats, material);
+                                        if (matIndex >= 0)
+                                        {
+                                            rendererMats[matIndex] = matTemp;
+                                            renderer.sharedMaterials = rendererMats;
+                                            materials[j] = matTemp;
+                                        }
+                                        else
+                                        {
+                                            Object.Destroy(matTemp);
+                                        }
                                     }
                                     catch (System.IndexOutOfRangeException exp)
                                     {

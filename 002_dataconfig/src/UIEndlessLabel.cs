@@ -323,7 +323,7 @@ public class UIEndlessLabel : MonoBehaviour {
                     // 如果当前单词本身过长则强行拆分
                     if (space)
                     {
-                        line.Append(text, pos, Mathf.Max(0, start - pos));
+                        line.Append(text, pos, Mathf.Max(0, start - pos) + (IsSpace(ch) ? 1 : 0));
                         // 如果是空格则全部过滤，长度+1
                         if (IsSpace(ch))
                         {
@@ -365,7 +365,7 @@ public class UIEndlessLabel : MonoBehaviour {
             }
 
             // 剩余的继续添加
-            if (pos < start)
+            if (pos < start || !space)
             {
                 line.Append(text, pos, start - pos);
                 // When nothing was wrapped, the original string is stored instead of a copy.

@@ -245,12 +245,12 @@ public class UIFastLabel : MonoBehaviour
 			}
 		}
 
-        if (pos < start)
+        if (pos < start || _builder.Length > (hadEncoding ? cache.Length : 0))
         {
-            _builder.Append(text, pos, start - pos);
+            if (pos < start) _builder.Append(text, pos, start - pos);
             LabelData.textCache.Add(_builder.ToString());
-            _builder.Clear();
         };
+        _builder.Clear();
     }
 
     void CaclCache()

@@ -69,7 +69,7 @@ public class UILoopScrollView : MonoBehaviour
     private bool isDisable;
     private void Update()
     {
-        if (scrollView && scrollView.isDragging)
+        if (scrollView && scrollView.isDragging && firstItem != null && lastItem != null)
         {
             // While dragging with data row 0 on screen, pulling the panel more than 60 units below
             // where the press started (measured from scrollView.stratPressPoss) locks row

@@ -125,7 +125,7 @@ public class UILoopTableComponent : MonoBehaviour
         // rows keep their place but their data index grows by addCount, and the window bounds move
         // with them.
         int addCount = dataCount - listCount;
-        int lastCount = itemCount;
+        int lastCount = scrollItems.Count;
         listCount = dataCount;
         itemCount = listCount;
         // Recycling on clip move runs only when the data outgrows the pool. Otherwise every item
@@ -146,6 +146,7 @@ public class UILoopTableComponent : MonoBehaviour
             }
             else if (lastCount == 0)
             {
+                itemList.lastIndex = 0;
                 maxIndex = itemCount - 1;
                 minIndex = 0;
             }
@@ -504,7 +505,7 @@ public class UILoopTableComponent : MonoBehaviour
                     if (curItem != null && beforePosy > curItem.transform.localPosition.y)
                     {
                         Vector3 beforePos = (beforeItem.transform.localPosition);
-                        curItem.transform.localPosition = new Vector3(beforePos.x, beforePos.y - beforeItem.widget.height,
+                        curItem.transform.localPosition = new Vector3(beforePos.x, beforePos.y - beforeItem.widget.height - padding.y,
                             beforePos.z);
                         beforeItem = curItem;
                     }

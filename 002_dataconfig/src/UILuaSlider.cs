@@ -27,10 +27,17 @@ public class UILuaSlider : UISlider
         }
     }
 
+    private void OnEnable()
+    {
+        if (SliderChange == null && !string.IsNullOrEmpty(luaAndFucName)) {
+            SliderChange = LuaClient.GetMainState().GetFunction(luaAndFucName,true);
+        }
+    }
+
     public void OnDisable()
     {
-        // Awake runs once, so after re-enabling, SetData or InitSlider must supply the Lua
-        // functions again.
+        // Awake runs once, so after re-enabling, OnEnable restores the inspector function and
+        // SetData or InitSlider must supply the others again.
         uiType = -1;
         isInit = false;
         SliderChange = null;

@@ -154,7 +154,8 @@ public class UIReload : MonoBehaviour
 
 	public void ReStart()
 	{
-		this.mCurrentTime = 0f;
+		this.mCurrentTime = Time.realtimeSinceStartup;
+		this.mProgressTotalDeltaTime = 0f;
 		this.mSlider.value = 0f;
 		this.bEnd = false;
 	}

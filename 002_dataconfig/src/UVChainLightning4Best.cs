@@ -40,6 +40,7 @@ public class UVChainLightning4Best : UVChainLightning
 	public void StopEx()
 	{
 		m_runing = false;
+		m_useNum = 0;
 		//停止播放
 		_lineRender.enabled = m_runing;
 		//停止所有的粒子特效

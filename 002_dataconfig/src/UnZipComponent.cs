@@ -253,6 +253,10 @@ using System.IO;
                 task.Done = true;
                 ReferencePool.Release(task);
             }
+            for (int i = 0; i < m_Agents.Count; i++)
+            {
+                m_Agents[i].Reset();
+            }
 
             m_WorkingTasks.Clear();
         }
@@ -385,9 +389,9 @@ using System.IO;
         }
 
         /// <summary>
-        /// Internal so that agents can remove their own task on success or failure. An agent is
-        /// reset only when the task is at index 0. If no agent holds the id, agentIndex stays 0 and
-        /// the first agent is reset.
+        /// Internal so that agents can remove their own task on success or failure. The agent
+        /// running the task is reset, whatever the task's index. If no agent holds the id,
+        /// agentIndex stays 0 and the first agent is reset.
         /// </summary>
         internal bool RemoveWorkingTask(int serialId)
         {
@@ -395,22 +399,19 @@ using System.IO;
             {
                 if (m_WorkingTasks[i].SerialId == serialId)
                 {
-                    ReferencePool.Release(m_WorkingTasks[i]);
-                    if (i == 0)
+                    int agentIndex = 0;
+                    for (int m = 0; m < m_Agents.Count; m++)
                     {
-                        int agentIndex = 0;
-                        for (int m = 0; m < m_Agents.Count; m++)
+                        UnZipAgent agent = m_Agents[m];
+                        if (agent.Status != UnZipAgentStatus.FREE && agent.CurrentTask != null &&
+                            agent.CurrentTask.SerialId == serialId)
                         {
-                            UnZipAgent agent = m_Agents[m];
-                            if (agent.CurrentTask != null &&
-                                agent.CurrentTask.SerialId == serialId)
-                            {
-                                agentIndex = m;
-                                break;
-                            }
+                            agentIndex = m;
+                            break;
                         }
-                        m_Agents[agentIndex].Reset();
                     }
+                    m_Agents[agentIndex].Reset();
+                    ReferencePool.Release(m_WorkingTasks[i]);
                     m_WorkingTasks.RemoveAt(i);
                     return true;
                 }
@@ -582,6 +583,7 @@ using System.IO;
         public static UnZipTask Create(int callbackId, UnZipComponent component, string sourceFilePath, string unZipDirectory, int priority, bool clearZipDirectory)
         {
             UnZipTask unzipTask = ReferencePool.Acquire<UnZipTask>();
+            unzipTask.UnZipType = clearZipDirectory ? 0 : 1;
             unzipTask.SerialId = callbackId;
             unzipTask.UnZipComponent = component;
             unzipTask.SourceFilePath = sourceFilePath;
@@ -1033,6 +1035,11 @@ using System.IO;
             m_IsZipDone = false;
             m_EnumeratorProgress = null;
             m_fileLength = 0;
+            if (m_zipFile != null)
+            {
+                m_zipFile.Close();
+                m_zipFile = null;
+            }
         }
 
 
@@ -1073,6 +1080,7 @@ using System.IO;
             {
                 if (!Directory.Exists(m_UnZipTargetPath))
                     Directory.CreateDirectory(m_UnZipTargetPath);
+                m_zipFile.Close();
                 Stream inputStream = File.OpenRead(m_SourceFileName);
                 m_zipFile = new ZipFile(inputStream);
                 var enumerator = m_zipFile.GetEnumerator();

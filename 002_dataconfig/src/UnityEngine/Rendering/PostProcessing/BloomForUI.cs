@@ -147,6 +147,10 @@ namespace UnityEngine.Rendering.PostProcessing
                 bloomshader = MaterialGearRenderBackEnd.ShaderFind("Hidden/Kino/Bloom");
             }
 
+            if (_material != null)
+            {
+                DestroyImmediate(_material);
+            }
             _material = new Material(bloomshader);
             _material.hideFlags = HideFlags.DontSave;
 

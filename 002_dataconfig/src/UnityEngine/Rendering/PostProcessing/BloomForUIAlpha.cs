@@ -102,6 +102,8 @@ namespace UnityEngine.Rendering.PostProcessing
                 bloomshader = MaterialGearRenderBackEnd.ShaderFind("Hidden/Kino/Bloom");
             }
 
+            if (_material != null)
+                UnityEngine.Object.DestroyImmediate(_material);
             _material = new Material(bloomshader);
             _material.hideFlags = HideFlags.DontSave;
 

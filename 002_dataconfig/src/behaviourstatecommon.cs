@@ -5,10 +5,10 @@ using cs;
 public class ResponderCommonState : responderBaseState
 {
     /// <summary>
-    /// The config is static, so every instance shares it. Excute_impl reloads it for the current
+    /// The config is held per instance. Excute_impl reloads it for the current
     /// interaction type, and Exit_impl resets it to DummyObj.
     /// </summary>
-    static DoubleAction s_cfg;
+    DoubleAction s_cfg;
     public ResponderCommonState()
     {
         EventType = enumBehaviourType.eMIResponder;

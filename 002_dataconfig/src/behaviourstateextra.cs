@@ -145,7 +145,7 @@ public class RestState : BehaviourStateBase
 
 		}
 		// NoTransitionStand runs only when no state remains after eHaveARest is cleared.
-		if (Owner.GetActor().actorStateCtrl.IsNoneState() && Owner.GetActor().skillCtrl != null)
+		if (Owner.GetActor().actorStateCtrl != null && Owner.GetActor().actorStateCtrl.IsNoneState() && Owner.GetActor().skillCtrl != null)
 		{
 			(Owner.GetActor() as NS_Player.Player).NoTransitionStand();
         }
@@ -174,7 +174,7 @@ public class RestState : BehaviourStateBase
         // rest's own bit cannot end it.
         if (actor == Owner.GetActor() && actorState != NS_Actor.EnumActorState.eHaveARest && bVal == true)
         {
-            Exit();
+            Owner.ChangeState(enumBehaviourType.eIdle);
         }
     }
 }
@@ -294,7 +294,8 @@ public class SpaStateBase : BehaviourStateBase
         if (Owner.LstVar.Count > 0)
         {
             lastTime = Owner.LstVar[0].Float;
-            actionID = Owner.LstVar[1].Interger;
+            if (Owner.LstVar.Count > 1)
+                actionID = Owner.LstVar[1].Interger;
         }
 
         if (Owner.GetActor().actorStateCtrl != null && Owner.GetActor().actorStateCtrl.IsBitMaskState(NS_Actor.EnumActorState.eSpa) == false)

@@ -880,6 +880,7 @@ public class CameraSet {
 
 
         private Action _playFinishHandler;
+        private bool _finishListenerAdded;
 
         private static CGSys instance;
         public static CGSys Instance
@@ -922,7 +923,11 @@ public class CameraSet {
                 func.PCall();
                 func.EndPCall();
 
-                Messenger.AddListener<object>("MSG_ON_CG_FINISH", Finished);
+                if (!_finishListenerAdded)
+                {
+                    Messenger.AddListener<object>("MSG_ON_CG_FINISH", Finished);
+                    _finishListenerAdded = true;
+                }
 
                 // Releases the Lua function reference, so func must not be used after this.
                 func.Dispose();

@@ -312,6 +312,8 @@ namespace cs
 	        {
                 // The scratch stream holds each nested message so its length is known before the
                 // body is written. On the wire the length prefix comes first.
+                if (stack == null)
+                    stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msInstanceLength = stack.Pop();
 				
                 stream.WriteByte(0x08);
@@ -559,6 +561,8 @@ namespace cs
 		    
 		    public static void Serialize(System.IO.Stream stream, CSQueryFriendRankReq instance)
 	        {
+                if (stack == null)
+                    stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msInstanceLength = stack.Pop();
 				
                 // All three fields are always written, including values equal to the defaults.
@@ -854,6 +858,8 @@ namespace cs
 		    /// </summary>
 		    public static void Serialize(System.IO.Stream stream, CSQueryFriendRankRes instance)
 	        {
+                if (stack == null)
+                    stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msInstanceLength = stack.Pop();
 				
                 stream.WriteByte(0x08);

@@ -274,6 +274,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, AIFightBeastInfo instance)
         {
+            if (AIFightBeastInfo.stack == null)
+                AIFightBeastInfo.stack = new ThreadUnsafeStack();
             MemoryStream temp = AIFightBeastInfo.stack.Pop();
             if (instance.Pos != null)
             {

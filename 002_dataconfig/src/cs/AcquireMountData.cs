@@ -430,6 +430,7 @@ namespace cs
         {
             // msField is a pooled scratch MemoryStream. It measures each child's encoded size
             // before that child's length prefix is written, and it is pushed back at the end.
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, (uint) instance.MountID);

@@ -264,6 +264,8 @@ public class AcrossHuaShanTeamList {
 	{
 		// This scratch stream is reused for each team so the team's length can be written ahead of
 		// its body.
+		if (stack == null)
+			stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var ms = stack.Pop();
 		
 		//ID

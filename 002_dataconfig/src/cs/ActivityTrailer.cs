@@ -157,6 +157,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, ActivityTrailer instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField0 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.ActivityTrailerID);

@@ -252,6 +252,8 @@ namespace cs
 			// Each nested message's length must come before it. Each element is therefore written
 			// to this scratch buffer first, measured, then copied out, and the buffer goes back on
 			// the stack at the end.
+			if(stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var memoryStream = stack.Pop();
 			if(instance.allname != null)
 			{

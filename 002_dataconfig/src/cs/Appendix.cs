@@ -220,6 +220,8 @@ namespace cs
         {
             // msField is a scratch stream taken from the per-thread stack. Equip and Good both use
             // it.
+            if (stack == null)
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             if (instance.EquipAppendix != null)
             {

@@ -290,6 +290,8 @@ namespace cs
 		{
 			// One scratch buffer serves both nested fields. Each nested message is serialized into
 			// it first because its byte length has to be written before its bytes.
+			if(stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// Varint fields are always written, even when zero.
 			stream.WriteByte(8);

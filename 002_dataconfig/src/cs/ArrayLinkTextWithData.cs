@@ -231,6 +231,8 @@ namespace cs
         /// msField.
         /// </summary>
         public static void Serialize(Stream stream, ArrayLinkTextWithData instance) {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msField = stack.Pop();
             if (instance.TextDatas != null) {
                 foreach (var element in instance.TextDatas) {
@@ -519,6 +521,8 @@ namespace cs
             /// zero, and Pos and RedPacketID are written only when non-null.
             /// </summary>
             public static void Serialize(Stream stream, LinkTextWithData instance) {
+                if (stack == null)
+                    stack = new ThreadUnsafeStack();
                 var msField = stack.Pop();
                 stream.WriteByte(8);
                 ProtocolParser.WriteUInt32(stream, instance.Type);

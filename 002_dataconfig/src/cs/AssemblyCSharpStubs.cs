@@ -467,6 +467,8 @@ public CSMultiLevelStartNotify()
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSMultiLevelStartNotify instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop();
 			
             if(instance.HeroInfo != null)
@@ -722,6 +724,8 @@ public CSMultiLevelStartNotify()
 			/// </summary>
 			public static void Serialize(System.IO.Stream stream, ExParameter instance)
 			{
+				if (stack == null)
+					stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 				var ms = stack.Pop();
 				
 
@@ -890,6 +894,8 @@ public CSLevelContinueBatteReq()
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSLevelContinueBatteReq instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop();
             
 	

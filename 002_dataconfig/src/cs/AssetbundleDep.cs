@@ -181,6 +181,8 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, AssetbundleDep instance)
 		{
+			if(stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var memoryStream = stack.Pop();
 			//REQUIRED bundleName
 			if(instance.bundleName == null)

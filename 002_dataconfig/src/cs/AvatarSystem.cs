@@ -224,6 +224,8 @@ namespace cs
 
         public static void Serialize(Stream stream, AvatarSystem instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             MemoryStream rentedStream = stack.Pop();
 
             // AvatarID and Weapon are always written, even when zero. AvatarID 5, Weapon 0 and no

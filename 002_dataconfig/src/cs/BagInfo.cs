@@ -277,6 +277,8 @@ if (stream.Position == limit)
 		/// </summary>
 		public static void Serialize(Stream stream, BagInfo instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 			if (instance.stBagList != null)
 			{

@@ -222,6 +222,8 @@ if (stream.Position == limit)
 		/// </summary>
 		public static void Serialize(Stream stream, BagPair instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Type);

@@ -168,6 +168,8 @@ namespace cs {
     /// byte; for example, ItemNum 300 encodes as 10 AC 02.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, BaseAwardInfo instance) {
+      if (stack == null)
+        stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream stream_ItemID_tmp = stack.Pop();
       
       stream.WriteByte(8);

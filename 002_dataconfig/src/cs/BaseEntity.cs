@@ -507,6 +507,8 @@ namespace cs
 			// Nested messages are first written to a scratch stream because their byte length must
 			// precede their bytes. The one buffer is reset with SetLength(0) for each field and
 			// pushed back at the end.
+			if (Equip.stack == null)
+				Equip.stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var stack = Equip.stack.Pop();
 		
 			
@@ -841,6 +843,8 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, cs.Good instance)
 		{
+			if (Good.stack == null)
+				Good.stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var stack = Good.stack.Pop();
 		
 			

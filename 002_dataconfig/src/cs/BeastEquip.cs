@@ -242,6 +242,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, BeastEquip instance)
 		{
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
 			//GUID
             stream.WriteByte(0x8);

@@ -227,6 +227,8 @@ namespace cs
 		public static void Serialize(Stream stream, BeastEquipData instance)
 		{
             // The scratch stream comes from a per-thread stack and must be pushed back when done.
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
 			//BeastEquips
             if (instance.BeastEquips != null)

@@ -176,6 +176,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, BeastSkillInfo instance)
 		{
+			if(stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField0 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.SkillID);

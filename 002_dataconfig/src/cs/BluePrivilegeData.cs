@@ -138,7 +138,7 @@ namespace cs {
     public static BluePrivilegeData DeserializeLengthDelimited(System.IO.Stream stream, BluePrivilegeData instance)
     {
       // Needs a seekable stream, since Position is read.
-      long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+      long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
       while (true)
       {
         // Reaching the limit exactly ends the message. Landing past it means the last field

@@ -345,7 +345,7 @@ namespace cs {
         instance.Buff = new List<SingleBuffInfo>();
       // Needs a seekable stream, since Position is read. Ending exactly at the limit finishes the
       // message. Passing the limit throws, and so does running out of bytes before reaching it.
-      long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+      long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
       while (true)
       {
         if (stream.Position >= limit)

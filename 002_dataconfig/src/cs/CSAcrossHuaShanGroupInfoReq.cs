@@ -161,6 +161,8 @@ public class CSAcrossHuaShanGroupInfoReq
 	public static void Serialize(Stream stream, CSAcrossHuaShanGroupInfoReq instance)
 	{
 		// Nothing is written. The scratch stream is only borrowed and handed back.
+		if (stack == null)
+			stack = new ThreadUnsafeStack();
 		MemoryStream ms = stack.Pop();
 			
 		stack.Push(ms);

@@ -278,6 +278,8 @@ public class CSAcrossHuaShanMyServerTeamInfoRes
 	
 	public static void Serialize(Stream stream, CSAcrossHuaShanMyServerTeamInfoRes instance)
 	{
+		if (stack == null)
+			stack = new ThreadUnsafeStack();
 		MemoryStream ms = stack.Pop();
 			
 		// RetCode is always written, even when zero. A negative code widens to ulong and takes ten

@@ -362,6 +362,8 @@ namespace cs {
         /// when 0.
         /// </summary>
         public static void Serialize(System.IO.Stream stream, CSActorAttrChangeNotify instance) {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             System.IO.MemoryStream ms = stack.Pop();
             if (instance.ActorID == null)
                 throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("ActorID is required by the proto specification.");

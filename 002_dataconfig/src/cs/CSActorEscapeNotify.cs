@@ -205,6 +205,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSActorEscapeNotify instance)
 		{
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
             // Checked after a temporary stream has already been taken from the stack.
             if (instance.ActorID == null)

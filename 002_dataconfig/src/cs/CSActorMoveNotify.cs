@@ -379,6 +379,8 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSActorMoveNotify instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			//Write ActorID
 			if (instance.ActorID == null)

@@ -332,6 +332,8 @@ namespace cs
         {
             // Scratch stream for nested messages. Their length prefix must be written before their
             // bytes, so each one is serialized here first to measure it.
+            if (stack == null)
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var stackItem = stack.Pop();
 		
             if(instance.ActorID == null)

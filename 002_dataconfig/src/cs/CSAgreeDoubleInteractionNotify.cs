@@ -167,6 +167,8 @@ namespace cs
 		{
 			// m is a pooled scratch stream used to measure the nested message before its length is
 			// written. It is pushed back at the end for the next call.
+			if(stack == null)
+				stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var m = stack.Pop();
 		
 			// This check runs before any byte reaches the stream, so a missing ID leaves the

@@ -178,6 +178,8 @@ namespace cs {
     /// bytes.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSAgreeOrRefuseDoubleInteractionReq instance) {
+      if (stack == null)
+        stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream stream_InvitedRoleID_tmp = stack.Pop();
       
       if (instance.InvitedRoleID == null)

@@ -144,6 +144,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSAgreeOrRefuseDoubleInteractionRes instance)
 		{
+			if (stack == null)
+				stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var m = stack.Pop();
 		
 			stream.WriteByte(8);

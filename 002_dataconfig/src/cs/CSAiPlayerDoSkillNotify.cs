@@ -210,6 +210,8 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSAiPlayerDoSkillNotify instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msByteSize = stack.Pop ();
 
 			// ActorID and AngerFlag are always written, zero included.

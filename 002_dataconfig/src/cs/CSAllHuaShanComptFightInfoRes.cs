@@ -694,6 +694,8 @@ namespace cs
 			// One buffer is borrowed for the whole call and returned at the end. Each nested
 			// message is written into it first, because its byte length must be written before its
 			// body.
+			if(stack == null)
+				stack = new ThreadUnsafeStack();
 			var binaryWriter = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

@@ -174,6 +174,8 @@ namespace cs
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, CSAssistKillNotify instance)
         {
+            if (stack == null)
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msPreAsssitNo = stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.AsssitNo);

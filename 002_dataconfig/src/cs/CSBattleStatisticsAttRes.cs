@@ -258,6 +258,8 @@ namespace cs
 		
 		public static void Serialize(Stream stream, cs.CSBattleStatisticsAttRes instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			{
 				// RetCode is always written, even when it is zero.

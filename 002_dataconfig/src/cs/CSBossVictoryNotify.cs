@@ -269,6 +269,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSBossVictoryNotify instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msField100_1 = stack.Pop();
             if (instance.ActorID != null)
             {

@@ -252,6 +252,8 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSBroadForgeEquipNotify instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msStack = stack.Pop();
 			// instance.MsgList
 			if (instance.MsgList != null)

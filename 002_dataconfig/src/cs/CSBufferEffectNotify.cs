@@ -319,6 +319,10 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSBufferEffectNotify instance)
         {
+            if (stack == null)
+            {
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             MemoryStream ms = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.CasterID);

@@ -268,6 +268,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSBuyLevelEnterNumReq instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msField100_1 = stack.Pop();
             if (instance.BuyLevelInfoList != null)
             {
@@ -507,6 +509,8 @@ namespace cs
             /// </summary>
             public static void Serialize(Stream stream, BuyLevelInfo instance)
             {
+                if (BuyLevelInfo.stack == null)
+                    BuyLevelInfo.stack = new ThreadUnsafeStack();
                 var msField100_1 = BuyLevelInfo.stack.Pop();
                 stream.WriteByte(8);
                 ProtocolParser.WriteUInt32(stream, (uint)instance.uLevelID);

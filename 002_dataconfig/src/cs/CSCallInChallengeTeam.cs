@@ -135,6 +135,8 @@ namespace cs
         public static void Serialize(Stream stream, CSCallInChallengeTeamReq instance)
         {
             // Nothing is written between Pop and Push; the empty body is the whole message.
+            if (stack == null)
+                stack = new pb::ThreadUnsafeStack();
             var msInstance = stack.Pop();
             stack.Push(msInstance);
         }
@@ -330,6 +332,8 @@ namespace cs
 
         public static void Serialize(Stream stream, CSCallInChallengeTeamRes instance)
         {
+            if (stack == null)
+                stack = new pb::ThreadUnsafeStack();
             var msInstance = stack.Pop();
             // RetCode is always written first, even when it is 0.
             stream.WriteByte(0x8);

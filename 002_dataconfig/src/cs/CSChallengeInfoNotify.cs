@@ -239,6 +239,8 @@ namespace cs{
 					return instance;
 			}
 			public static void Serialize(Stream stream, CSChallengeInfoNotify.TeamCompetitionInfo instance){
+				if (stack == null)
+					stack = new ThreadUnsafeStack();
 				var msStack = stack.Pop();
 				// Every field is written even when zero. An all-zero instance is 7 × (1 key + 1
 				// value byte) = 14 bytes.
@@ -481,6 +483,8 @@ namespace cs{
 			return instance;
 		}
 		public static void Serialize(Stream stream, CSChallengeInfoNotify instance){
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msStack = stack.Pop();
 			// With all values zero and TeamInfo zeroed, the output is 2 + 2 + (1 + 1 + 14) + 5 × 2
 			// = 30 bytes.

@@ -245,6 +245,8 @@ namespace cs
 			// This comes from this class's own stack, distinct from the one
 			// ChallengeTeamRankInfo.Serialize pops, so the nested call never writes into this
 			// buffer.
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 			if (instance.ChallengeTeamRank != null)
 			{

@@ -183,6 +183,8 @@ namespace cs{
 
 		public static void Serialize(Stream stream, CSChangeAIHangPointReq instance)
         {
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msInstance = stack.Pop();
 			// Field 1 is always written, even when 0. A RemoveNum of 3 encodes as 8, 3.
 			stream.WriteByte(8);

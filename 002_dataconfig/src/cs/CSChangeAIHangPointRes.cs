@@ -181,6 +181,8 @@ namespace cs{
 
 		public static void Serialize(Stream stream, CSChangeAIHangPointRes instance)
         {
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msInstance = stack.Pop();
 			// Written unconditionally, so a zero result code still takes two bytes, 8 and 0.
 			stream.WriteByte(8);

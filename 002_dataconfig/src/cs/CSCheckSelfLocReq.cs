@@ -191,6 +191,8 @@ namespace cs
 
         public static void Serialize(Stream stream, CSCheckSelfLocReq instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.MapID);

@@ -419,6 +419,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSClearAccountReq instance)
 		{
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msInner = stack.Pop();
             
             if (instance.PickUpGoodInfoList != null)

@@ -215,6 +215,8 @@ namespace cs
 		{
             // The scratch stream measures ClearAccountInfo's encoded length before its body is
             // written.
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msInner = stack.Pop();
 
             stream.WriteByte(8);

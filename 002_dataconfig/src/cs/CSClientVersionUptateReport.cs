@@ -174,6 +174,8 @@ namespace cs
         
         public static void Serialize(System.IO.Stream stream, CSClientVersionUptateReport instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             //REQUIRED curClientVersion
             if(instance.curClientVersion == null)

@@ -157,6 +157,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSCreateChallengeTeamReq instance)
         {
+            if (stack == null) stack = new pb::ThreadUnsafeStack();
             var msInstance = stack.Pop();
             // A null name throws before any byte is written.
             if (instance.TeamName == null)

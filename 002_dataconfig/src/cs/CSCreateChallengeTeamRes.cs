@@ -148,7 +148,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSCreateChallengeTeamRes instance)
         {
-            var msInstance = stack.Pop();
+            var msInstance = (stack ?? (stack = new pb::ThreadUnsafeStack())).Pop();
             // RetCode is always written, even when it is 0. Examples: 0 becomes 08 00, and 300
             // becomes 08 AC 02.
             stream.WriteByte(0x8);

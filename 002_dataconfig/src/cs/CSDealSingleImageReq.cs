@@ -158,6 +158,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSDealSingleImageReq instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
 			var msTemp = stack.Pop ();
 			// State is always written, so a default request encodes as the two bytes 0x08 0x00.
 			stream.WriteByte(0x8);

@@ -450,6 +450,8 @@ namespace cs
 		{
             // Nested messages are first written to a scratch stream, because their byte length
             // must precede them on the wire.
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var _stream_ = stack.Pop();
             stream.WriteByte((byte)8);
             ProtocolParser.WriteUInt32(stream, instance.SkillID);

@@ -395,6 +395,10 @@ namespace cs
         {
             // Nested messages go to this scratch stream first because their length prefix must be
             // written before their bytes.
+            if ((stack == null))
+            {
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             global::System.IO.MemoryStream stream_CurPos_tmp = stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.CasterID);

@@ -317,6 +317,10 @@ namespace cs
 
         public static void Serialize(global::System.IO.Stream stream, CSDoSkillRes instance)
         {
+            if ((stack == null))
+            {
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             // Each AttrData is written here first so its length prefix can go ahead of its bytes.
             global::System.IO.MemoryStream stream_AttrList_tmp = stack.Pop();
             stream.WriteByte(8);

@@ -313,6 +313,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSDotaEffectNotify instance)
 		{
+			if (stack == null)
+				stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msPreHurtValue = stack.Pop();
 			stream.WriteByte(8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.ActorID);

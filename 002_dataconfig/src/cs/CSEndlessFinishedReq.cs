@@ -273,6 +273,8 @@ namespace cs
         {
             // memoryStream is a scratch buffer borrowed from the per-thread stack and pushed back
             // at the end.
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             // A null or empty list writes no field 1 at all. Decoding those bytes yields an empty
             // list, not null.

@@ -363,6 +363,8 @@ namespace cs {
     /// null, and each reward is written as its own field-5 record.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSEndlessFinishedRes instance) {
+      if (stack == null)
+        stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stackMemStream = stack.Pop();
       stream.WriteByte((byte)8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);
@@ -583,6 +585,8 @@ namespace cs {
       /// Writes field 1 (GoodsID) and field 2 (GoodsNum) every time, even when they are 0.
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, CSEndlessFinishedRes.RewardInfo instance) {
+        if (stack == null)
+          stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         var stackMemStream = stack.Pop();
         stream.WriteByte((byte)8);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.GoodsID);

@@ -277,6 +277,8 @@ namespace cs{
     {
       // Nested messages go to this scratch stream first, because their byte length must precede
       // their body on the wire.
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stackStream = stack.Pop();
       
       //No id or version number

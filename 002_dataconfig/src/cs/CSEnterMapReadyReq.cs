@@ -117,6 +117,8 @@ namespace cs{
     static public void Serialize(Stream stream, CSEnterMapReadyReq instance)
     {
       // Nothing is written; the pop and push leave the pool as it was.
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stackStream = stack.Pop();
 
       stack.Push(stackStream);

@@ -159,6 +159,8 @@ namespace cs{
     //for writing into stream
     static public void Serialize(Stream stream, CSEnterMapReadyRes instance)
     {
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stackStream = stack.Pop();
       
       //No id or version number

@@ -212,6 +212,8 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSEquipSkillSlotReq instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msi = stack.Pop();
 
             //Make sure to remember the 0 values for default parameters

@@ -207,6 +207,8 @@ namespace cs
 		{
 			// Takes this thread's scratch stream, which must be pushed back when done so later
 			// calls reuse it.
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msi = stack.Pop();
 
             //Make sure to remember the 0 values for default parameters

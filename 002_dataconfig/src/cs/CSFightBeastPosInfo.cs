@@ -76,6 +76,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSFightBeastPosInfo instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop ();
 			stream.WriteByte (0x08);
 			ProtocolParser.WriteUInt64 (stream, instance.ActorID);

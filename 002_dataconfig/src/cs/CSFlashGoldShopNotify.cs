@@ -129,6 +129,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSFlashGoldShopNotify instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             stack.Push(ms);
         }

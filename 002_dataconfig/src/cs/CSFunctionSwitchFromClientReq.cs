@@ -213,6 +213,8 @@ namespace cs
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CSFunctionSwitchFromClientReq instance)
     {
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var memStream = stack.Pop();
       
       if(instance.LevelID != null)

@@ -284,6 +284,8 @@ public class CSGetAcrossHuaShanInfoRes {
 	{
 		// Nested bodies are built in this scratch stream because each length prefix must be
 		// written before its body.
+		if (stack == null)
+			stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var ms = stack.Pop();
 		
 		//RetCode

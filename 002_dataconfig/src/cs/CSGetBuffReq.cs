@@ -113,6 +113,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSGetBuffReq instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msByteSize = stack.Pop ();
 			stack.Push (msByteSize);
 		}

@@ -225,6 +225,8 @@ namespace cs
 		{
 			// Each buff is written to a scratch stream first, because its length prefix must
 			// precede its bytes. The scratch length is reset per entry.
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msByteSize = stack.Pop ();
 
 			// ActorID is always written, even when 0. For example, 300 becomes 08 AC 02.

@@ -146,6 +146,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSGetChallengeTeamMemberInfoReq instance)
 		{
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
             stack.Push(msTemp);
         }

@@ -219,6 +219,8 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSGetFunctionIsOpenRes instance)
 		{
+			if(stack == null)
+				stack = new ThreadUnsafeStack ();
 			var ms = stack.Pop ();
 			if(instance.FunctionID != null)
 			{

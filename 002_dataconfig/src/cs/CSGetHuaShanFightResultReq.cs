@@ -138,6 +138,8 @@ namespace cs{
         /// </summary>
         public static void Serialize(System.IO.Stream stream, CSGetHuaShanFightResultReq instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var _ms = stack.Pop();
             stack.Push(_ms);
         }

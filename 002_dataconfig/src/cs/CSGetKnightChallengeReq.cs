@@ -133,6 +133,8 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSGetKnightChallengeReq instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stack.Push(msField);
 		}

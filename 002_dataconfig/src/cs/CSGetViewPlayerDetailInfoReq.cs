@@ -231,6 +231,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSGetViewPlayerDetailInfoReq instance)
         {
+            if (CSGetViewPlayerDetailInfoReq.stack == null)
+                CSGetViewPlayerDetailInfoReq.stack = new ThreadUnsafeStack();
             MemoryStream temp = CSGetViewPlayerDetailInfoReq.stack.Pop();
             if (instance.RoleID != null)
             {

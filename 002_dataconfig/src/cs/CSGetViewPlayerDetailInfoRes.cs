@@ -244,6 +244,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSGetViewPlayerDetailInfoRes instance)
         {
+            if (CSGetViewPlayerDetailInfoRes.stack == null)
+                CSGetViewPlayerDetailInfoRes.stack = new ThreadUnsafeStack();
             MemoryStream temp = CSGetViewPlayerDetailInfoRes.stack.Pop();
             stream.WriteByte((byte)8);
             // The cast to ulong sign-extends negative values, so they take the full 10-byte

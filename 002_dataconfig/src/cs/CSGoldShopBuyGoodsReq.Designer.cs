@@ -159,6 +159,9 @@ namespace cs {
         }
         
         public static void Serialize(global::System.IO.Stream stream, CSGoldShopBuyGoodsReq instance) {
+            if (stack == null) {
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             System.IO.MemoryStream ms = stack.Pop();
 
             stream.WriteByte(8);

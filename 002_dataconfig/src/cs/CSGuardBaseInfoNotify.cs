@@ -162,6 +162,8 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSGuardBaseInfoNotify instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             
             stream.WriteByte(8);

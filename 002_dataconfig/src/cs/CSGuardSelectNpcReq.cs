@@ -155,6 +155,8 @@ namespace cs
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CSGuardSelectNpcReq instance)
     {
+      if (stack == null)
+      stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msWriter = stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.NpcID);

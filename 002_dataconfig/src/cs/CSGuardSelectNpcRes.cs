@@ -139,7 +139,7 @@ namespace cs
 		
         public static void Serialize(Stream stream, CSGuardSelectNpcRes instance)
         {
-            MemoryStream ms = stack.Pop();
+            MemoryStream ms = (stack ?? (stack = new ThreadUnsafeStack())).Pop();
             
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, (UInt64)instance.RetCode);

@@ -175,6 +175,8 @@ namespace cs{
     {
       // Each Triple is written to this scratch stream first, because its byte length must be
       // written before its body.
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stackStream = stack.Pop();
       
       // instance.Direct

@@ -70,7 +70,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSHeroMoveRes instance)
 		{
-			var ms = stack.Pop ();
+			var ms = (stack ?? (stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack())).Pop ();
 			stream.WriteByte(0x08);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);
 			if (instance.Pos != null)

@@ -410,6 +410,8 @@ namespace cs {
     /// </summary>
     [pb::DebuggerNonUserCodeAttribute]
     public static void Serialize(global::System.IO.Stream stream, cs.CSHuaShanComptStateNotify instance) {
+      if (stack == null)
+        stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msField = stack.Pop();
 
      {

@@ -219,6 +219,8 @@ namespace cs
         
         public static void Serialize(Stream stream, CSHuaShanBeastFormationRes instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var tempStream = stack.Pop();
             stream.WriteByte(8);
             // A negative RetCode is sign-extended to 64 bits, so -1 takes ten bytes on the wire.

@@ -152,6 +152,8 @@ namespace cs
         }
         public static void Serialize(Stream stream, CSHuaShanChampionReq instance)
         {
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msus = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.ActType);

@@ -265,6 +265,8 @@ namespace cs
         {
             // msus is a scratch buffer. Each member is written there first so its byte count is
             // known before the length prefix is written.
+            if (stack == null)
+                stack = new ThreadUnsafeStack();
             var msus = stack.Pop();
             // RetCode is written even when it is 0.
             stream.WriteByte(8);

@@ -176,6 +176,8 @@ namespace cs
 
         public static void Serialize(System.IO.Stream stream, CSHuaShanChooseBeastReq instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // BeastID is written even when it is 0, so the output is never empty. Example: BeastID
             // 300 gives 08 AC 02.

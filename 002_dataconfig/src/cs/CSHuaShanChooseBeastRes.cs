@@ -171,6 +171,8 @@ namespace cs
 
         public static void Serialize(System.IO.Stream stream, CSHuaShanChooseBeastRes instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(8);
             // The cast to ulong sign-extends, matching the reader's cast back to int. Example:

@@ -244,6 +244,8 @@ namespace cs
 
         public static void Serialize(System.IO.Stream stream, CSHuaShanCompetTeamBeastNotify instance)
         {
+            if (stack == null)
+                stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             System.IO.MemoryStream msField = stack.Pop();
             // A null or empty list writes no bytes at all.
             if (instance.BeastList != null)

@@ -199,6 +199,8 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSHuaShanCompetWatchReq instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var streamP = stack.Pop();
 			// Checked before any byte is written, so a missing WatchPlayer leaves the output
 			// stream untouched.

@@ -161,6 +161,8 @@ namespace cs
 		public static void Serialize(Stream stream, CSHuaShanCompetWatchRes instance)
 		{
 			// Popped and pushed back unchanged, because there is no nested field to buffer.
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var streamP = stack.Pop();
 			stream.WriteByte((1 << 3) | 0);
 			// The int is sign-extended to ulong. Codes 0 to 127 take one byte, while negative

@@ -140,6 +140,10 @@ namespace cs
         
         public static void Serialize(System.IO.Stream stream, CSHuaShanDiscussSwordCollectMonsterRes instance)
         {
+            if (stack == null)
+            {
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             System.IO.MemoryStream msField = stack.Pop();
             // RetCode is always written, even when 0, so the body is never empty. A value of 0
             // encodes as 08 00.

@@ -256,6 +256,8 @@ namespace cs
 		{
 			// Scratch stream for the elements. Each element's length must be written before its
 			// bytes, so the element is serialized here first.
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var streamP = stack.Pop();
 			// SubState is always written, even when it is 0.
 			stream.WriteByte((1 << 3) | 0);

@@ -163,6 +163,8 @@ namespace cs
 		{
 			// Popped and pushed back unchanged, because this message has no nested field to
 			// buffer.
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var streamP = stack.Pop();
 			stream.WriteByte((1 << 3) | 0);
 			// The int is sign-extended to ulong, so any negative code takes ten bytes on the wire.

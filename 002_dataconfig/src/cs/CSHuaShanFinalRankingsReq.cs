@@ -137,6 +137,10 @@ namespace cs
         
         public static void Serialize(System.IO.Stream stream, CSHuaShanFinalRankingsReq instance)
         {
+            if (stack == null)
+            {
+                stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
+            }
             System.IO.MemoryStream msField = stack.Pop();
             stack.Push(msField);
         }

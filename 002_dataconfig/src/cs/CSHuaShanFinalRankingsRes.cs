@@ -229,7 +229,7 @@ namespace cs
         
         public static void Serialize(System.IO.Stream stream, CSHuaShanFinalRankingsRes instance)
         {
-            System.IO.MemoryStream msField = stack.Pop();
+            System.IO.MemoryStream msField = (stack ?? (stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack())).Pop();
             // RetCode is always written, even when 0.
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RetCode);

@@ -171,6 +171,8 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSHurt instance)
 		{
+			if (stack == null)
+				stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var memStream = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.key);

@@ -223,6 +223,8 @@ namespace cs
     /// </summary>
     public static void Serialize(Stream stream, CSJumpPosInSceneNotify instance)
     {
+      if (stack == null)
+        stack = new ThreadUnsafeStack();
       MemoryStream ms = stack.Pop();
       // Pos is required, so a message without it is never written.
       if (instance.Pos == null)

@@ -193,7 +193,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, KillRoleData instance)
 		{
-			var msPreRoleName = stack.Pop();
+			var msPreRoleName = (stack ?? (stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack())).Pop();
 			if (instance.RoleName != null)
 			{
 				stream.WriteByte(10);
@@ -518,7 +518,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSKillAssistTipsNotify instance)
 		{
-			var msPreRoleData = stack.Pop();
+			var msPreRoleData = (stack ?? (stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack())).Pop();
 			stream.WriteByte(8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.ID);
 			

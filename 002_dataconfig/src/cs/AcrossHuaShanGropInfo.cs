@@ -273,6 +273,7 @@ namespace cs
 		{
 			// Each turn is first written into a scratch buffer because its length prefix must come
 			// before its bytes.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Turn);

@@ -248,6 +248,7 @@ namespace cs
 		public static void Serialize(System.IO.Stream stream, AcrossHuaShanGropTurnInfo instance)
 		{
 			// The scratch buffer lets each team's length be known before its bytes go out.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
             if (instance.TeamPair != null)
 			{

@@ -219,6 +219,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, AttrData instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memstream = stack.Pop();
 
 			stream.WriteByte(8);

@@ -238,6 +238,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(Stream stream, AttrPair instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       MemoryStream ms1 = stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Type);

@@ -246,6 +246,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(System.IO.Stream stream, BluePrivilegeData instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msfield = stack.Pop();
 
       

@@ -294,6 +294,7 @@ public class CSAIPlayerAndFightBeastReport
 	/// </summary>
 	public static void Serialize(Stream stream, CSAIPlayerAndFightBeastReport instance)
 	{
+		if (stack == null) stack = new ThreadUnsafeStack();
 		var msField = stack.Pop();
 
 		if(instance.RoleID == null)

@@ -161,6 +161,7 @@ public class CSAcrossHuaShanFinalTeamInfoReq
 	public static void Serialize(Stream stream, CSAcrossHuaShanFinalTeamInfoReq instance)
 	{
 		// Nothing is written. The scratch stream is borrowed and returned unused.
+		if (stack == null) stack = new ThreadUnsafeStack();
 		MemoryStream ms = stack.Pop();
 			
 		stack.Push(ms);

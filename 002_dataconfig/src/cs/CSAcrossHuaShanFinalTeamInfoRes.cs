@@ -264,6 +264,7 @@ namespace cs{
         /// </summary>
         public static void Serialize(System.IO.Stream stream, CSAcrossHuaShanFinalTeamInfoRes instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var _ms = stack.Pop();
         //instance.RetCode
             stream.WriteByte((byte) 8);

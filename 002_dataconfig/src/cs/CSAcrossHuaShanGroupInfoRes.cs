@@ -275,6 +275,7 @@ public class CSAcrossHuaShanGroupInfoRes
 	
 	public static void Serialize(Stream stream, CSAcrossHuaShanGroupInfoRes instance)
 	{
+		if (stack == null) stack = new ThreadUnsafeStack();
 		MemoryStream ms = stack.Pop();
 			
 		// RetCode is written even when it is zero. Negative codes take ten varint bytes.

@@ -151,6 +151,7 @@ public class CSAcrossHuaShanMyServerTeamInfoReq {
 	public static void Serialize(global::System.IO.Stream stream, CSAcrossHuaShanMyServerTeamInfoReq instance)
 	{
 		// The scratch stream is taken and returned untouched, and no bytes are written.
+		if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var ms = stack.Pop();
 		
 		//Serialize Part End ------------------------------

@@ -147,6 +147,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(Stream stream, CSAllHuaShanComptFightInfoReq instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var msInner = stack.Pop();
       stack.Push(msInner);
     }

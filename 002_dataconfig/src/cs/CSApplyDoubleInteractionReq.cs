@@ -190,6 +190,7 @@ namespace cs {
     /// written before its bytes.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSApplyDoubleInteractionReq instance) {
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream stream_InvitedRoleID_tmp = stack.Pop();
       
       if (instance.InvitedRoleID == null)

@@ -175,6 +175,7 @@ namespace cs {
     /// RetCode is always written, even when zero, and always goes before the nested InvitedRoleID.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSApplyDoubleInteractionRes instance) {
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream stream_InvitedRoleID_tmp = stack.Pop();
       
       stream.WriteByte(8);

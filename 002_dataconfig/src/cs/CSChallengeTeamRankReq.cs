@@ -146,6 +146,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSChallengeTeamRankReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 
 			stack.Push(msField1);

@@ -267,6 +267,7 @@ namespace cs
 
     public static void Serialize(Stream stream, CSChallengeTeamRankRes instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var msInner = stack.Pop();
       // RetCode is always written, even when 0.
       stream.WriteByte(8);

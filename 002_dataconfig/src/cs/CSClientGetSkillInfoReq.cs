@@ -113,6 +113,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSClientGetSkillInfoReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msByteSize = stack.Pop ();
 			stack.Push (msByteSize);
 		}

@@ -143,6 +143,7 @@ namespace cs
 		}
 		public static void Serialize(Stream stream, CSClientPlayerReadyReport instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stack.Push(msField);
 		}

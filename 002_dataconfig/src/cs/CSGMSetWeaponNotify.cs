@@ -179,6 +179,7 @@ namespace cs{
 		
 		public static void Serialize(Stream stream, CSGMSetWeaponNotify instance)
 		{
+			if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			// This check runs before any byte of this message is written to the stream.

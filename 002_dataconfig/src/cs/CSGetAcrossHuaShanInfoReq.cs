@@ -148,6 +148,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSGetAcrossHuaShanInfoReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stack.Push(ms);
 		}

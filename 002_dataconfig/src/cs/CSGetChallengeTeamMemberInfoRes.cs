@@ -262,6 +262,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSGetChallengeTeamMemberInfoRes instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.RetCode);

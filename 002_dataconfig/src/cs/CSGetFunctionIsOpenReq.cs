@@ -197,6 +197,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSGetFunctionIsOpenReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack ();
 			var ms = stack.Pop ();
 			if(instance.FunctionID != null)
 			{

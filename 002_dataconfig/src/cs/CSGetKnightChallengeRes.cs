@@ -190,6 +190,7 @@ namespace cs
 
 			public static void Serialize(Stream stream, LevelInfo instance)
 			{
+				if (stack == null) stack = new ThreadUnsafeStack();
 				var msField = stack.Pop();
 				stream.WriteByte(8);
 				ProtocolParser.WriteUInt64(stream, (ulong)instance.LevelNum);
@@ -478,6 +479,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSGetKnightChallengeRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

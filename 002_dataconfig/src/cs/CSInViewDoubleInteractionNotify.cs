@@ -212,6 +212,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSInViewDoubleInteractionNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 
 			// All three fields are always written, zeros included, so the smallest body is 6

@@ -243,6 +243,7 @@ namespace cs
 		{
 			// The pooled stream is a scratch buffer for the nested RoleID, whose length has to be
 			// written before its bytes.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 
 			if (instance.RoleID == null)

@@ -165,6 +165,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSJoinHuaShanNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.ActiveID);

@@ -128,6 +128,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSJoinHuaShanReq instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msus = stack.Pop();
             stack.Push(msus);
         }

@@ -147,6 +147,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSJoinHuaShanRes instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msus = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.RetCode);

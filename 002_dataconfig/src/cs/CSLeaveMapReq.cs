@@ -127,6 +127,8 @@ ProtocolParser.SkipKey(stream, keyStructure);
 		/// </summary>
 		public static void Serialize(Stream stream, CSLeaveMapReq instance)
 		{
+			if (stack == null)
+				stack = new ThreadUnsafeStack();
 			var msTemp = stack.Pop();
 			stack.Push(msTemp);
 		}

@@ -132,6 +132,7 @@ ProtocolParser.SkipKey(stream, keyStructure);
 		/// </summary>
 		public static void Serialize(Stream stream, CSLeaveMapRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msTemp = stack.Pop();
 			stream.WriteByte(8);//Key
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

@@ -169,6 +169,7 @@ namespace cs
 
         static public void Serialize(global::System.IO.Stream stream, CSLeaveMultiLevelReq instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var ms = stack.Pop();
 
             // IsActive is always written, so the message is at least two bytes, 8 then 0.

@@ -148,6 +148,7 @@ namespace cs
 
         public static void Serialize(global::System.IO.Stream stream, CSLevelContinueBatteRes instance)
         {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var stackItem = stack.Pop();
 		
             stream.WriteByte(8);

@@ -160,6 +160,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSLevelGetEndlessBaseInfoReq instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             // LevelID is always written, even when it is 0. A LevelID of 5 encodes as 08 05.
             stream.WriteByte(8);

@@ -260,6 +260,7 @@ namespace cs
             // Fields are written in field-number order and never omitted. A default instance
             // therefore encodes to twelve bytes: six one-byte keys, each followed by a one-byte
             // zero.
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             // A negative RetCode is sign-extended to 64 bits and takes ten bytes on the wire.
             stream.WriteByte(8);

@@ -173,6 +173,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSLevelGoodJobReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
 			var msTemp = stack.Pop ();
 			// Field 1 is required, so a missing RoleID throws. Nothing has been written to the
 			// stream at that point.

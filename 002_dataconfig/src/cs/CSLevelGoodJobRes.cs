@@ -162,6 +162,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSLevelGoodJobRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
 			var msTemp = stack.Pop ();
 			// Written unconditionally, so a zero code still costs two bytes: key 0x08 and varint
 			// 0x00.

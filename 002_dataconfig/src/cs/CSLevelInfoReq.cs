@@ -180,6 +180,7 @@ namespace cs {
             /// </summary>
             public static void Serialize(Stream stream, CSLevelInfoReq instance)
             {
+                if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msField= stack.Pop()
                 ;
                 if(instance.LevelIDList != null)

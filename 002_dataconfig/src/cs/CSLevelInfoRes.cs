@@ -274,6 +274,7 @@ namespace cs
 		{
 			// Each entry is written to a scratch stream first so its byte length is known before
 			// its length prefix is written.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
 			var msTemp = stack.Pop ();
 			// RetCode is written even when zero.
 			stream.WriteByte(0x8);

@@ -263,6 +263,7 @@ namespace cs {
             {
                 // The popped stream must be pushed back at the end so the next call on this thread
                 // can reuse it.
+                if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msField= stack.Pop()
                 ;
                 stream.WriteByte(8);
@@ -471,6 +472,7 @@ namespace cs {
 
                         public static void Serialize(Stream stream, CSLevelStateNotify.ClearAccountData instance)
                         {
+                            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                             var msField= stack.Pop()
                             ;
                             // When ClearNotify is null nothing is written, so an empty ClearData

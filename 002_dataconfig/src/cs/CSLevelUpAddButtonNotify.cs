@@ -182,6 +182,7 @@ namespace cs{
 		
 		public static void Serialize(Stream stream, CSLevelUpAddButtonNotify instance)
 		{
+			if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			if(instance.ProjectData == null)

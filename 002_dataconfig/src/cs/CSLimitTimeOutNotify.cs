@@ -164,6 +164,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSLimitTimeOutNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Both fields are always written in field order, zeros included. For example, ID 5 and
             // EnumMode 2 give 08 05 10 02.

@@ -296,6 +296,7 @@ namespace cs
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CSLockButtonFromClientReq instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var memStream = stack.Pop();
       
       

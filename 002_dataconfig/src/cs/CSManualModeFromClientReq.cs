@@ -242,6 +242,7 @@ namespace cs
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CSManualModeFromClientReq instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var memStream = stack.Pop();
       
       // A null LevelID is the only case that drops field 1 from the output.

@@ -127,6 +127,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSMiniMapInfoReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stack.Push(msField);
 		}

@@ -258,6 +258,7 @@ namespace cs
         {
             // Each nested entry is written to a scratch stream first, because its length prefix
             // has to come before its bytes.
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // RetCode is always written, even when it is zero.
             stream.WriteByte(8);

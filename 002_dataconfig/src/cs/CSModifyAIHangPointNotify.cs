@@ -275,6 +275,7 @@ namespace cs{
 
 		public static void Serialize(Stream stream, CSModifyAIHangPointNotify instance)
         {
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msInstance = stack.Pop();
 			// OperateType is always written, even when 0, so a notify with no points encodes as
 			// the two bytes 8, 0.

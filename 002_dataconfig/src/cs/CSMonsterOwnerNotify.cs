@@ -251,6 +251,7 @@ namespace cs
     {
       // Each element goes through a scratch stream because its length prefix must be written
       // before its bytes, and that length is only known after the element has been serialized.
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msWriter = stack.Pop();
       if (instance.OwnerInfoList != null)
       {
@@ -527,6 +528,7 @@ namespace cs
       
       public static void Serialize(System.IO.Stream stream, OwnerInfo instance)
       {
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         var msWriter = stack.Pop();
         // This check runs before any byte is written, so a missing ActorUID leaves the output
         // stream untouched.

@@ -146,6 +146,7 @@ namespace cs
 
     [ThreadStatic] static MemoryStreamStack stack = new ThreadUnsafeStack();
     public static void Serialize(Stream stream, CSMultiLevelActorFullBloodNotify instance) {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var ms = stack.Pop();
       // Checked before anything is written, so a missing ActorID leaves the output stream
       // untouched.

@@ -114,6 +114,7 @@ namespace cs
     /// Writes nothing, so SerializeToBytes returns an empty array.
     /// </summary>
     public static void Serialize(Stream stream, CSMultiLevelAnimationEndReq instance) {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var ms = stack.Pop();
       stack.Push(ms);
     }

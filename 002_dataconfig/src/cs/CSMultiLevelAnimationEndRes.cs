@@ -130,6 +130,7 @@ namespace cs
 
     [ThreadStatic] static MemoryStreamStack stack = new ThreadUnsafeStack();
     public static void Serialize(Stream stream, CSMultiLevelAnimationEndRes instance) {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var ms = stack.Pop();
       {
         // RetCode is written even when 0. A negative code is sign-extended to 64 bits, so -1 takes

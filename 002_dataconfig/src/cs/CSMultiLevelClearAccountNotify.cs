@@ -467,6 +467,7 @@ public class CSMultiLevelClearAccountNotify
 	{
 		// Each nested message is first written to this scratch stream so that its byte length is
 		// known. The length prefix must precede the content.
+		if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var stream_stack = stack.Pop();
 
 		if (instance.ClearAccountInfo != null)
@@ -772,6 +773,7 @@ public class CSMultiLevelClearAccountNotify
     
     		public static void Serialize(System.IO.Stream stream, CSMultiLevelClearAccountNotify.TeamMemberInfo instance)
     		{
+    			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     			var stream_stack = stack.Pop();
     
     			// RoleID is required. When it is null, Serialize throws ProtocolBufferException.

@@ -143,6 +143,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSMultiLevelCloseAccountPageReq instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var buffer = stack.Pop();
             stack.Push(buffer);
 		}

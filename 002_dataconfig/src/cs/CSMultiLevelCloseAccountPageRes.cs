@@ -156,6 +156,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSMultiLevelCloseAccountPageRes instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var buffer = stack.Pop();
             stream.WriteByte((byte)8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

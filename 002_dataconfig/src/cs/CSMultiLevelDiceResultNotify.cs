@@ -239,6 +239,7 @@ namespace cs
 
     [ThreadStatic] static MemoryStreamStack stack = new ThreadUnsafeStack();
     public static void Serialize(Stream stream, CSMultiLevelDiceResultNotify instance) {
+      if (stack == null) stack = new ThreadUnsafeStack();
       var ms = stack.Pop();
       // Each player ID is written to the scratch stream first, because its length prefix must come
       // before its bytes.

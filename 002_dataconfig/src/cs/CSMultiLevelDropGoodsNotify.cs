@@ -269,6 +269,7 @@ namespace cs
 		{
             // Each entry is serialized into the temporary stream first, because its length prefix
             // has to be written before its body.
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
 			if(instance.DropGoodInfoList != null)
 			{

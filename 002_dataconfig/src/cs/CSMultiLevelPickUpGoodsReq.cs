@@ -242,6 +242,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSMultiLevelPickUpGoodsReq instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
 			// Each entry gets key 10, then its length, then its bytes. The temporary stream is
 			// reset before each entry so lengths do not accumulate.

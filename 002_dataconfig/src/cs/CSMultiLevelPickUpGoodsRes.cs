@@ -161,6 +161,7 @@ namespace cs
 
 		public static void Serialize(global::System.IO.Stream stream, CSMultiLevelPickUpGoodsRes instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
 			// Always written. Example: RetCode 5 gives bytes 08 05, and -1 gives 08 plus ten
 			// bytes.

@@ -179,6 +179,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSMultiLevelUpdateMarkReq instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var buffer = stack.Pop();
             stream.WriteByte((byte)8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.Reason);

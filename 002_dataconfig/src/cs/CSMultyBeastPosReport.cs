@@ -297,6 +297,7 @@ public class CSMultyBeastPosReport
 	/// </summary>
 	public static void Serialize(Stream stream, CSMultyBeastPosReport instance)
 	{
+		if (stack == null) stack = new ThreadUnsafeStack();
 		var msField = stack.Pop();
         if (instance.PosInfoList != null)
         {
@@ -561,6 +562,7 @@ public class CSMultyBeastPosReport
 		/// </summary>
 		public static void Serialize(Stream stream, BeastPosInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			if(instance.ActorID != null)
 			{

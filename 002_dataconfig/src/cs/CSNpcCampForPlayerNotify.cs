@@ -241,6 +241,7 @@ namespace cs
 		public static void Serialize(System.IO.Stream stream, CSNpcCampForPlayerNotify instance)
 		{
 		                
+			if (stack == null) stack = new ThreadUnsafeStack();
 			System.IO.MemoryStream __stream = stack.Pop();
 			if (instance.CampInfo != null)
 			{

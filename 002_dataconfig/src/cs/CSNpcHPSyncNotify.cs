@@ -179,6 +179,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSNpcHPSyncNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField0 = stack.Pop();
 			if(instance.NpcInstID != null)
 			{

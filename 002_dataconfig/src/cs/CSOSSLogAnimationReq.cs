@@ -180,6 +180,7 @@ namespace cs
 		{
 			// All three fields are always written in field order, so the shortest body is 6 bytes:
 			// three one-byte keys, each followed by a one-byte zero varint.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.ActionType);

@@ -185,6 +185,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSOSSLogReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msStack = stack.Pop();
 			// instance.OSSLog
 			if (instance.OSSLog != null)

@@ -203,6 +203,7 @@ namespace cs{
 		
 		public static void Serialize(Stream stream, CSOneKeyUpdateSkillRes instance)
 		{
+			if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			// RetCode is always written, even when zero. For example, 5 goes out as 08 05.

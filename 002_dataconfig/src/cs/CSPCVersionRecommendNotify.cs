@@ -137,6 +137,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSPCVersionRecommendNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // RetCode is written even when it is 0. For example, 0 gives 08 00 and 300 gives 08 AC
             // 02.

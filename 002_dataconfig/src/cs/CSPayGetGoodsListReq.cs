@@ -189,6 +189,7 @@ namespace cs {
         /// then the name.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, CSPayGetGoodsListReq instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msByteArr = stack.Pop();
 
             if (instance.PackageName != null)

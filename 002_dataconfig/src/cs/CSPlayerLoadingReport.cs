@@ -231,6 +231,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSPlayerLoadingReport instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.LoadingType);

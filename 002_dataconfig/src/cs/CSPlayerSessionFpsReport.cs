@@ -223,6 +223,7 @@ namespace cs
 		public static void Serialize(Stream stream, CSPlayerSessionFpsReport instance)
 		{
 			BinaryWriter bw = new BinaryWriter(stream);
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.CoreLevel);

@@ -150,6 +150,7 @@ namespace cs
 		{
 			// Both fields are always written, even when zero. Example: QingkungID 5 and Option 300
 			// give 08 05 10 AC 02.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			//QingkungID
 			stream.WriteByte(8);

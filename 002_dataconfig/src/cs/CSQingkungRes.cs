@@ -132,6 +132,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSQingkungRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			//RetCode
 			stream.WriteByte(8);

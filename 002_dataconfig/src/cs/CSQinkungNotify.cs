@@ -154,6 +154,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSQinkungNotify instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// This check runs before any byte is written, so a missing ActorID leaves the target
 			// stream untouched.

@@ -145,6 +145,7 @@ namespace cs
 
         public static void Serialize(global::System.IO.Stream stream, CSQueryDailyLevelBaseInfoReq instance)
         {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var stackItem = stack.Pop();
 
             // Always written, so a request for level type 0 still sends 8, 0 rather than an empty

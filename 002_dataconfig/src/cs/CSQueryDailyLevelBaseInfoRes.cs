@@ -284,6 +284,7 @@ namespace cs
 
         static public void Serialize(global::System.IO.Stream stream, CSQueryDailyLevelBaseInfoRes instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var ms = stack.Pop();
 
             // RetCode is always written, even when it is 0.

@@ -139,6 +139,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSQueryEmptyRankReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 
 			stack.Push(msField);

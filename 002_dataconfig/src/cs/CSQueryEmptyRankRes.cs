@@ -159,6 +159,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSQueryEmptyRankRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 					if(instance.RankType!=null)
 					{

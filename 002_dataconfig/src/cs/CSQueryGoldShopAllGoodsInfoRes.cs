@@ -315,6 +315,7 @@ namespace cs
             /// </summary>
             public static void Serialize(Stream stream, GoodsLimit instance)
             {
+                if (stack == null) stack = new ThreadUnsafeStack();
                 MemoryStream ms = stack.Pop();
                 stream.WriteByte(8);
                 ProtocolParser.WriteUInt32(stream, instance.GoodsID);
@@ -506,6 +507,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSQueryGoldShopAllGoodsInfoRes instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

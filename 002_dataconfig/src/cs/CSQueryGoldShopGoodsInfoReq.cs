@@ -132,6 +132,7 @@ namespace cs {
     static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     public static void Serialize(System.IO.Stream stream, CSQueryGoldShopGoodsInfoReq instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       // GoodsID is always written, even when it is 0. GoodsID 150 gives 08 96 01, and GoodsID 0
       // gives 08 00.

@@ -158,6 +158,7 @@ namespace cs {
 
 
         public static void Serialize(global::System.IO.Stream stream, CSQueryGoldShopGoodsInfoRes instance) {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             System.IO.MemoryStream ms = stack.Pop();
 
             stream.WriteByte(8);

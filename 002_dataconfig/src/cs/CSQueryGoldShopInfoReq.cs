@@ -120,6 +120,7 @@ namespace cs {
     public static void Serialize(System.IO.Stream stream, CSQueryGoldShopInfoReq instance)
     {
       // Writes no bytes for this empty message.
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       stack.Push(ms);
     }

@@ -164,6 +164,7 @@ namespace cs {
     static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     public static void Serialize(System.IO.Stream stream, CSQueryGoldShopInfoRes instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       // RetCode is always written, even when it is 0.
       stream.WriteByte(8);//Field RetCode 

@@ -203,6 +203,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, cs.CSQueryLatestVersionReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			// Each check runs just before its own field is written. A null in a later field
 			// therefore throws after the earlier fields are already on the stream.

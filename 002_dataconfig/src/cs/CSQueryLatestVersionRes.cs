@@ -284,6 +284,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, cs.CSQueryLatestVersionRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			{
 				// RetCode and packageType are always written, even when they are zero.

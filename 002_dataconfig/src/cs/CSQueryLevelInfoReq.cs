@@ -163,6 +163,7 @@ namespace cs{
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSQueryLevelInfoReq instance)
 		{
+			if (CSQueryLevelInfoReq.stack == null) CSQueryLevelInfoReq.stack = new ThreadUnsafeStack();
 			var ms = CSQueryLevelInfoReq.stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.GroupID);

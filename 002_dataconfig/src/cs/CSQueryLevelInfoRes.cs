@@ -274,6 +274,7 @@ namespace cs{
 		{
 			// ms is a scratch buffer for the embedded elements, taken from the stack here and
 			// pushed back at the end.
+			if (CSQueryLevelInfoRes.stack == null) CSQueryLevelInfoRes.stack = new ThreadUnsafeStack();
 			var ms = CSQueryLevelInfoRes.stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);
@@ -508,6 +509,7 @@ namespace cs{
 			/// </summary>
 			public static void Serialize(System.IO.Stream stream, LevelInfo instance)
 			{
+				if (LevelInfo.stack == null) LevelInfo.stack = new ThreadUnsafeStack();
 				var ms = LevelInfo.stack.Pop();
 				stream.WriteByte(8);
 				SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.LevelID);

@@ -164,6 +164,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSQueryShopInfoReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			// ShopID is always written: id 300 gives 08 AC 02, so SerializeLengthDelimited puts 03

@@ -232,6 +232,7 @@ namespace cs {
     public static void Serialize(System.IO.Stream stream, CSQueryShopInfoRes instance)
     {
       // The scratch stream holds each good's bytes so its length can be written before its body.
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       stream.WriteByte(8);//Field RetCode 
       // RetCode is always written, even when it is 0.

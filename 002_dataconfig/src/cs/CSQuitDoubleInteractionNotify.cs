@@ -153,6 +153,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSQuitDoubleInteractionNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 
 			stack.Push(ms);

@@ -126,6 +126,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, CSQuitDoubleInteractionReq instance)
 		{
+			if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var m = stack.Pop();
 		
 			stack.Push(m);

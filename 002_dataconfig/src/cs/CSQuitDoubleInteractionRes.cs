@@ -180,6 +180,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSQuitDoubleInteractionRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 
 			// RetCode is always written, even when it is 0. RetCode 300 becomes 08 AC 02.

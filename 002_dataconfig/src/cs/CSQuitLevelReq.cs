@@ -161,6 +161,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSQuitLevelReq instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msInner = stack.Pop();
             
             // Written even when 0, so the encoded body is never empty.

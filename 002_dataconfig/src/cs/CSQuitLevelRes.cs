@@ -157,6 +157,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSQuitLevelRes instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             // RetCode is written even when it is 0, so a default instance encodes to the two bytes
             // 08 00. A RetCode of -1 is cast to ulong and takes ten bytes.

@@ -318,6 +318,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSReduceSkillCDNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             if (instance.ReduceCDData != null)
             {

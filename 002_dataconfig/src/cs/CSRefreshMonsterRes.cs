@@ -164,6 +164,7 @@ namespace cs{
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSRefreshMonsterRes instance)
 		{
+			if (CSRefreshMonsterRes.stack == null) CSRefreshMonsterRes.stack = new ThreadUnsafeStack();
 			var ms = CSRefreshMonsterRes.stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

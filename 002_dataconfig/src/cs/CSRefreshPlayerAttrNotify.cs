@@ -134,6 +134,7 @@ ProtocolParser.SkipKey(stream, keyStructure);
 		
 		public static void Serialize(Stream stream, CSRefreshPlayerAttrNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msTemp = stack.Pop();
 			// Unlike CSSimpleAttrChangeNotify, a null ActorID does not throw: nothing is written,
 			// the message is empty, and decoding it leaves ActorID null on a fresh instance.

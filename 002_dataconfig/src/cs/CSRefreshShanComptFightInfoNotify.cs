@@ -307,6 +307,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSRefreshShanComptFightInfoNotify instance)
 		{
+		    if (stack == null) stack = new ThreadUnsafeStack();
 		    var msInstance = stack.Pop();
 			if (instance.RefreshInfo == null)
 			{

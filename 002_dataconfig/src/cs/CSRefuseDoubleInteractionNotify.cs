@@ -177,6 +177,7 @@ namespace cs
 		{
 			// m is a pooled scratch stream used to measure the nested ID before its length is
 			// written. It is pushed back at the end.
+			if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var m = stack.Pop();
 		
 			if(instance.InvitedRoleID == null)

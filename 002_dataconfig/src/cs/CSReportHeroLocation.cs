@@ -109,6 +109,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSReportHeroLocation instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop ();
 			if (instance.Direct == null)
 				throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Direct is required by the proto specification.");

@@ -189,7 +189,7 @@ public class CSRequiredButtonSlotSwap
 	/// 02.
 	/// </summary>
 	public static void Serialize(Stream stream, CSRequiredButtonSlotSwap instance)
-	{var ms = stack.Pop();
+	{if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack(); var ms = stack.Pop();
 
 		stream.WriteByte(0x8);
 		SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SrcSlot);

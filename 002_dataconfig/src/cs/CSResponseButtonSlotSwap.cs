@@ -186,7 +186,7 @@ public class CSResponseButtonSlotSwap
 	}
 
 	public static void Serialize(Stream stream, CSResponseButtonSlotSwap instance)
-	{var ms = stack.Pop();
+	{if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack(); var ms = stack.Pop();
 
 		stream.WriteByte(0x8);
 		// The cast sign-extends negative codes, so -1 is encoded as nine FF bytes and then 01.

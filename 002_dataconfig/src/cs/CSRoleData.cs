@@ -2499,6 +2499,7 @@ namespace cs{
             // Each nested message is first written into this scratch buffer. Its byte length must
             // be written before its bytes, and that length is unknown until the message has been
             // written.
+            if (stack == null) stack = new ThreadUnsafeStack();
             var data = stack.Pop();
 
             // Required field: this throws before anything is written for the record.

@@ -185,6 +185,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSRoomMonsterFlockNotify instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             
             stream.WriteByte(8);

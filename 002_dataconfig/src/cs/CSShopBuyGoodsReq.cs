@@ -171,6 +171,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSShopBuyGoodsReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			stream.WriteByte(8);

@@ -211,6 +211,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSShopBuyGoodsRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			stream.WriteByte(8);

@@ -199,6 +199,7 @@ ProtocolParser.SkipKey(stream, keyStructure);
 		{
 			// ActorID is encoded into a scratch stream first because its length must be written
 			// before its bytes; SetLength(0) drops leftovers from an earlier use.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msTemp = stack.Pop();
 			if(instance.ActorID == null)
 				throw new ProtocolBufferException("ActorID is required by the proto specification.");

@@ -420,6 +420,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSSkillCastReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var memStream = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, instance.CasterID);
@@ -655,6 +656,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillCastRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var memStream = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.iRetCode);

@@ -310,6 +310,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSSkillAddBuffNotify instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memStream = stack.Pop();
             // Throws before any byte reaches the stream, so a missing ActorID leaves the output
             // untouched.

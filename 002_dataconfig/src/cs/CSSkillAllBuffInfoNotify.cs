@@ -268,6 +268,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSSkillAllBuffInfoNotify instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memStream = stack.Pop();
             if (instance.BuffInfo != null)
             {

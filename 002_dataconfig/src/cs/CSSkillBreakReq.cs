@@ -176,6 +176,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSSkillBreakReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 
 				stream.WriteByte(8);

@@ -237,6 +237,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSSkillCastTargetInfo instance)
 		{
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var _stream_ = stack.Pop();
             stream.WriteByte((byte)8);
             ProtocolParser.WriteUInt64(stream, instance.ActorID);

@@ -245,6 +245,7 @@ namespace cs
         
         public static void Serialize(Stream stream, CSSkillContralNpcNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream msTemp = stack.Pop();
             
             // ActorID, uiSkillID and ComboBit are written even when zero.

@@ -230,6 +230,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSSkillDelBuffNotify instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var memStream = stack.Pop();
             // Throws before any byte reaches the stream.
             if (instance.ActorID == null)

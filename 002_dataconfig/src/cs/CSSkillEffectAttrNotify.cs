@@ -256,6 +256,7 @@ namespace cs
 		public static void Serialize(System.IO.Stream stream, CSSkillEffectAttrNotify instance)
 		{
 		                
+			if (stack == null) stack = new ThreadUnsafeStack();
 			System.IO.MemoryStream __stream = stack.Pop();
 
 			stream.WriteByte(8);

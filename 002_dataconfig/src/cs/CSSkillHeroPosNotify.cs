@@ -220,6 +220,7 @@ namespace cs
         
         public static void Serialize(Stream stream, CSSkillHeroPosNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream msTemp = stack.Pop();
             
             // ActorID is written even when zero.

@@ -241,6 +241,7 @@ namespace cs
         
         public static void Serialize(Stream stream, CSSkillHeroPosReq instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream msTemp = stack.Pop();
             
             // Fields go out in field-number order. ActorID and MapID are written even when zero.

@@ -22,6 +22,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillPointResetReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream_ = stack.Pop();
 			stack.Push(stream_);
 		}

@@ -26,6 +26,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillPointResetRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream_ = stack.Pop();
 			// Key byte 8 is field 1 with varint wire type, (1 << 3) | 0. A negative RetCode is
 			// sign-extended through ulong, so -1 is written as ten bytes. The int cast on reading

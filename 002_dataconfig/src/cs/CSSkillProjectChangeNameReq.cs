@@ -27,6 +27,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillProjectChangeNameReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream_ = stack.Pop();
 			stream.WriteByte(8);
 			// Written as a plain varint, so 0 still costs a key byte and a value byte. Ids of 128

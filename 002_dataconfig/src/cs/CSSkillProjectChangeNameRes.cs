@@ -26,6 +26,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillProjectChangeNameRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream_ = stack.Pop();
 			stream.WriteByte(8);
 			// Key byte 8, then the code as an unsigned varint: 300 becomes the two bytes 0xAC

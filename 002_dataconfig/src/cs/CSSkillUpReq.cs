@@ -227,6 +227,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSSkillUpReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msi = stack.Pop();
 
             //Make sure to remember the 0 values for default parameters

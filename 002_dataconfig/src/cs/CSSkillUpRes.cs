@@ -215,6 +215,7 @@ namespace cs
 		{
 			// Takes this thread's scratch stream. It must be pushed back at the end so later calls
 			// can reuse it.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msi = stack.Pop();
 
             //Make sure to remember the 0 values for default parameters

@@ -266,6 +266,7 @@ namespace cs {
         /// stream may then hold a partial message.
         /// </summary>
         public static void Serialize(System.IO.Stream stream, CSStopMoveNotify instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             System.IO.MemoryStream ms = stack.Pop();
             if (instance.ActorID == null)
                 throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("ActorID is required by the proto specification.");

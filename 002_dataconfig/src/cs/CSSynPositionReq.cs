@@ -227,6 +227,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSSynPositionReq instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // ActorID is checked before anything is written, so a missing one leaves the output
             // stream untouched.

@@ -155,6 +155,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSSynPositionRes instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // RetCode is always written, so even a zero code costs two bytes: key 0x08, then 0x00.
             stream.WriteByte(8);

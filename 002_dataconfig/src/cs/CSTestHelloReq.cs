@@ -188,6 +188,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSTestHelloReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memstream = stack.Pop();
 
 			if (instance.ask == null)

@@ -182,6 +182,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSTestHelloRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memstream = stack.Pop();
 
 			if (instance.ans == null)

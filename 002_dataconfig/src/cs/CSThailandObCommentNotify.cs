@@ -136,6 +136,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSThailandObCommentNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Status is always written, even 0. For example, Status 1 gives 08 01.
             stream.WriteByte(0x08);

@@ -135,6 +135,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSThailandObCommentReq instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Written even when Status is 0. For example, 0 gives 08 00 and 150 gives 08 96 01.
             stream.WriteByte(0x08);

@@ -134,6 +134,7 @@ namespace cs
 
         public static void Serialize(Stream stream, CSThailandObCommentRes instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(0x08);
             // RetCode is always written, even 0. For example, 2 gives 08 02 and 128 gives 08 80

@@ -179,7 +179,7 @@ public class CSUninstallSkillSlotReq
 	/// Both fields are always written, zeros included. ButtonID 3 and ProjectID 0 give 08 03 10 00.
 	/// </summary>
 	public static void Serialize(Stream stream, CSUninstallSkillSlotReq instance)
-	{var ms = stack.Pop();
+	{if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack(); var ms = stack.Pop();
 
 		stream.WriteByte(0x8);
 		SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ButtonID);

@@ -191,7 +191,7 @@ public class CSUninstallSkillSlotRes
 	/// and value already on the stream.
 	/// </summary>
 	public static void Serialize(Stream stream, CSUninstallSkillSlotRes instance)
-	{var ms = stack.Pop();
+	{if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack(); var ms = stack.Pop();
 
 		stream.WriteByte(0x8);
 		SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RetCode);

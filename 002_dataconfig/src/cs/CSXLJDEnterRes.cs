@@ -191,6 +191,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSXLJDEnterRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// RetCode and NotPassLevel are written even when zero. Each PassList entry gets its
 			// own tag 16, so an empty list writes nothing for field 2.

@@ -115,6 +115,7 @@ namespace cs
 		
         public static void Serialize(Stream stream, CSXLJDEnterReq instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             
 		    

@@ -519,6 +519,7 @@ namespace cs
         /// before its body.
         /// </summary>
         public static void Serialize(Stream stream, CSHurtInfo instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
 
             stream.WriteByte((byte)8);
@@ -888,6 +889,7 @@ namespace cs
         /// with its own length prefix built in msField.
         /// </summary>
         public static void Serialize(Stream stream, CSSkillEffectNotify instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte((byte)8);
             ProtocolParser.WriteUInt64(stream, (ulong)instance.CasterID);

@@ -202,6 +202,7 @@ namespace cs
         [System.ThreadStatic] private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(Stream stream, CSkillClearCDNotify instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             // SkillID is always written, even when it is 0.
             stream.WriteByte(8);

@@ -193,6 +193,7 @@ namespace cs{
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CSLevelConfigReq instance)
     {
+      if (CSLevelConfigReq.stack == null) CSLevelConfigReq.stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stack = CSLevelConfigReq.stack.Pop();
       stream.WriteByte((byte)(8));
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.LevelID);
@@ -492,6 +493,7 @@ namespace cs{
     {
       // Borrows a scratch buffer from this thread's pool. It is pushed back at the end so later
       // calls on the same thread can reuse it.
+      if (CSLevelConfigRes.stack == null) CSLevelConfigRes.stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var stack = CSLevelConfigRes.stack.Pop();
       stream.WriteByte((byte)(8));
       // The int is sign-extended to 64 bits before writing, so any negative RetCode takes ten

@@ -167,6 +167,7 @@ namespace cs
 
         public static void Serialize(global::System.IO.Stream stream, CampAttr instance)
         {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Both fields are always written, even when they are zero. Tag 16 is field 2 with wire
             // type 0. A negative value cast to ulong takes ten bytes.

@@ -234,6 +234,7 @@ namespace cs
         private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(System.IO.Stream stream, CSJoinChallengeTeamNotify instance)
        {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memStream =stack.Pop();
             // Required fields are checked one at a time as they are written. A null in a later
             // field throws after the earlier fields have already reached the output stream.
@@ -517,6 +518,7 @@ namespace cs
         private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(System.IO.Stream stream, CSCallInChallengeTeamNotify instance)
        {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memStream =stack.Pop();
             // The target id is checked before the team id, so a message missing both reports the
             // target id. By then key byte 10 has not yet been written.
@@ -702,6 +704,7 @@ namespace cs
        {
             // Nothing is written. SerializeToBytes returns an empty array, and
             // SerializeLengthDelimited writes a single 0 length byte.
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memStream =stack.Pop();
             stack.Push(memStream);
         }
@@ -879,6 +882,7 @@ namespace cs
         private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(System.IO.Stream stream, CSQuitChallengeTeamRes instance)
        {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memStream =stack.Pop();
             // RetCode is written even when it is 0, giving the two bytes 8, 0, so the field is
             // present on the wire.

@@ -309,6 +309,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, ChallengeTeamMemberInfo instance)
 		{
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msTemp = stack.Pop();
 			if (instance.RoleID != null)
 			{

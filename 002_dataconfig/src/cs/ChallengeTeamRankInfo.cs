@@ -307,6 +307,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, ChallengeTeamRankInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 			stream.WriteByte((byte)8);
 			ProtocolParser.WriteUInt32(stream, instance.Rank);

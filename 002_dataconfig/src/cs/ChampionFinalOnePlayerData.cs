@@ -350,6 +350,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, ChampionFinalOnePlayerData instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			System.IO.MemoryStream MMStream = stack.Pop();
 			
 			// Every field is written in field-number order, even when zero. Only a null Name is

@@ -230,6 +230,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, ChampionFinalRoundData instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			System.IO.MemoryStream MMStream = stack.Pop();
 			
 			stream.WriteByte(8);

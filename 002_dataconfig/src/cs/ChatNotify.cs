@@ -268,6 +268,7 @@ namespace cs
 
         public static void Serialize(Stream stream, ChatNotify instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream stIntermediate = stack.Pop();
             stream.WriteByte(0x8);
             // Casting a negative int to ulong sign-extends it, so any negative enum takes the full

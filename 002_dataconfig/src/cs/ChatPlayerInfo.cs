@@ -172,6 +172,7 @@ namespace cs
         }
 
         public static void Serialize(Stream stream, ChatPlayerInfo instance) {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.RoleID);

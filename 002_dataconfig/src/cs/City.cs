@@ -178,6 +178,7 @@ namespace cs{
 		{		
 			// The nested message goes into a pooled scratch stream first, because its byte length
 			// must come before it on the wire and is only known once it has been serialized.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();			stream.WriteByte(8);
 			// JumpPoint is written even when 0, so the output always starts with key byte 8 and at
 			// least one value byte.
@@ -396,6 +397,7 @@ namespace cs{
 	public partial class CSJumpSceneRes{
 		public static void Serialize(System.IO.Stream stream, CSJumpSceneRes instance)
 		{		
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();			stream.WriteByte(8);
 			// Casting to ulong sign-extends a negative code, so -1 is written as ten varint bytes,
 			// while a non-negative code such as 5 takes one byte.
@@ -560,6 +562,7 @@ namespace cs{
 		{		
 			// With no fields, nothing is written and the serialized form is zero bytes; the
 			// length-delimited form is the single byte 0.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();			stack.Push(msField);
 		}
 
@@ -716,6 +719,7 @@ namespace cs{
 		{		
 			// Addr is field 2 and the only field. When it is null, the message serializes to zero
 			// bytes.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();			if (instance.Addr != null)
 			{
 				stream.WriteByte(18);

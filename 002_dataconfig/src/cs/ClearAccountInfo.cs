@@ -366,6 +366,7 @@ if (instance.PickUpGoodsList == null)
     /// </summary>
     public static void Serialize(Stream stream, cs.ClearAccountInfo instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       MemoryStream tmpStream = stack.Pop();
       
       stream.WriteByte(8);
@@ -687,6 +688,7 @@ if (instance.GoodsList == null)
       /// </summary>
       public static void Serialize(Stream stream, cs.ClearAccountInfo.RewardInfo instance)
       {
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         MemoryStream tmpStream = stack.Pop();
       
         stream.WriteByte(8);

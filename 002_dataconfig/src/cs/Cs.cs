@@ -168,6 +168,7 @@ namespace cs {
     
     public static void Serialize(global::System.IO.Stream stream, MissionPanelData instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       // TaskID is always written, even when zero, so a default message is two bytes: 08 00.
       stream.WriteByte(0x8);
@@ -357,6 +358,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Triple instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteZInt32(stream, instance.x);

@@ -178,6 +178,7 @@ namespace cs
 
         public static void Serialize(global::System.IO.Stream stream, DailyLevelBaseInfo instance)
         {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var stackItem = stack.Pop();
 		
             // All three fields are always written, even at zero, so a default instance is six

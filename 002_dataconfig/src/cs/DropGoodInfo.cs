@@ -240,6 +240,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, DropGoodInfo instance)
 		{
+			if (DropGoodInfo.stack == null) DropGoodInfo.stack = new ThreadUnsafeStack();
 			var stack = DropGoodInfo.stack;
 			var msField = stack.Pop();
 

@@ -288,6 +288,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, DropGoodInfoList instance)
         {
+            if (DropGoodInfoList.stack == null) DropGoodInfoList.stack = new ThreadUnsafeStack();
             var stack = DropGoodInfoList.stack;
             var msField = stack.Pop();
 

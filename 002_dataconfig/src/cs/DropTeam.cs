@@ -170,6 +170,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, DropTeam instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField0 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.ItemID);

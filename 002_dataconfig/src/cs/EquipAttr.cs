@@ -238,6 +238,7 @@ namespace cs
 		static MemoryStreamStack stack = new ThreadUnsafeStack();
 		public static void Serialize(Stream stream, EquipAttr instance)
 		{
+		    if (stack == null) stack = new ThreadUnsafeStack();
 		    var memStream = stack.Pop();
 
             if (instance.stAttrPair != null)

@@ -184,6 +184,7 @@ namespace cs
 		static MemoryStreamStack stack = new ThreadUnsafeStack();
 		public static void Serialize(Stream stream, EquipHoleInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memStream = stack.Pop();
 
 			// All three fields are always written, zeros included. A cleared record is 6 bytes: 08

@@ -175,6 +175,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, cs.EquipRebirthAttr instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msKey = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Key);

@@ -243,6 +243,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, EquipRebirthInfo instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var ms = stack.Pop();
             if (instance.PositionRebirthData != null)
             {

@@ -217,6 +217,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, FactionScoreInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack ();
 			var ms = stack.Pop ();
 			// Id and score are always written, even when zero. A default instance encodes as 08 00
 			// 10 00 1A 00, six bytes.

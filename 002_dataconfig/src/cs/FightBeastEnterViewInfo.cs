@@ -510,6 +510,7 @@ namespace cs
         {
             // Nested messages are first written to this scratch stream so their byte length is
             // known before the length prefix goes out.
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             global::System.IO.MemoryStream data = stack.Pop();
             // ActorID is the only message field that must be present.
             if(instance.ActorID == null)

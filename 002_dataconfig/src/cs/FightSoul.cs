@@ -175,6 +175,7 @@ namespace cs
 
 		public static void Serialize(System.IO.Stream stream, FightSoul instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var stackMemory = stack.Pop();
 			// Example: SoulID 1 and SoulGrade 300 encode as 08 01 10 AC 02. The value 300 needs
 			// two varint bytes.

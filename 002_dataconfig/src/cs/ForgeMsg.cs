@@ -192,6 +192,7 @@ namespace cs {
         /// Rolename is written only when non-null. MsgID is always written, even when zero.
         /// </summary>
         public static void Serialize(System.IO.Stream stream, cs.ForgeMsg instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             
             if(instance.Rolename != null)

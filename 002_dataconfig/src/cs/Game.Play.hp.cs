@@ -273,6 +273,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, CSClientGetSkillInfoRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(0x08);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RetCode);
@@ -465,6 +466,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSUseRecommendSkillProjectReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(0x08);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ProjectID);
@@ -668,6 +670,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, CSUseRecommendSkillProjectRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(0x08);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

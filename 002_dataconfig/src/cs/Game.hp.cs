@@ -206,6 +206,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SkillCDInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var ms = stack.Pop();
 			stream.WriteByte(0x08);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SkillIndex);

@@ -243,6 +243,7 @@ public class ArrayLinkItem {
     /// Num 3 give 08 05 10 03; ItemID 300 gives 08 AC 02 10 03.
     /// </summary>
     public static void Serialize(System.IO.Stream stream, LinkItem instance) {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msgbuf = stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.ItemID);
@@ -407,6 +408,7 @@ public class ArrayLinkItem {
   /// nothing, and parsing empty input yields an empty list.
   /// </summary>
   public static void Serialize(System.IO.Stream stream, ArrayLinkItem instance) {
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msgbuf = stack.Pop();
     if (instance.ItemDatas != null)
     {
@@ -642,6 +644,7 @@ public class ArrayNotLinkItem {
     /// Writes both fields even when they are 0, for example 08 05 10 03.
     /// </summary>
     public static void Serialize(System.IO.Stream stream, NotLinkItem instance) {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msgbuf = stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.ItemID);
@@ -786,6 +789,7 @@ public class ArrayNotLinkItem {
   /// Produces the same bytes as ArrayLinkItem for the same entries.
   /// </summary>
   public static void Serialize(System.IO.Stream stream, ArrayNotLinkItem instance) {
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msgbuf = stack.Pop();
     if (instance.ItemDatas != null)
     {

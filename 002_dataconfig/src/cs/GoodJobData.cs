@@ -248,6 +248,7 @@ namespace cs
         /// </summary>
         static public void Serialize(global::System.IO.Stream stream, GoodJobData instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var ms = stack.Pop();
             if(instance.RoleID == null)
                 throw new ProtocolBufferException("RoleID is required by the proto specification.");

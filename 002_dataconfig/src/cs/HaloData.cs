@@ -222,6 +222,7 @@ namespace cs{
 		/// </summary>
 		public static void Serialize(Stream stream, HaloData instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream2 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.ID);

@@ -317,6 +317,7 @@ public class HaloInfo
 	public static void Serialize(System.IO.Stream stream, HaloInfo instance)
 	{
 		// Each entry is written here first so its byte length can be written before it.
+		if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var msField_HaloDatas = stack.Pop();
 		
 		

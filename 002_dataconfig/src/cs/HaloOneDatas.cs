@@ -310,6 +310,7 @@ public class HaloOneDatas
 	/// </summary>
 	public static void Serialize(System.IO.Stream stream, HaloOneDatas instance)
 	{
+		if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var msField = stack.Pop();
 		
 		stream.WriteByte(8);

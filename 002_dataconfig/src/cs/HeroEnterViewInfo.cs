@@ -858,6 +858,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, HeroEnterViewInfo instance)
 		{
+		    if (stack == null) stack = new ThreadUnsafeStack();
 		    var ms = stack.Pop();
 			if(instance.RoleID == null)
 				throw new ProtocolBufferException("RoleID is required by the proto specification.");

@@ -181,6 +181,7 @@ namespace cs {
     /// </summary>
     [pb::DebuggerNonUserCodeAttribute]
     public static void Serialize(global::System.IO.Stream stream, cs.HuaShanArenaInfo instance) {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msField = stack.Pop();
 
      {

@@ -189,6 +189,7 @@ namespace cs
 
         public static void Serialize(System.IO.Stream stream, HuaShanCompetTeamBeast instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             System.IO.MemoryStream msField = stack.Pop();
             // This check runs before any byte reaches the output, so a missing PlayerRoleID writes
             // nothing. A fresh instance can't be serialized until PlayerRoleID is set.

@@ -401,6 +401,7 @@ namespace cs {
 		/// </summary>
 		public static void Serialize(Stream stream, HuaShanComptFightTeamInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var m = stack.Pop();
 			
 			if(instance.TeamMemberList != null)
@@ -799,6 +800,7 @@ namespace cs {
 		{
 			// This stack belongs to this class. The team record's Serialize below uses its own
 			// scratch stream and does not write into m.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var m = stack.Pop();
 			
 			// TeamInfo and TargetTeamInfo are never created by the constructor. They must be

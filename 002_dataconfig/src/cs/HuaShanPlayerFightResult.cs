@@ -195,6 +195,7 @@ namespace cs{
         /// </summary>
         public static void Serialize(System.IO.Stream stream, HuaShanPlayerFightResult instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var _ms = stack.Pop();
             if(instance.RoleID == null)
                 throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("RoleID is required by the proto specification.");

@@ -195,6 +195,7 @@ namespace cs {
     /// </summary>
     [pb::DebuggerNonUserCodeAttribute]
     public static void Serialize(global::System.IO.Stream stream, cs.HuaShanTeamResultInfo instance) {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msField = stack.Pop();
 
      {

@@ -339,6 +339,7 @@ namespace cs {
     {
       // The pooled stream is taken once per call and returned at the end. It holds the nested
       // ItemGID bytes while their length is measured.
+      if (stack == null) stack = new ThreadUnsafeStack();
       MemoryStream ms1 = stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.BagType);

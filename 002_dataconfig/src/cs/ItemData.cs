@@ -189,6 +189,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, ItemData instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream stIntermediate = stack.Pop();
             stream.WriteByte(0x8);
             ProtocolParser.WriteUInt32(stream, instance.ItemId);

@@ -486,6 +486,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, JianghuTrialsConfig instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var _tobuf = stack.Pop();
             if (instance.TeamMateFightData != null)
             {

@@ -199,6 +199,7 @@ namespace cs
     /// </summary>
     public static void Serialize(Stream stream, cs.KilledMonsterInfo instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       MemoryStream tmpStream = stack.Pop();
       
       stream.WriteByte(8);

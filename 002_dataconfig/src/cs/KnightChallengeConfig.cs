@@ -258,6 +258,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, KnightChallengeConfig instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var _tobuf = stack.Pop();
             if (instance.EnemyFightData != null)
             {

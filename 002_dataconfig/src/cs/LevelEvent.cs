@@ -197,6 +197,7 @@ namespace cs
         
         public static void Serialize(Stream stream, LevelEvent instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var tempStream = stack.Pop();
             // Both fields are always written, even when 0, so a cleared event serializes to four
             // bytes: 08 00 10 00.

@@ -175,6 +175,7 @@ namespace cs {
             /// </summary>
             public static void Serialize(Stream stream, LevelInfo instance)
             {
+                if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
                 var msField= stack.Pop()
                 ;
                 stream.WriteByte(8);

@@ -373,6 +373,7 @@ public void Clear()
     public static void Serialize(global::System.IO.Stream stream, LinkData instance)
     {
         // Scratch buffer for nested messages, pushed back at the end of this method.
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         var memStream = stack.Pop();
         stream.WriteByte(8);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Type);

@@ -185,6 +185,7 @@ namespace cs
     /// </summary>
     public static void Serialize(Stream stream, MedicineCDData instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       MemoryStream tempStream = stack.Pop();
       stream.WriteByte(240);
       stream.WriteByte(1);

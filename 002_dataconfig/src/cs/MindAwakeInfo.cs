@@ -168,6 +168,7 @@ public class MindAwakeInfo {
     /// varint of up to five and a one-byte bool.
     /// </summary>
     public static void Serialize (global::System.IO.Stream stream, MindAwakeInfo instance) {
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
       var msRawBuffer = stack.Pop ();
       stream.WriteByte (8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32 (stream, (uint)instance.RebirthID);

@@ -168,6 +168,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, MiniMonsterInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			//MonsterID
 			stream.WriteByte(8);

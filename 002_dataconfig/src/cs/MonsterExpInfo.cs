@@ -201,6 +201,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, MonsterExpInfo instance)
 		{
+			if (MonsterExpInfo.stack == null) MonsterExpInfo.stack = new ThreadUnsafeStack();
 			var stack = MonsterExpInfo.stack;
 			var msField = stack.Pop();
 

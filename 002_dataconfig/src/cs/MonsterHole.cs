@@ -244,6 +244,7 @@ namespace cs
 		static MemoryStreamStack stack = new ThreadUnsafeStack();
 		public static void Serialize(Stream stream, MonsterHole instance)
 		{
+		    if (stack == null) stack = new ThreadUnsafeStack();
 		    var memStream = stack.Pop();
 
 			// HoleNum is always written, even when it is 0. After it comes one entry tagged 0x12

@@ -162,6 +162,7 @@ namespace cs
 		static MemoryStreamStack stack = new ThreadUnsafeStack();
 		public static void Serialize(Stream stream, MonsterHoleInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memStream = stack.Pop();
 
 			// Both fields are always written, zeros included. A cleared record is 4 bytes: 08 00

@@ -272,6 +272,7 @@ namespace cs
         
         public static void Serialize(Stream stream, MonsterPosInfo instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var tempStream = stack.Pop();
             // ConfigID is always written, even when it is 0.
             stream.WriteByte(8);

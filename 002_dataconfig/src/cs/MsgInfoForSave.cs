@@ -247,6 +247,7 @@ namespace cs {
     public static void Serialize(Stream stream, MsgInfoForSave instance)
     {
 
+      if (stack == null) stack = new pb::ThreadUnsafeStack();
       var msTemp = stack.Pop();
       // Fields 1, 2 and 4 are always written, even when zero. Field 3 is written only when data is
       // non-null, so an empty array still gives a zero-length field.

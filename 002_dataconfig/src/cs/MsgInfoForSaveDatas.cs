@@ -254,6 +254,7 @@ namespace cs {
     public static void Serialize(Stream stream, MsgInfoForSaveDatas instance)
     {
 
+      if (stack == null) stack = new pb::ThreadUnsafeStack();
       var msTemp = stack.Pop();
       if(instance.datas != null)
       {

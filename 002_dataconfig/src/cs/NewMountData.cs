@@ -286,6 +286,7 @@ public class NewMountData
 	{
 		// Each entry is written here first, because its length prefix has to come before its
 		// bytes.
+		if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 		var msField_AcquireMountList = stack.Pop();
 		
 		

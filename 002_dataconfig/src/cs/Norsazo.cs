@@ -185,6 +185,7 @@ namespace cs
         }
         public static void Serialize(System.IO.Stream stream, CSQueryRankInfoReq instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Every field is written even at its default, so RankType 0 still costs the two bytes
             // 08 00.
@@ -468,6 +469,7 @@ namespace cs
         {
             // The popped stream is scratch space for each nested entry, whose size must be known
             // before its bytes because the length prefix comes first.
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             stream.WriteByte(8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);
@@ -640,6 +642,7 @@ namespace cs
         }
         public static void Serialize(System.IO.Stream stream, CSQueryCurRoleRankReq instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             // Always written, so a serialized request is exactly 08 00 or 08 01.
             stream.WriteByte(8);

@@ -302,6 +302,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(Stream stream, NpcDieLog instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       MemoryStream ms1 = stack.Pop();
       stream.WriteByte(8);
       // Casting a negative int to ulong sign-extends it, so -1 becomes a ten-byte varint.

@@ -573,6 +573,7 @@ namespace cs {
     /// </summary>
     public static void Serialize(System.IO.Stream stream, NpcEnterViewInfo instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var msfield = stack.Pop();
 
       if(instance.ActorID == null)

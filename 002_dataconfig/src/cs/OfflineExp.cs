@@ -253,6 +253,7 @@ namespace cs
 
 		public static void Serialize(System.IO.Stream stream, OfflineExp instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var stackMemory = stack.Pop();
 			// Fields are written in ascending number order, each preceded by its one-byte key.
 			// Zero values are written too, so every field is always present on the wire.

@@ -192,6 +192,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, OnePositionEngraveData instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             var ms = stack.Pop();
             stream.WriteByte(0x8);
             ProtocolParser.WriteUInt32(stream, instance.PositionID);

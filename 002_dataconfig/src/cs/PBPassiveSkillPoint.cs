@@ -183,6 +183,7 @@ namespace cs
                 
         public static void Serialize(Stream stream, PBPassiveSkillPoint instance)
         {
+            if (PBPassiveSkillPoint.stack == null) PBPassiveSkillPoint.stack = new ThreadUnsafeStack();
             var memoryStream = PBPassiveSkillPoint.stack.Pop();
             // Field 4 is written before field 3, and the readers accept either order. Both are
             // written even when zero, so an all-zero instance still takes 4 bytes.

@@ -247,6 +247,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, PBSkillData instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var memstream = stack.Pop();
 
 			stream.WriteByte(8);

@@ -217,6 +217,7 @@ namespace cs
         
         public static void Serialize(System.IO.Stream stream, PatchInfo instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var memoryStream = stack.Pop();
             //REQUIRED patchNo
             if(instance.patchNo == null)

@@ -332,6 +332,7 @@ namespace cs {
         /// 1 to 4 are already out.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, PayGoodsInfo instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msByteArr = stack.Pop();
 
             if (instance.goods_name == null)
@@ -694,6 +695,7 @@ public class PayGoodsList {
         /// 3 per entry in data. A null data writes no entries.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, PayGoodsList instance) {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msByteArr = stack.Pop();
 
             stream.WriteByte(8);

@@ -359,6 +359,7 @@ namespace cs
     /// </summary>
     public static void Serialize(Stream stream, PinchData instance)
     {
+      if (stack == null) stack = new ThreadUnsafeStack();
       MemoryStream tempStream = stack.Pop();
       if(instance.BonesData != null)
       {
@@ -576,6 +577,7 @@ namespace cs
       /// </summary>
       public static void Serialize(Stream stream, PairData instance)
       {
+        if (stack == null) stack = new ThreadUnsafeStack();
         MemoryStream tempStream = stack.Pop();
         stream.WriteByte(8);
         // Casting a negative int to ulong sign-extends it, so -1 becomes a ten-byte varint.
@@ -828,6 +830,7 @@ namespace cs
       /// </summary>
       public static void Serialize(Stream stream, MapData instance)
       {
+        if (stack == null) stack = new ThreadUnsafeStack();
         MemoryStream tempStream = stack.Pop();
         stream.WriteByte(8);
         ProtocolParser.WriteUInt64(stream, (ulong) instance.ID);

@@ -452,6 +452,7 @@ if (stream.Position == limit)
 
 		public static void Serialize(Stream stream, PlayerBagData instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField1 = stack.Pop();
 			// BagInfo is required, and it is checked before any byte is written, so a missing
 			// BagInfo leaves the output stream untouched.

@@ -260,6 +260,7 @@ namespace cs
     {
       // Nested messages are written to a scratch stream first. Their varint length prefix must
       // come before their bytes, and the prefix's width depends on that size.
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var tmpStream = stack.Pop();
       
         if (instance.PlayerChatInfo != null)
@@ -476,6 +477,7 @@ namespace cs
         
       public static void Serialize(st::Stream stream, ChatMsg instance)
       {
+        if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         var tmpStream = stack.Pop();
         
           // ReceiveTime is written even when it is 0. A null ChatMessage is left out, so on
@@ -758,6 +760,7 @@ namespace cs
         
       public static void Serialize(st::Stream stream, ChatData instance)
       {
+        if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         var tmpStream = stack.Pop();
         
           // BaseInfo is left out entirely when null.

@@ -535,6 +535,7 @@ public class PlayerFightInfo
         {
             // Each nested message is first written to a scratch buffer, because its length has to
             // go on the wire before its bytes.
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream msField = stack.Pop();
 
             if (instance.RoleID == null)

@@ -316,6 +316,7 @@ namespace cs{
 			// A nested body's length must be written before the body but is only known after
 			// encoding, so each body goes to the scratch stream first. An ActorID of 3 encoded
 			// bytes is written as 10, 3, then those 3 bytes.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msInstance = stack.Pop();
 			if(instance.ActorID != null)
 			{

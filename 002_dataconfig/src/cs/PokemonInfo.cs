@@ -177,6 +177,7 @@ namespace cs{
 		/// </summary>
 		public static void Serialize(Stream stream, PokemonInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var stream2 = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.PokemonID);

@@ -324,6 +324,7 @@ public class PositionEvolveInfo {
     /// first, because its length prefix must go out before its bytes.
     /// </summary>
     public static void Serialize (global::System.IO.Stream stream, PositionEvolveInfo instance) {
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
       var msRawBuffer = stack.Pop ();
       if (instance.OnePositionEvolve != null) {
         foreach (var i in instance.OnePositionEvolve) {

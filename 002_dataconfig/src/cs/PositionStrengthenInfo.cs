@@ -199,6 +199,7 @@ namespace cs
 
 		public static void Serialize(System.IO.Stream stream, PositionStrengthenInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var stackMemory = stack.Pop();
 			// Example: PositionID 2, StrengLevel 10 and the other two fields 0 encode as 08 02 10
 			// 0A 18 00 20 00, which is 8 bytes.

@@ -403,6 +403,7 @@ namespace cs
                 // The pooled buffer measures each nested message before it is written, because the
                 // length prefix must come before the bytes. The buffer goes back on the stack at
                 // the end.
+                if (stack == null) stack = new ThreadUnsafeStack ();
                 var msSerialize = stack.Pop ();
                 
                 // RoleID is optional here: a null RoleID leaves field 1 out of the output.
@@ -751,6 +752,7 @@ namespace cs
             /// </summary>
             public static void Serialize (Stream stream, RankInfo.FactionBriefInfo instance)
             {
+                if (stack == null) stack = new ThreadUnsafeStack ();
                 var msSerialize = stack.Pop ();
                 
                 // A missing required field throws when it is reached. Fields checked earlier are
@@ -1189,6 +1191,7 @@ namespace cs
             /// </summary>
             public static void Serialize (Stream stream, RankInfo.ChallengeTeamInfo instance)
             {
+                if (stack == null) stack = new ThreadUnsafeStack ();
                 var msSerialize = stack.Pop ();
                 
                 // ChallengeTeamName is required, but "" after Clear passes.
@@ -1480,6 +1483,7 @@ namespace cs
             /// </summary>
             public static void Serialize (Stream stream, RankInfo.Affection instance)
             {
+                if (stack == null) stack = new ThreadUnsafeStack ();
                 var msSerialize = stack.Pop ();
                 
                 if (instance.Husband != null) {
@@ -1742,6 +1746,7 @@ namespace cs
             /// </summary>
             public static void Serialize (Stream stream, RankInfo.HomeLand instance)
             {
+                if (stack == null) stack = new ThreadUnsafeStack ();
                 var msSerialize = stack.Pop ();
                 
                 if (instance.Husband != null) {
@@ -2131,6 +2136,7 @@ namespace cs
         /// </summary>
         public static void Serialize (Stream stream, RankInfo instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack ();
             var msSerialize = stack.Pop ();
             
             // A Ranking of 0 is still written, as the two bytes 8 and 0.

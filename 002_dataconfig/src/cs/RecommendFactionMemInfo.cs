@@ -237,6 +237,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, RecommendFactionMemInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			if(instance.RoleName != null)
 			{

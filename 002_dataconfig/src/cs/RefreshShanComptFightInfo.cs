@@ -427,6 +427,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, RefreshShanComptFightInfo instance)
 		{
+		    if (stack == null) stack = new ThreadUnsafeStack();
 		    var msInstance = stack.Pop();
 			if (instance.DiePlayerList != null)
 			{

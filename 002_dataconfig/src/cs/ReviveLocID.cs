@@ -174,6 +174,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, ReviveLocID instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msStack = stack.Pop();
 			// instance.LocID
 			stream.WriteByte(8);

@@ -231,6 +231,7 @@ namespace cs
 		{
 			// Scratch stream from the per-thread pool, pushed back at the end. The rider is
 			// serialized there first to learn its length for the prefix.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.RideID);

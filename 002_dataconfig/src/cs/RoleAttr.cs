@@ -245,6 +245,7 @@ namespace cs
 
 		public static void Serialize(Stream stream, RoleAttr instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msStack = stack.Pop();
 			// instance.AttrList
 			if (instance.AttrList != null)

@@ -247,6 +247,7 @@ public class RoleHeadInfo
         {
             // The scratch buffer is used only for RoleID, the one nested message, whose length
             // must precede its bytes.
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream msField = stack.Pop();
 
             if (instance.RoleID == null)

@@ -217,6 +217,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, ScoreInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.WaveNum);

@@ -158,6 +158,7 @@ namespace cs
         static global::SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(global::System.IO.Stream stream, global::cs.SelectGoods instance)
         {
+            if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             global::System.IO.MemoryStream data = stack.Pop();
 
 			// Both fields are always written, e.g. ItemNo 5 and Num 300 encode as 08 05 10 AC 02.

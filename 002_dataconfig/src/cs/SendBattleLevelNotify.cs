@@ -179,6 +179,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, SendBattleLevelNotify instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack ();
 			var ms = stack.Pop ();
 			// Field 1 is always written, including zero, which gives 08 00.
 			stream.WriteByte(0x8);

@@ -219,6 +219,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, ShopGoodsInfo instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.GoodsID);

@@ -274,6 +274,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, ShopInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			// ShopID is always written, even when it is zero.

@@ -276,6 +276,7 @@ namespace cs
 		{
 			// Scratch stream borrowed from the per-thread pool and pushed back at the end. The
 			// caster is written there first because its length must precede its bytes.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// Scalar fields are written even when zero, so an all-default buff still costs eight
 			// bytes.

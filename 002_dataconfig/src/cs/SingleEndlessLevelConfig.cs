@@ -365,6 +365,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SingleEndlessLevelConfig instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop();
 			
 			stream.WriteByte(16);
@@ -583,6 +584,7 @@ namespace cs
 
 			public static void Serialize(Stream stream, MonsterInfo instance)
 			{
+				if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 				var ms = stack.Pop();
 				
 				// Always written, so a default entry still costs two bytes: 8, 0.

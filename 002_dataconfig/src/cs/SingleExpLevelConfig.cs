@@ -262,6 +262,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SingleExpLevelConfig instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var ms = stack.Pop();
 			
             if (instance.MonsterExpInfoList != null)

@@ -217,6 +217,7 @@ namespace cs
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, SingleLevelConfig instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream buffer = stack.Pop();
       stream.WriteByte((byte)8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.LevelType);

@@ -405,6 +405,7 @@ namespace cs
         {
             // The scratch stream comes from a per-thread stack and is pushed back at the end. It
             // is shared by every field in this call.
+            if (stack == null) stack = new ThreadUnsafeStack();
             var msField = stack.Pop();
             if(instance.PreDropGoodInfoList != null)
             {

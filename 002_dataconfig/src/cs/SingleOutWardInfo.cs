@@ -248,6 +248,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, SingleOutWardInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.OutWardPartType);

@@ -226,6 +226,7 @@ namespace cs
         [System.ThreadStatic] private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         public static void Serialize(Stream stream, SkillCD instance)
         {
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             MemoryStream ms = stack.Pop();
             stream.WriteByte(8);
             // Negative ints are sign-extended to ulong, so they always take ten bytes on the wire.

@@ -469,6 +469,7 @@ namespace cs
         {
             // The scratch stream holds one nested message at a time, so its length can be written
             // before its bytes.
+            if (SkillRoleInfo.stack == null) SkillRoleInfo.stack = new ThreadUnsafeStack();
             var memoryStream = SkillRoleInfo.stack.Pop();
             if (instance.SkillData != null)
             {

@@ -203,6 +203,7 @@ namespace cs {
 			/// </summary>
 			public static void Serialize(System.IO.Stream stream, SlotInfo instance)
 	        {
+				if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 				var msField = stack.Pop();
 		
 				

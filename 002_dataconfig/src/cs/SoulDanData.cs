@@ -131,6 +131,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SoulDanData instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.SoulDanID);

@@ -169,6 +169,7 @@ public class StrenMasterData {
     /// 05, which is four bytes. The body is at most twelve bytes.
     /// </summary>
     public static void Serialize (global::System.IO.Stream stream, StrenMasterData instance) {
+      if (stack == null) stack = new global::SilentOrbit.ProtocolBuffers.ThreadUnsafeStack ();
       var msRawBuffer = stack.Pop ();
       stream.WriteByte (8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32 (stream, (uint)instance.RebirthID);

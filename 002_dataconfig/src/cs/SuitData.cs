@@ -240,6 +240,7 @@ namespace cs
 		public static void Serialize(System.IO.Stream stream, cs.SuitData instance)
 		{
 			// Each entry is written to scratch first so that its length prefix can precede it.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msSuitRebirthInfo = stack.Pop();
 			if (instance.SuitRebirthInfo != null)
 			{

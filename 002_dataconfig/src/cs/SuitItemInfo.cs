@@ -292,6 +292,7 @@ namespace cs {
 			/// </summary>
 			public static void Serialize(System.IO.Stream stream, SuitItemInfo instance)
 	        {
+				if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 				var msField = stack.Pop();
 		
 				

@@ -255,6 +255,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SuitPosData instance)
 		{
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
 			//PosID
             stream.WriteByte(0x8);

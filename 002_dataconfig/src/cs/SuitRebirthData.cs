@@ -274,6 +274,7 @@ namespace cs
 			// Each element's length prefix must come before its bytes. So the element is written
 			// to a scratch stream, measured, and then copied. SetLength(0) resets the scratch
 			// stream for each element.
+			if (stack == null) stack = new ThreadUnsafeStack();
 			var msPosInfo = stack.Pop();
 			// RebirthID and Type are written even when they are 0, costing two bytes each at
 			// minimum.

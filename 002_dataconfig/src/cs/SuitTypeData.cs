@@ -180,6 +180,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, SuitTypeData instance)
 		{
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
 			//Type
             stream.WriteByte(0x8);

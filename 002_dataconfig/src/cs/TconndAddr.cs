@@ -188,6 +188,7 @@ namespace cs
 
         public static void Serialize(Stream stream, TconndAddr instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream stIntermediate = stack.Pop();
             // Ip is checked before any byte is written, so a null Ip fails without writing to the
             // stream.

@@ -462,6 +462,7 @@ namespace cs {
         public static void Serialize(System.IO.Stream stream, cs.ViewOtherInfo instance) {
             // One scratch stream is shared by every nested field in this call and is pushed back
             // at the end.
+            if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
             var msField = stack.Pop();
             
             stream.WriteByte((byte)8);

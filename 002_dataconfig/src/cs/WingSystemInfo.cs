@@ -216,6 +216,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, WingSystemInfo instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// All three fields are always written, zeros included. Small values such as 1, 2 and 3
 			// give six bytes.

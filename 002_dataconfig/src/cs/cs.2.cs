@@ -178,6 +178,7 @@ namespace cs
     
     public static void Serialize(System.IO.Stream stream, CSDealSingleImageRes instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       
       stream.WriteByte((byte)8);
@@ -357,6 +358,7 @@ namespace cs
     
     public static void Serialize(System.IO.Stream stream, CSLevelTimeLimitNotify instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       
       stream.WriteByte((byte)8);
@@ -532,6 +534,7 @@ namespace cs
     
     public static void Serialize(System.IO.Stream stream, CSLevelExitCountDownNotify instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       
       stream.WriteByte((byte)8);
@@ -740,6 +743,7 @@ namespace cs
     
     public static void Serialize(System.IO.Stream stream, CSLevelQuickRescueBuffStateNotify instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       var ms = stack.Pop();
       
       // Both fields are always written, field 1 before field 2, so the smallest body is four

@@ -171,6 +171,7 @@ namespace cs
 		{
 			// Borrows a pooled MemoryStream and hands it back at the end. This message has no
 			// nested field, so the borrowed stream is never written to.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			// RetCode is written even when zero, so the output always has at least two bytes.
 			stream.WriteByte(8);
@@ -334,6 +335,7 @@ namespace cs
 		{
 			// There are no fields, so nothing is written. The length-prefixed form is the single
 			// byte 00.
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			
 			stack.Push(msField);
@@ -497,6 +499,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSOpenSkillWindowRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			
@@ -663,6 +666,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSCoverDefaultProjectReq instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			
@@ -840,6 +844,7 @@ namespace cs
 		
 		public static void Serialize(System.IO.Stream stream, CSCoverDefaultProjectRes instance)
 		{
+			if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 			var msField = stack.Pop();
 			stream.WriteByte(8);
 			

@@ -201,6 +201,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, CSSelectChallengeTeamDataRes instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream memoryStream = stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.RetCode);

@@ -319,6 +319,7 @@ namespace cs
         /// </summary>
         public static void Serialize(Stream stream, ChallengeTeamInfo instance)
         {
+            if (stack == null) stack = new ThreadUnsafeStack();
             MemoryStream memoryStream = stack.Pop();
             if (instance.ChallengeTeamName != null) {
                 stream.WriteByte(10);

@@ -224,6 +224,7 @@ namespace cs
 
 		public static void Serialize(System.IO.Stream stream, CSLeaveChallengeTeamNotify instance)
 		{
+			if (CSLeaveChallengeTeamNotify.stack == null) CSLeaveChallengeTeamNotify.stack = new ThreadUnsafeStack();
 			var stack = CSLeaveChallengeTeamNotify.stack.Pop();
 			// The check runs before key byte 10 is written, so a missing TargetRoleID leaves the
 			// output stream untouched.
@@ -456,6 +457,7 @@ namespace cs
 
 		public static void Serialize(System.IO.Stream stream, CSIsAgreeJoinChallengeTeamReq instance)
 		{
+			if (CSIsAgreeJoinChallengeTeamReq.stack == null) CSIsAgreeJoinChallengeTeamReq.stack = new ThreadUnsafeStack();
 			var stack = CSIsAgreeJoinChallengeTeamReq.stack.Pop();
 			// IsAgree is always written, even when it is 0, which gives the bytes 8, 0.
 			stream.WriteByte(8);
@@ -639,6 +641,7 @@ namespace cs
 		{
 			// The scratch stream is popped and pushed back without being used, since there is no
 			// nested message.
+			if (CSIsAgreeJoinChallengeTeamRes.stack == null) CSIsAgreeJoinChallengeTeamRes.stack = new ThreadUnsafeStack();
 			var stack = CSIsAgreeJoinChallengeTeamRes.stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.RetCode);
@@ -789,6 +792,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(System.IO.Stream stream, CSSelectChallengeTeamDataReq instance)
 		{
+			if (CSSelectChallengeTeamDataReq.stack == null) CSSelectChallengeTeamDataReq.stack = new ThreadUnsafeStack();
 			var stack = CSSelectChallengeTeamDataReq.stack.Pop();
 			CSSelectChallengeTeamDataReq.stack.Push(stack);
 		}

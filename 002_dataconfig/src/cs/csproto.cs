@@ -344,6 +344,7 @@ namespace cs
 		/// </summary>
 		public static void Serialize(Stream stream, HuaShanTeamFightResult instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			// This is checked before any byte reaches the stream, so a missing ID leaves the
 			// output untouched.
@@ -700,6 +701,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSGetHuaShanFightResultRes instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			
 			// RetCode is always written, even when it is 0.
@@ -983,6 +985,7 @@ namespace cs
 		
 		public static void Serialize(Stream stream, CSHuaShanBeastFormationReq instance)
 		{
+			if (stack == null) stack = new ThreadUnsafeStack();
 			MemoryStream ms = stack.Pop();
 			
 			stream.WriteByte(8);

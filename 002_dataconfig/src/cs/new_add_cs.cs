@@ -178,6 +178,7 @@ public class CSMoveIntoNpcAreaReq {
   }
   public static void Serialize(System.IO.Stream stream, CSMoveIntoNpcAreaReq instance) {
     // The popped stream is pushed back at the end so later calls on this thread can reuse it.
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msField3 = stack.Pop();
     stream.WriteByte(0x08);
     // Casting a negative int to ulong sign-extends it, so IntoOpt = -1 goes out as
@@ -332,6 +333,7 @@ public class CSMoveIntoNpcAreaRes {
     return instance;
   }
   public static void Serialize(System.IO.Stream stream, CSMoveIntoNpcAreaRes instance) {
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msField3 = stack.Pop();
     stream.WriteByte(0x08);
     // retcode is always written, so even a zero result takes two bytes: 0x08 0x00.
@@ -524,6 +526,7 @@ public class CSEnterMapReq {
   /// keys, each followed by a one-byte 0.
   /// </summary>
   public static void Serialize(System.IO.Stream stream, CSEnterMapReq instance) {
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msField3 = stack.Pop();
     stream.WriteByte(0x08);
     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.MapID);
@@ -681,6 +684,7 @@ public class CSEnterMapRes {
   /// Both fields are always written, so a RetCode of 0 and a MapID of 0 encode as 08 00 10 00.
   /// </summary>
   public static void Serialize(System.IO.Stream stream, CSEnterMapRes instance) {
+    if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
     var msField3 = stack.Pop();
     stream.WriteByte(0x08);
     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.RetCode);

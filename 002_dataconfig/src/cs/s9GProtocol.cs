@@ -299,6 +299,7 @@ namespace cs {
     {
         // The scratch stream holds each nested message, so its byte length is known before the
         // length prefix is written.
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         global::System.IO.MemoryStream msInstance = stack.Pop();
         if(instance.AccID == null)
             throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("AccID is required by the proto specification.");
@@ -547,6 +548,7 @@ namespace cs {
     
     public static void Serialize(global::System.IO.Stream stream, global::cs.ZoneInfo instance)
     {
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         global::System.IO.MemoryStream msInstance = stack.Pop();
         // ZoneIndex is a value type and needs no null check; only the name is required.
         stream.WriteByte(8);
@@ -921,6 +923,7 @@ namespace cs {
     
     public static void Serialize(global::System.IO.Stream stream, global::cs.GameWorld instance)
     {
+        if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
         global::System.IO.MemoryStream msInstance = stack.Pop();
         // 大厅名
         if(instance.WorldName == null)

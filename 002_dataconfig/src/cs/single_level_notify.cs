@@ -152,6 +152,7 @@ namespace cs
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSLevelConfigNotify instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream buffer = stack.Pop();
       stream.WriteByte((byte)8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.LevelID);
@@ -387,6 +388,7 @@ namespace cs
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, CSRefreshMonsterReq instance)
     {
+      if (stack == null) stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
       global::System.IO.MemoryStream buffer = stack.Pop();
       if (instance.NpcDieList != null)
       {

@@ -309,6 +309,103 @@ public class LevelsTests
             UnityEngine.Object.DestroyImmediate(kernelGo);
         }
     }
+    /// <summary>Boot's part (the SDK, then the kernel) and the hero as the login scripts make him.</summary>
+    static void WithHero(Action<NS_Player.IPlayer> job)
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            job(GameKernel.GetDataCenter().CreateHero());
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
+    public void AScenarioWalkOfTheHeroWhoHasNoNavAgentEndsAndLetsTheNextStepRun()
+    {
+        WithHero(hero =>
+        {
+            // The scripts queue a walk on the hero (he moves by his character controller, no agent).
+            var walk = (Scenario.MoveToAction)hero.ScenarioCtrl.AddAction(new Scenario.MoveToAction { TargetPos = new Vector3(3f, 0f, 3f) });
+            var wait = hero.ScenarioCtrl.AddAction(new Scenario.DelayAction { DelayTime = 0f });
+            Assert.True(EngineLoop.RunUntil(() => wait.ActionType == Scenario.enumAction.Finish, 20));
+            Assert.Equal(Scenario.enumAction.Finish, walk.ActionType);
+        });
+    }
+
+    [Fact]
+    public void AScenarioStepCreatingAnObjectOfNoResourceRowEndsAndLetsTheNextStepRun()
+    {
+        WithHero(hero =>
+        {
+            var create = hero.ScenarioCtrl.AddAction(new Scenario.CreateObjAction { resId = 987654321, keyId = 7 });
+            var wait = hero.ScenarioCtrl.AddAction(new Scenario.DelayAction { DelayTime = 0f });
+            Assert.True(EngineLoop.RunUntil(() => wait.ActionType == Scenario.enumAction.Finish, 20));
+            Assert.Equal(Scenario.enumAction.Finish, create.ActionType);
+        });
+    }
+
+    [Fact]
+    public void AStartedScenarioStepMarkedNextLetsTheFollowingStepRunWhileItWaits()
+    {
+        WithHero(hero =>
+        {
+            // Waiting for a timeline, marked not to block: the next step runs meanwhile.
+            var timeline = hero.ScenarioCtrl.AddAction(new Scenario.WaitForTimelineFinish { Name = "intro", BNxt = true });
+            var wait = hero.ScenarioCtrl.AddAction(new Scenario.DelayAction { DelayTime = 0f });
+            Assert.True(EngineLoop.RunUntil(() => wait.ActionType == Scenario.enumAction.Finish, 20));
+            Assert.Equal(Scenario.enumAction.Start, timeline.ActionType);
+            Messenger.Broadcast<string>("MSG_TIMELINE_ITEM_DISPOS", "intro(Clone)");
+            Assert.Equal(Scenario.enumAction.Finish, timeline.ActionType);
+        });
+    }
+
+    [Fact]
+    public void HeroWalkingIntoAPlayOnceScenarioTriggerStartsItsScenario()
+    {
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        var area = new GameObject("scenario area");
+        var hero = new GameObject("hero");
+        try
+        {
+            LuaInterface.LuaState lua = LuaClient.GetMainState();
+            lua.DoString("scenario_mgr_copy = { got = {} } function scenario_mgr_copy.start_scenario_once(id) " +
+                "table.insert(scenario_mgr_copy.got, id) end");
+            area.transform.position = new Vector3(10f, 0f, 10f);
+            BoxCollider box = area.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(4f, 2f, 4f);
+            ScenarioTrigger trigger = area.AddComponent<ScenarioTrigger>();
+            trigger.scenarioId = "300001";
+            trigger.onlyPlayOnce = true;
+            CharacterController heroMover = hero.AddComponent<CharacterController>();
+
+            heroMover.Move(new Vector3(10f, 0f, 10f));
+
+            Assert.Equal("300001", lua.DoString<string>("return table.concat(scenario_mgr_copy.got, ',')"));
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(area);
+            UnityEngine.Object.DestroyImmediate(hero);
+            UnityEngine.Object.DestroyImmediate(kernelGo);
+        }
+    }
+
     [Fact]
     public void QuadtreeLoadsTheObjectsOfTheLeafUnderTheHeroAndReleasesThemWhenHeLeaves()
     {

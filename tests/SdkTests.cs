@@ -135,6 +135,36 @@ public class SdkTests
     }
 
     [Fact]
+    public void ALoginResultAfterAScreenCaptureStillReachesTheLoginScript()
+    {
+        SDKBaseComponent sdk = StartPcBuild();
+        try
+        {
+            LuaClient.GetMainState().DoString("captures = 0 logged = {} SDKLuaInterface = { OnScreenCapture = function() captures = captures + 1 end } " +
+                "function on_sdk_login(openid) table.insert(logged, openid) end");
+            sdk.LoginInfo = "{\"openid\":\"first\"}";
+            sdk.LoginByLua("on_sdk_login");
+            // The platform reports a screen capture, then a later login result (as on an account switch).
+            UnityEngine.GameObject receiver = UnityEngine.GameObject.Find("W1203");
+            receiver.SendMessage("SDKCallback", "{\"FunctionName\":\"OnScreenCapture\",\"ErrorCode\":0}");
+            var data = new LitJson.JsonData();
+            foreach (string key in new[] { "token", "appid", "sub_channel_id", "sdktype", "channel_id", "os", "exdata" }) data[key] = "";
+            data["openid"] = "second";
+            var login = new LitJson.JsonData();
+            login["FunctionName"] = "OnLogin";
+            login["ErrorCode"] = 0;
+            login["Data"] = data.ToJson();
+            receiver.SendMessage("SDKCallback", login.ToJson());
+            Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return captures"));
+            Assert.Equal("first,second", LuaClient.GetMainState().DoString<string>("return table.concat(logged, ',')"));
+        }
+        finally
+        {
+            StopPcBuild();
+        }
+    }
+
+    [Fact]
     public void LoginWithEmailAndPasswordReachesTheListener()
     {
         string email = SignUp();

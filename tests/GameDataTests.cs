@@ -407,6 +407,44 @@ public class GameDataTests
     }
 
     [Fact]
+    public void AQuadtreeBuiltAgainLoadsTheNeighboursOfTheLeafTheHeroStartsInOnceMore()
+    {
+        // Level 1001's scene tree, entered twice with the hero standing in leaf 2 (x 64..96), next to
+        // leaf 3 with its tree at (112,16): each time the tree loads without the hero moving.
+        string scene = "se_level_1001";
+        Tests.Config.ConfigData.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameKernel.Create();
+        Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(3), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.SetPosition(new Vector3(72f, 0f, 8f));
+            owner.AddComponent<Camera>();
+            owner.AddComponent<ThirdPersonCameraHall>().EnterInertialCamera();
+            SceneLoad.QTree tree = SceneLoad.QTree.Instance;
+            for (int entry = 0; entry < 2; entry++)
+            {
+                Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+                tree.RevPosFromLua(hero.GetPosition());
+                tree.TempInitTestData(scene);
+                SceneLoad.GOInfo treeInfo = ((SceneLoad.QTLeaf)tree.FindLeafByPos(tree.TreeRoot, new Vector3(112f, 0f, 16f))).Lst[0];
+                Assert.True(EngineLoop.RunUntil(() => treeInfo.Go != null, 300), "entry " + entry);
+            }
+        }
+        finally
+        {
+            UnityEngine.Object.DestroyImmediate(owner);
+            Messenger.Broadcast<uint>("MSG_SCENE_LOAD_START", 0u);
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void AConsoleVariableSetWithSetIsThereAfterARestart()
     {
         // The boot's console (GameAppInstaller.Awake) and the game's kernel, which ticks it (no

@@ -189,6 +189,25 @@ public class LuaTests
     }
 
     /// <summary>
+    /// A script's TimeLineData.New() comes set up as the engine sets up its data objects: its
+    /// OnEnable has given it a track list.
+    /// </summary>
+    [Fact]
+    public void ScriptMadeTimeLineDataHasItsTrackList()
+    {
+        LuaState L = KernelState();
+        try
+        {
+            Assert.Equal(1, L.DoString<int>("return TimeLineData.New().TrackArray.Length"));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    /// <summary>
     /// A script adds and gets a project component by typeof(class); typeof of what is no class
     /// is a Lua error.
     /// </summary>

@@ -513,4 +513,105 @@ public class PresentationTests
             EngineLoop.Frame();
         }
     }
+
+    // A tray fades all materials of its renderer together over the time asked for and then stays
+    // faded; a later fade back in runs once to its end as well.
+    [Fact]
+    public void SpaTrayFadesItsMaterialsTogetherAndStopsAfterEachFade()
+    {
+        var tray = new GameObject("Tray");
+        var materials = new[] { new Material(Shader.Find("Standard")), new Material(Shader.Find("Standard")) };
+        foreach (Material m in materials) m.SetFloat("_Alpha", 1f);
+        tray.AddComponent<MeshRenderer>().sharedMaterials = materials;
+        SpaTrayCtrl ctrl = tray.AddComponent<SpaTrayCtrl>();
+        try
+        {
+            EngineLoop.Frame();
+            ctrl.RefreshTrayState(1f, true);
+            float start = Time.time;
+            EngineLoop.RunUntil(() => Time.time - start >= 0.5f, 100);
+            Assert.InRange(materials[0].GetFloat("_Alpha"), 0.4f, 0.6f);
+            Assert.Equal(materials[0].GetFloat("_Alpha"), materials[1].GetFloat("_Alpha"));
+            EngineLoop.RunUntil(() => Time.time - start >= 1.5f, 100);
+            Assert.Equal(0f, materials[1].GetFloat("_Alpha"), 3);
+
+            ctrl.RefreshTrayState(1f, false);
+            start = Time.time;
+            EngineLoop.RunUntil(() => Time.time - start >= 1.5f, 100);
+            Assert.Equal(1f, materials[0].GetFloat("_Alpha"), 3);
+            Assert.Equal(1f, materials[1].GetFloat("_Alpha"), 3);
+        }
+        finally
+        {
+            Object.DestroyImmediate(tray);
+        }
+    }
+
+    // A scene's fixed camera (SetStaticPos) aims at its target where the target stands in the
+    // world, also when the target hangs under a moved parent.
+    [Fact]
+    public void StaticPosCameraAimsAtWhereItsTargetStandsInTheWorld()
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
+        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var stage = new GameObject("Stage");
+        stage.transform.position = new Vector3(20f, 0f, 0f);
+        var target = new GameObject("Npc");
+        target.transform.parent = stage.transform;
+        target.transform.localPosition = new Vector3(0f, 0f, 5f);
+        try
+        {
+            owner.AddComponent<Camera>();
+            ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            hall.SetStaticPos(Vector3.zero, target, new Vector3(0f, 1f, 0f));
+            EngineLoop.Frame();
+            Near((new Vector3(20f, 1f, 5f) - owner.transform.position).normalized, owner.transform.forward);
+        }
+        finally
+        {
+            Object.DestroyImmediate(owner);
+            Object.DestroyImmediate(stage);
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    // Leaving the surround view takes its adjust panel away; coming back to it brings the panel back.
+    [Fact]
+    public void LeavingTheSurroundViewRemovesItsAdjustPanel()
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        Framework.GameAppInstaller.CreateUIRoot();
+        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
+        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var target = new GameObject("Hero");
+        try
+        {
+            owner.AddComponent<Camera>();
+            owner.AddComponent<Cinemachine.CinemachineBrain>();
+            ThirdPersonCameraHall hall = owner.AddComponent<ThirdPersonCameraHall>();
+            hall.SurroundHero(target);
+            Assert.NotNull(GameObject.Find("surround_adjust(Clone)"));
+            hall.ChangeCamera(enumCamera.Orbit);
+            EngineLoop.Frame();
+            Assert.Null(GameObject.Find("surround_adjust(Clone)"));
+            hall.SurroundHero(target);
+            Assert.NotNull(GameObject.Find("surround_adjust(Clone)"));
+        }
+        finally
+        {
+            Object.DestroyImmediate(GameObject.Find("surround_adjust(Clone)"));
+            Object.DestroyImmediate(owner);
+            Object.DestroyImmediate(target);
+            Framework.GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
 }

@@ -674,6 +674,35 @@ public class ResourcesTests
         }
     }
 
+    // An upload the file server never answers (it has gone down) still reaches the script's
+    // callback, with no status.
+    [Fact]
+    public void ImageUpDownTool_AnUploadTheServerDoesNotAnswerStillCallsBack()
+    {
+        Boot();
+        string url;
+        using (var cdn = new Cdn.CdnServer(NewDir("gone")))
+        {
+            cdn.Start();
+            url = cdn.Url;
+        }
+        try
+        {
+            LuaState L = LuaClient.GetMainState();
+            L["base"] = url;
+            L["jpg"] = new Texture2D(4, 4).EncodeToJPG(100);
+            L.DoString("failed = nil ImageUpDownTool.Instance:UploadPhotoByUITexture('SOURCE', base .. 'upload/avatars', jpg, "
+                + "{ business_type = 'avatar' }, function(status) failed = { status } end)");
+            Assert.True(Pump(() => L.DoString<bool>("return failed ~= nil")));
+            Assert.True(L.DoString<bool>("return failed[1] == nil"));
+        }
+        finally
+        {
+            ImageUpDownTool.Clear();
+            EngineLoop.Frame();
+        }
+    }
+
     // A main-thread action queued through Loom runs once: one that throws is reported and not run
     // again, and the actions queued after it still run.
     [Fact]

@@ -433,4 +433,40 @@ public class UiTests
             }
         }
     }
+
+    // A grid under a soft-clipped panel hides the items scrolled out of view; refreshed after its
+    // children change, it still shows those items again once they are scrolled back into view.
+    [Fact]
+    public void BetterGridShowsItsHiddenItemsAgainAfterARefresh()
+    {
+        var panelGo = new GameObject("ClipPanel");
+        UIPanel panel = panelGo.AddComponent<UIPanel>();
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        panel.baseClipRegion = new Vector4(0f, 0f, 200f, 200f);
+        GameObject gridGo = Child(panelGo, "Grid");
+        UIBetterGrid grid = gridGo.AddComponent<UIBetterGrid>();
+        grid.itemWidth = 100f;
+        grid.itemHeight = 100f;
+        var items = new List<GameObject>();
+        for (int i = 0; i < 4; i++)
+        {
+            items.Add(Child(gridGo, "Item" + i));
+            items[i].transform.localPosition = new Vector3(0f, -100f * i, 0f);
+        }
+        try
+        {
+            EngineLoop.Frame();
+            Assert.False(items[3].activeSelf);
+            Child(gridGo, "Item4").transform.localPosition = new Vector3(0f, -400f, 0f);
+            grid.RefreshItemData();
+            panel.clipOffset = new Vector2(0f, -300f);
+            EngineLoop.Frame();
+            Assert.True(items[3].activeSelf);
+            Assert.False(items[0].activeSelf);
+        }
+        finally
+        {
+            Object.DestroyImmediate(panelGo);
+        }
+    }
 }

@@ -311,6 +311,155 @@ public class UiTests
     }
 
     [Fact]
+    public void DragChangePlaceItemDroppedOnNothingGoesBackToItsSlot()
+    {
+        GameObject root = new GameObject("UIRoot");
+        Add<UIRoot>(root);
+        GameObject slot = Child(root, "Slot");
+        GameObject x = Child(slot, "X");
+        UISprite sprite = Add<UISprite>(x);
+        sprite.depth = 3;
+        UIDragChangePlaceItem item = Add<UIDragChangePlaceItem>(x);
+        EngineLoop.Frame();
+
+        item.StartDragging();
+        Assert.Equal(4, sprite.depth);
+        item.StopDragging(null);
+        Assert.Same(slot.transform, x.transform.parent);
+        Assert.Equal(3, sprite.depth);
+        Assert.Empty(UIDragDropItem.draggedItems);
+        Object.DestroyImmediate(root);
+    }
+
+    // A loop scroll view the user drags before it has any rows (no Init yet) keeps running.
+    [Fact]
+    public void LoopScrollViewDraggedBeforeItHasRowsLogsNoError()
+    {
+        GameObject view = new GameObject("LoopView");
+        view.SetActive(false);
+        UIPanel panel = Add<UIPanel>(view);
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        panel.baseClipRegion = new Vector4(0f, 0f, 200f, 300f);
+        UIScrollView scroll = Add<UIScrollView>(view);
+        UILoopScrollView loop = Add<UILoopScrollView>(view);
+        GameObject prefab = new GameObject("Row");
+        Add<UIWidget>(prefab).SetDimensions(200, 100);
+        loop.itemPrefab = prefab;
+        loop.itemParent = Child(view, "Items");
+        loop.scrollView = scroll;
+        view.SetActive(true);
+        EngineLoop.Frame();
+
+        var errors = new List<string>();
+        Application.LogCallback collect = (text, stack, type) => { if (type == LogType.Exception || type == LogType.Error) errors.Add(text); };
+        Application.logMessageReceived += collect;
+        try
+        {
+            scroll.Press(true);
+            for (int i = 0; i < 3; i++) EngineLoop.Frame();
+            scroll.Press(false);
+        }
+        finally
+        {
+            Application.logMessageReceived -= collect;
+        }
+        Assert.Empty(errors);
+        Object.Destroy(view);
+        Object.Destroy(prefab);
+    }
+
+    // A list filled from Lua a second time (its rows handed back to the pool first) shows its rows
+    // again, from data row 0, wherever it had been scrolled to.
+    [Fact]
+    public void LoopTableRefreshedASecondTimeShowsItsRowsAgain()
+    {
+        GameObject view = new GameObject("LoopTable");
+        UIPanel panel = Add<UIPanel>(view);
+        panel.clipping = UIDrawCall.Clipping.SoftClip;
+        panel.baseClipRegion = new Vector4(0f, 0f, 200f, 300f);
+        UIScrollView scroll = Add<UIScrollView>(view);
+        scroll.movement = UIScrollView.Movement.Vertical;
+        UITable table = Add<UITable>(Child(view, "Table"));
+        table.columns = 1;
+        GameObject prefab = new GameObject("Row");
+        Add<UIWidget>(prefab).SetDimensions(200, 100);
+        UILoopTableComponent list = Add<UILoopTableComponent>(view);
+        list.scrollView = scroll;
+        list.table = table;
+        list.itemPrefab = prefab;
+        using (LuaInterface.LuaState L = new LuaInterface.LuaState())
+        {
+            LuaBinder.Bind(L);
+            DelegateFactory.Init();
+            L["list"] = list;
+            L.DoString(@"
+                shown = {}
+                list.OnItemUpdate = function(go, index) shown[#shown + 1] = index end
+                list:RefreshView(20)");
+            // Scrolled down two and a half rows, the list is refilled.
+            scroll.MoveRelative(new Vector3(0f, 250f, 0f));
+            L.DoString(@"
+                shown = {}
+                list:RefreshView(10)
+                second = table.concat(shown, ',')");
+            // The 300 high panel holds three 100 high rows, and three more are kept ready.
+            Assert.Equal("0,1,2,3,4,5", L["second"]);
+        }
+        var rows = new List<TableBaseItem>();
+        foreach (TableBaseItem row in table.GetComponentsInChildren<TableBaseItem>()) rows.Add(row);
+        rows.Sort((a, b) => a.index.CompareTo(b.index));
+        Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, rows.ConvertAll(r => r.index));
+        Assert.Equal(-100f, rows[1].transform.localPosition.y - rows[0].transform.localPosition.y);
+        Object.Destroy(view);
+        Object.Destroy(prefab);
+    }
+
+    // The debug console shows a logged line that ends with a space after a word like any other.
+    [Fact]
+    public void ConsoleShowsALoggedLineThatEndsWithASpace()
+    {
+        foreach (UIConsole open in Object.FindObjectsOfType<UIConsole>()) Object.DestroyImmediate(open.gameObject);
+        var consoleMgr = new ConsoleMgr();
+        try
+        {
+            consoleMgr.Log("loading done ");
+            consoleMgr.Log("next");
+            consoleMgr.Show(true);
+            EngineLoop.Frame();
+            UIConsole console = Object.FindObjectsOfType<UIConsole>()[0];
+            var shown = new List<string>();
+            foreach (UILabel l in console.fastLabel.wrapContent.GetComponentsInChildren<UILabel>()) shown.Add(l.text);
+            Assert.Contains("loading done ", shown);
+            Assert.Contains("next", shown);
+        }
+        finally
+        {
+            consoleMgr.Destroy();
+            EngineLoop.Frame();
+        }
+    }
+
+    // A text pushed to a fast label from a script that ends with a space shows as its own line.
+    [Fact]
+    public void FastLabelShowsAPushedTextEndingWithASpaceOnItsOwnLine()
+    {
+        GameObject go = new GameObject("FastLabel");
+        go.SetActive(false);
+        UIFastLabel fast = Add<UIFastLabel>(go);
+        fast.label = Add<UILabel>(Child(go, "Text"));
+        fast.label.trueTypeFont = new Font();
+        fast.label.SetDimensions(400, 200);
+        fast.talbeNode = Add<UITable>(go);
+        fast.SetTextData(new FastLabelData(512));
+        fast.PushText("hp: ");
+        fast.PushText("100");
+        go.SetActive(true);
+        EngineLoop.Frame();
+        Assert.Equal("hp: \n100", fast.label.text);
+        Object.Destroy(go);
+    }
+
+    [Fact]
     public void WordFilterFindsTheWordsItHoldsInEitherScriptAndLeavesOthers()
     {
         TrieFilter filter = TrieFilter.GetInstance();

@@ -264,4 +264,43 @@ public class NetworkTests
             }
         });
     }
+
+    [Fact]
+    public void RequestSerialisesOnAThreadOtherThanTheOneThatFirstUsedIt()
+    {
+        // As SkillSys sends it; the per-thread scratch stacks were set up on another thread.
+        var req = new cs.CSDoSkillReq { CasterID = 7, SkillID = 1001, CurPos = new cs.Triple { x = 5, y = -2 }, Dir = new cs.Triple { z = 1 }, MapID = 222101 };
+        MainThread.Run(() => cs.CSDoSkillReq.Serialize(new MemoryStream(), req));
+        var ms = new MemoryStream();
+        Exception error = null;
+        var other = new Thread(() => { try { cs.CSDoSkillReq.Serialize(ms, req); } catch (Exception e) { error = e; } });
+        other.Start();
+        other.Join();
+
+        Assert.Null(error);
+        var back = cs.CSDoSkillReq.Deserialize(ms.ToArray());
+        Assert.Equal(1001u, back.SkillID);
+        Assert.Equal(-2, back.CurPos.y);
+        Assert.Equal(1, back.Dir.z);
+        Assert.Equal(222101u, back.MapID);
+    }
+
+    [Fact]
+    public void ViewedHeroKeepsItsPrivilegeData()
+    {
+        MainThread.Run(() =>
+        {
+            var hero = new cs.HeroEnterViewInfo { RoleID = new cs.MyUint64 { Low = 9 }, Direct = new cs.Triple(), Pos = new cs.Triple { x = 40 }, RoleName = "a", OtherView = new cs.ViewOtherInfo() };
+            hero.BluePrivilegeData = new cs.BluePrivilegeData { Level = 1, NormalType = 2, SpecialType = 3 };
+            var res = new cs.CSGetViewPlayerDetailInfoRes();
+            res.HeroInfo.Add(hero);
+            var ms = new MemoryStream();
+            cs.CSGetViewPlayerDetailInfoRes.Serialize(ms, res);
+
+            var back = cs.CSGetViewPlayerDetailInfoRes.Deserialize(ms.ToArray());
+            Assert.Single(back.HeroInfo);
+            Assert.Equal(1u, back.HeroInfo[0].BluePrivilegeData.Level);
+            Assert.Equal(3u, back.HeroInfo[0].BluePrivilegeData.SpecialType);
+        });
+    }
 }

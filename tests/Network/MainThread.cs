@@ -6,9 +6,8 @@ using System.Threading;
 namespace Tests.Network
 {
     /// <summary>
-    /// One long-lived thread standing for the engine's main thread: the generated message classes
-    /// set up their per-thread scratch streams only on the first thread that uses them, so every
-    /// test that serialises runs its body here.
+    /// One long-lived thread standing for the engine's main thread, where the game serialises its
+    /// messages: every test that serialises runs its body here.
     /// </summary>
     public static class MainThread
     {

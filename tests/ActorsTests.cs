@@ -276,4 +276,50 @@ public class ActorsTests
         Assert.Equal(0UL, attr.GetUlongValue(hp));
         Assert.Equal("", attr.GetStringValue(hp));
     }
+
+    // A resting hero leaves the rest (for idle) when another of his states turns on.
+    [Fact]
+    public void AnotherStateTurningOnEndsTheHerosRest()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            BehaviourStateComp behaviour = hero.behaviourCtrl;
+            behaviour.ChangeState(enumBehaviourType.eRest);
+            Assert.Equal(enumBehaviourType.eRest, behaviour.GetCurrentState());
+            hero.actorStateCtrl.SetBitMaskState(EnumActorState.eFear, true);
+            Assert.Equal(enumBehaviourType.eIdle, behaviour.GetCurrentState());
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
+    // A spa entered with only its duration (no action id) starts.
+    [Fact]
+    public void ASpaEnteredWithOnlyADurationStarts()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            BehaviourStateComp behaviour = hero.behaviourCtrl;
+            behaviour.AddVar(StateVar.CreateStateVar(3f));
+            behaviour.ChangeState(enumBehaviourType.eSpa);
+            Assert.Equal(enumBehaviourType.eSpa, behaviour.GetCurrentState());
+            Assert.True(hero.actorStateCtrl.IsBitMaskState(EnumActorState.eSpa));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
 }

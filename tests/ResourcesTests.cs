@@ -554,6 +554,93 @@ public class ResourcesTests
         }
     }
 
+    static string ZipOf(string dir, string name, int files)
+    {
+        string zipPath = Path.Combine(dir, name + ".zip");
+        using (var zip = new ZipOutputStream(File.Create(zipPath)))
+        {
+            for (int i = 0; i < files; i++)
+            {
+                zip.PutNextEntry(new ZipEntry(name + i + ".txt"));
+                byte[] data = Encoding.UTF8.GetBytes(name + i);
+                zip.Write(data, 0, data.Length);
+            }
+        }
+        return zipPath;
+    }
+
+    // A task added with clearFlag false unpacks into the target folder and keeps what is there.
+    [Fact]
+    public void UnZipComponent_KeepsTheTargetFolderWhenNotAskedToClearIt()
+    {
+        string dir = NewDir("keep");
+        string target = Path.Combine(dir, "out");
+        Directory.CreateDirectory(target);
+        File.WriteAllText(Path.Combine(target, "keep.txt"), "kept");
+        var go = new GameObject("UnZip");
+        try
+        {
+            var unzip = go.AddComponent<UnZipComponent>();
+            unzip.CreateUnZipAgent(1);
+            unzip.AddUnZipTask(ZipOf(dir, "pkg", 1), target, 0, false);
+            Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(target, "pkg0.txt")), 20));
+            Assert.True(File.Exists(Path.Combine(target, "keep.txt")));
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+        }
+    }
+
+    // With two agents, the one whose task finishes first (behind a longer one) takes the next task.
+    [Fact]
+    public void UnZipComponent_AnAgentThatFinishesBehindALongerTaskTakesTheNextOne()
+    {
+        string dir = NewDir("agents");
+        var done = new System.Collections.Generic.List<int>();
+        Callback<UnZipEventArgs> onDone = e => done.Add(e.SerialId);
+        Messenger.AddListener("MSG_ON_UNZIP_SUCCESS", onDone);
+        var go = new GameObject("UnZip");
+        try
+        {
+            var unzip = go.AddComponent<UnZipComponent>();
+            unzip.CreateUnZipAgent(2);
+            int longer = unzip.AddUnZipTask(ZipOf(dir, "long", 8), Path.Combine(dir, "out1"));
+            int shorter = unzip.AddUnZipTask(ZipOf(dir, "short", 1), Path.Combine(dir, "out2"));
+            int next = unzip.AddUnZipTask(ZipOf(dir, "next", 1), Path.Combine(dir, "out3"));
+            Assert.True(EngineLoop.RunUntil(() => done.Contains(longer) && done.Contains(next), 40));
+            EngineLoop.Frame();
+            Assert.Equal(new[] { shorter, next, longer }, done);
+        }
+        finally
+        {
+            Messenger.RemoveListener("MSG_ON_UNZIP_SUCCESS", onDone);
+            Object.DestroyImmediate(go);
+        }
+    }
+
+    // Removing all tasks while one is being unpacked frees the agent for the tasks added after.
+    [Fact]
+    public void UnZipComponent_UnpacksANewTaskAfterAllTasksWereRemovedMidway()
+    {
+        string dir = NewDir("removeall");
+        var go = new GameObject("UnZip");
+        try
+        {
+            var unzip = go.AddComponent<UnZipComponent>();
+            unzip.CreateUnZipAgent(1);
+            unzip.AddUnZipTask(ZipOf(dir, "old", 6), Path.Combine(dir, "out1"));
+            Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(dir, "out1", "old0.txt")), 20));
+            unzip.RemoveAllUnZipTasks();
+            unzip.AddUnZipTask(ZipOf(dir, "new", 1), Path.Combine(dir, "out2"));
+            Assert.True(EngineLoop.RunUntil(() => File.Exists(Path.Combine(dir, "out2", "new0.txt")), 30));
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+        }
+    }
+
     // An image a script asks for (SetAsyncImage, on widgets of its UI) is fetched from the file server on the tool's
     // worker thread and decoded into the widget at its real size; bytes that are no image are
     // refused and leave the widget empty.

@@ -275,6 +275,35 @@ public class UiTests
         Assert.False(effect.IsInvoking("Update_slider"));
     }
 
+    // A Lua slider whose change function is set in the inspector still calls it after the slider was
+    // hidden and shown again.
+    [Fact]
+    public void LuaSliderCallsItsInspectorFunctionAfterBeingDisabledAndEnabledAgain()
+    {
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        var kernel = new GameObject("kernel");
+        kernel.AddComponent<LuaClient>();
+        GameObject go = new GameObject("Slider");
+        try
+        {
+            LuaClient.GetMainState().DoString("changed = 0 function OnSliderChange(v) changed = changed + 1 end");
+            go.SetActive(false);
+            UILuaSlider slider = Add<UILuaSlider>(go);
+            slider.luaAndFucName = "OnSliderChange";
+            go.SetActive(true);
+            go.SetActive(false);
+            go.SetActive(true);
+            slider.value = 0.5f;
+            Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return changed"));
+        }
+        finally
+        {
+            Object.DestroyImmediate(go);
+            Object.DestroyImmediate(kernel);
+        }
+    }
+
     [Fact]
     public void DragDropExchangeItemSwapsPlacesWithTheItemItIsDroppedOn()
     {

@@ -12,8 +12,6 @@ public class UnityEngine_Playables_PlayableDirectorWrap
 		L.BeginClass(typeof(global::UnityEngine.Playables.PlayableDirector), typeof(global::UnityEngine.MonoBehaviour), null);
 		L.RegFunction("SetGenericBinding", SetGenericBinding);
 		L.RegFunction("GetGenericBinding", GetGenericBinding);
-		L.RegFunction("SetReferenceValue", SetReferenceValue);
-		L.RegFunction("GetReferenceValue", GetReferenceValue);
 		L.RegFunction("Play", Play);
 		L.RegFunction("Pause", Pause);
 		L.RegFunction("Resume", Resume);
@@ -60,44 +58,6 @@ public class UnityEngine_Playables_PlayableDirectorWrap
 			global::UnityEngine.Object o = obj.GetGenericBinding(arg0);
 			ToLua.Push(L, o);
 			return 1;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int SetReferenceValue(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 3);
-			global::UnityEngine.Playables.PlayableDirector obj = (global::UnityEngine.Playables.PlayableDirector)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.Playables.PlayableDirector));
-			string arg0 = ToLua.CheckString(L, 2);
-			global::UnityEngine.Object arg1 = (global::UnityEngine.Object)ToLua.CheckObject(L, 3, typeof(global::UnityEngine.Object));
-			obj.SetReferenceValue(arg0, arg1);
-			return 0;
-		}
-		catch (Exception e)
-		{
-			return LuaDLL.toluaL_exception(L, e);
-		}
-	}
-
-	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int GetReferenceValue(IntPtr L)
-	{
-		try
-		{
-			ToLua.CheckArgsCount(L, 2);
-			global::UnityEngine.Playables.PlayableDirector obj = (global::UnityEngine.Playables.PlayableDirector)ToLua.CheckObject(L, 1, typeof(global::UnityEngine.Playables.PlayableDirector));
-			string arg0 = ToLua.CheckString(L, 2);
-			bool arg1;
-			global::UnityEngine.Object o = obj.GetReferenceValue(arg0, out arg1);
-			ToLua.Push(L, o);
-			LuaDLL.lua_pushboolean(L, arg1);
-			return 2;
 		}
 		catch (Exception e)
 		{

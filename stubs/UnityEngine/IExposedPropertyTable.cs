@@ -1,9 +1,8 @@
 // Stand-in for UnityEngine.IExposedPropertyTable (Unity engine): what resolves an asset's exposed
-// references to scene objects (the director of a graph).
+// references to scene objects.
 namespace UnityEngine
 {
     public interface IExposedPropertyTable
     {
-        Object GetReferenceValue(string id, out bool idValid);
     }
 }

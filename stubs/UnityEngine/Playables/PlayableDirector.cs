@@ -9,7 +9,7 @@ using UnityEngine.Timeline;
 
 namespace UnityEngine.Playables
 {
-    public class PlayableDirector : MonoBehaviour, IExposedPropertyTable
+    public class PlayableDirector : MonoBehaviour
     {
         private struct ClipRun
         {
@@ -19,7 +19,6 @@ namespace UnityEngine.Playables
         }
 
         private readonly Dictionary<Object, Object> m_Bindings = new Dictionary<Object, Object>();
-        private readonly Dictionary<string, Object> m_References = new Dictionary<string, Object>();
         private readonly List<ClipRun> m_Runs = new List<ClipRun>();
         private PlayableGraph m_Graph;
 
@@ -36,15 +35,6 @@ namespace UnityEngine.Playables
         public void SetGenericBinding(Object key, Object value) { m_Bindings[key] = value; }
 
         public Object GetGenericBinding(Object key) { Object value; return key != null && m_Bindings.TryGetValue(key, out value) ? value : null; }
-
-        public void SetReferenceValue(string id, Object value) { m_References[id ?? ""] = value; }
-
-        public Object GetReferenceValue(string id, out bool idValid)
-        {
-            Object value;
-            idValid = m_References.TryGetValue(id ?? "", out value);
-            return value;
-        }
 
         public void Play()
         {
@@ -82,7 +72,6 @@ namespace UnityEngine.Playables
         private void BuildGraph()
         {
             m_Graph = PlayableGraph.Create();
-            m_Graph.Resolver = this;
             TimelineAsset timeline = playableAsset as TimelineAsset;
             if (timeline == null) return;
             foreach (TrackAsset track in timeline.GetOutputTracks())

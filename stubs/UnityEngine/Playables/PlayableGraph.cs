@@ -7,13 +7,13 @@ namespace UnityEngine.Playables
     public struct PlayableGraph
     {
         internal List<PlayableNode> Nodes;
-        internal IExposedPropertyTable Resolver;
 
         public static PlayableGraph Create() { PlayableGraph graph = new PlayableGraph(); graph.Nodes = new List<PlayableNode>(); return graph; }
 
         public bool IsValid() { return Nodes != null; }
 
-        public IExposedPropertyTable GetResolver() { return Resolver; }
+        // No scene reference table here (see ExposedReference).
+        public IExposedPropertyTable GetResolver() { return null; }
 
         internal Playable Add(PlayableBehaviour behaviour)
         {

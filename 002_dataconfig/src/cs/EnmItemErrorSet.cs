@@ -129,7 +129,7 @@ namespace cs
         ////< 出售列表中传入的槽位不正确
         ENM_Sell_Items_Slot_Error = 2500226,
         ////< 没有此可移动宝宝的配置
-        ENM_Sell_Items_No_Config = 250227,
+        ENM_Sell_Items_No_Config = 2500227,
         ///物品等级过高
         Enm_Item_Level_Too_High = 2500258,
 

@@ -37,12 +37,13 @@ namespace cs {
     }
 
     /// <summary>
-    /// data is left as it was, so a reused instance keeps its old payload until a field 3 is read
+    /// data is reset as well, so a reused instance keeps no old payload when no field 3 is read
     /// into it.
     /// </summary>
     public void Clear() {
       cmdID = 0;
       timeStamp = 0;
+      data = null;
       length = 0;
     }
     public static MsgInfoForSave Deserialize(Stream stream)

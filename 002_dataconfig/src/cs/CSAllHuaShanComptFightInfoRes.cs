@@ -435,7 +435,7 @@ namespace cs
 							// two bytes and the single-byte switch above cannot match it.
 							case 16:
 								if(key.WireType != Wire.LengthDelimited)
-									continue;
+									break;
 								if(instance.WatchTarget == null)
 									instance.WatchTarget = MyUint64.DeserializeLengthDelimited(stream);
 								else
@@ -558,7 +558,7 @@ namespace cs
 								throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != Wire.LengthDelimited)
-									continue;
+									break;
 								if(instance.WatchTarget == null)
 									instance.WatchTarget = MyUint64.DeserializeLengthDelimited(stream);
 								else
@@ -675,7 +675,7 @@ namespace cs
 								throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != Wire.LengthDelimited)
-									continue;
+									break;
 								if(instance.WatchTarget == null)
 									instance.WatchTarget = MyUint64.DeserializeLengthDelimited(stream);
 								else

@@ -1352,7 +1352,7 @@ namespace cs{
                     case 16:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.FactionID == null)
                             instance.FactionID = MyUint64.DeserializeLengthDelimited(stream);
@@ -1363,7 +1363,7 @@ namespace cs{
                     case 17:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CreatTime = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1372,7 +1372,7 @@ namespace cs{
                     case 18:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ArrivedNotReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -1380,7 +1380,7 @@ namespace cs{
                     case 19:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HaveReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -1389,7 +1389,7 @@ namespace cs{
                     case 20:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AvatarSystem element = instance.GetFreeAvatarDataElement();
                         instance.AvatarData.Add(AvatarSystem.DeserializeLengthDelimited(stream, element));
@@ -1398,7 +1398,7 @@ namespace cs{
                     case 21:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurMapID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1406,7 +1406,7 @@ namespace cs{
                     case 22:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.WingModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1414,7 +1414,7 @@ namespace cs{
                     case 23:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.FairyModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1422,7 +1422,7 @@ namespace cs{
                     case 24:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroTransFormSkillID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1430,7 +1430,7 @@ namespace cs{
                     case 25:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroSkillCD = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1438,7 +1438,7 @@ namespace cs{
                     case 26:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PinchData == null)
                             instance.PinchData = cs.PinchData.DeserializeLengthDelimited(stream);
@@ -1449,7 +1449,7 @@ namespace cs{
                     case 27:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         StrenMasterData element = instance.GetFreeStrenMasterDataElement();
                         instance.StrenMasterData.Add(cs.StrenMasterData.DeserializeLengthDelimited(stream, element));
@@ -1458,7 +1458,7 @@ namespace cs{
                     case 28:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PositionEvolveData == null)
                             instance.PositionEvolveData = PositionEvolveInfo.DeserializeLengthDelimited(stream);
@@ -1469,7 +1469,7 @@ namespace cs{
                     case 29:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AllPositionEngraveData element = instance.GetFreeAllRebirthEngraveDataElement();
                         instance.AllRebirthEngraveData.Add(AllPositionEngraveData.DeserializeLengthDelimited(stream, element));
@@ -1478,7 +1478,7 @@ namespace cs{
                     case 30:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MedicineCDData element = instance.GetFreeMedicineCDListElement();
                         instance.MedicineCDList.Add(MedicineCDData.DeserializeLengthDelimited(stream, element));
@@ -1487,7 +1487,7 @@ namespace cs{
                     case 31:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         OnePositionLuckyData element = instance.GetFreePositionLuckyDataElement();
                         instance.PositionLuckyData.Add(OnePositionLuckyData.DeserializeLengthDelimited(stream, element));
@@ -1496,7 +1496,7 @@ namespace cs{
                     case 32:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.EquipRebirthData == null)
                             instance.EquipRebirthData = EquipRebirthInfo.DeserializeLengthDelimited(stream);
@@ -1508,7 +1508,7 @@ namespace cs{
                     case 34:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PokemonInfo == null)
                             instance.PokemonInfo = cs.PokemonInfo.DeserializeLengthDelimited(stream);
@@ -1519,7 +1519,7 @@ namespace cs{
                     case 33:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.SuitData == null)
                             instance.SuitData = cs.SuitData.DeserializeLengthDelimited(stream);
@@ -1530,7 +1530,7 @@ namespace cs{
                     case 35:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.BeastEquipData == null)
                             instance.BeastEquipData = cs.BeastEquipData.DeserializeLengthDelimited(stream);
@@ -1541,7 +1541,7 @@ namespace cs{
                     case 36:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ChangeCareersTimes = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1549,7 +1549,7 @@ namespace cs{
                     case 37:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurrentSkillPro = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1557,7 +1557,7 @@ namespace cs{
                     case 38:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MissionPanelData element = instance.GetFreeMissionPanelDataListElement();
                         instance.MissionPanelDataList.Add(MissionPanelData.DeserializeLengthDelimited(stream, element));
@@ -1566,7 +1566,7 @@ namespace cs{
                     case 39:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.HaloInfo == null)
                             instance.HaloInfo = cs.HaloInfo.DeserializeLengthDelimited(stream);
@@ -1812,7 +1812,7 @@ namespace cs{
                     case 16:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.FactionID == null)
                             instance.FactionID = MyUint64.DeserializeLengthDelimited(stream);
@@ -1823,7 +1823,7 @@ namespace cs{
                     case 17:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CreatTime = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1831,7 +1831,7 @@ namespace cs{
                     case 18:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ArrivedNotReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -1839,7 +1839,7 @@ namespace cs{
                     case 19:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HaveReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -1847,7 +1847,7 @@ namespace cs{
                     case 20:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AvatarSystem element = instance.GetFreeAvatarDataElement();
                         instance.AvatarData.Add(AvatarSystem.DeserializeLengthDelimited(stream, element));
@@ -1856,7 +1856,7 @@ namespace cs{
                     case 21:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurMapID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1864,7 +1864,7 @@ namespace cs{
                     case 22:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.WingModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1872,7 +1872,7 @@ namespace cs{
                     case 23:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.FairyModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1880,7 +1880,7 @@ namespace cs{
                     case 24:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroTransFormSkillID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1888,7 +1888,7 @@ namespace cs{
                     case 25:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroSkillCD = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -1896,7 +1896,7 @@ namespace cs{
                     case 26:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PinchData == null)
                             instance.PinchData = cs.PinchData.DeserializeLengthDelimited(stream);
@@ -1907,7 +1907,7 @@ namespace cs{
                     case 27:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         StrenMasterData element = instance.GetFreeStrenMasterDataElement();
                         instance.StrenMasterData.Add(cs.StrenMasterData.DeserializeLengthDelimited(stream, element));
@@ -1916,7 +1916,7 @@ namespace cs{
                     case 28:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PositionEvolveData == null)
                             instance.PositionEvolveData = PositionEvolveInfo.DeserializeLengthDelimited(stream);
@@ -1927,7 +1927,7 @@ namespace cs{
                     case 29:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AllPositionEngraveData element = instance.GetFreeAllRebirthEngraveDataElement();
                         instance.AllRebirthEngraveData.Add(AllPositionEngraveData.DeserializeLengthDelimited(stream, element));
@@ -1936,7 +1936,7 @@ namespace cs{
                     case 30:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MedicineCDData element = instance.GetFreeMedicineCDListElement();
                         instance.MedicineCDList.Add(MedicineCDData.DeserializeLengthDelimited(stream, element));
@@ -1945,7 +1945,7 @@ namespace cs{
                     case 31:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         OnePositionLuckyData element = instance.GetFreePositionLuckyDataElement();
                         instance.PositionLuckyData.Add(OnePositionLuckyData.DeserializeLengthDelimited(stream, element));
@@ -1954,7 +1954,7 @@ namespace cs{
                     case 32:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.EquipRebirthData == null)
                             instance.EquipRebirthData = EquipRebirthInfo.DeserializeLengthDelimited(stream);
@@ -1965,7 +1965,7 @@ namespace cs{
                     case 34:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PokemonInfo == null)
                             instance.PokemonInfo = cs.PokemonInfo.DeserializeLengthDelimited(stream);
@@ -1976,7 +1976,7 @@ namespace cs{
                     case 33:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.SuitData == null)
                             instance.SuitData = cs.SuitData.DeserializeLengthDelimited(stream);
@@ -1987,7 +1987,7 @@ namespace cs{
                     case 35:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.BeastEquipData == null)
                             instance.BeastEquipData = cs.BeastEquipData.DeserializeLengthDelimited(stream);
@@ -1998,7 +1998,7 @@ namespace cs{
                     case 36:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ChangeCareersTimes = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2006,7 +2006,7 @@ namespace cs{
                     case 37:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurrentSkillPro = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2014,7 +2014,7 @@ namespace cs{
                     case 38:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MissionPanelData element = instance.GetFreeMissionPanelDataListElement();
                         instance.MissionPanelDataList.Add(MissionPanelData.DeserializeLengthDelimited(stream, element));
@@ -2023,7 +2023,7 @@ namespace cs{
                     case 39:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.HaloInfo == null)
                             instance.HaloInfo = cs.HaloInfo.DeserializeLengthDelimited(stream);
@@ -2262,7 +2262,7 @@ namespace cs{
                     case 16:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.FactionID == null)
                             instance.FactionID = MyUint64.DeserializeLengthDelimited(stream);
@@ -2273,7 +2273,7 @@ namespace cs{
                     case 17:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CreatTime = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2281,7 +2281,7 @@ namespace cs{
                     case 18:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ArrivedNotReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -2289,7 +2289,7 @@ namespace cs{
                     case 19:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HaveReceive.Add(ProtocolParser.ReadUInt32(stream));
                         continue;
@@ -2297,7 +2297,7 @@ namespace cs{
                     case 20:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AvatarSystem element = instance.GetFreeAvatarDataElement();
                         instance.AvatarData.Add(AvatarSystem.DeserializeLengthDelimited(stream, element));
@@ -2306,7 +2306,7 @@ namespace cs{
                     case 21:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurMapID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2314,7 +2314,7 @@ namespace cs{
                     case 22:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.WingModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2322,7 +2322,7 @@ namespace cs{
                     case 23:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.FairyModelID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2330,7 +2330,7 @@ namespace cs{
                     case 24:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroTransFormSkillID = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2338,7 +2338,7 @@ namespace cs{
                     case 25:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.HeroSkillCD = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2346,7 +2346,7 @@ namespace cs{
                     case 26:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PinchData == null)
                             instance.PinchData = cs.PinchData.DeserializeLengthDelimited(stream);
@@ -2357,7 +2357,7 @@ namespace cs{
                     case 27:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         StrenMasterData element = instance.GetFreeStrenMasterDataElement();
                         instance.StrenMasterData.Add(cs.StrenMasterData.DeserializeLengthDelimited(stream, element));
@@ -2366,7 +2366,7 @@ namespace cs{
                     case 28:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PositionEvolveData == null)
                             instance.PositionEvolveData = PositionEvolveInfo.DeserializeLengthDelimited(stream);
@@ -2377,7 +2377,7 @@ namespace cs{
                     case 29:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         AllPositionEngraveData element = instance.GetFreeAllRebirthEngraveDataElement();
                         instance.AllRebirthEngraveData.Add(AllPositionEngraveData.DeserializeLengthDelimited(stream, element));
@@ -2386,7 +2386,7 @@ namespace cs{
                     case 30:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MedicineCDData element = instance.GetFreeMedicineCDListElement();
                         instance.MedicineCDList.Add(MedicineCDData.DeserializeLengthDelimited(stream, element));
@@ -2395,7 +2395,7 @@ namespace cs{
                     case 31:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         OnePositionLuckyData element = instance.GetFreePositionLuckyDataElement();
                         instance.PositionLuckyData.Add(OnePositionLuckyData.DeserializeLengthDelimited(stream, element));
@@ -2404,7 +2404,7 @@ namespace cs{
                     case 32:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.EquipRebirthData == null)
                             instance.EquipRebirthData = EquipRebirthInfo.DeserializeLengthDelimited(stream);
@@ -2415,7 +2415,7 @@ namespace cs{
                     case 34:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.PokemonInfo == null)
                             instance.PokemonInfo = cs.PokemonInfo.DeserializeLengthDelimited(stream);
@@ -2426,7 +2426,7 @@ namespace cs{
                     case 33:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.SuitData == null)
                             instance.SuitData = cs.SuitData.DeserializeLengthDelimited(stream);
@@ -2437,7 +2437,7 @@ namespace cs{
                     case 35:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.BeastEquipData == null)
                             instance.BeastEquipData = cs.BeastEquipData.DeserializeLengthDelimited(stream);
@@ -2448,7 +2448,7 @@ namespace cs{
                     case 36:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.ChangeCareersTimes = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2456,7 +2456,7 @@ namespace cs{
                     case 37:
                     {
                         if (key.WireType != Wire.Varint)
-                            continue;
+                            break;
 
                         instance.CurrentSkillPro = ProtocolParser.ReadUInt32(stream);
                         continue;
@@ -2464,7 +2464,7 @@ namespace cs{
                     case 38:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         MissionPanelData element = instance.GetFreeMissionPanelDataListElement();
                         instance.MissionPanelDataList.Add(MissionPanelData.DeserializeLengthDelimited(stream, element));
@@ -2473,7 +2473,7 @@ namespace cs{
                     case 39:
                     {
                         if (key.WireType != Wire.LengthDelimited)
-                            continue;
+                            break;
 
                         if (instance.HaloInfo == null)
                             instance.HaloInfo = cs.HaloInfo.DeserializeLengthDelimited(stream);

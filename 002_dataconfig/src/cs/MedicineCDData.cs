@@ -89,20 +89,20 @@ namespace cs
         // Field numbers above 15 need a two-byte key, so every key is decoded in full before
         // dispatch.
         Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
-        // The listed cases either throw or continue. Only fields other than 0, 30 and 31 reach the
-        // SkipKey below.
+        // The listed cases either throw or continue, except a field 30 or 31 of another wire type,
+        // which breaks out to the SkipKey below like any field not listed.
         switch (key.Field)
         {
           case 0:
             throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
           case 30:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineType = ProtocolParser.ReadUInt32(stream);
             continue;
           case 31:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineEndTime = ProtocolParser.ReadUInt32(stream);
             continue;
         }
@@ -128,12 +128,12 @@ namespace cs
             throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
           case 30:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineType = ProtocolParser.ReadUInt32(stream);
             continue;
           case 31:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineEndTime = ProtocolParser.ReadUInt32(stream);
             continue;
         }
@@ -159,12 +159,12 @@ namespace cs
             throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
           case 30:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineType = ProtocolParser.ReadUInt32(stream);
             continue;
           case 31:
             if(key.WireType != Wire.Varint)
-              continue;
+              break;
             instance.MedicineEndTime = ProtocolParser.ReadUInt32(stream);
             continue;
         }

@@ -275,22 +275,10 @@ public class LevelsTests
     [Fact]
     public void HeroWalkingIntoATalkAreaAndOutAgainTellsTheScripts()
     {
-        // A kernel an earlier test left running would lose its place to this one and run on unseen.
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        GameObject kernelGo = new GameObject("kernel");
-        kernelGo.AddComponent<Framework.GameKernel>();
-        var area = new GameObject("talk area");
-        var hero = new GameObject("hero");
-        try
+        WithTriggerArea("talk area", (lua, area, hero) =>
         {
-            LuaInterface.LuaState lua = LuaClient.GetMainState();
             lua.DoString("LuaNotifier = { got = {} } function LuaNotifier.dispatchCmd(cmd, show) " +
                 "table.insert(LuaNotifier.got, cmd .. ' ' .. tostring(show)) end");
-            area.transform.position = new Vector3(10f, 0f, 10f);
-            BoxCollider box = area.AddComponent<BoxCollider>();
-            box.isTrigger = true;
-            box.size = new Vector3(4f, 2f, 4f);
             area.AddComponent<HomeLandTalkTrigger>();
             CharacterController heroMover = hero.AddComponent<CharacterController>();
 
@@ -301,6 +289,26 @@ public class LevelsTests
 
             Assert.Equal("MSG_ON_TRIGGER_TALK_UI true,MSG_ON_TRIGGER_TALK_UI false",
                 lua.DoString<string>("return table.concat(LuaNotifier.got, ',')"));
+        });
+    }
+
+    /// <summary>A kernel of its own, a 4x2x4 trigger box at (10, 0, 10) and a hero object.</summary>
+    static void WithTriggerArea(string name, Action<LuaInterface.LuaState, GameObject, GameObject> job)
+    {
+        // A kernel an earlier test left running would lose its place to this one and run on unseen.
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        GameObject kernelGo = new GameObject("kernel");
+        kernelGo.AddComponent<Framework.GameKernel>();
+        var area = new GameObject(name);
+        var hero = new GameObject("hero");
+        try
+        {
+            area.transform.position = new Vector3(10f, 0f, 10f);
+            BoxCollider box = area.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(4f, 2f, 4f);
+            job(LuaClient.GetMainState(), area, hero);
         }
         finally
         {
@@ -309,6 +317,7 @@ public class LevelsTests
             UnityEngine.Object.DestroyImmediate(kernelGo);
         }
     }
+
     /// <summary>Boot's part (the SDK, then the kernel) and the hero as the login scripts make him.</summary>
     static void WithHero(Action<NS_Player.IPlayer> job)
     {
@@ -373,22 +382,10 @@ public class LevelsTests
     [Fact]
     public void HeroWalkingIntoAPlayOnceScenarioTriggerStartsItsScenario()
     {
-        // A kernel an earlier test left running would lose its place to this one and run on unseen.
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        GameObject kernelGo = new GameObject("kernel");
-        kernelGo.AddComponent<Framework.GameKernel>();
-        var area = new GameObject("scenario area");
-        var hero = new GameObject("hero");
-        try
+        WithTriggerArea("scenario area", (lua, area, hero) =>
         {
-            LuaInterface.LuaState lua = LuaClient.GetMainState();
             lua.DoString("scenario_mgr_copy = { got = {} } function scenario_mgr_copy.start_scenario_once(id) " +
                 "table.insert(scenario_mgr_copy.got, id) end");
-            area.transform.position = new Vector3(10f, 0f, 10f);
-            BoxCollider box = area.AddComponent<BoxCollider>();
-            box.isTrigger = true;
-            box.size = new Vector3(4f, 2f, 4f);
             ScenarioTrigger trigger = area.AddComponent<ScenarioTrigger>();
             trigger.scenarioId = "300001";
             trigger.onlyPlayOnce = true;
@@ -397,13 +394,7 @@ public class LevelsTests
             heroMover.Move(new Vector3(10f, 0f, 10f));
 
             Assert.Equal("300001", lua.DoString<string>("return table.concat(scenario_mgr_copy.got, ',')"));
-        }
-        finally
-        {
-            UnityEngine.Object.DestroyImmediate(area);
-            UnityEngine.Object.DestroyImmediate(hero);
-            UnityEngine.Object.DestroyImmediate(kernelGo);
-        }
+        });
     }
 
     [Fact]

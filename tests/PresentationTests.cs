@@ -47,6 +47,18 @@ public class PresentationTests
 
     static void Near(Vector3 a, Vector3 b, float eps = 1e-3f) { Assert.True((a - b).magnitude < eps, a + " != " + b); }
 
+    /// <summary>A new kernel (with the UI root when asked) and the one object tagged as the main camera.</summary>
+    static GameObject BootWithMainCamera(bool withUIRoot)
+    {
+        Tests.Config.ConfigData.Install();
+        Framework.GameKernel.Shutdown();
+        EngineLoop.Frame();
+        Framework.GameKernel.Create();
+        if (withUIRoot) Framework.GameAppInstaller.CreateUIRoot();
+        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
+        return new GameObject("MainCamera") { tag = "MainCamera" };
+    }
+
     [Fact]
     public void ArtCameraFollowsItsTargetAtTheDistanceAndAnglesItComputes()
     {
@@ -103,13 +115,7 @@ public class PresentationTests
     [Fact]
     public void OrbitCutsToItsVirtualCameraAndSurroundCirclesItsTargetWithTheValuesOfItsShippedPanel()
     {
-        Tests.Config.ConfigData.Install();
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        Framework.GameKernel.Create();
-        Framework.GameAppInstaller.CreateUIRoot();
-        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
-        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var owner = BootWithMainCamera(true);
         var target = new GameObject("Hero");
         try
         {
@@ -552,12 +558,7 @@ public class PresentationTests
     [Fact]
     public void StaticPosCameraAimsAtWhereItsTargetStandsInTheWorld()
     {
-        Tests.Config.ConfigData.Install();
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        Framework.GameKernel.Create();
-        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
-        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var owner = BootWithMainCamera(false);
         var stage = new GameObject("Stage");
         stage.transform.position = new Vector3(20f, 0f, 0f);
         var target = new GameObject("Npc");
@@ -584,13 +585,7 @@ public class PresentationTests
     [Fact]
     public void LeavingTheSurroundViewRemovesItsAdjustPanel()
     {
-        Tests.Config.ConfigData.Install();
-        Framework.GameKernel.Shutdown();
-        EngineLoop.Frame();
-        Framework.GameKernel.Create();
-        Framework.GameAppInstaller.CreateUIRoot();
-        foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.CompareTag("MainCamera")) c.tag = "Untagged"; // left by other scenes
-        var owner = new GameObject("MainCamera") { tag = "MainCamera" };
+        var owner = BootWithMainCamera(true);
         var target = new GameObject("Hero");
         try
         {

@@ -19,8 +19,17 @@ public class SdkTests
         SdkBackendHost.EnsureStarted();
         if (s_InitLog != null) return;
         UnityEngine.PlayerPrefs.DeleteKey("inInstall"); // as on a new install (an earlier boot may have reported one)
+        SdkBackendHost.TakeLog(); // what earlier tests left
         ZallaNo.Init("com.test.sdk");
-        s_InitLog = Pump(l => l.StartsWith("Request tracking-install, Response"));
+        // Until this init's install report has a reply after it.
+        s_InitLog = new List<string>();
+        EngineLoop.RunUntil(() =>
+        {
+            s_InitLog.AddRange(SdkBackendHost.TakeLog());
+            System.Threading.Thread.Sleep(5);
+            int sent = s_InitLog.FindIndex(l => l.StartsWith("Request-params:") && l.Contains("\"event\":\"tracking-install\""));
+            return sent >= 0 && s_InitLog.Skip(sent).Any(l => l.StartsWith("Request tracking-install, Response"));
+        }, 600);
         // The heartbeat starts with the process's first SDK init, which may be an earlier test's boot.
         EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return SdkBackendHost.History().Any(l => l.StartsWith("Request online, response")); }, 600);
         s_InitLog.AddRange(SdkBackendHost.History().Where(l => l.StartsWith("Request online, response")));

@@ -139,7 +139,7 @@ namespace dataconfig
 				stringBuilder.Append(animatorName);
 				Debug.LogError(LuaInterface.StringBuilderCache.GetStringAndRelease(stringBuilder));
 			}
-			return index;
+			return -1;
 		}
 
 		/// <summary>

@@ -165,7 +165,7 @@ table("dataconfig_generalconfig", "Data.GeneralConfig.cs", "GeneralConfig", [
     {"id": 5, "desc": "splash blood", "para1": "1"},
 ])
 # Speeds in ten-thousandths of a metre a second (ActorData.runSpeed/walkSpeed).
-table("dataconfig_monsterproperty", "dataConfig.4.cs", "MonsterProperty", [
+table("dataconfig_monsterproperty", "DataConfig.MonsterAndMountTables.cs", "MonsterProperty", [
     {"id": 200001, "name": "木人桩", "type": 1, "IsCanBattle": True, "resID": 3001, "speed": 35000,
      "walkSpeed": 15000, "acce": -5, "guardRange": 8, "AI": "AI_Monster_Normal", "desc": "training dummy",
      "skilllist": [110001, 110002], "fightAttrID": 200001},
@@ -223,7 +223,7 @@ table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     {"nSkillID": 19998, "szSkillFileName": "skill_19998", "uCategory": 20, "nActionTime": 3600000},
     {"nSkillID": 19969, "szSkillFileName": "skill_19969", "uCategory": 20, "nActionTime": 3600000},
 ])
-table("dataconfig_effectconfig", "DataConfig.2.cs", "EffectConfig", [
+table("dataconfig_effectconfig", "DataConfig.DragonDropAndEffectTables.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},
 ])
 # Quality 0 (the default when no device row names one): all effects at normal quality, full models

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using JaltaVan;
+using WellFired;
 using Framework;
 using NS_Level;
 using SceneSystem;

@@ -14,7 +14,7 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
-using JaltaVan;
+using WellFired;
 
 public partial class DelegateFactory
 {
@@ -196,11 +196,11 @@ public partial class DelegateFactory
         dict.Add(typeof(Predicate<IPlayer>), new DelegateFactory.DelegateCreate(factory.System_Predicate_NS_Player_IPlayer));
         dict.Add(typeof(Action<IPlayer>), new DelegateFactory.DelegateCreate(factory.System_Action_NS_Player_IPlayer));
         dict.Add(typeof(Comparison<IPlayer>), new DelegateFactory.DelegateCreate(factory.System_Comparison_NS_Player_IPlayer));
-        // The two USSequencer delegate types are reached through the JaltaVan using directive.
-        // Their factory method names keep the JaltaVan prefix, and the TypeTraits and StackTraits
+        // The two USSequencer delegate types are reached through the WellFired using directive.
+        // Their factory method names keep the WellFired prefix, and the TypeTraits and StackTraits
         // lines spell it out in full.
-        dict.Add(typeof(USSequencer.PlaybackDelegate), new DelegateFactory.DelegateCreate(factory.JaltaVan_USSequencer_PlaybackDelegate));
-        dict.Add(typeof(USSequencer.UpdateDelegate), new DelegateFactory.DelegateCreate(factory.JaltaVan_USSequencer_UpdateDelegate));
+        dict.Add(typeof(USSequencer.PlaybackDelegate), new DelegateFactory.DelegateCreate(factory.WellFired_USSequencer_PlaybackDelegate));
+        dict.Add(typeof(USSequencer.UpdateDelegate), new DelegateFactory.DelegateCreate(factory.WellFired_USSequencer_UpdateDelegate));
         // checkFunc is keyed under AICommon from the NS_AI namespace. The lowercase name is used
         // as it stands in all four blocks.
         dict.Add(typeof(AICommon.checkFunc), new DelegateFactory.DelegateCreate(factory.NS_AI_AICommon_checkFunc));
@@ -403,8 +403,8 @@ public partial class DelegateFactory
         LuaInterface.DelegateTraits<Predicate<IPlayer>>.Init(new DelegateFactory.DelegateCreate(factory.System_Predicate_NS_Player_IPlayer));
         LuaInterface.DelegateTraits<Action<IPlayer>>.Init(new DelegateFactory.DelegateCreate(factory.System_Action_NS_Player_IPlayer));
         LuaInterface.DelegateTraits<Comparison<IPlayer>>.Init(new DelegateFactory.DelegateCreate(factory.System_Comparison_NS_Player_IPlayer));
-        LuaInterface.DelegateTraits<USSequencer.PlaybackDelegate>.Init(new DelegateFactory.DelegateCreate(factory.JaltaVan_USSequencer_PlaybackDelegate));
-        LuaInterface.DelegateTraits<USSequencer.UpdateDelegate>.Init(new DelegateFactory.DelegateCreate(factory.JaltaVan_USSequencer_UpdateDelegate));
+        LuaInterface.DelegateTraits<USSequencer.PlaybackDelegate>.Init(new DelegateFactory.DelegateCreate(factory.WellFired_USSequencer_PlaybackDelegate));
+        LuaInterface.DelegateTraits<USSequencer.UpdateDelegate>.Init(new DelegateFactory.DelegateCreate(factory.WellFired_USSequencer_UpdateDelegate));
         LuaInterface.DelegateTraits<AICommon.checkFunc>.Init(new DelegateFactory.DelegateCreate(factory.NS_AI_AICommon_checkFunc));
         LuaInterface.DelegateTraits<OnMoveComplete>.Init(new DelegateFactory.DelegateCreate(factory.OnMoveComplete));
         LuaInterface.DelegateTraits<MediaPlayer.ProcessExtractedFrame>.Init(new DelegateFactory.DelegateCreate(factory.RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame));
@@ -561,8 +561,8 @@ public partial class DelegateFactory
         LuaInterface.TypeTraits<System.Predicate<NS_Player.IPlayer>>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_System_Predicate_NS_Player_IPlayer));
         LuaInterface.TypeTraits<System.Action<NS_Player.IPlayer>>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_System_Action_NS_Player_IPlayer));
         LuaInterface.TypeTraits<System.Comparison<NS_Player.IPlayer>>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_System_Comparison_NS_Player_IPlayer));
-        LuaInterface.TypeTraits<JaltaVan.USSequencer.PlaybackDelegate>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_JaltaVan_USSequencer_PlaybackDelegate));
-        LuaInterface.TypeTraits<JaltaVan.USSequencer.UpdateDelegate>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_JaltaVan_USSequencer_UpdateDelegate));
+        LuaInterface.TypeTraits<WellFired.USSequencer.PlaybackDelegate>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_WellFired_USSequencer_PlaybackDelegate));
+        LuaInterface.TypeTraits<WellFired.USSequencer.UpdateDelegate>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_WellFired_USSequencer_UpdateDelegate));
         LuaInterface.TypeTraits<NS_AI.AICommon.checkFunc>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_NS_AI_AICommon_checkFunc));
         LuaInterface.TypeTraits<OnMoveComplete>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_OnMoveComplete));
         LuaInterface.TypeTraits<RenderHeads.Media.AVProVideo.MediaPlayer.ProcessExtractedFrame>.Init(new System.Func<System.IntPtr, int, bool>(factory.Check_RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame));
@@ -719,8 +719,8 @@ public partial class DelegateFactory
         LuaInterface.StackTraits<System.Predicate<NS_Player.IPlayer>>.Push = new System.Action<System.IntPtr, System.Predicate<NS_Player.IPlayer>>(factory.Push_System_Predicate_NS_Player_IPlayer);
         LuaInterface.StackTraits<System.Action<NS_Player.IPlayer>>.Push = new System.Action<System.IntPtr, System.Action<NS_Player.IPlayer>>(factory.Push_System_Action_NS_Player_IPlayer);
         LuaInterface.StackTraits<System.Comparison<NS_Player.IPlayer>>.Push = new System.Action<System.IntPtr, System.Comparison<NS_Player.IPlayer>>(factory.Push_System_Comparison_NS_Player_IPlayer);
-        LuaInterface.StackTraits<JaltaVan.USSequencer.PlaybackDelegate>.Push = new System.Action<System.IntPtr, JaltaVan.USSequencer.PlaybackDelegate>(factory.Push_JaltaVan_USSequencer_PlaybackDelegate);
-        LuaInterface.StackTraits<JaltaVan.USSequencer.UpdateDelegate>.Push = new System.Action<System.IntPtr, JaltaVan.USSequencer.UpdateDelegate>(factory.Push_JaltaVan_USSequencer_UpdateDelegate);
+        LuaInterface.StackTraits<WellFired.USSequencer.PlaybackDelegate>.Push = new System.Action<System.IntPtr, WellFired.USSequencer.PlaybackDelegate>(factory.Push_WellFired_USSequencer_PlaybackDelegate);
+        LuaInterface.StackTraits<WellFired.USSequencer.UpdateDelegate>.Push = new System.Action<System.IntPtr, WellFired.USSequencer.UpdateDelegate>(factory.Push_WellFired_USSequencer_UpdateDelegate);
         LuaInterface.StackTraits<NS_AI.AICommon.checkFunc>.Push = new System.Action<System.IntPtr, NS_AI.AICommon.checkFunc>(factory.Push_NS_AI_AICommon_checkFunc);
         LuaInterface.StackTraits<OnMoveComplete>.Push = new System.Action<System.IntPtr, OnMoveComplete>(factory.Push_OnMoveComplete);
         LuaInterface.StackTraits<RenderHeads.Media.AVProVideo.MediaPlayer.ProcessExtractedFrame>.Push = new System.Action<System.IntPtr, RenderHeads.Media.AVProVideo.MediaPlayer.ProcessExtractedFrame>(factory.Push_RenderHeads_Media_AVProVideo_MediaPlayer_ProcessExtractedFrame);

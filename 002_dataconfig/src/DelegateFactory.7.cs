@@ -224,74 +224,74 @@ public partial class DelegateFactory
     /// Builds a sequencer playback callback. When no function is given, the sequencer argument is
     /// ignored and nothing is called.
     /// </summary>
-    public JaltaVan.USSequencer.PlaybackDelegate JaltaVan_USSequencer_PlaybackDelegate(LuaFunction func, LuaTable self, bool flag)
+    public WellFired.USSequencer.PlaybackDelegate WellFired_USSequencer_PlaybackDelegate(LuaFunction func, LuaTable self, bool flag)
     {
         if (func == null)
         {
-            return delegate (JaltaVan.USSequencer param0)
+            return delegate (WellFired.USSequencer param0)
             {
                 return;
             };
         }
-        JaltaVan.USSequencer.PlaybackDelegate result;
+        WellFired.USSequencer.PlaybackDelegate result;
         if (!flag)
         {
-            DelegateFactory.JaltaVan_USSequencer_PlaybackDelegate_Event evt = new DelegateFactory.JaltaVan_USSequencer_PlaybackDelegate_Event(func);
-            JaltaVan.USSequencer.PlaybackDelegate callback = new JaltaVan.USSequencer.PlaybackDelegate(evt.Call);
+            DelegateFactory.WellFired_USSequencer_PlaybackDelegate_Event evt = new DelegateFactory.WellFired_USSequencer_PlaybackDelegate_Event(func);
+            WellFired.USSequencer.PlaybackDelegate callback = new WellFired.USSequencer.PlaybackDelegate(evt.Call);
             evt.method = callback.Method;
             result = callback;
         }
         else
         {
-            DelegateFactory.JaltaVan_USSequencer_PlaybackDelegate_Event evt = new DelegateFactory.JaltaVan_USSequencer_PlaybackDelegate_Event(func, self);
-            JaltaVan.USSequencer.PlaybackDelegate callback = new JaltaVan.USSequencer.PlaybackDelegate(evt.CallWithSelf);
+            DelegateFactory.WellFired_USSequencer_PlaybackDelegate_Event evt = new DelegateFactory.WellFired_USSequencer_PlaybackDelegate_Event(func, self);
+            WellFired.USSequencer.PlaybackDelegate callback = new WellFired.USSequencer.PlaybackDelegate(evt.CallWithSelf);
             evt.method = callback.Method;
             result = callback;
         }
         return result;
     }
-    private bool Check_JaltaVan_USSequencer_PlaybackDelegate(IntPtr L, int pos)
+    private bool Check_WellFired_USSequencer_PlaybackDelegate(IntPtr L, int pos)
     {
-        return LuaInterface.TypeChecker.CheckDelegateType(typeof(JaltaVan.USSequencer.PlaybackDelegate), L, pos);
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(WellFired.USSequencer.PlaybackDelegate), L, pos);
     }
-    private void Push_JaltaVan_USSequencer_PlaybackDelegate(IntPtr L, JaltaVan.USSequencer.PlaybackDelegate o)
+    private void Push_WellFired_USSequencer_PlaybackDelegate(IntPtr L, WellFired.USSequencer.PlaybackDelegate o)
     {
         LuaInterface.ToLua.Push(L, o);
     }
 
-    public JaltaVan.USSequencer.UpdateDelegate JaltaVan_USSequencer_UpdateDelegate(LuaFunction func, LuaTable self, bool flag)
+    public WellFired.USSequencer.UpdateDelegate WellFired_USSequencer_UpdateDelegate(LuaFunction func, LuaTable self, bool flag)
     {
         if (func == null)
         {
             // The update default drops both the sequencer and the float argument, so every update
             // reaches no script.
-            return delegate (JaltaVan.USSequencer param0, float param1)
+            return delegate (WellFired.USSequencer param0, float param1)
             {
                 return;
             };
         }
-        JaltaVan.USSequencer.UpdateDelegate result;
+        WellFired.USSequencer.UpdateDelegate result;
         if (!flag)
         {
-            DelegateFactory.JaltaVan_USSequencer_UpdateDelegate_Event evt = new DelegateFactory.JaltaVan_USSequencer_UpdateDelegate_Event(func);
-            JaltaVan.USSequencer.UpdateDelegate callback = new JaltaVan.USSequencer.UpdateDelegate(evt.Call);
+            DelegateFactory.WellFired_USSequencer_UpdateDelegate_Event evt = new DelegateFactory.WellFired_USSequencer_UpdateDelegate_Event(func);
+            WellFired.USSequencer.UpdateDelegate callback = new WellFired.USSequencer.UpdateDelegate(evt.Call);
             evt.method = callback.Method;
             result = callback;
         }
         else
         {
-            DelegateFactory.JaltaVan_USSequencer_UpdateDelegate_Event evt = new DelegateFactory.JaltaVan_USSequencer_UpdateDelegate_Event(func, self);
-            JaltaVan.USSequencer.UpdateDelegate callback = new JaltaVan.USSequencer.UpdateDelegate(evt.CallWithSelf);
+            DelegateFactory.WellFired_USSequencer_UpdateDelegate_Event evt = new DelegateFactory.WellFired_USSequencer_UpdateDelegate_Event(func, self);
+            WellFired.USSequencer.UpdateDelegate callback = new WellFired.USSequencer.UpdateDelegate(evt.CallWithSelf);
             evt.method = callback.Method;
             result = callback;
         }
         return result;
     }
-    private bool Check_JaltaVan_USSequencer_UpdateDelegate(IntPtr L, int pos)
+    private bool Check_WellFired_USSequencer_UpdateDelegate(IntPtr L, int pos)
     {
-        return LuaInterface.TypeChecker.CheckDelegateType(typeof(JaltaVan.USSequencer.UpdateDelegate), L, pos);
+        return LuaInterface.TypeChecker.CheckDelegateType(typeof(WellFired.USSequencer.UpdateDelegate), L, pos);
     }
-    private void Push_JaltaVan_USSequencer_UpdateDelegate(IntPtr L, JaltaVan.USSequencer.UpdateDelegate o)
+    private void Push_WellFired_USSequencer_UpdateDelegate(IntPtr L, WellFired.USSequencer.UpdateDelegate o)
     {
         LuaInterface.ToLua.Push(L, o);
     }

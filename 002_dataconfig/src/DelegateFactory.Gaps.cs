@@ -1657,12 +1657,12 @@ public partial class DelegateFactory
 		}
 	}
 
-	class JaltaVan_USSequencer_PlaybackDelegate_Event : LuaDelegate
+	class WellFired_USSequencer_PlaybackDelegate_Event : LuaDelegate
 	{
-		public JaltaVan_USSequencer_PlaybackDelegate_Event(LuaFunction func) : base(func) { }
-		public JaltaVan_USSequencer_PlaybackDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+		public WellFired_USSequencer_PlaybackDelegate_Event(LuaFunction func) : base(func) { }
+		public WellFired_USSequencer_PlaybackDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
-		public void Call(JaltaVan.USSequencer param0)
+		public void Call(WellFired.USSequencer param0)
 		{
 			func.BeginPCall();
 			func.Push(param0);
@@ -1670,7 +1670,7 @@ public partial class DelegateFactory
 			func.EndPCall();
 		}
 
-		public void CallWithSelf(JaltaVan.USSequencer param0)
+		public void CallWithSelf(WellFired.USSequencer param0)
 		{
 			func.BeginPCall();
 			func.Push(self);
@@ -1680,12 +1680,12 @@ public partial class DelegateFactory
 		}
 	}
 
-	class JaltaVan_USSequencer_UpdateDelegate_Event : LuaDelegate
+	class WellFired_USSequencer_UpdateDelegate_Event : LuaDelegate
 	{
-		public JaltaVan_USSequencer_UpdateDelegate_Event(LuaFunction func) : base(func) { }
-		public JaltaVan_USSequencer_UpdateDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
+		public WellFired_USSequencer_UpdateDelegate_Event(LuaFunction func) : base(func) { }
+		public WellFired_USSequencer_UpdateDelegate_Event(LuaFunction func, LuaTable self) : base(func, self) { }
 
-		public void Call(JaltaVan.USSequencer param0, float param1)
+		public void Call(WellFired.USSequencer param0, float param1)
 		{
 			func.BeginPCall();
 			func.Push(param0);
@@ -1694,7 +1694,7 @@ public partial class DelegateFactory
 			func.EndPCall();
 		}
 
-		public void CallWithSelf(JaltaVan.USSequencer param0, float param1)
+		public void CallWithSelf(WellFired.USSequencer param0, float param1)
 		{
 			func.BeginPCall();
 			func.Push(self);

@@ -182,10 +182,10 @@ public static partial class LuaBinder
 	}
 
 	/// <summary>
-	/// Same pattern for JaltaVan.USSequencer.PlaybackDelegate.
+	/// Same pattern for WellFired.USSequencer.PlaybackDelegate.
 	/// </summary>
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static int JaltaVan_USSequencer_PlaybackDelegate(System.IntPtr L)
+	static int WellFired_USSequencer_PlaybackDelegate(System.IntPtr L)
 	{
 		try
 		{
@@ -195,13 +195,13 @@ public static partial class LuaBinder
 
 			if (count == 1)
 			{
-				System.Delegate objt = LuaInterface.DelegateTraits<JaltaVan.USSequencer.PlaybackDelegate>.Create(func);
+				System.Delegate objt = LuaInterface.DelegateTraits<WellFired.USSequencer.PlaybackDelegate>.Create(func);
 				LuaInterface.ToLua.Push(L, objt);
 			}
 			else
 			{
 				LuaInterface.LuaTable self = LuaInterface.ToLua.CheckLuaTable(L, 2);
-				System.Delegate objt = LuaInterface.DelegateTraits<JaltaVan.USSequencer.PlaybackDelegate>.Create(func, self);
+				System.Delegate objt = LuaInterface.DelegateTraits<WellFired.USSequencer.PlaybackDelegate>.Create(func, self);
 				LuaInterface.ToLua.Push(L, objt);
 			}
 			return 1;
@@ -213,10 +213,10 @@ public static partial class LuaBinder
 	}
 
 	/// <summary>
-	/// Same pattern for JaltaVan.USSequencer.UpdateDelegate.
+	/// Same pattern for WellFired.USSequencer.UpdateDelegate.
 	/// </summary>
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
-	static int JaltaVan_USSequencer_UpdateDelegate(System.IntPtr L)
+	static int WellFired_USSequencer_UpdateDelegate(System.IntPtr L)
 	{
 		try
 		{
@@ -226,13 +226,13 @@ public static partial class LuaBinder
 
 			if (count == 1)
 			{
-				System.Delegate objt = LuaInterface.DelegateTraits<JaltaVan.USSequencer.UpdateDelegate>.Create(func);
+				System.Delegate objt = LuaInterface.DelegateTraits<WellFired.USSequencer.UpdateDelegate>.Create(func);
 				LuaInterface.ToLua.Push(L, objt);
 			}
 			else
 			{
 				LuaInterface.LuaTable self = LuaInterface.ToLua.CheckLuaTable(L, 2);
-				System.Delegate objt = LuaInterface.DelegateTraits<JaltaVan.USSequencer.UpdateDelegate>.Create(func, self);
+				System.Delegate objt = LuaInterface.DelegateTraits<WellFired.USSequencer.UpdateDelegate>.Create(func, self);
 				LuaInterface.ToLua.Push(L, objt);
 			}
 			return 1;

@@ -898,18 +898,18 @@ public static partial class LuaBinder {
 		Scenario_ShowHideFragileObjectsWrap.Register(L);
 		Scenario_ScenarioaLuaBaseWrap.Register(L);
 		L.EndModule();
-		L.BeginModule("JaltaVan");
-		JaltaVan_USSequencerWrap.Register(L);
-		JaltaVan_USTimelineContainerWrap.Register(L);
-		JaltaVan_USTimelineAnimationWrap.Register(L);
-		JaltaVan_USEventBaseWrap.Register(L);
-		JaltaVan_USActorEffectWrap.Register(L);
-		JaltaVan_USTimelineBaseWrap.Register(L);
+		L.BeginModule("WellFired");
+		WellFired_USSequencerWrap.Register(L);
+		WellFired_USTimelineContainerWrap.Register(L);
+		WellFired_USTimelineAnimationWrap.Register(L);
+		WellFired_USEventBaseWrap.Register(L);
+		WellFired_USActorEffectWrap.Register(L);
+		WellFired_USTimelineBaseWrap.Register(L);
 		// PlaybackDelegate and UpdateDelegate are nested in USSequencer. They get a module under
-		// JaltaVan named after that class.
+		// WellFired named after that class.
 		L.BeginModule("USSequencer");
-		L.RegFunction("PlaybackDelegate", JaltaVan_USSequencer_PlaybackDelegate);
-		L.RegFunction("UpdateDelegate", JaltaVan_USSequencer_UpdateDelegate);
+		L.RegFunction("PlaybackDelegate", WellFired_USSequencer_PlaybackDelegate);
+		L.RegFunction("UpdateDelegate", WellFired_USSequencer_UpdateDelegate);
 		L.EndModule();
 		L.EndModule();
 		L.BeginModule("NS_AI");

@@ -1,9 +1,0 @@
-using UnityEngine;
-
-namespace JaltaVan
-{
-    // 一个空的Attribute，用于编辑器上隐藏Event的Duration
-    public class USequencerEventHideDurationAttribute : System.Attribute
-    {
-    }
-}

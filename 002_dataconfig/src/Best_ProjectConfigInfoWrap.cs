@@ -29,8 +29,8 @@ public class Best_ProjectConfigInfoWrap
 		L.RegVar("CloudType", get_CloudType, set_CloudType);
 		L.RegVar("BuglyKeyAndroid", get_BuglyKeyAndroid, set_BuglyKeyAndroid);
 		L.RegVar("BuglyKeyIos", get_BuglyKeyIos, set_BuglyKeyIos);
-		L.RegVar("GalteVelAppKey", get_GalteVelAppKey, set_GalteVelAppKey);
-		L.RegVar("GalteVelAppSecret", get_GalteVelAppSecret, set_GalteVelAppSecret);
+		L.RegVar("YouMiAppKey", get_YouMiAppKey, set_YouMiAppKey);
+		L.RegVar("YouMiAppSecret", get_YouMiAppSecret, set_YouMiAppSecret);
 		L.RegVar("IsOpenRemoteDebugServer", get_IsOpenRemoteDebugServer, set_IsOpenRemoteDebugServer);
 		L.RegVar("BaseUrlInPc", get_BaseUrlInPc, set_BaseUrlInPc);
 		L.EndClass();
@@ -259,38 +259,38 @@ public class Best_ProjectConfigInfoWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_GalteVelAppKey(IntPtr L)
+	static int get_YouMiAppKey(IntPtr L)
 	{
 		object o = null;
 
 		try
 		{
 			o = ToLua.ToObject(L, 1);
-			string ret = ((Best.ProjectConfigInfo)o).GalteVelAppKey;
+			string ret = ((Best.ProjectConfigInfo)o).YouMiAppKey;
 			LuaDLL.lua_pushstring(L, ret);
 			return 1;
 		}
 		catch(Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index GalteVelAppKey on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index YouMiAppKey on a nil value");
 		}
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int get_GalteVelAppSecret(IntPtr L)
+	static int get_YouMiAppSecret(IntPtr L)
 	{
 		object o = null;
 
 		try
 		{
 			o = ToLua.ToObject(L, 1);
-			string ret = ((Best.ProjectConfigInfo)o).GalteVelAppSecret;
+			string ret = ((Best.ProjectConfigInfo)o).YouMiAppSecret;
 			LuaDLL.lua_pushstring(L, ret);
 			return 1;
 		}
 		catch(Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index GalteVelAppSecret on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index YouMiAppSecret on a nil value");
 		}
 	}
 
@@ -528,7 +528,7 @@ public class Best_ProjectConfigInfoWrap
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_GalteVelAppKey(IntPtr L)
+	static int set_YouMiAppKey(IntPtr L)
 	{
 		object o = null;
 
@@ -537,17 +537,17 @@ public class Best_ProjectConfigInfoWrap
 			o = ToLua.ToObject(L, 1);
 			Best.ProjectConfigInfo obj = (Best.ProjectConfigInfo)o;
 			string arg0 = ToLua.CheckString(L, 2);
-			obj.GalteVelAppKey = arg0;
+			obj.YouMiAppKey = arg0;
 			return 0;
 		}
 		catch(Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index GalteVelAppKey on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index YouMiAppKey on a nil value");
 		}
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	static int set_GalteVelAppSecret(IntPtr L)
+	static int set_YouMiAppSecret(IntPtr L)
 	{
 		object o = null;
 
@@ -556,12 +556,12 @@ public class Best_ProjectConfigInfoWrap
 			o = ToLua.ToObject(L, 1);
 			Best.ProjectConfigInfo obj = (Best.ProjectConfigInfo)o;
 			string arg0 = ToLua.CheckString(L, 2);
-			obj.GalteVelAppSecret = arg0;
+			obj.YouMiAppSecret = arg0;
 			return 0;
 		}
 		catch(Exception e)
 		{
-			return LuaDLL.toluaL_exception(L, e, o, "attempt to index GalteVelAppSecret on a nil value");
+			return LuaDLL.toluaL_exception(L, e, o, "attempt to index YouMiAppSecret on a nil value");
 		}
 	}
 

@@ -5,7 +5,7 @@ using LitJson;
 
 /// <summary>
 /// The common key/value settings (CommonConfig.json under the resource root, a flat JSON object of
-/// strings, e.g. the voice service's GalteVelAppKey / GalteVelAppSecret), read once. A missing file
+/// strings, e.g. the voice service's YouMiAppKey / YouMiAppSecret), read once. A missing file
 /// or key gives an empty string.
 /// </summary>
 public static class CommonConfigUtility

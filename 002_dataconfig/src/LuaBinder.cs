@@ -167,7 +167,7 @@ public static partial class LuaBinder {
 		ProjectConfigUtilityWrap.Register(L);
 		CommonConfigUtilityWrap.Register(L);
 		WebViewManagerWrap.Register(L);
-		GalteVelAgentWrap.Register(L);
+		YouMiAgentWrap.Register(L);
 		MultiRowWrapContentWrap.Register(L);
 		YouTalkAgentWrap.Register(L);
 		ChatTableComponentWrap.Register(L);

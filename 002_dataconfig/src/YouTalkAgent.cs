@@ -60,8 +60,8 @@ public class YouTalkAgent : MonoBehaviour
     /// </summary>
     public YouMe.YouMeErrorCode Init()
     {
-        AppKey = CommonConfigUtility.GetConfigValue("GalteVelAppKey");
-        AppSecret = CommonConfigUtility.GetConfigValue("GalteVelAppSecret");
+        AppKey = CommonConfigUtility.GetConfigValue("YouMiAppKey");
+        AppSecret = CommonConfigUtility.GetConfigValue("YouMiAppSecret");
 
         // China and China2 use the CN region; every other locale falls through to SG.
         if (LocalizationMgr.Instance().GetLocalizeEnum() == EnumLocalize.China ||
@@ -328,10 +328,10 @@ public class YouTalkAgent : MonoBehaviour
                 }
                 break;
             case YouMe.YouMeEvent.YOUME_EVENT_OTHERS_MIC_OFF:
-                LuaNotifier.Instance.dispatchCmd<string, string, bool>("MSG_GALTEVEL_TALK", MEMBER_MIC_CHANGE_CALLBACK, strUserId, false);
+                LuaNotifier.Instance.dispatchCmd<string, string, bool>("MSG_YOUMI_TALK", MEMBER_MIC_CHANGE_CALLBACK, strUserId, false);
                 break;
             case YouMe.YouMeEvent.YOUME_EVENT_OTHERS_MIC_ON:
-                LuaNotifier.Instance.dispatchCmd<string, string, bool>("MSG_GALTEVEL_TALK", MEMBER_MIC_CHANGE_CALLBACK, strUserId, true);
+                LuaNotifier.Instance.dispatchCmd<string, string, bool>("MSG_YOUMI_TALK", MEMBER_MIC_CHANGE_CALLBACK, strUserId, true);
                 break;
             case YouMe.YouMeEvent.YOUME_EVENT_OTHERS_SPEAKER_ON:
                 break;
@@ -357,12 +357,12 @@ public class YouTalkAgent : MonoBehaviour
                 break;
         }
 
-        LuaNotifier.Instance.dispatchCmd<string, YouMe.YouMeEvent, string, string>("MSG_GALTEVEL_TALK", OnEventCallback, eventType, strChannelID, strUserId);
+        LuaNotifier.Instance.dispatchCmd<string, YouMe.YouMeEvent, string, string>("MSG_YOUMI_TALK", OnEventCallback, eventType, strChannelID, strUserId);
     }
 
     public void OnRequestRestApi(string jsonData)
     {
-        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_TALK", REQUEST_REST_API, jsonData);
+        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_TALK", REQUEST_REST_API, jsonData);
     }
 #endregion
 

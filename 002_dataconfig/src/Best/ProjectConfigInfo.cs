@@ -20,8 +20,8 @@ namespace Best
         public string CloudType;
         public string BuglyKeyAndroid;
         public string BuglyKeyIos;
-        public string GalteVelAppKey;
-        public string GalteVelAppSecret;
+        public string YouMiAppKey;
+        public string YouMiAppSecret;
 
         public bool IsOpenRemoteDebugServer;
         public string BaseUrlInPc;

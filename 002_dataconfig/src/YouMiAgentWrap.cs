@@ -2,14 +2,14 @@ using System;
 using LuaInterface;
 
 /// <summary>
-/// Exposes GalteVelAgent to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
+/// Exposes YouMiAgent to Lua under the name LuaBinder.Bind gives it (tolua's generated wrap):
 /// its public members.
 /// </summary>
-public class GalteVelAgentWrap
+public class YouMiAgentWrap
 {
 	public static void Register(LuaState L)
 	{
-		L.BeginClass(typeof(global::GalteVelAgent), typeof(global::UnityEngine.MonoBehaviour), null);
+		L.BeginClass(typeof(global::YouMiAgent), typeof(global::UnityEngine.MonoBehaviour), null);
 		L.RegFunction("Init", Init);
 		L.RegFunction("Login", Login);
 		L.RegFunction("LoginOut", LoginOut);
@@ -58,7 +58,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			obj.Init();
 			return 0;
 		}
@@ -74,7 +74,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			string arg1 = ToLua.CheckString(L, 3);
 			obj.Login(arg0, arg1);
@@ -92,7 +92,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			global::YIMEngine.ErrorCode o = obj.LoginOut();
 			ToLua.Push(L, o);
 			return 1;
@@ -109,7 +109,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			global::YIMEngine.ErrorCode o = obj.JoinChatRoom(arg0);
 			ToLua.Push(L, o);
@@ -127,7 +127,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			global::YIMEngine.ErrorCode o = obj.LeaveChatRoom(arg0);
 			ToLua.Push(L, o);
@@ -145,7 +145,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 5);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
 			string arg2 = ToLua.CheckString(L, 4);
@@ -166,7 +166,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 4);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			global::YIMEngine.ChatType arg1 = (global::YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(global::YIMEngine.ChatType));
 			byte[] arg2 = ToLua.CheckByteBuffer(L, 4);
@@ -186,7 +186,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			int arg1 = (int)LuaDLL.luaL_checknumber(L, 3);
 			ulong o = obj.SendAudioMsg(arg0, arg1);
@@ -205,7 +205,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			global::YIMEngine.ChatType arg1 = (global::YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(global::YIMEngine.ChatType));
 			ulong o = obj.SendOnlyAudioMsg(arg0, arg1);
@@ -224,7 +224,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 6);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			string arg1 = ToLua.CheckString(L, 3);
 			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
@@ -249,7 +249,7 @@ public class GalteVelAgentWrap
 
 			if (count == 2)
 			{
-				global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+				global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 				string arg0 = ToLua.CheckString(L, 2);
 				int o = obj.StopAudioMsg(arg0);
 				LuaDLL.lua_pushinteger(L, o);
@@ -257,7 +257,7 @@ public class GalteVelAgentWrap
 			}
 			else if (count == 3)
 			{
-				global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+				global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 				string arg0 = ToLua.CheckString(L, 2);
 				ulong arg1 = LuaDLL.tolua_checkuint64(L, 3);
 				int o = obj.StopAudioMsg(arg0, arg1);
@@ -266,7 +266,7 @@ public class GalteVelAgentWrap
 			}
 			else
 			{
-				return LuaDLL.luaL_throw(L, "invalid arguments to method: GalteVelAgent.StopAudioMsg");
+				return LuaDLL.luaL_throw(L, "invalid arguments to method: YouMiAgent.StopAudioMsg");
 			}
 		}
 		catch (Exception e)
@@ -281,7 +281,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			global::YIMEngine.ErrorCode o = obj.CancelAudioMsg();
 			ToLua.Push(L, o);
 			return 1;
@@ -298,7 +298,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			string arg1 = ToLua.CheckString(L, 3);
 			obj.PlayVoiceByFile(arg0, arg1);
@@ -316,7 +316,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			obj.PlayVoice(arg0);
 			return 0;
@@ -333,7 +333,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			string arg0 = ToLua.CheckString(L, 2);
 			obj.StopPlayVoice(arg0);
 			return 0;
@@ -350,7 +350,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
 			global::YIMEngine.ErrorCode o = obj.SetOnlyRecognizeSpeechText(arg0);
 			ToLua.Push(L, o);
@@ -368,7 +368,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 3);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			ulong arg0 = LuaDLL.tolua_checkuint64(L, 2);
 			bool arg1 = LuaDLL.luaL_checkboolean(L, 3);
 			ulong o = obj.StartAudioSpeech(arg0, arg1);
@@ -387,7 +387,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			int o = obj.StopAudioSpeech();
 			LuaDLL.lua_pushinteger(L, o);
 			return 1;
@@ -404,7 +404,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			bool o = obj.CancleAudioMessage();
 			LuaDLL.lua_pushboolean(L, o);
 			return 1;
@@ -421,7 +421,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			bool arg0 = LuaDLL.luaL_checkboolean(L, 2);
 			obj.OnPause(arg0);
 			return 0;
@@ -438,7 +438,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			obj.OnResume();
 			return 0;
 		}
@@ -454,7 +454,7 @@ public class GalteVelAgentWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			global::GalteVelAgent obj = (global::GalteVelAgent)ToLua.CheckObject(L, 1, typeof(global::GalteVelAgent));
+			global::YouMiAgent obj = (global::YouMiAgent)ToLua.CheckObject(L, 1, typeof(global::YouMiAgent));
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			global::YIMEngine.ErrorCode o = obj.SetSpeechRecognizeLanguage(arg0);
 			ToLua.Push(L, o);
@@ -489,7 +489,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.LOGIN_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.LOGIN_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -503,7 +503,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.LOGOUT_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.LOGOUT_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -517,7 +517,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.KICKOFF_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.KICKOFF_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -531,7 +531,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.JOINROOM_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.JOINROOM_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -545,7 +545,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.LEAVEROOM_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.LEAVEROOM_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -559,7 +559,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.RECEIVETEXTMSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.RECEIVETEXTMSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -573,7 +573,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.REC_AUDIO_MSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.REC_AUDIO_MSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -587,7 +587,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.SENDMSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.SENDMSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -601,7 +601,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.SENDAUDIOMSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.SENDAUDIOMSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -615,7 +615,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.PLAYCOMPLETION_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.PLAYCOMPLETION_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -629,7 +629,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.REC_GIFT_MSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.REC_GIFT_MSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -643,7 +643,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.REC_RECOGNITION_MSG_CALLBACK);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.REC_RECOGNITION_MSG_CALLBACK);
 			return 1;
 		}
 		catch (Exception e)
@@ -657,7 +657,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.STOP_AUDIO_SPEECH_STATUS);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.STOP_AUDIO_SPEECH_STATUS);
 			return 1;
 		}
 		catch (Exception e)
@@ -671,7 +671,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			LuaDLL.lua_pushstring(L, global::GalteVelAgent.RECORD_VALUME);
+			LuaDLL.lua_pushstring(L, global::YouMiAgent.RECORD_VALUME);
 			return 1;
 		}
 		catch (Exception e)
@@ -685,7 +685,7 @@ public class GalteVelAgentWrap
 	{
 		try
 		{
-			ToLua.Push(L, global::GalteVelAgent.Instance);
+			ToLua.Push(L, global::YouMiAgent.Instance);
 			return 1;
 		}
 		catch (Exception e)

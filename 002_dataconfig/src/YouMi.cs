@@ -157,9 +157,9 @@ public class YMMono:MonoBehaviour
 
 /// <summary>
 /// Implements the SDK listener interfaces and turns each forwarded callback into a dispatchCmd on
-/// "MSG_GALTEVEL_IM", with one of the constants below as the event name.
+/// "MSG_YOUMI_IM", with one of the constants below as the event name.
 /// </summary>
-public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,DownloadListen,MessageListen
+public class YouMiAgent : MonoBehaviour , LoginListen,ChatRoomListen,DownloadListen,MessageListen
 {
     /// <summary>
     /// These strings are the event names the script layer matches on, so a value changed here must
@@ -181,7 +181,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public const string RECORD_VALUME = "RECORD_VALUME";
 
     private const string AUDIO_EXT = ".wav";
-    private static GalteVelAgent sInstance;
+    private static YouMiAgent sInstance;
 
     private string mCachePath;
     /// <summary>
@@ -209,20 +209,20 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     /**
      * @brief 获取YouMiAgent实例.
      * @return 返回YouMiAgent实例.
-     * @note GalteVelAgent是单例模式.
+     * @note YouMiAgent是单例模式.
      */
-    public static GalteVelAgent Instance
+    public static YouMiAgent Instance
     {
         get
         {
             if (sInstance == null)
             {
                 // HideAndDontSave keeps the object out of the hierarchy and out of saved scenes.
-                GameObject GO = new GameObject("GalteVelAgent_GO");
+                GameObject GO = new GameObject("YouMiAgent_GO");
 				GO.hideFlags = HideFlags.HideAndDontSave;
                 // AddComponent runs Awake before sInstance is assigned, so Awake sees null here
                 // and does not destroy this first component.
-                sInstance = GO.AddComponent<GalteVelAgent>();
+                sInstance = GO.AddComponent<YouMiAgent>();
             }
 
             return sInstance;
@@ -241,8 +241,8 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
 
     public void Init()
     {
-        AppKey = CommonConfigUtility.GetConfigValue("GalteVelAppKey");
-        AppSecret = CommonConfigUtility.GetConfigValue("GalteVelAppSecret");
+        AppKey = CommonConfigUtility.GetConfigValue("YouMiAppKey");
+        AppSecret = CommonConfigUtility.GetConfigValue("YouMiAppSecret");
         if (LocalizationMgr.Instance().GetLocalizeEnum() == EnumLocalize.China ||
              LocalizationMgr.Instance().GetLocalizeEnum() == EnumLocalize.China2)
         {
@@ -252,7 +252,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         {
             ServerRegionId = ServerZone.Singapore;
         }
-        mCachePath = Application.persistentDataPath + "/Sound/Galtevel";
+        mCachePath = Application.persistentDataPath + "/Sound/Youmi";
          // Listeners are registered before IMAPI.Init, so callbacks raised during initialisation
          // already reach this object.
          IMAPI.Instance().SetLoginListen(this);
@@ -260,7 +260,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
          IMAPI.Instance().SetDownloadListen(this);
          IMAPI.Instance().SetMessageListen(this);
         ErrorCode ercode = IMAPI.Instance().Init(AppKey, AppSecret, ServerRegionId);
-        LogWarning(ercode, "GalteVelAgent.Init");
+        LogWarning(ercode, "YouMiAgent.Init");
 
         // The cache directory is wiped on every Init, so cached voice files never survive a
         // restart or a repeated Init.
@@ -276,7 +276,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         else
         {
             if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer && mIsOpenLog)
-                LuaInterface.Debugger.Log("GalteVel 缓存路径创建失败! path=" + mCachePath);
+                LuaInterface.Debugger.Log("YouMi 缓存路径创建失败! path=" + mCachePath);
         }
         // Created only once, so a repeated Init keeps parameters still waiting for their
         // callbacks.
@@ -291,13 +291,13 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         // echo.
         mId = strYouMeId;
         ErrorCode ercode = IMAPI.Instance().Login(strYouMeId, password, "");
-        LogWarning(ercode, "GalteVelAgent.Login");
+        LogWarning(ercode, "YouMiAgent.Login");
     }
 
     public ErrorCode LoginOut()
     {
         ErrorCode ercode = IMAPI.Instance().Logout();
-        LogWarning(ercode, "GalteVelAgent.LoginOut");
+        LogWarning(ercode, "YouMiAgent.LoginOut");
         return ercode;
     }
 
@@ -308,7 +308,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             return ErrorCode.Fail;
         }
         ErrorCode ercode = IMAPI.Instance().JoinChatRoom(roomId);
-        LogWarning(ercode, "GalteVelAgent.JoinChatRoom");
+        LogWarning(ercode, "YouMiAgent.JoinChatRoom");
         return ercode;
     }
 
@@ -319,7 +319,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             return ErrorCode.Fail;
         }
         ErrorCode ercode = IMAPI.Instance().LeaveChatRoom(roomId);
-        LogWarning(ercode, "GalteVelAgent.LeaveChatRoom");
+        LogWarning(ercode, "YouMiAgent.LeaveChatRoom");
         return ercode;
     }
 
@@ -327,7 +327,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         UInt64 iRequestID = 0;
         ErrorCode ercode = IMAPI.Instance().SendTextMessage(strRecvID, (ChatType)chatType, strContent, extraParam, ref iRequestID);
-        LogWarning(ercode, "GalteVelAgent.SendTextMsg");
+        LogWarning(ercode, "YouMiAgent.SendTextMsg");
 
         // Local echo: the sent text goes through OnRecvMessage as if received, so the script layer
         // shows the sender's own message even when the send failed. strContent must be the JSON
@@ -349,7 +349,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         UInt64 iRequestID = 0;
         ErrorCode ercode=IMAPI.Instance().SendCustomMessage(strRecvID, chatType, bMsg, ref iRequestID);
-        LogWarning(ercode, "GalteVelAgent.SendCustomMessage");
+        LogWarning(ercode, "YouMiAgent.SendCustomMessage");
         return iRequestID;
     }
     /// <summary>
@@ -360,14 +360,14 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         m_CacheChatType = chatType;
         UInt64 id = 0;
         ErrorCode ercode=IMAPI.Instance().SendAudioMessage(strRecvID, (ChatType)chatType, ref id);
-        LogWarning(ercode, "GalteVelAgent.SendAudioMsg");
+        LogWarning(ercode, "YouMiAgent.SendAudioMsg");
         return id;
     }
     public UInt64 SendOnlyAudioMsg(string strRecvID, ChatType chatType)
     {
         UInt64 id = 0;
         ErrorCode ercode=IMAPI.Instance().SendOnlyAudioMessage(strRecvID, chatType, ref id);
-        LogWarning(ercode, "GalteVelAgent.SendOnlyAudioMsg");
+        LogWarning(ercode, "YouMiAgent.SendOnlyAudioMsg");
         return id;
     }
     /// <summary>
@@ -388,7 +388,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             param.Extra = (string)jd["cnt"];
 
             ErrorCode ercode = IMAPI.Instance().SendGift(strAnchorId, strChannel, iGiftId, iGiftCount, param, ref iRequestID);
-            LogWarning(ercode, "GalteVelAgent.SendGift");
+            LogWarning(ercode, "YouMiAgent.SendGift");
         }
         catch (Exception ex)
         {
@@ -407,7 +407,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public int StopAudioMsg(string strParam)
     {
         ErrorCode ercode = IMAPI.Instance().StopAudioMessage(strParam);
-        LogWarning(ercode, "GalteVelAgent.StopAudioMsg");
+        LogWarning(ercode, "YouMiAgent.StopAudioMsg");
         return (int)ercode;
     }
 
@@ -426,7 +426,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         }
         mParamDict.Add(requestID, strParam);
         ErrorCode ercode = (ErrorCode)StopAudioMsg(strParam);
-        LogWarning(ercode, "GalteVelAgent.StopAudioMsg");
+        LogWarning(ercode, "YouMiAgent.StopAudioMsg");
         return (int)ercode;
     }
     /// <summary>
@@ -436,7 +436,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         m_CacheChatType = 0;
         ErrorCode ercode = IMAPI.Instance().CancleAudioMessage();
-        LogWarning(ercode, "GalteVelAgent.CancelAudioMsg");
+        LogWarning(ercode, "YouMiAgent.CancelAudioMsg");
         return ercode;
     }
 
@@ -453,23 +453,23 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         // event.
         if (errorCode == ErrorCode.Success)
         {
-            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", LOGIN_CALLBACK, strYouMeID);
+            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", LOGIN_CALLBACK, strYouMeID);
         }
         else
         {
-            LogWarning(errorCode, "GalteVelAgent.OnLogin");
+            LogWarning(errorCode, "YouMiAgent.OnLogin");
         }
     }
     [NoToLuaAttribute]
     public void OnLogout()
     {
-        LuaNotifier.Instance.dispatchCmd<string>("MSG_GALTEVEL_IM", LOGOUT_CALLBACK);
+        LuaNotifier.Instance.dispatchCmd<string>("MSG_YOUMI_IM", LOGOUT_CALLBACK);
     }
 
     [NoToLuaAttribute]
     public void OnKickOff()
     {
-        LuaNotifier.Instance.dispatchCmd<string>("MSG_GALTEVEL_IM", KICKOFF_CALLBACK);
+        LuaNotifier.Instance.dispatchCmd<string>("MSG_YOUMI_IM", KICKOFF_CALLBACK);
     }
 
 
@@ -481,12 +481,12 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         if (errorcode == ErrorCode.Success)
         {
-            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", JOINROOM_CALLBACK, strChatRoomID);
+            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", JOINROOM_CALLBACK, strChatRoomID);
         }
         else
         {
             if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer && mIsOpenLog)
-                LuaInterface.Debugger.LogWarning("GalteVelAgent.OnJoinRoom   err=" + errorcode);
+                LuaInterface.Debugger.LogWarning("YouMiAgent.OnJoinRoom   err=" + errorcode);
         }
     }
 
@@ -496,12 +496,12 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         if (errorcode == ErrorCode.Success)
         {
-            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", LEAVEROOM_CALLBACK, strChatRoomID);
+            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", LEAVEROOM_CALLBACK, strChatRoomID);
         }
         else
         {
             if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer && mIsOpenLog)
-                LuaInterface.Debugger.LogWarning("GalteVelAgent.OnLeaveRoom   err=" + errorcode);
+                LuaInterface.Debugger.LogWarning("YouMiAgent.OnLeaveRoom   err=" + errorcode);
         }
 
        
@@ -535,7 +535,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     [NoToLuaAttribute]
     public void OnDownload(ErrorCode errorCode, MessageInfoBase message, string strSavePath)
     {
-        LogWarning(errorCode, "GalteVelAgent.OnDownload");
+        LogWarning(errorCode, "YouMiAgent.OnDownload");
         if (errorCode == ErrorCode.Success)
             StartCoroutine("Play", strSavePath);
         else
@@ -565,7 +565,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     [NoToLuaAttribute]
     public void OnPlayComplete()
     {
-        LuaNotifier.Instance.dispatchCmd<string>("MSG_GALTEVEL_IM", PLAYCOMPLETION_CALLBACK);
+        LuaNotifier.Instance.dispatchCmd<string>("MSG_YOUMI_IM", PLAYCOMPLETION_CALLBACK);
     }
 
     #endregion
@@ -588,7 +588,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         // Only the request ID is forwarded; the error code and the forbid details are not passed
         // on.
-        LuaNotifier.Instance.dispatchCmd<string, ulong>("MSG_GALTEVEL_IM", SENDMSG_CALLBACK, iRequestID);
+        LuaNotifier.Instance.dispatchCmd<string, ulong>("MSG_YOUMI_IM", SENDMSG_CALLBACK, iRequestID);
     }
 
     /**
@@ -633,7 +633,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
                 {
                     jd["DictID"] = (int)contentJd["DictID"];
                 }
-                LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", RECEIVETEXTMSG_CALLBACK, jd.ToJson());
+                LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", RECEIVETEXTMSG_CALLBACK, jd.ToJson());
             }
             catch (Exception ex)
             {
@@ -663,7 +663,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
                 jd["createTime"] = voice.CreateTime;
                 jd["param"] = voice.Param;
 
-                LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", REC_AUDIO_MSG_CALLBACK, jd.ToJson());
+                LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", REC_AUDIO_MSG_CALLBACK, jd.ToJson());
             }
             catch (Exception ex)
             {
@@ -683,7 +683,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             jd["cnt"] = gift.ExtParam.Extra;
             jd["CreateTime"] = gift.CreateTime;
 
-            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", REC_GIFT_MSG_CALLBACK, jd.ToJson());
+            LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", REC_GIFT_MSG_CALLBACK, jd.ToJson());
         }
     }
 
@@ -723,7 +723,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             jd["param"] = outValue;
             mParamDict.Remove(iRequestID);
         }
-        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", SENDAUDIOMSG_CALLBACK, jd.ToJson());
+        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", SENDAUDIOMSG_CALLBACK, jd.ToJson());
 
     }
 
@@ -761,7 +761,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         jd["strLocalPath"] = strLocalPath;
         jd["strText"] = strText;
 
-        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", STOP_AUDIO_SPEECH_STATUS, jd.ToJson());
+        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", STOP_AUDIO_SPEECH_STATUS, jd.ToJson());
     }
 
     [NoToLuaAttribute]
@@ -798,7 +798,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         else if (!string.IsNullOrEmpty(downloadUrl))
         {
 			ErrorCode ercode = IMAPI.Instance().DownloadFileByUrl(downloadUrl, url, FileType.FileType_Audio);
-            LogWarning(ercode, "GalteVelAgent.PlayVoiceByFile");
+            LogWarning(ercode, "YouMiAgent.PlayVoiceByFile");
         }
         else
         {
@@ -844,7 +844,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
         else
         {
             ErrorCode ercode = IMAPI.Instance().DownloadAudioFile(UInt64.Parse(xmlValue), url);
-            LogWarning(ercode, "GalteVelAgent.LoadOrPlay");
+            LogWarning(ercode, "YouMiAgent.LoadOrPlay");
         }
 
     }
@@ -885,13 +885,13 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             else
             {
                 if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer && mIsOpenLog)
-                    LuaInterface.Debugger.LogWarning("GalteVelAgent.PlayVoice  Camera.main/comm_sound节点上未找到AudioSource");
+                    LuaInterface.Debugger.LogWarning("YouMiAgent.PlayVoice  Camera.main/comm_sound节点上未找到AudioSource");
             }
         }
         else
         {
             if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer && mIsOpenLog)
-                LuaInterface.Debugger.LogWarning("GalteVelAgent.PlayVoice Audio clip is null  url=" + url);
+                LuaInterface.Debugger.LogWarning("YouMiAgent.PlayVoice Audio clip is null  url=" + url);
         }
     }
 
@@ -921,7 +921,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
             jd["param"] = outValue;
             mParamDict.Remove(iRequestID);
         }
-        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_GALTEVEL_IM", REC_RECOGNITION_MSG_CALLBACK, jd.ToJson());
+        LuaNotifier.Instance.dispatchCmd<string, string>("MSG_YOUMI_IM", REC_RECOGNITION_MSG_CALLBACK, jd.ToJson());
     }
 
     [NoToLuaAttribute]
@@ -945,7 +945,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public ErrorCode SetOnlyRecognizeSpeechText(bool onlyRecoginize)
     {
         ErrorCode ercode = IMAPI.Instance().SetOnlyRecognizeSpeechText(onlyRecoginize);
-        LogWarning(ercode, "GalteVelAgent.SetOnlyRecognizeSpeechText");
+        LogWarning(ercode, "YouMiAgent.SetOnlyRecognizeSpeechText");
         return ercode;
     }
 
@@ -957,7 +957,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         UInt64 id = 0;
         ErrorCode ercode=IMAPI.Instance().StartAudioSpeech(ref id, translate);
-        LogWarning(ercode, "GalteVelAgent.StartAudioSpeech");
+        LogWarning(ercode, "YouMiAgent.StartAudioSpeech");
         // A failed start forces the ID to 0 whatever the SDK wrote into it.
         if (ercode != ErrorCode.Success)
         {
@@ -969,7 +969,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public int StopAudioSpeech()
     {
         ErrorCode ercode = IMAPI.Instance().StopAudioSpeech();
-        LogWarning(ercode, "GalteVelAgent.StopAudioSpeech");
+        LogWarning(ercode, "YouMiAgent.StopAudioSpeech");
         return (int)ercode;
     }
 
@@ -987,7 +987,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     public bool CancleAudioMessage()
     {
         ErrorCode ercode = IMAPI.Instance().CancleAudioMessage();
-        LogWarning(ercode, "GalteVelAgent.CancleAudioMessage");
+        LogWarning(ercode, "YouMiAgent.CancleAudioMessage");
         return ercode == ErrorCode.Success;
     }
 
@@ -999,7 +999,7 @@ public class GalteVelAgent : MonoBehaviour , LoginListen,ChatRoomListen,Download
     {
         // Scaled by 100 and truncated toward zero, e.g. 0.456 becomes 45.
         int vol = (int)(volume * 100.0f);
-        LuaNotifier.Instance.dispatchCmd<string, int>("MSG_GALTEVEL_IM", RECORD_VALUME, vol);
+        LuaNotifier.Instance.dispatchCmd<string, int>("MSG_YOUMI_IM", RECORD_VALUME, vol);
     }
 
     [NoToLuaAttribute]

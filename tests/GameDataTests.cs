@@ -1,4 +1,4 @@
-// Jobs that run on the shipped game data alone (issues 20, 26): level 1001's monsters from their rows,
+// Jobs that run on the shipped game data alone: level 1001's monsters from their rows,
 // the hero's skills on them (damage from his table attack, misses against a high dodge, hurt counted,
 // the level over once they die, his weapon at its battle mount), missiles, his run and scenario walk,
 // the NPC, the scene quadtree, console variables across a restart, scene switches. The hit roll's

@@ -4,7 +4,7 @@ using LuaInterface;
 using UnityEngine;
 
 /// <summary>
-/// The rest of DelegateFactory that its other pieces name but the first commit does not hold: the
+/// The rest of DelegateFactory that its other pieces name and no other piece holds: the
 /// creators, checks and pushers Register installs for these delegate types, and the adapter
 /// (_Event) classes the creators bind. They follow the pieces' own pattern: a null func gives a
 /// do-nothing delegate; flag false binds Call (the function alone), flag true binds CallWithSelf

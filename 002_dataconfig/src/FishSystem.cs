@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The fish a pond shows (members the Lua wrap calls; the first commit lacks the class): each fish
+/// The fish a pond shows (members as the Lua wrap calls them): each fish
 /// is made by its FishConfig id from the config's model path, may sit in numbered groups, and
 /// carries an inner-effect switch next to one switch for all fish.
 /// </summary>

@@ -1,4 +1,4 @@
-// The game's render/physics layer names, registered by LuaBinder as a static library beside TAG; the first commit holds only the binding line.
+// The game's render/physics layer names, registered by LuaBinder as a static library beside TAG; nothing but its Lua binding uses it.
 public static class LAYER
 {
 }

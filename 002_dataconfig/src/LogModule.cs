@@ -1,4 +1,4 @@
-// The logging module registered by LuaBinder; the first commit holds only the binding line.
+// The logging module registered by LuaBinder; nothing but its Lua binding uses it.
 public class LogModule
 {
 }

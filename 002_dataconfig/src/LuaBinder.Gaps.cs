@@ -1,6 +1,6 @@
 /// <summary>
-/// The delegate constructors LuaBinder.Bind registers (in its module blocks) that the first commit
-/// does not hold. Like the others: a Lua function alone gives the unbound delegate; a function and
+/// The delegate constructors LuaBinder.Bind registers (in its module blocks) that its other pieces
+/// do not hold. Like the others: a Lua function alone gives the unbound delegate; a function and
 /// a table give one bound to that table as self.
 /// </summary>
 public static partial class LuaBinder

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The UILoopTitleGrid that Lua fills (members the Lua wrap calls; the first commit lacks the
-/// class): values are added under a title key, and the view shows, key by key in ascending order,
+/// The UILoopTitleGrid that Lua fills (members as the Lua wrap calls
+/// them): values are added under a title key, and the view shows, key by key in ascending order,
 /// a title row followed by one row per value.
 /// </summary>
 public class LuaUILoopTitleGrid : UILoopTitleGrid

@@ -1,4 +1,4 @@
-// The base of multi-label text widgets, registered by LuaBinder beside TextMeshF; the first commit holds only the binding line.
+// The base of multi-label text widgets, registered by LuaBinder beside TextMeshF; nothing but its Lua binding uses it.
 public class MultiLabelBase : UnityEngine.MonoBehaviour
 {
 }

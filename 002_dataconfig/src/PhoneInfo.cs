@@ -1,4 +1,4 @@
-// Information about the phone the game runs on, registered by LuaBinder; the first commit holds only the binding line.
+// Information about the phone the game runs on, registered by LuaBinder; nothing but its Lua binding uses it.
 public class PhoneInfo
 {
 }

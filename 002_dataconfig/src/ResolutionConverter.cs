@@ -1,4 +1,4 @@
-// Converts between screen resolutions, registered by LuaBinder; the first commit holds only the binding line.
+// Converts between screen resolutions, registered by LuaBinder; nothing but its Lua binding uses it.
 public class ResolutionConverter
 {
 }

@@ -1,4 +1,4 @@
-// The game's GameObject tag names, registered by LuaBinder as a static library beside LAYER; the first commit holds only the binding line.
+// The game's GameObject tag names, registered by LuaBinder as a static library beside LAYER; nothing but its Lua binding uses it.
 public static class TAG
 {
 }

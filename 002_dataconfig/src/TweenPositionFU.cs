@@ -1,4 +1,4 @@
-// TweenPosition in its fixed-update kind, registered by LuaBinder beside TweenPosition; the first commit holds only the binding line.
+// TweenPosition in its fixed-update kind, registered by LuaBinder beside TweenPosition; nothing but its Lua binding uses it.
 public class TweenPositionFU : TweenPosition
 {
 }

@@ -1,4 +1,4 @@
-// The late-update kind of NGUI's UITweener that LuaBinder registers; the first commit holds only the binding line.
+// The late-update kind of NGUI's UITweener that LuaBinder registers; nothing but its Lua binding uses it.
 public abstract class UITweenerLU : UITweener
 {
 }

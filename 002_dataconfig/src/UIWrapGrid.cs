@@ -1,4 +1,4 @@
-// A grid of UI items that LuaBinder registers beside UIGrid (its base); the first commit holds only the binding line.
+// A grid of UI items that LuaBinder registers beside UIGrid (its base); nothing but its Lua binding uses it.
 public class UIWrapGrid : UIGrid
 {
 }

@@ -7,9 +7,9 @@ using System.Text;
 using System.Text.RegularExpressions;
 
 /// <summary>
-/// Rewrites the tolua wraps LuaBinder registers that the first commit does not hold (the *Wrap.cs
+/// Rewrites the tolua wraps LuaBinder registers that this tool generates (the *Wrap.cs
 /// files whose summary reads "Exposes T to Lua ... (tolua's generated wrap)") and
-/// DelegateFactory.Wraps.cs from the built assemblies, in the first commit's form: every public
+/// DelegateFactory.Wraps.cs from the built assemblies, in the form of tolua's other wraps: every public
 /// member of the type (and of its bases up to the first one with a wrap of its own), overloads
 /// told apart by argument count and TypeChecker.CheckTypes, a branch per count that default
 /// parameters allow. A member carrying an attribute named NoToLuaAttribute is not bound.

@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 
-/// <summary>Writes one wrap (class, static library or enum) in the first commit's tolua form.</summary>
+/// <summary>Writes one wrap (class, static library or enum) in the form of tolua's own generated wraps.</summary>
 class WrapWriter
 {
     const BindingFlags Flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;

@@ -1,5 +1,5 @@
 #!/bin/sh
-# Regenerates the tolua wraps LuaBinder registers that the first commit does not hold (each
+# Regenerates the tolua wraps LuaBinder registers that this tool generates (each
 # *Wrap.cs whose summary says "tolua's generated wrap") and 002_dataconfig/src/DelegateFactory.Wraps.cs
 # from the built assemblies. Usage: tools/wrapgen/run.sh <repo root>; then build again.
 # When the tree does not build (a member a wrap binds is gone), the generated wraps are first cut

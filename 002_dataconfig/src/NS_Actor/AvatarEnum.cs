@@ -4,7 +4,7 @@ namespace NS_Actor
     // AvatarUtils.ms_boneName), since AvatarData casts them to EnumBone.
     public class AvatarEnum
     {
-        // E_Part values are ChangeEquipEnum part numbers: the first commit passes a profession state's
+        // E_Part values are ChangeEquipEnum part numbers: the game passes a profession state's
         // weapon point (ChangeEquipEnum) where these are compared, and ChangePart_Impl's cases (body 2,
         // hair 7, face 9, waist 10, wing 13; weapons 1, 3, 5, 6, 8, 11, 14, 15, 16) take them. The mark
         // (双环), hand gun (双手) and the JW weapons stand at their ChangeEquipEnum names; E_Weapon2

@@ -6,7 +6,7 @@ namespace NS_Actor
         CREATURE_FIELD_NONE,
         CREATURE_FIELD_CONFIGID,
         CREATURE_FIELD_LEVEL,
-        // HP and MP stand at the keys the first commit uses: 37 is the HP entry of a hurt message
+        // HP and MP stand at the keys the game's code uses: 37 is the HP entry of a hurt message
         // (LevelSys counts EAttr.MAX_HP_DEC, LevelSysMulti applies key 37 to Hp), 38 the MP a
         // skill's cost is checked against (AIPlayerChooseSkill); RiderData clears a mount's
         // 6 and 37 (ulong) and 7 and 38 (int), the maxima beside them.

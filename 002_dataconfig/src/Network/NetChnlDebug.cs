@@ -1,4 +1,4 @@
-// Debugging of a network channel, registered by LuaBinder beside NetEngine and DataChnl; the first commit holds only the binding line.
+// Debugging of a network channel, registered by LuaBinder beside NetEngine and DataChnl; nothing but its Lua binding uses it.
 namespace Network
 {
     public class NetChnlDebug

@@ -1,5 +1,5 @@
 // The scenario action that shows or hides the owner's weapon (as LuaBinder registers it and
-// Scenario_SetWeaponVisibleActionWrap binds it); the first commit holds only the wrap. Written like
+// Scenario_SetWeaponVisibleActionWrap binds it); nothing else uses it. Written like
 // its neighbour SetBattleWeaponAction.
 namespace Scenario
 {

@@ -1,5 +1,5 @@
 // The scenario action that makes the owner cast a skill (as LuaBinder registers it and
-// Scenario_SkillActionWrap binds it); the first commit holds only the wrap. Written like its
+// Scenario_SkillActionWrap binds it); nothing else uses it. Written like its
 // neighbours: Start does the step, then Finish.
 namespace Scenario
 {

@@ -1,5 +1,5 @@
 // The timeline clip behaviour that plays an effect on an actor (as LuaBinder registers it and
-// TimeLineModule_PlayActorEffectBehaviourWrap binds it); the first commit holds only the wrap.
+// TimeLineModule_PlayActorEffectBehaviourWrap binds it); nothing else uses it.
 // Members as the wrap calls them; the effect goes through EffectCtrlUtil like the game's other effects.
 using NS_Actor;
 using UnityEngine.Playables;

@@ -1,5 +1,5 @@
 // UI creation helpers of the resource layer that Lua reaches through Best_ResourceSys_ResourceUtilWrap;
-// the first commit holds only the wrap. Members as the wrap calls them.
+// nothing else calls them. Members as the wrap calls them.
 using UnityEngine;
 
 namespace Best.ResourceSys

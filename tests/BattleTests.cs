@@ -82,7 +82,7 @@ public class BattleTests
 
             b.AddBuffOrPerf(9003, a, 1, true);
             // Half the caster's outer attack, taken at once by the trigger's do-hurt action.
-            Assert.Equal(850L, (long)data.Hp);
+            Assert.Equal(850L, data.Hp);
         });
     }
 
@@ -291,7 +291,7 @@ public class BattleTests
             // 300 attack, no defence, a +-5% spread; the caster shows what it dealt.
             long dealt = (long)a.AttributeCalcCtrl.GetFinalVal((uint)ActorData.RoleIntType.ROLE_EX_END);
             Assert.InRange(dealt, 285L, 315L);
-            Assert.Equal(1000L - dealt, (long)data.Hp);
+            Assert.Equal(1000L - dealt, data.Hp);
         });
     }
 }

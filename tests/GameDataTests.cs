@@ -60,8 +60,8 @@ public class GameDataTests
         {
             IMonster monster = monsters[0];
             // monsterproperty 200001 (speed 35000, walk 15000) and its fight row 200001 (HP 1000).
-            Assert.Equal(1000L, (long)monster.GetActorData().MaxHp);
-            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+            Assert.Equal(1000L, monster.GetActorData().MaxHp);
+            Assert.Equal(1000L, monster.GetActorData().Hp);
             Assert.Equal(3.5f, monster.speedCtrl.GetSpeed(), 3);
             Assert.Equal(1.5f, monster.speedCtrl.GetWalkSpeed(), 3);
 
@@ -94,10 +94,10 @@ public class GameDataTests
     static long HeroHits(NS_Player.IPlayer hero, IMonster monster)
     {
         ActorData data = monster.GetActorData();
-        long before = (long)data.Hp;
+        long before = data.Hp;
         hero.skillCtrl.CastSkill(110001, false);
-        EngineLoop.RunUntil(() => (long)data.Hp < before, 60);
-        return before - (long)data.Hp;
+        EngineLoop.RunUntil(() => data.Hp < before, 60);
+        return before - data.Hp;
     }
 
     [Fact]
@@ -115,7 +115,7 @@ public class GameDataTests
             // The role base row gives the level-1 hero 200 outer attack; the monster has no defence
             // (its fight row), the hit spreads +-5%.
             Assert.InRange(HeroHits(hero, monster), 190L, 210L);
-            Assert.InRange(1000L - (long)other.GetActorData().Hp, 190L, 210L);
+            Assert.InRange(1000L - other.GetActorData().Hp, 190L, 210L);
 
             // A raised attack hits harder.
             hero.GetActorData().SetIntValue2AttrConfig((uint)Native_ActorAttr.ATTR_PHYATTACK, 400);
@@ -167,7 +167,7 @@ public class GameDataTests
             {
                 Assert.Equal(0L, HeroHits(hero, monster));
             }
-            Assert.Equal(1000L, (long)monster.GetActorData().Hp);
+            Assert.Equal(1000L, monster.GetActorData().Hp);
         });
     }
 
@@ -181,7 +181,7 @@ public class GameDataTests
             ActorData data = monster.GetActorData();
             hero.skillCtrl.CastSkill(110002, false);
             float cast = Time.time;
-            Assert.True(EngineLoop.RunUntil(() => (long)data.Hp < 1000L, 120));
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000L, 120));
             // 4 m at 10 m/s (the skill file), then the landing's circle hit.
             Assert.InRange(Time.time - cast, 0.3f, 0.6f);
         });
@@ -260,7 +260,7 @@ public class GameDataTests
                 HurtStatisticsData dealt = stats.GetSkillList(SceneMgr.Instance.SceneId, (long)monsters[1].GetID(), 0)[0];
                 Assert.Equal(1u, dealt.ID);
                 Assert.Equal(100L, dealt.Hurt);
-                Assert.Equal(900L, (long)monsters[0].GetActorData().Hp);
+                Assert.Equal(900L, monsters[0].GetActorData().Hp);
             }
             finally
             {

@@ -103,7 +103,7 @@ public class NetworkTests
             var chnl = GameChnl(logins);
             try
             {
-                Assert.True(chnl.Connect("127.0.0.1", (int)server.Port));
+                Assert.True(chnl.Connect("127.0.0.1", server.Port));
                 Assert.True(Pump(() => logins.Count == 1));
 
                 cs.CSTestHelloReq reply = null;
@@ -115,8 +115,8 @@ public class NetworkTests
                 Assert.True(Pump(() => reply != null));
                 Assert.Equal("there", reply.say);
 
-                Assert.Equal(LoginCmd, (uint)server.Received[0].CmdID);
-                Assert.Equal(4242u, (uint)server.Received[1].CmdID);
+                Assert.Equal(LoginCmd, server.Received[0].CmdID);
+                Assert.Equal(4242u, server.Received[1].CmdID);
             }
             finally
             {
@@ -137,7 +137,7 @@ public class NetworkTests
             var chnl = GameChnl(logins);
             try
             {
-                chnl.Connect("127.0.0.1", (int)server.Port);
+                chnl.Connect("127.0.0.1", server.Port);
                 Assert.True(Pump(() => logins.Count == 1));
 
                 chnl.Disconnect();
@@ -149,8 +149,8 @@ public class NetworkTests
                 Assert.True(chnl.Reconnect());
                 Assert.True(Pump(() => reply != null));
                 Assert.Equal("again", reply.ask);
-                Assert.Equal(2, (int)server.ConnectCount);
-                Assert.Equal(2, server.Received.Count(p => (uint)p.CmdID == LoginCmd));
+                Assert.Equal(2, server.ConnectCount);
+                Assert.Equal(2, server.Received.Count(p => p.CmdID == LoginCmd));
                 // Disconnect unhooked the channel's events, and Reconnect does not hook them again.
                 Assert.Single(logins);
             }
@@ -175,7 +175,7 @@ public class NetworkTests
             chnl.AddBroadcastEventHander(77, (cmd, result, recv, sent) => pushes.Add(cs.CSTestHelloReq.Deserialize(recv.ToArray()).say));
             try
             {
-                chnl.Connect("127.0.0.1", (int)server.Port);
+                chnl.Connect("127.0.0.1", server.Port);
                 Assert.True(Pump(() => logins.Count == 1));
 
                 // A frame whose one child claims a 20-byte head in a 12-byte child.
@@ -220,10 +220,10 @@ public class NetworkTests
             chnl.SetSecretKey(key);
             try
             {
-                chnl.Connect("127.0.0.1", (int)server.Port);
+                chnl.Connect("127.0.0.1", server.Port);
                 Assert.True(Pump(() => logins.Count == 1));
-                Assert.True((bool)server.Received[0].Encrypted);
-                Assert.Equal(new byte[] { 1, 2, 3 }, (byte[])server.Received[0].Body);
+                Assert.True(server.Received[0].Encrypted);
+                Assert.Equal(new byte[] { 1, 2, 3 }, server.Received[0].Body);
             }
             finally
             {
@@ -245,7 +245,7 @@ public class NetworkTests
             var chnl = GameChnl(logins);
             try
             {
-                chnl.Connect("127.0.0.1", (int)server.Port);
+                chnl.Connect("127.0.0.1", server.Port);
                 Assert.True(Pump(() => logins.Count == 1));
 
                 CMsgResult? result = null;
@@ -253,9 +253,9 @@ public class NetworkTests
                 Assert.True(Pump(() => result != null));
                 Assert.Equal(CMsgResult.MsgTimeOut, result);
                 // Sent once and retried once, under the same sequence number.
-                var sends = server.Received.Where(p => (uint)p.CmdID == 4244).ToList();
+                var sends = server.Received.Where(p => p.CmdID == 4244).ToList();
                 Assert.Equal(2, sends.Count);
-                Assert.Equal((uint)sends[0].SeqID, (uint)sends[1].SeqID);
+                Assert.Equal(sends[0].SeqID, sends[1].SeqID);
             }
             finally
             {

@@ -70,7 +70,7 @@ public class TableItemList<T> where T : TableBaseItem
 
     private T CreateItem()
     {
-        GameObject go = Object.Instantiate(m_Prefab) as GameObject;
+        GameObject go = Object.Instantiate(m_Prefab);
         if (table != null) go.transform.SetParent(table.transform, false);
         T item = go.GetComponent<T>();
         if (item == null) item = go.AddComponent<T>();

@@ -360,7 +360,7 @@ namespace LuaInterface
             else if (type == LuaType.Table)
             {
                 int p = l.AbsIndex(stackPos);
-                int n = (int)l.RawLen(p);
+                int n = l.RawLen(p);
                 T[] items = new T[n];
                 for (int i = 0; i < n; i++)
                 {

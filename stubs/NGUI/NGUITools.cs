@@ -13,7 +13,7 @@ public static class NGUITools
 
     public static GameObject AddChild(GameObject parent, GameObject prefab)
     {
-        return Attach(Object.Instantiate(prefab) as GameObject, parent);
+        return Attach(Object.Instantiate(prefab), parent);
     }
 
     /// <summary>Puts go under parent at its origin, unrotated and unscaled, on the parent's layer.</summary>

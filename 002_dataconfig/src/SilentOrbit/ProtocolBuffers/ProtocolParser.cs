@@ -15,7 +15,7 @@ namespace SilentOrbit.ProtocolBuffers
             // A key below 128 fits in one byte; otherwise the rest of the varint follows.
             if (firstByte < 128)
                 return new Key((uint)(firstByte >> 3), (Wire)(firstByte & 0x07));
-            uint fieldID = ((uint)ReadUInt32(stream) << 4) | ((uint)(firstByte >> 3) & 0x0F);
+            uint fieldID = (ReadUInt32(stream) << 4) | ((uint)(firstByte >> 3) & 0x0F);
             return new Key(fieldID, (Wire)(firstByte & 0x07));
         }
 

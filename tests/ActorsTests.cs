@@ -43,7 +43,7 @@ public class ActorsTests
             Assert.Equal("Player", hero.gameObject.tag);
             // The builders put actors on the project's layers by name (the shipped tag manager
             // settings: Hero 8, Monster 10), the layers the game's masks (LAYER_VAL) pick them by.
-            Assert.Equal(8, hero.gameObject.layer);
+            Assert.Equal((int)NsGameLayer.Hero, hero.gameObject.layer);
             Assert.Equal(LAYER_VAL.HERO, 1 << hero.gameObject.layer);
             Assert.NotNull(hero.GetComponent(ComponentType.COMP_SKILL_CTRL));
             Assert.NotNull(hero.actorEffectCtrl);

@@ -245,7 +245,7 @@ public class GameDataTests
             // The online level's hit number (4927): the other monster's skill takes 100 HP (key 37
             // with a negative value) and leaves 900.
             var hurt = new cs.CSHurtValueInfo { ActorID = monsters[0].GetID(), CurHp = 900 };
-            hurt.HurtValue.Add(new cs.CSHurt { key = 37, value = -100 });
+            hurt.HurtValue.Add(new cs.CSHurt { key = (int)cs.EAttr.MAX_HP_DEC, value = -100 });
             var notice = new cs.CSSkillEffectAttrNotify { CasterID = monsters[1].GetID() };
             notice.HurtLst.Add(hurt);
             var received = new System.IO.MemoryStream(cs.CSSkillEffectAttrNotify.SerializeToBytes(notice));

@@ -107,13 +107,13 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 NS_SkillSys.SkillInfo skillInCtrlByID;
                 if (this.m_SkillInput != null)
                 {
-                    bool flag;
-                    bool flag2;
+                    bool isNextSkill;
+                    bool isInCd;
                     // This maps the group's first skill to the skill currently on its UI button.
                     // The slot is skipped when both out flags are true.
-                    uint uiSkillBySkillId = this.m_SkillInput.GetUISkillBySkillId(aIPlayerSkillInfo.m_skillList[0].GetID(), out flag, out flag2);
+                    uint uiSkillBySkillId = this.m_SkillInput.GetUISkillBySkillId(aIPlayerSkillInfo.m_skillList[0].GetID(), out isNextSkill, out isInCd);
                     skillInCtrlByID = this.m_self.skillCtrl.GetSkillInCtrlByID(uiSkillBySkillId, false);
-                    if (flag && flag2)
+                    if (isNextSkill && isInCd)
                     {
                         continue;
                     }
@@ -230,25 +230,25 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             this.m_actorSkillList.Sort(delegate (AIPlayerSkillInfo skillone, AIPlayerSkillInfo skilltwo)
             {
-                int num = -1;
-                int num2 = -1;
+                int skillonePriority = -1;
+                int skilltwoPriority = -1;
                 for (int i = 0; i < prioSkillInfos.Count; i++)
                 {
                     if (prioSkillInfos[i].uSkillId == skillone.m_skillList[0].GetID())
                     {
-                        num = prioSkillInfos[i].nPriority;
+                        skillonePriority = prioSkillInfos[i].nPriority;
                     }
                     else
                     {
                         if (prioSkillInfos[i].uSkillId == skilltwo.m_skillList[0].GetID())
                         {
-                            num2 = prioSkillInfos[i].nPriority;
+                            skilltwoPriority = prioSkillInfos[i].nPriority;
                         }
                     }
                 }
-                if (num != num2)
+                if (skillonePriority != skilltwoPriority)
                 {
-                    return num.CompareTo(num2);
+                    return skillonePriority.CompareTo(skilltwoPriority);
                 }
                 return this.SkillListSortByPriority(skillone, skilltwo);
             });

@@ -170,64 +170,64 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                         {
                             if (pri == EnumAutoPlayPriType.eDistance)
                             {
-                                float num = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                if (num < result.CurDistance)
+                                float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                if (distance < result.CurDistance)
                                 {
                                     result.Enemy = enemyList[i];
-                                    result.CurDistance = num;
+                                    result.CurDistance = distance;
                                 }
                             }
                             else
                             {
                                 if (pri == EnumAutoPlayPriType.eHpRate)
                                 {
-                                    bool flag = false;
-                                    float num2 = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
-                                    float num3 = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                    if (num2 < result.curHpRate)
+                                    bool isBetter = false;
+                                    float hpRate = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
+                                    float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                    if (hpRate < result.curHpRate)
                                     {
-                                        flag = true;
+                                        isBetter = true;
                                     }
                                     else
                                     {
-                                        if (num2 - result.curHpRate < float.Epsilon)
+                                        if (hpRate - result.curHpRate < float.Epsilon)
                                         {
-                                            flag = (num3 < result.CurDistance);
+                                            isBetter = (distance < result.CurDistance);
                                         }
                                     }
                                     // Only HP-rate mode caps by the scene lock range. Distance and
                                     // band modes take any distance.
-                                    if (flag && num3 < (float)AIPlayerGuardEnemy.attackDis)
+                                    if (isBetter && distance < (float)AIPlayerGuardEnemy.attackDis)
                                     {
                                         result.Enemy = enemyList[i];
-                                        result.curHpRate = num2;
-                                        result.CurDistance = num3;
+                                        result.curHpRate = hpRate;
+                                        result.CurDistance = distance;
                                     }
                                 }
                                 else
                                 {
                                     // Band mode prefers the lower band. Within the same band, the
                                     // smaller angle wins.
-                                    bool flag2 = false;
-                                    float num3 = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                    float num4 = AICommon.CalcAngle(enemyList[i], this.m_self);
-                                    int distanceGroup = this.GetDistanceGroup(num3);
+                                    bool isBetter = false;
+                                    float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                    float angle = AICommon.CalcAngle(enemyList[i], this.m_self);
+                                    int distanceGroup = this.GetDistanceGroup(distance);
                                     if (distanceGroup < result.DistanceGroup)
                                     {
-                                        flag2 = true;
+                                        isBetter = true;
                                     }
                                     else
                                     {
                                         if (distanceGroup == result.DistanceGroup)
                                         {
-                                            flag2 = (num4 < result.CurAngle);
+                                            isBetter = (angle < result.CurAngle);
                                         }
                                     }
-                                    if (flag2)
+                                    if (isBetter)
                                     {
                                         result.DistanceGroup = distanceGroup;
-                                        result.CurDistance = num3;
-                                        result.CurAngle = num4;
+                                        result.CurDistance = distance;
+                                        result.CurAngle = angle;
                                         result.Enemy = enemyList[i];
                                     }
                                 }
@@ -246,12 +246,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private int GetDistanceGroup(float distance)
         {
-            float num = 0f;
+            float upperBound = 0f;
             for (int i = 0; i < this.m_GuardDistanceGroups.Count; i++)
             {
-                float num2 = num;
-                num = (float)this.m_GuardDistanceGroups[i] * 0.01f;
-                if (num2 < distance && distance < num)
+                float lowerBound = upperBound;
+                upperBound = (float)this.m_GuardDistanceGroups[i] * 0.01f;
+                if (lowerBound < distance && distance < upperBound)
                 {
                     return (int)this.m_GuardDistanceGroups[i];
                 }

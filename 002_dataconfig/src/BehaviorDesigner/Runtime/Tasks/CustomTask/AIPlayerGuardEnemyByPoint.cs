@@ -118,9 +118,9 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
         private T SelectEnemyByThreatValueAndPoint<T>(EnumAutoPlayPriType pri, List<T> enemyList) where T : IActor
         {
-            // num is set only when the guard point is not NaN. With a NaN point it stays 0, and
+            // sqrDist is set only when the guard point is not NaN. With a NaN point it stays 0, and
             // every enemy passes a positive radius.
-            float num = 0f;
+            float sqrDist = 0f;
             GuardEnemyData<T> result = new GuardEnemyData<T>
             {
                 DistanceGroup = 2147483647,
@@ -134,11 +134,11 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 {
                     if (!UtilTool.CheckVector3NAN(this.m_guardPoint))
                     {
-                        num = UtilTool.GetSqrDistNoYAxis(this.m_guardPoint, enemyList[i].transForm.position);
+                        sqrDist = UtilTool.GetSqrDistNoYAxis(this.m_guardPoint, enemyList[i].transForm.position);
                     }
                     // The squared radius is compared to the squared XZ distance, so radius 5
                     // admits enemies under 25. A radius of 0 admits none.
-                    if (this.m_maxGuradDist * this.m_maxGuradDist > num)
+                    if (this.m_maxGuradDist * this.m_maxGuradDist > sqrDist)
                     {
                         // Unlike the dungeon task, no dodge list is passed to the reachability
                         // check.
@@ -146,62 +146,62 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                         {
                             if (pri == EnumAutoPlayPriType.eDistance)
                             {
-                                float num2 = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                if (num2 < result.CurDistance)
+                                float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                if (distance < result.CurDistance)
                                 {
                                     result.Enemy = enemyList[i];
-                                    result.CurDistance = num2;
+                                    result.CurDistance = distance;
                                 }
                             }
                             else
                             {
                                 if (pri == EnumAutoPlayPriType.eHpRate)
                                 {
-                                    bool flag = false;
-                                    float num3 = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
-                                    float num4 = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                    if (num3 < result.curHpRate)
+                                    bool isBetter = false;
+                                    float hpRate = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
+                                    float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                    if (hpRate < result.curHpRate)
                                     {
-                                        flag = true;
+                                        isBetter = true;
                                     }
                                     else
                                     {
-                                        if (num3 - result.curHpRate < float.Epsilon)
+                                        if (hpRate - result.curHpRate < float.Epsilon)
                                         {
-                                            flag = (num4 < result.CurDistance);
+                                            isBetter = (distance < result.CurDistance);
                                         }
                                     }
                                     // There is no scene lock-range cap here. The guard radius is
                                     // the only distance limit.
-                                    if (flag)
+                                    if (isBetter)
                                     {
                                         result.Enemy = enemyList[i];
-                                        result.curHpRate = num3;
-                                        result.CurDistance = num4;
+                                        result.curHpRate = hpRate;
+                                        result.CurDistance = distance;
                                     }
                                 }
                                 else
                                 {
-                                    bool flag2 = false;
-                                    float num4 = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
-                                    float num5 = AICommon.CalcAngle(enemyList[i], this.m_self);
-                                    int distanceGroup = this.GetDistanceGroup(num4);
+                                    bool isBetter = false;
+                                    float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
+                                    float angle = AICommon.CalcAngle(enemyList[i], this.m_self);
+                                    int distanceGroup = this.GetDistanceGroup(distance);
                                     if (distanceGroup < result.DistanceGroup)
                                     {
-                                        flag2 = true;
+                                        isBetter = true;
                                     }
                                     else
                                     {
                                         if (distanceGroup == result.DistanceGroup)
                                         {
-                                            flag2 = (num5 < result.CurAngle);
+                                            isBetter = (angle < result.CurAngle);
                                         }
                                     }
-                                    if (flag2)
+                                    if (isBetter)
                                     {
                                         result.DistanceGroup = distanceGroup;
-                                        result.CurDistance = num4;
-                                        result.CurAngle = num5;
+                                        result.CurDistance = distance;
+                                        result.CurAngle = angle;
                                         result.Enemy = enemyList[i];
                                     }
                                 }
@@ -219,12 +219,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private int GetDistanceGroup(float distance)
         {
-            float num = 0f;
+            float upperBound = 0f;
             for (int i = 0; i < this.m_GuardDistanceGroups.Count; i++)
             {
-                float num2 = num;
-                num = (float)this.m_GuardDistanceGroups[i] * 0.01f;
-                if (num2 < distance && distance < num)
+                float lowerBound = upperBound;
+                upperBound = (float)this.m_GuardDistanceGroups[i] * 0.01f;
+                if (lowerBound < distance && distance < upperBound)
                 {
                     return (int)this.m_GuardDistanceGroups[i];
                 }

@@ -1098,19 +1098,19 @@ namespace NS_Battle
 			{
 				return 1;
 			}
-			int num = (int)paramL.BuffCfg.buffNature * -10;
-			int num2 = (int)paramR.BuffCfg.buffNature * -10;
-			num += ((paramL.BuffCfg.nLastTime == 0u) ? 0 : -10000);
-			num2 += ((paramR.BuffCfg.nLastTime == 0u) ? 0 : -10000);
+			int scoreL = (int)paramL.BuffCfg.buffNature * -10;
+			int scoreR = (int)paramR.BuffCfg.buffNature * -10;
+			scoreL += ((paramL.BuffCfg.nLastTime == 0u) ? 0 : -10000);
+			scoreR += ((paramR.BuffCfg.nLastTime == 0u) ? 0 : -10000);
 			if (paramL.BuffStartTime < paramR.BuffStartTime)
 			{
-				num2 += -1;
+				scoreR += -1;
 			}
-			if (num2 == num)
+			if (scoreR == scoreL)
 			{
 				return 0;
 			}
-			if (num < num2)
+			if (scoreL < scoreR)
 			{
 				return 1;
 			}

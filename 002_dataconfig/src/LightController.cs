@@ -34,18 +34,18 @@ public class LightController : MonoBehaviour
 	{
 		// Rebuilds the lightmaps with only their colour maps and attaches shadows[i] as the shadow
 		// mask by index. Extra shadows are ignored, and lightmaps past the list get none.
-		LightmapData[] array = LightmapSettings.lightmaps;
-		LightmapData[] array2 = new LightmapData[array.Length];
+		LightmapData[] lightmaps = LightmapSettings.lightmaps;
+		LightmapData[] newLightmaps = new LightmapData[lightmaps.Length];
 		for (int i = 0; i < LightmapSettings.lightmaps.Length; i++)
 		{
-			array2[i] = new LightmapData();
-			array2[i].lightmapColor = LightmapSettings.lightmaps[i].lightmapColor;
+			newLightmaps[i] = new LightmapData();
+			newLightmaps[i].lightmapColor = LightmapSettings.lightmaps[i].lightmapColor;
 			if (this.shadows.Count > i)
 			{
-				array2[i].shadowMask = this.shadows[i];
+				newLightmaps[i].shadowMask = this.shadows[i];
 			}
 		}
-		LightmapSettings.lightmaps = array2;
+		LightmapSettings.lightmaps = newLightmaps;
 	}
 
 	private void Start()

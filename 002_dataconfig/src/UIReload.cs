@@ -234,44 +234,44 @@ public class UIReload : MonoBehaviour
 	{
 		UIRoot component = this.mNewRootGo.GetComponent<UIRoot>();
 		UIWidget component2 = this.mLoadingTransform.gameObject.GetComponent<UIWidget>();
-		float num = (float)component.manualWidth / (float)component.manualHeight;
-		float num2 = (float)Screen.width / (float)Screen.height;
-		float num3 = (float)component2.width / (float)component2.height;
+		float designAspect = (float)component.manualWidth / (float)component.manualHeight;
+		float screenAspect = (float)Screen.width / (float)Screen.height;
+		float bgAspect = (float)component2.width / (float)component2.height;
 		UnityEngine.Debug.Log(" uireload uiWidget.width = " + component2.width);
 		UnityEngine.Debug.Log(" uireload uiWidget.height = " + component2.height);
-		float num4 = 0f;
-		float num5 = 0f;
+		float visibleWidth = 0f;
+		float visibleHeight = 0f;
 		// This finds the visible area in root units. The side that matches the design aspect is
 		// kept and the other follows the screen, so 1280x720 on 2340x1080 gives 1560x720.
-		if (num > num2)
+		if (designAspect > screenAspect)
 		{
-			num4 = (float)component.manualWidth;
-			num5 = num4 * (float)Screen.height / (float)Screen.width;
+			visibleWidth = (float)component.manualWidth;
+			visibleHeight = visibleWidth * (float)Screen.height / (float)Screen.width;
 		}
 		else
 		{
-			num5 = (float)component.manualHeight;
-			num4 = num5 * (float)Screen.width / (float)Screen.height;
+			visibleHeight = (float)component.manualHeight;
+			visibleWidth = visibleHeight * (float)Screen.width / (float)Screen.height;
 		}
-		float num6 = num4;
-		float num7 = num5;
-		float num8 = (float)component2.width / num4;
-		float num9 = (float)component2.height / num5;
+		float bgWidth = visibleWidth;
+		float bgHeight = visibleHeight;
+		float widthRatio = (float)component2.width / visibleWidth;
+		float heightRatio = (float)component2.height / visibleHeight;
 		// The picture is scaled to cover that area at its own aspect, so a 1280x720 picture
 		// becomes 1560x877.
-		if (num8 < num9)
+		if (widthRatio < heightRatio)
 		{
-			num7 = num6 / num3;
+			bgHeight = bgWidth / bgAspect;
 		}
 		else
 		{
-			num6 = num7 * num3;
+			bgWidth = bgHeight * bgAspect;
 		}
-		component2.width = (int)num6;
-		component2.height = (int)num7;
-		this.mLoadingCollider.size = new Vector3(num6, num7, 1f);
+		component2.width = (int)bgWidth;
+		component2.height = (int)bgHeight;
+		this.mLoadingCollider.size = new Vector3(bgWidth, bgHeight, 1f);
 		// The bar spans the visible width.
-		GameObject.Find(this.mStrResReLoad + "/Camera/process_bar").GetComponent<UIWidget>().width = (int)num4;
+		GameObject.Find(this.mStrResReLoad + "/Camera/process_bar").GetComponent<UIWidget>().width = (int)visibleWidth;
 	}
 
 	private void OnDestroy()

@@ -21,16 +21,16 @@ public class UISafeArea : MonoBehaviour
         {
             // The screen is scaled so its height equals activeHeight. An activeHeight of 720 on
             // 2340x1080 gives 1560x720, centred at (-780, -360).
-            float num = (float)uIRoot.activeHeight / (float)Screen.height;
-            int num2 = Mathf.CeilToInt((float)Screen.height * num);
-            int num3 = Mathf.CeilToInt((float)Screen.width * num);
-            float num4 = -(num3 / 2);
-            float num5 = -(num2 / 2);
-            return new Rect(num4, num5, (float)num3, (float)num2);
+            float scale = (float)uIRoot.activeHeight / (float)Screen.height;
+            int rootHeight = Mathf.CeilToInt((float)Screen.height * scale);
+            int rootWidth = Mathf.CeilToInt((float)Screen.width * scale);
+            float rootX = -(rootWidth / 2);
+            float rootY = -(rootHeight / 2);
+            return new Rect(rootX, rootY, (float)rootWidth, (float)rootHeight);
         }
         // Without a UIRoot the rect is in screen pixels.
-        float num6 = -(Screen.width / 2);
-        float num7 = -(Screen.height / 2);
-        return new Rect(num6, num7, (float)Screen.width, (float)Screen.height);
+        float screenX = -(Screen.width / 2);
+        float screenY = -(Screen.height / 2);
+        return new Rect(screenX, screenY, (float)Screen.width, (float)Screen.height);
     }
 }

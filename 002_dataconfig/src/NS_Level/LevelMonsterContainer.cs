@@ -210,13 +210,13 @@ namespace NS_Level
 
         private void onTimer_ProcessDieMonster(float deltaTime)
         {
-            int num = m_listDeadGO.Count;
-            for (int i = 0; i < num; i++)
+            int count = m_listDeadGO.Count;
+            for (int i = 0; i < count; i++)
             {
                 m_listDeadGO[i].fTime -= deltaTime;
             }
-            int num2 = 0;
-            for (int j = 0; j < num; j++)
+            int removedCount = 0;
+            for (int j = 0; j < count; j++)
             {
                 if (m_listDeadGO[j].fTime <= 0f)
                 {
@@ -225,10 +225,10 @@ namespace NS_Level
                         LevelObjectMgr.Instance.DestroyMonster(m_listDeadGO[j].obj);
                     }
                     m_listDeadGO.RemoveAt(j);
-                    num2++;
+                    removedCount++;
                     j--;
-                    num = m_listDeadGO.Count;
-                    if (num2 >= 3)
+                    count = m_listDeadGO.Count;
+                    if (removedCount >= 3)
                     {
                         break;
                     }

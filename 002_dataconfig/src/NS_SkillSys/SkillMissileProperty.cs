@@ -536,17 +536,17 @@ namespace NS_SkillSys
 			string valueWithString = XMLHelper.GetValueWithString(xmlElement, SkillMissileProperty.FlyingTypeStr);
 			if (!string.IsNullOrEmpty(valueWithString))
 			{
-				string[] array = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
+				string[] flyingTypeParts = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
 				// When flyingType is 0, the direction and turn fields keep their current values.
 				// Any other value needs all six comma-separated parts. Save always writes all six.
-				this.m_flyingType = int.Parse(array[0]);
+				this.m_flyingType = int.Parse(flyingTypeParts[0]);
 				if (this.m_flyingType != 0)
 				{
-					this.m_leftDir = float.Parse(array[1]);
-					this.m_rightDir = float.Parse(array[2]);
-					this.m_downDir = float.Parse(array[3]);
-					this.m_upDir = float.Parse(array[4]);
-					this.m_turnTime = float.Parse(array[5]);
+					this.m_leftDir = float.Parse(flyingTypeParts[1]);
+					this.m_rightDir = float.Parse(flyingTypeParts[2]);
+					this.m_downDir = float.Parse(flyingTypeParts[3]);
+					this.m_upDir = float.Parse(flyingTypeParts[4]);
+					this.m_turnTime = float.Parse(flyingTypeParts[5]);
 				}
 			}
 			this.m_flyingTime = XMLHelper.GetValueWithFloat(xmlElement, SkillMissileProperty.flyingTimeStr);
@@ -554,23 +554,23 @@ namespace NS_SkillSys
 			valueWithString = XMLHelper.GetValueWithString(xmlElement, SkillMissileProperty.startOffSetStr);
 			if (!string.IsNullOrEmpty(valueWithString))
 			{
-				string[] array2 = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
+				string[] startOffsetParts = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
 				// The first part is the offset type, followed by x, y, z. All four parts are
 				// required when the attribute is present.
-				this.m_startOffsetType = int.Parse(array2[0]);
-				this.m_startOffset.x = float.Parse(array2[1]);
-				this.m_startOffset.y = float.Parse(array2[2]);
-				this.m_startOffset.z = float.Parse(array2[3]);
+				this.m_startOffsetType = int.Parse(startOffsetParts[0]);
+				this.m_startOffset.x = float.Parse(startOffsetParts[1]);
+				this.m_startOffset.y = float.Parse(startOffsetParts[2]);
+				this.m_startOffset.z = float.Parse(startOffsetParts[3]);
 			}
 			this.m_startRange = XMLHelper.GetValueWithVector3(xmlElement, SkillMissileProperty.startRangeStr);
 			valueWithString = XMLHelper.GetValueWithString(xmlElement, SkillMissileProperty.endOffsetStr);
 			if (!string.IsNullOrEmpty(valueWithString))
 			{
-				string[] array3 = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
-				this.m_endOffsetType = int.Parse(array3[0]);
-				this.m_endOffset.x = float.Parse(array3[1]);
-				this.m_endOffset.y = float.Parse(array3[2]);
-				this.m_endOffset.z = float.Parse(array3[3]);
+				string[] endOffsetParts = valueWithString.Split(SkillMissileProperty.Split2, StringSplitOptions.RemoveEmptyEntries);
+				this.m_endOffsetType = int.Parse(endOffsetParts[0]);
+				this.m_endOffset.x = float.Parse(endOffsetParts[1]);
+				this.m_endOffset.y = float.Parse(endOffsetParts[2]);
+				this.m_endOffset.z = float.Parse(endOffsetParts[3]);
 			}
 			this.m_endRange = XMLHelper.GetValueWithVector3(xmlElement, SkillMissileProperty.endRangeStr);
 			this.m_maxDis = XMLHelper.GetValueWithFloat(xmlElement, SkillMissileProperty.maxDisStr);

@@ -23,8 +23,8 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_effectCache == null;
-			if (flag)
+			bool cacheIsNull = NewEffectManager.m_effectCache == null;
+			if (cacheIsNull)
 			{
 				NewEffectManager.m_effectCache = GlobalAssetCacheMgr.Instance.EffecetInfoCache;
 				NewEffectManager.m_effectCache.AddPoolClearCB(delegate
@@ -51,8 +51,8 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_effectParent == null;
-			if (flag)
+			bool parentIsNull = NewEffectManager.m_effectParent == null;
+			if (parentIsNull)
 			{
 				GameObject gameObject = new GameObject("EffectPool");
 				UnityEngine.Object.DontDestroyOnLoad(gameObject);
@@ -65,8 +65,8 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_useEffectSet == null;
-			if (flag)
+			bool setIsNull = NewEffectManager.m_useEffectSet == null;
+			if (setIsNull)
 			{
 				NewEffectManager.m_useEffectSet = new HashSet<NewEffectManager.PauseEffectInfo>();
 			}
@@ -90,8 +90,8 @@ public class NewEffectManager
 	}
 	public static void CleanAllNoRefAsset()
 	{
-		bool flag = NewEffectManager.EffectCache == null;
-		if (!flag)
+		bool cacheIsNull = NewEffectManager.EffectCache == null;
+		if (!cacheIsNull)
 		{
 			NewEffectManager.EffectCache.CleanAllNoRefAsset();
 		}
@@ -102,21 +102,21 @@ public class NewEffectManager
 	/// </summary>
 	public static void RecoverEffect(NewEffectManager.PauseEffectInfo info, string effName)
 	{
-		bool flag = info == null;
-		if (flag)
+		bool infoIsNull = info == null;
+		if (infoIsNull)
 		{
 			Debug.LogErrorFormat("Logic Error : The info is null ! Please check code!", new object[0]);
 		}
 		else
 		{
-			bool flag2 = NewEffectManager.UseEffectSet.Contains(info);
-			if (flag2)
+			bool isInUse = NewEffectManager.UseEffectSet.Contains(info);
+			if (isInUse)
 			{
 				NewEffectManager.UseEffectSet.Remove(info);
 				// Decrement only when CreateEffect incremented, which depends on the same bForce
 				// test.
-				bool flag3 = !info.bForce;
-				if (flag3)
+				bool notForced = !info.bForce;
+				if (notForced)
 				{
 					NewEffectManager.SubEffectNum(info.limitType);
 				}
@@ -153,8 +153,8 @@ public class NewEffectManager
 	{
 		// The condition is evaluated against the hero. An invalid config preloads nothing.
 		EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)effectId, GameKernel.GetDataCenter().GetHero(), true);
-		bool flag = !effectCfgByCondition.Invalid();
-		if (flag)
+		bool isValid = !effectCfgByCondition.Invalid();
+		if (isValid)
 		{
 			string effectName = EffectUtils.GetEffectName(effectCfgByCondition, isHeroUse, false);
 			NewEffectManager.PreCreatePrefabs(effectName, true, EnumEfType.MONSTER, 1);
@@ -168,9 +168,9 @@ public class NewEffectManager
 	/// </summary>
 	public static NewEffectManager.PauseEffectInfo CreateEffect(EffectPosEnum effectPos, string path, IActor caster, ActorEffectCtrl.effectData data, bool isPause, Action callback = null, bool bSync = false)
 	{
-		bool flag = string.IsNullOrEmpty(path);
+		bool pathIsEmpty = string.IsNullOrEmpty(path);
 		NewEffectManager.PauseEffectInfo pauseEffectInfo;
-		if (flag)
+		if (pathIsEmpty)
 		{
 			Debug.LogErrorFormat("The effect name '{0}' is null, Please check it!", new object[]
 			{
@@ -180,8 +180,8 @@ public class NewEffectManager
 		}
 		else
 		{
-			bool flag2 = bSync;
-			if (flag2)
+			bool isSync = bSync;
+			if (isSync)
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetSync(path);
 				pauseEffectInfo.name = path;
@@ -192,8 +192,8 @@ public class NewEffectManager
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetAsync(path, delegate(NewEffectManager.PauseEffectInfo eInfo)
 				{
-					bool flag3 = eInfo == null;
-					if (flag3)
+					bool eInfoIsNull = eInfo == null;
+					if (eInfoIsNull)
 					{
 						Debug.LogWarningFormat("PauseEffectInfo is null! path = {0}", new object[]
 						{
@@ -217,8 +217,8 @@ public class NewEffectManager
 						}
 						else
 						{
-							bool flag4 = string.IsNullOrEmpty(path);
-							if (flag4)
+							bool pathIsEmpty = string.IsNullOrEmpty(path);
+							if (pathIsEmpty)
 							{
 								Debug.LogErrorFormat("path is null!", new object[0]);
 							}
@@ -241,8 +241,8 @@ public class NewEffectManager
 				});
 				pauseEffectInfo.name = path;
 			}
-			bool flag3 = pauseEffectInfo == null;
-			if (flag3)
+			bool infoIsNull = pauseEffectInfo == null;
+			if (infoIsNull)
 			{
 				Debug.LogErrorFormat("Logic Error : The info is null! path = {0}", new object[]
 				{
@@ -252,8 +252,8 @@ public class NewEffectManager
 			else
 			{
 				// Forced effects bypass the counters. RecoverEffect checks the same flag.
-				bool flag4 = !pauseEffectInfo.bForce;
-				if (flag4)
+				bool notForced = !pauseEffectInfo.bForce;
+				if (notForced)
 				{
 					NewEffectManager.AddEffectNum(pauseEffectInfo.limitType);
 				}
@@ -268,21 +268,21 @@ public class NewEffectManager
 	/// </summary>
 	public static void Effect_Callback(EffectPosEnum effectPos, NewEffectManager.PauseEffectInfo info, IActor caster, ActorEffectCtrl.effectData data, bool isPause)
 	{
-		bool flag = effectPos == EffectPosEnum.TO_ACTOR;
-		if (flag)
+		bool toActor = effectPos == EffectPosEnum.TO_ACTOR;
+		if (toActor)
 		{
 			NewEffectManager.Effect2Actor_Callback(info, caster, data, isPause);
 		}
 		else
 		{
-			bool flag2 = effectPos == EffectPosEnum.TO_POS;
-			if (flag2)
+			bool toPos = effectPos == EffectPosEnum.TO_POS;
+			if (toPos)
 			{
 				NewEffectManager.Effect2Pos_Callback(info, data, isPause);
 			}
 		}
-		bool flag3 = data.callBack != null;
-		if (flag3)
+		bool hasCallBack = data.callBack != null;
+		if (hasCallBack)
 		{
 			data.callBack(info.transform);
 		}
@@ -295,8 +295,8 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Actor(info.transform, caster, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool flag = isPause;
-		if (flag)
+		bool shouldPause = isPause;
+		if (shouldPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -308,32 +308,32 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Actor(Transform trans, IActor caster, ActorEffectCtrl.effectData data)
 	{
-		bool flag = trans == null;
-		if (!flag)
+		bool transIsNull = trans == null;
+		if (!transIsNull)
 		{
-			bool flag2 = false;
+			bool usedRootFallback = false;
 			Transform transform = null;
-			bool flag3 = data.hangPoint == EnumBone.eRoot;
-			bool flag4 = flag3;
-			if (flag4)
+			bool isRootHang = data.hangPoint == EnumBone.eRoot;
+			bool useActorRoot = isRootHang;
+			if (useActorRoot)
 			{
 				transform = caster.transForm;
 			}
 			else
 			{
 				transform = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
-				bool flag5 = transform == null && data.hangPoint == EnumBone.eBipSpine1;
-				if (flag5)
+				bool spineMissing = transform == null && data.hangPoint == EnumBone.eBipSpine1;
+				if (spineMissing)
 				{
 					transform = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
-					flag2 = (transform != null);
+					usedRootFallback = (transform != null);
 				}
 			}
 			// If no bone is found, the effect sits under the pool root with zero local position.
 			trans.parent = ((transform != null) ? transform : NewEffectManager.EffectParent);
 			Vector3 vector = Vector3.zero;
-			bool flag6 = flag2;
-			if (flag6)
+			bool applyOffset = usedRootFallback;
+			if (applyOffset)
 			{
 				vector = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
 			}
@@ -350,29 +350,29 @@ public class NewEffectManager
 			// With exactly one child, the rotation goes on that child and the root stays aligned
 			// with the bone. offsetAngle adds to the current world angles, so with a zero
 			// worldAngle it adds to the inherited rotation.
-			bool flag7 = trans.childCount == 1;
-			if (flag7)
+			bool hasOneChild = trans.childCount == 1;
+			if (hasOneChild)
 			{
-				bool flag8 = data.worldAngle != Vector3.zero;
-				if (flag8)
+				bool hasWorldAngle = data.worldAngle != Vector3.zero;
+				if (hasWorldAngle)
 				{
 					trans.GetChild(0).eulerAngles = data.worldAngle;
 				}
-				bool flag9 = data.offsetAngle != Vector3.zero;
-				if (flag9)
+				bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
+				if (hasOffsetAngle)
 				{
 					trans.GetChild(0).eulerAngles += data.offsetAngle;
 				}
 			}
 			else
 			{
-				bool flag10 = data.worldAngle != Vector3.zero;
-				if (flag10)
+				bool hasWorldAngle = data.worldAngle != Vector3.zero;
+				if (hasWorldAngle)
 				{
 					trans.eulerAngles = data.worldAngle;
 				}
-				bool flag11 = data.offsetAngle != Vector3.zero;
-				if (flag11)
+				bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
+				if (hasOffsetAngle)
 				{
 					trans.eulerAngles += data.offsetAngle;
 				}
@@ -381,8 +381,8 @@ public class NewEffectManager
 			// vertical part. For example, direction (0,0.6,0.8) with offset 2 gives (0,1.2,1.6),
 			// which moves it by (0,0.6,1.6).
 			Camera mainCamera = ThirdPersonCameraHall.mainCamera;
-			bool flag12 = mainCamera != null;
-			if (flag12)
+			bool hasMainCamera = mainCamera != null;
+			if (hasMainCamera)
 			{
 				Vector3 vector2 = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
 				trans.position += vector2 - new Vector3(0f, vector2.y / 2f, 0f);
@@ -393,8 +393,8 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Pos(info.transform, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool flag = isPause;
-		if (flag)
+		bool shouldPause = isPause;
+		if (shouldPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -405,38 +405,38 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Pos(Transform trans, ActorEffectCtrl.effectData data)
 	{
-		bool flag = trans == null;
-		if (!flag)
+		bool transIsNull = trans == null;
+		if (!transIsNull)
 		{
 			trans.parent = NewEffectManager.EffectParent;
 			trans.position = data.pos;
 			trans.localScale = Vector3.one;
-			bool flag2 = data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero;
-			if (flag2)
+			bool hasAngle = data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero;
+			if (hasAngle)
 			{
-				bool flag3 = trans.childCount == 1;
-				if (flag3)
+				bool hasOneChild = trans.childCount == 1;
+				if (hasOneChild)
 				{
-					bool flag4 = data.worldAngle != Vector3.zero;
-					if (flag4)
+					bool hasWorldAngle = data.worldAngle != Vector3.zero;
+					if (hasWorldAngle)
 					{
 						trans.GetChild(0).eulerAngles = data.worldAngle;
 					}
-					bool flag5 = data.offsetAngle != Vector3.zero;
-					if (flag5)
+					bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
+					if (hasOffsetAngle)
 					{
 						trans.GetChild(0).eulerAngles += data.offsetAngle;
 					}
 				}
 				else
 				{
-					bool flag6 = data.worldAngle != Vector3.zero;
-					if (flag6)
+					bool hasWorldAngle = data.worldAngle != Vector3.zero;
+					if (hasWorldAngle)
 					{
 						trans.eulerAngles = data.worldAngle;
 					}
-					bool flag7 = data.offsetAngle != Vector3.zero;
-					if (flag7)
+					bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
+					if (hasOffsetAngle)
 					{
 						trans.eulerAngles += data.offsetAngle;
 					}
@@ -455,19 +455,19 @@ public class NewEffectManager
 	/// </summary>
 	public static void PlayEffect(NewEffectManager.PauseEffectInfo pei, bool bPlay)
 	{
-		bool flag = pei == null;
-		if (!flag)
+		bool peiIsNull = pei == null;
+		if (!peiIsNull)
 		{
-			bool flag2 = pei.transform == null;
-			if (!flag2)
+			bool transformIsNull = pei.transform == null;
+			if (!transformIsNull)
 			{
-				bool flag3 = !NewEffectManager.ShowEffetct & bPlay;
-				if (!flag3)
+				bool playBlocked = !NewEffectManager.ShowEffetct & bPlay;
+				if (!playBlocked)
 				{
 					if (bPlay)
 					{
-						bool flag4 = pei.animators != null;
-						if (flag4)
+						bool hasAnimators = pei.animators != null;
+						if (hasAnimators)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
@@ -480,61 +480,61 @@ public class NewEffectManager
 								}
 							}
 						}
-						bool flag5 = pei.animations != null;
-						if (flag5)
+						bool hasAnimations = pei.animations != null;
+						if (hasAnimations)
 						{
 							for (int j = 0; j < pei.animations.Length; j++)
 							{
 								pei.animations[j].Play();
 							}
 						}
-						bool flag6 = pei.particleSystems != null;
-						if (flag6)
+						bool hasParticleSystems = pei.particleSystems != null;
+						if (hasParticleSystems)
 						{
 							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
-								bool flag7 = !pei.particleSystems[k].gameObject.activeSelf;
-								if (flag7)
+								bool isInactive = !pei.particleSystems[k].gameObject.activeSelf;
+								if (isInactive)
 								{
 									pei.particleSystems[k].gameObject.SetActive(true);
 								}
 								pei.particleSystems[k].Play();
 							}
 						}
-						bool flag8 = pei.trailRenderers != null;
-						if (flag8)
+						bool hasTrailRenderers = pei.trailRenderers != null;
+						if (hasTrailRenderers)
 						{
 							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool flag9 = pei.trailRenderers[l] == null;
-								if (!flag9)
+								bool rendererIsNull = pei.trailRenderers[l] == null;
+								if (!rendererIsNull)
 								{
 									pei.trailRenderers[l].enabled = true;
 								}
 							}
 						}
-						bool flag10 = pei.meshRenderers != null;
-						if (flag10)
+						bool hasMeshRenderers = pei.meshRenderers != null;
+						if (hasMeshRenderers)
 						{
 							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool flag11 = pei.meshRenderers[m] == null;
-								if (!flag11)
+								bool rendererIsNull = pei.meshRenderers[m] == null;
+								if (!rendererIsNull)
 								{
 									pei.meshRenderers[m].enabled = true;
 								}
 							}
 						}
-						bool flag12 = pei.skinMeshRenderers != null;
-						if (flag12)
+						bool hasSkinMeshRenderers = pei.skinMeshRenderers != null;
+						if (hasSkinMeshRenderers)
 						{
 							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool flag13 = pei.skinMeshRenderers[n] == null;
-								if (!flag13)
+								bool rendererIsNull = pei.skinMeshRenderers[n] == null;
+								if (!rendererIsNull)
 								{
-									bool flag14 = !pei.skinMeshRenderers[n].gameObject.activeSelf;
-									if (flag14)
+									bool isInactive = !pei.skinMeshRenderers[n].gameObject.activeSelf;
+									if (isInactive)
 									{
 										pei.skinMeshRenderers[n].gameObject.SetActive(true);
 									}
@@ -545,65 +545,65 @@ public class NewEffectManager
 					}
 					else
 					{
-						bool flag15 = pei.animators != null;
-						if (flag15)
+						bool hasAnimators = pei.animators != null;
+						if (hasAnimators)
 						{
-							for (int num = 0; num < pei.animators.Length; num++)
+							for (int i = 0; i < pei.animators.Length; i++)
 							{
-								pei.animators[num].enabled = false;
-								pei.animators[num].speed = 0f;
+								pei.animators[i].enabled = false;
+								pei.animators[i].speed = 0f;
 							}
 						}
-						bool flag16 = pei.animations != null;
-						if (flag16)
+						bool hasAnimations = pei.animations != null;
+						if (hasAnimations)
 						{
-							for (int num2 = 0; num2 < pei.animations.Length; num2++)
+							for (int j = 0; j < pei.animations.Length; j++)
 							{
-								pei.animations[num2].Stop();
+								pei.animations[j].Stop();
 							}
 						}
-						bool flag17 = pei.particleSystems != null;
-						if (flag17)
+						bool hasParticleSystems = pei.particleSystems != null;
+						if (hasParticleSystems)
 						{
-							for (int num3 = 0; num3 < pei.particleSystems.Length; num3++)
+							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
-								pei.particleSystems[num3].Stop();
-								pei.particleSystems[num3].gameObject.SetActive(false);
+								pei.particleSystems[k].Stop();
+								pei.particleSystems[k].gameObject.SetActive(false);
 							}
 						}
-						bool flag18 = pei.trailRenderers != null;
-						if (flag18)
+						bool hasTrailRenderers = pei.trailRenderers != null;
+						if (hasTrailRenderers)
 						{
-							for (int num4 = 0; num4 < pei.trailRenderers.Length; num4++)
+							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool flag19 = pei.trailRenderers[num4] == null;
-								if (!flag19)
+								bool rendererIsNull = pei.trailRenderers[l] == null;
+								if (!rendererIsNull)
 								{
-									pei.trailRenderers[num4].enabled = false;
+									pei.trailRenderers[l].enabled = false;
 								}
 							}
 						}
-						bool flag20 = pei.meshRenderers != null;
-						if (flag20)
+						bool hasMeshRenderers = pei.meshRenderers != null;
+						if (hasMeshRenderers)
 						{
-							for (int num5 = 0; num5 < pei.meshRenderers.Length; num5++)
+							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool flag21 = pei.meshRenderers[num5] == null;
-								if (!flag21)
+								bool rendererIsNull = pei.meshRenderers[m] == null;
+								if (!rendererIsNull)
 								{
-									pei.meshRenderers[num5].enabled = false;
+									pei.meshRenderers[m].enabled = false;
 								}
 							}
 						}
-						bool flag22 = pei.skinMeshRenderers != null;
-						if (flag22)
+						bool hasSkinMeshRenderers = pei.skinMeshRenderers != null;
+						if (hasSkinMeshRenderers)
 						{
-							for (int num6 = 0; num6 < pei.skinMeshRenderers.Length; num6++)
+							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool flag23 = pei.skinMeshRenderers[num6] == null;
-								if (!flag23)
+								bool rendererIsNull = pei.skinMeshRenderers[n] == null;
+								if (!rendererIsNull)
 								{
-									pei.skinMeshRenderers[num6].enabled = false;
+									pei.skinMeshRenderers[n].enabled = false;
 								}
 							}
 						}
@@ -619,33 +619,33 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffectObj(NewEffectManager.PauseEffectInfo pei, bool state, bool isNeedMesh = false)
 	{
-		bool flag = pei == null;
-		if (!flag)
+		bool peiIsNull = pei == null;
+		if (!peiIsNull)
 		{
-			bool flag2 = pei == null;
-			if (!flag2)
+			bool peiIsNullAgain = pei == null;
+			if (!peiIsNullAgain)
 			{
-				bool flag3 = !state && !NewEffectManager.ShowEffetct;
-				if (!flag3)
+				bool resumeBlocked = !state && !NewEffectManager.ShowEffetct;
+				if (!resumeBlocked)
 				{
-					bool flag4 = pei != null;
-					if (flag4)
+					bool hasPei = pei != null;
+					if (hasPei)
 					{
-						bool flag5 = pei.animators != null;
-						if (flag5)
+						bool hasAnimators = pei.animators != null;
+						if (hasAnimators)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
 								pei.animators[i].speed = (state ? 0f : 1f);
 							}
 						}
-						bool flag6 = pei.particleSystems != null;
-						if (flag6)
+						bool hasParticleSystems = pei.particleSystems != null;
+						if (hasParticleSystems)
 						{
 							for (int j = 0; j < pei.particleSystems.Length; j++)
 							{
-								bool flag7 = state;
-								if (flag7)
+								bool shouldPause = state;
+								if (shouldPause)
 								{
 									pei.particleSystems[j].gameObject.SetActive(false);
 								}
@@ -655,16 +655,16 @@ public class NewEffectManager
 								}
 							}
 						}
-						bool flag8 = pei.trailRenderers != null;
-						if (flag8)
+						bool hasTrailRenderers = pei.trailRenderers != null;
+						if (hasTrailRenderers)
 						{
 							for (int k = 0; k < pei.trailRenderers.Length; k++)
 							{
 								pei.trailRenderers[k].enabled = !state;
 							}
 						}
-						bool flag9 = isNeedMesh && pei.meshRenderers != null;
-						if (flag9)
+						bool refreshMesh = isNeedMesh && pei.meshRenderers != null;
+						if (refreshMesh)
 						{
 							for (int l = 0; l < pei.meshRenderers.Length; l++)
 							{
@@ -685,16 +685,16 @@ public class NewEffectManager
 	/// </summary>
 	public static EffectLimitType GetEffectLimitType(EffectExtraData extraData = null, IActor actorOwner = null)
 	{
-		bool flag = extraData == null || !extraData.bHitEffect;
+		bool notHitEffect = extraData == null || !extraData.bHitEffect;
 		EffectLimitType result;
-		if (flag)
+		if (notHitEffect)
 		{
 			result = EffectLimitType.Normal;
 		}
 		else
 		{
-			bool flag2 = actorOwner == null;
-			if (flag2)
+			bool ownerIsNull = actorOwner == null;
+			if (ownerIsNull)
 			{
 				result = EffectLimitType.OtherHit;
 			}
@@ -762,8 +762,8 @@ public class NewEffectManager
 				if (effectLimitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum++;
-					bool flag = NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit;
-					if (flag)
+					bool overLimit = NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit;
+					if (overLimit)
 					{
 						NewEffectManager.OtherHitEffectNum = NewEffectManager.OtherHitEffectLimit;
 					}
@@ -772,8 +772,8 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum++;
-				bool flag2 = NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit;
-				if (flag2)
+				bool overLimit = NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit;
+				if (overLimit)
 				{
 					NewEffectManager.HeroHitEffectNum = NewEffectManager.HeroHitEffectLimit;
 				}
@@ -782,8 +782,8 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum++;
-			bool flag3 = NewEffectManager.EffectNum > NewEffectManager.EffectLimit;
-			if (flag3)
+			bool overLimit = NewEffectManager.EffectNum > NewEffectManager.EffectLimit;
+			if (overLimit)
 			{
 				NewEffectManager.EffectNum = NewEffectManager.EffectLimit;
 			}
@@ -802,8 +802,8 @@ public class NewEffectManager
 				if (effectLimitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum--;
-					bool flag = NewEffectManager.OtherHitEffectNum < 0;
-					if (flag)
+					bool belowZero = NewEffectManager.OtherHitEffectNum < 0;
+					if (belowZero)
 					{
 						NewEffectManager.OtherHitEffectNum = 0;
 					}
@@ -812,8 +812,8 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum--;
-				bool flag2 = NewEffectManager.HeroHitEffectNum < 0;
-				if (flag2)
+				bool belowZero = NewEffectManager.HeroHitEffectNum < 0;
+				if (belowZero)
 				{
 					NewEffectManager.HeroHitEffectNum = 0;
 				}
@@ -822,8 +822,8 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum--;
-			bool flag3 = NewEffectManager.EffectNum < 0;
-			if (flag3)
+			bool belowZero = NewEffectManager.EffectNum < 0;
+			if (belowZero)
 			{
 				NewEffectManager.EffectNum = 0;
 			}
@@ -836,12 +836,12 @@ public class NewEffectManager
 	/// </summary>
 	public static void ChangeEffectColorByChannel(UnityEngine.Object inst)
 	{
-		bool flag = inst != null;
-		if (flag)
+		bool hasInst = inst != null;
+		if (hasInst)
 		{
 			GameObject gameObject = inst as GameObject;
-			bool flag2 = gameObject != null;
-			if (flag2)
+			bool isGameObject = gameObject != null;
+			if (isGameObject)
 			{
 				Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
 				foreach (Renderer renderer in componentsInChildren)
@@ -849,8 +849,8 @@ public class NewEffectManager
 					Material[] sharedMaterials = renderer.sharedMaterials;
 					for (int j = 0; j < sharedMaterials.Length; j++)
 					{
-						bool flag3 = sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name);
-						if (flag3)
+						bool isListed = sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name);
+						if (isListed)
 						{
 							sharedMaterials[j].SetColor("_TintColor", new Color(0f, 1f, 0f, 0.5f));
 						}
@@ -865,19 +865,19 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsGreenChannel()
 	{
-		bool flag = !NewEffectManager.greenChannelCheckedFlag;
-		if (flag)
+		bool notChecked = !NewEffectManager.greenChannelCheckedFlag;
+		if (notChecked)
 		{
 			NewEffectManager.greenChannelCheckedFlag = true;
-			bool flag2 = Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames";
-			if (flag2)
+			bool isGreenPackage = Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames";
+			if (isGreenPackage)
 			{
 				NewEffectManager.isGreenChannel = true;
 				ModifyColorEffectConfigArray modifyColorEftArray = ResBinData.Instance.GetModifyColorEftArray();
 				for (int i = 0; i < modifyColorEftArray.items.Count; i++)
 				{
-					bool flag3 = !NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info);
-					if (flag3)
+					bool isNewName = !NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info);
+					if (isNewName)
 					{
 						NewEffectManager.m_modifyColorEffectCfgDict.Add(modifyColorEftArray.items[i].info, true);
 					}
@@ -894,16 +894,16 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsForceCreateEffect(IActor actorOwner, EffectExtraData extraData = null)
 	{
-		bool flag = actorOwner == null;
+		bool ownerIsNull = actorOwner == null;
 		bool result;
-		if (flag)
+		if (ownerIsNull)
 		{
 			result = false;
 		}
 		else
 		{
-			bool flag2 = extraData != null && extraData.bHitEffect;
-			if (flag2)
+			bool isHitEffect = extraData != null && extraData.bHitEffect;
+			if (isHitEffect)
 			{
 				bool isHero = actorOwner.IsHero;
 				if (isHero)
@@ -913,8 +913,8 @@ public class NewEffectManager
 				else
 				{
 					IActor actor = LevelActorMgr.Instance.GetActor(extraData.casterID);
-					bool flag3 = LevelActorMgr.Instance.IsHeroOrBelongHero(actor);
-					if (flag3)
+					bool casterIsHeroSide = LevelActorMgr.Instance.IsHeroOrBelongHero(actor);
+					if (casterIsHeroSide)
 					{
 						result = true;
 					}
@@ -926,8 +926,8 @@ public class NewEffectManager
 			}
 			else
 			{
-				bool flag4 = LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner);
-				if (flag4)
+				bool ownerIsHeroSide = LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner);
+				if (ownerIsHeroSide)
 				{
 					result = true;
 				}
@@ -937,8 +937,8 @@ public class NewEffectManager
 					if (isMonster)
 					{
 						NS_Monster.Monster monster = actorOwner as NS_Monster.Monster;
-						bool flag6 = monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss();
-						if (flag6)
+						bool isForcedMonster = monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss();
+						if (isForcedMonster)
 						{
 							return true;
 						}
@@ -954,23 +954,23 @@ public class NewEffectManager
 	{
 		// actorOwner must not be null because it is dereferenced directly. Effects show only when
 		// the owner wants them and its avatar exists and is visible.
-		bool flag = !actorOwner.IsNeedShowEffect();
+		bool notNeeded = !actorOwner.IsNeedShowEffect();
 		bool result;
-		if (flag)
+		if (notNeeded)
 		{
 			result = false;
 		}
 		else
 		{
-			bool flag2 = actorOwner.AvatarDataCtrl == null;
-			if (flag2)
+			bool avatarIsNull = actorOwner.AvatarDataCtrl == null;
+			if (avatarIsNull)
 			{
 				result = false;
 			}
 			else
 			{
-				bool flag3 = !actorOwner.AvatarDataCtrl.IsVisilbe();
-				result = (!flag3 && true);
+				bool isInvisible = !actorOwner.AvatarDataCtrl.IsVisilbe();
+				result = (!isInvisible && true);
 			}
 		}
 		return result;
@@ -980,9 +980,9 @@ public class NewEffectManager
 	/// </summary>
 	public static EnumEfType GetEfType(IActor mActor)
 	{
-		bool flag = mActor == null;
+		bool actorIsNull = mActor == null;
 		EnumEfType result;
-		if (flag)
+		if (actorIsNull)
 		{
 			result = EnumEfType.MONSTER;
 		}
@@ -1053,8 +1053,8 @@ public class NewEffectManager
 			set
 			{
 				this.parent = value;
-				bool flag = this.transform == null;
-				if (!flag)
+				bool transformIsNull = this.transform == null;
+				if (!transformIsNull)
 				{
 					this.transform.parent = this.parent;
 				}
@@ -1064,9 +1064,9 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool flag = this.transform == null;
+				bool transformIsNull = this.transform == null;
 				Vector3 result;
-				if (flag)
+				if (transformIsNull)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1078,8 +1078,8 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool flag = this.transform == null;
-				if (!flag)
+				bool transformIsNull = this.transform == null;
+				if (!transformIsNull)
 				{
 					this.transform.localPosition = value;
 				}
@@ -1089,9 +1089,9 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool flag = this.transform == null;
+				bool transformIsNull = this.transform == null;
 				Vector3 result;
-				if (flag)
+				if (transformIsNull)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1103,8 +1103,8 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool flag = this.transform == null;
-				if (!flag)
+				bool transformIsNull = this.transform == null;
+				if (!transformIsNull)
 				{
 					this.transform.position = value;
 				}
@@ -1117,8 +1117,8 @@ public class NewEffectManager
 		/// </summary>
 		public void Init()
 		{
-			bool flag = !this.transform.gameObject.activeSelf;
-			if (flag)
+			bool isInactive = !this.transform.gameObject.activeSelf;
+			if (isInactive)
 			{
 				this.transform.gameObject.SetActive(true);
 			}
@@ -1137,8 +1137,8 @@ public class NewEffectManager
 			this.trailRenderers = this.transform.GetComponentsInChildren<TrailRenderer>(true);
 			this.meshRenderers = this.transform.GetComponentsInChildren<MeshRenderer>(true);
 			this.skinMeshRenderers = this.transform.GetComponentsInChildren<SkinnedMeshRenderer>(true);
-			bool flag2 = NewEffectManager.IsGreenChannel();
-			if (flag2)
+			bool onGreenChannel = NewEffectManager.IsGreenChannel();
+			if (onGreenChannel)
 			{
 				NewEffectManager.ChangeEffectColorByChannel(this.transform.gameObject);
 			}
@@ -1163,8 +1163,8 @@ public class NewEffectManager
 		/// </summary>
 		public void PoolDestroy()
 		{
-			bool flag = this.transform != null;
-			if (flag)
+			bool hasTransform = this.transform != null;
+			if (hasTransform)
 			{
 				UnityEngine.Object.Destroy(this.transform.gameObject);
 			}
@@ -1173,11 +1173,11 @@ public class NewEffectManager
 		}
 		public void AssignAsset(GameObject o)
 		{
-			bool flag = o == null;
-			if (!flag)
+			bool assetIsNull = o == null;
+			if (!assetIsNull)
 			{
-				bool flag2 = this.bDestroy;
-				if (flag2)
+				bool isDestroyed = this.bDestroy;
+				if (isDestroyed)
 				{
 					UnityEngine.Object.Destroy(o);
 				}
@@ -1207,8 +1207,8 @@ public class NewEffectManager
 		{
 			this.bState = state;
 			this.bMesh = isNeedMesh;
-			bool flag = this.transform == null;
-			if (!flag)
+			bool transformIsNull = this.transform == null;
+			if (!transformIsNull)
 			{
 				NewEffectManager.RefreshEffectObj(this, state, isNeedMesh);
 			}
@@ -1216,8 +1216,8 @@ public class NewEffectManager
 		public void PlayEffect(bool bPlay)
 		{
 			this.bPlay = bPlay;
-			bool flag = this.transform == null;
-			if (!flag)
+			bool transformIsNull = this.transform == null;
+			if (!transformIsNull)
 			{
 				NewEffectManager.PlayEffect(this, bPlay);
 			}

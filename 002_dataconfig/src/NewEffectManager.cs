@@ -23,8 +23,7 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool cacheIsNull = NewEffectManager.m_effectCache == null;
-			if (cacheIsNull)
+			if (NewEffectManager.m_effectCache == null)
 			{
 				NewEffectManager.m_effectCache = GlobalAssetCacheMgr.Instance.EffecetInfoCache;
 				NewEffectManager.m_effectCache.AddPoolClearCB(delegate
@@ -51,8 +50,7 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool parentIsNull = NewEffectManager.m_effectParent == null;
-			if (parentIsNull)
+			if (NewEffectManager.m_effectParent == null)
 			{
 				GameObject gameObject = new GameObject("EffectPool");
 				UnityEngine.Object.DontDestroyOnLoad(gameObject);
@@ -65,8 +63,7 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool setIsNull = NewEffectManager.m_useEffectSet == null;
-			if (setIsNull)
+			if (NewEffectManager.m_useEffectSet == null)
 			{
 				NewEffectManager.m_useEffectSet = new HashSet<NewEffectManager.PauseEffectInfo>();
 			}
@@ -90,8 +87,7 @@ public class NewEffectManager
 	}
 	public static void CleanAllNoRefAsset()
 	{
-		bool cacheIsNull = NewEffectManager.EffectCache == null;
-		if (!cacheIsNull)
+		if (NewEffectManager.EffectCache != null)
 		{
 			NewEffectManager.EffectCache.CleanAllNoRefAsset();
 		}
@@ -102,21 +98,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void RecoverEffect(NewEffectManager.PauseEffectInfo info, string effName)
 	{
-		bool infoIsNull = info == null;
-		if (infoIsNull)
+		if (info == null)
 		{
 			Debug.LogErrorFormat("Logic Error : The info is null ! Please check code!", new object[0]);
 		}
 		else
 		{
-			bool isInUse = NewEffectManager.UseEffectSet.Contains(info);
-			if (isInUse)
+			if (NewEffectManager.UseEffectSet.Contains(info))
 			{
 				NewEffectManager.UseEffectSet.Remove(info);
 				// Decrement only when CreateEffect incremented, which depends on the same bForce
 				// test.
-				bool notForced = !info.bForce;
-				if (notForced)
+				if (!info.bForce)
 				{
 					NewEffectManager.SubEffectNum(info.limitType);
 				}
@@ -153,8 +146,7 @@ public class NewEffectManager
 	{
 		// The condition is evaluated against the hero. An invalid config preloads nothing.
 		EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)effectId, GameKernel.GetDataCenter().GetHero(), true);
-		bool isValid = !effectCfgByCondition.Invalid();
-		if (isValid)
+		if (!effectCfgByCondition.Invalid())
 		{
 			string effectName = EffectUtils.GetEffectName(effectCfgByCondition, isHeroUse, false);
 			NewEffectManager.PreCreatePrefabs(effectName, true, EnumEfType.MONSTER, 1);
@@ -168,9 +160,8 @@ public class NewEffectManager
 	/// </summary>
 	public static NewEffectManager.PauseEffectInfo CreateEffect(EffectPosEnum effectPos, string path, IActor caster, ActorEffectCtrl.effectData data, bool isPause, Action callback = null, bool bSync = false)
 	{
-		bool pathIsEmpty = string.IsNullOrEmpty(path);
 		NewEffectManager.PauseEffectInfo pauseEffectInfo;
-		if (pathIsEmpty)
+		if (string.IsNullOrEmpty(path))
 		{
 			Debug.LogErrorFormat("The effect name '{0}' is null, Please check it!", new object[]
 			{
@@ -180,8 +171,7 @@ public class NewEffectManager
 		}
 		else
 		{
-			bool isSync = bSync;
-			if (isSync)
+			if (bSync)
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetSync(path);
 				pauseEffectInfo.name = path;
@@ -192,8 +182,7 @@ public class NewEffectManager
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetAsync(path, delegate(NewEffectManager.PauseEffectInfo eInfo)
 				{
-					bool eInfoIsNull = eInfo == null;
-					if (eInfoIsNull)
+					if (eInfo == null)
 					{
 						Debug.LogWarningFormat("PauseEffectInfo is null! path = {0}", new object[]
 						{
@@ -205,8 +194,7 @@ public class NewEffectManager
 					{
 						// The pool destroyed this entry before the load finished. Clean up and
 						// still notify the caller.
-						bool bDestroy = eInfo.bDestroy;
-						if (bDestroy)
+						if (eInfo.bDestroy)
 						{
 							Debug.LogWarningFormat("PauseEffectInfo has been destroyed! path = {0}", new object[]
 							{
@@ -217,8 +205,7 @@ public class NewEffectManager
 						}
 						else
 						{
-							bool pathIsEmpty = string.IsNullOrEmpty(path);
-							if (pathIsEmpty)
+							if (string.IsNullOrEmpty(path))
 							{
 								Debug.LogErrorFormat("path is null!", new object[0]);
 							}
@@ -226,8 +213,7 @@ public class NewEffectManager
 							eInfo.Parent = NewEffectManager.EffectParent;
 							// bCache means RecoverEffect returned it before the load finished, so
 							// it must not be placed or played.
-							bool bCache = eInfo.bCache;
-							if (bCache)
+							if (eInfo.bCache)
 							{
 								callback?.Invoke();
 							}
@@ -241,8 +227,7 @@ public class NewEffectManager
 				});
 				pauseEffectInfo.name = path;
 			}
-			bool infoIsNull = pauseEffectInfo == null;
-			if (infoIsNull)
+			if (pauseEffectInfo == null)
 			{
 				Debug.LogErrorFormat("Logic Error : The info is null! path = {0}", new object[]
 				{
@@ -252,8 +237,7 @@ public class NewEffectManager
 			else
 			{
 				// Forced effects bypass the counters. RecoverEffect checks the same flag.
-				bool notForced = !pauseEffectInfo.bForce;
-				if (notForced)
+				if (!pauseEffectInfo.bForce)
 				{
 					NewEffectManager.AddEffectNum(pauseEffectInfo.limitType);
 				}
@@ -268,21 +252,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void Effect_Callback(EffectPosEnum effectPos, NewEffectManager.PauseEffectInfo info, IActor caster, ActorEffectCtrl.effectData data, bool isPause)
 	{
-		bool toActor = effectPos == EffectPosEnum.TO_ACTOR;
-		if (toActor)
+		if (effectPos == EffectPosEnum.TO_ACTOR)
 		{
 			NewEffectManager.Effect2Actor_Callback(info, caster, data, isPause);
 		}
 		else
 		{
-			bool toPos = effectPos == EffectPosEnum.TO_POS;
-			if (toPos)
+			if (effectPos == EffectPosEnum.TO_POS)
 			{
 				NewEffectManager.Effect2Pos_Callback(info, data, isPause);
 			}
 		}
-		bool hasCallBack = data.callBack != null;
-		if (hasCallBack)
+		if (data.callBack != null)
 		{
 			data.callBack(info.transform);
 		}
@@ -295,8 +276,7 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Actor(info.transform, caster, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool shouldPause = isPause;
-		if (shouldPause)
+		if (isPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -308,22 +288,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Actor(Transform trans, IActor caster, ActorEffectCtrl.effectData data)
 	{
-		bool transIsNull = trans == null;
-		if (!transIsNull)
+		if (trans != null)
 		{
 			bool usedRootFallback = false;
 			Transform transform = null;
-			bool isRootHang = data.hangPoint == EnumBone.eRoot;
-			bool useActorRoot = isRootHang;
-			if (useActorRoot)
+			if (data.hangPoint == EnumBone.eRoot)
 			{
 				transform = caster.transForm;
 			}
 			else
 			{
 				transform = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
-				bool spineMissing = transform == null && data.hangPoint == EnumBone.eBipSpine1;
-				if (spineMissing)
+				if (transform == null && data.hangPoint == EnumBone.eBipSpine1)
 				{
 					transform = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
 					usedRootFallback = (transform != null);
@@ -332,47 +308,40 @@ public class NewEffectManager
 			// If no bone is found, the effect sits under the pool root with zero local position.
 			trans.parent = ((transform != null) ? transform : NewEffectManager.EffectParent);
 			Vector3 vector = Vector3.zero;
-			bool applyOffset = usedRootFallback;
-			if (applyOffset)
+			if (usedRootFallback)
 			{
 				vector = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
 			}
 			trans.localPosition = vector;
 			trans.localEulerAngles = Vector3.zero;
 			trans.localScale = Vector3.one;
-			bool bOnlyFollowPos = data.bOnlyFollowPos;
 			// Detached after placement, so it keeps the pose from the hang point at spawn but does
 			// not follow it later.
-			if (bOnlyFollowPos)
+			if (data.bOnlyFollowPos)
 			{
 				trans.parent = NewEffectManager.EffectParent;
 			}
 			// With exactly one child, the rotation goes on that child and the root stays aligned
 			// with the bone. offsetAngle adds to the current world angles, so with a zero
 			// worldAngle it adds to the inherited rotation.
-			bool hasOneChild = trans.childCount == 1;
-			if (hasOneChild)
+			if (trans.childCount == 1)
 			{
-				bool hasWorldAngle = data.worldAngle != Vector3.zero;
-				if (hasWorldAngle)
+				if (data.worldAngle != Vector3.zero)
 				{
 					trans.GetChild(0).eulerAngles = data.worldAngle;
 				}
-				bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
-				if (hasOffsetAngle)
+				if (data.offsetAngle != Vector3.zero)
 				{
 					trans.GetChild(0).eulerAngles += data.offsetAngle;
 				}
 			}
 			else
 			{
-				bool hasWorldAngle = data.worldAngle != Vector3.zero;
-				if (hasWorldAngle)
+				if (data.worldAngle != Vector3.zero)
 				{
 					trans.eulerAngles = data.worldAngle;
 				}
-				bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
-				if (hasOffsetAngle)
+				if (data.offsetAngle != Vector3.zero)
 				{
 					trans.eulerAngles += data.offsetAngle;
 				}
@@ -381,8 +350,7 @@ public class NewEffectManager
 			// vertical part. For example, direction (0,0.6,0.8) with offset 2 gives (0,1.2,1.6),
 			// which moves it by (0,0.6,1.6).
 			Camera mainCamera = ThirdPersonCameraHall.mainCamera;
-			bool hasMainCamera = mainCamera != null;
-			if (hasMainCamera)
+			if (mainCamera != null)
 			{
 				Vector3 vector2 = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
 				trans.position += vector2 - new Vector3(0f, vector2.y / 2f, 0f);
@@ -393,8 +361,7 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Pos(info.transform, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool shouldPause = isPause;
-		if (shouldPause)
+		if (isPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -405,38 +372,31 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Pos(Transform trans, ActorEffectCtrl.effectData data)
 	{
-		bool transIsNull = trans == null;
-		if (!transIsNull)
+		if (trans != null)
 		{
 			trans.parent = NewEffectManager.EffectParent;
 			trans.position = data.pos;
 			trans.localScale = Vector3.one;
-			bool hasAngle = data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero;
-			if (hasAngle)
+			if (data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero)
 			{
-				bool hasOneChild = trans.childCount == 1;
-				if (hasOneChild)
+				if (trans.childCount == 1)
 				{
-					bool hasWorldAngle = data.worldAngle != Vector3.zero;
-					if (hasWorldAngle)
+					if (data.worldAngle != Vector3.zero)
 					{
 						trans.GetChild(0).eulerAngles = data.worldAngle;
 					}
-					bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
-					if (hasOffsetAngle)
+					if (data.offsetAngle != Vector3.zero)
 					{
 						trans.GetChild(0).eulerAngles += data.offsetAngle;
 					}
 				}
 				else
 				{
-					bool hasWorldAngle = data.worldAngle != Vector3.zero;
-					if (hasWorldAngle)
+					if (data.worldAngle != Vector3.zero)
 					{
 						trans.eulerAngles = data.worldAngle;
 					}
-					bool hasOffsetAngle = data.offsetAngle != Vector3.zero;
-					if (hasOffsetAngle)
+					if (data.offsetAngle != Vector3.zero)
 					{
 						trans.eulerAngles += data.offsetAngle;
 					}
@@ -455,86 +415,71 @@ public class NewEffectManager
 	/// </summary>
 	public static void PlayEffect(NewEffectManager.PauseEffectInfo pei, bool bPlay)
 	{
-		bool peiIsNull = pei == null;
-		if (!peiIsNull)
+		if (pei != null)
 		{
-			bool transformIsNull = pei.transform == null;
-			if (!transformIsNull)
+			if (pei.transform != null)
 			{
-				bool playBlocked = !NewEffectManager.ShowEffetct & bPlay;
-				if (!playBlocked)
+				if (NewEffectManager.ShowEffetct || !bPlay)
 				{
 					if (bPlay)
 					{
-						bool hasAnimators = pei.animators != null;
-						if (hasAnimators)
+						if (pei.animators != null)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
 								pei.animators[i].enabled = true;
 								pei.animators[i].speed = 1f;
-								bool isActiveAndEnabled = pei.animators[i].isActiveAndEnabled;
-								if (isActiveAndEnabled)
+								if (pei.animators[i].isActiveAndEnabled)
 								{
 									pei.animators[i].Play(pei.animatorHashVal[i], 0, 0f);
 								}
 							}
 						}
-						bool hasAnimations = pei.animations != null;
-						if (hasAnimations)
+						if (pei.animations != null)
 						{
 							for (int j = 0; j < pei.animations.Length; j++)
 							{
 								pei.animations[j].Play();
 							}
 						}
-						bool hasParticleSystems = pei.particleSystems != null;
-						if (hasParticleSystems)
+						if (pei.particleSystems != null)
 						{
 							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
-								bool isInactive = !pei.particleSystems[k].gameObject.activeSelf;
-								if (isInactive)
+								if (!pei.particleSystems[k].gameObject.activeSelf)
 								{
 									pei.particleSystems[k].gameObject.SetActive(true);
 								}
 								pei.particleSystems[k].Play();
 							}
 						}
-						bool hasTrailRenderers = pei.trailRenderers != null;
-						if (hasTrailRenderers)
+						if (pei.trailRenderers != null)
 						{
 							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool rendererIsNull = pei.trailRenderers[l] == null;
-								if (!rendererIsNull)
+								if (pei.trailRenderers[l] != null)
 								{
 									pei.trailRenderers[l].enabled = true;
 								}
 							}
 						}
-						bool hasMeshRenderers = pei.meshRenderers != null;
-						if (hasMeshRenderers)
+						if (pei.meshRenderers != null)
 						{
 							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool rendererIsNull = pei.meshRenderers[m] == null;
-								if (!rendererIsNull)
+								if (pei.meshRenderers[m] != null)
 								{
 									pei.meshRenderers[m].enabled = true;
 								}
 							}
 						}
-						bool hasSkinMeshRenderers = pei.skinMeshRenderers != null;
-						if (hasSkinMeshRenderers)
+						if (pei.skinMeshRenderers != null)
 						{
 							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool rendererIsNull = pei.skinMeshRenderers[n] == null;
-								if (!rendererIsNull)
+								if (pei.skinMeshRenderers[n] != null)
 								{
-									bool isInactive = !pei.skinMeshRenderers[n].gameObject.activeSelf;
-									if (isInactive)
+									if (!pei.skinMeshRenderers[n].gameObject.activeSelf)
 									{
 										pei.skinMeshRenderers[n].gameObject.SetActive(true);
 									}
@@ -545,8 +490,7 @@ public class NewEffectManager
 					}
 					else
 					{
-						bool hasAnimators = pei.animators != null;
-						if (hasAnimators)
+						if (pei.animators != null)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
@@ -554,16 +498,14 @@ public class NewEffectManager
 								pei.animators[i].speed = 0f;
 							}
 						}
-						bool hasAnimations = pei.animations != null;
-						if (hasAnimations)
+						if (pei.animations != null)
 						{
 							for (int j = 0; j < pei.animations.Length; j++)
 							{
 								pei.animations[j].Stop();
 							}
 						}
-						bool hasParticleSystems = pei.particleSystems != null;
-						if (hasParticleSystems)
+						if (pei.particleSystems != null)
 						{
 							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
@@ -571,37 +513,31 @@ public class NewEffectManager
 								pei.particleSystems[k].gameObject.SetActive(false);
 							}
 						}
-						bool hasTrailRenderers = pei.trailRenderers != null;
-						if (hasTrailRenderers)
+						if (pei.trailRenderers != null)
 						{
 							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool rendererIsNull = pei.trailRenderers[l] == null;
-								if (!rendererIsNull)
+								if (pei.trailRenderers[l] != null)
 								{
 									pei.trailRenderers[l].enabled = false;
 								}
 							}
 						}
-						bool hasMeshRenderers = pei.meshRenderers != null;
-						if (hasMeshRenderers)
+						if (pei.meshRenderers != null)
 						{
 							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool rendererIsNull = pei.meshRenderers[m] == null;
-								if (!rendererIsNull)
+								if (pei.meshRenderers[m] != null)
 								{
 									pei.meshRenderers[m].enabled = false;
 								}
 							}
 						}
-						bool hasSkinMeshRenderers = pei.skinMeshRenderers != null;
-						if (hasSkinMeshRenderers)
+						if (pei.skinMeshRenderers != null)
 						{
 							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool rendererIsNull = pei.skinMeshRenderers[n] == null;
-								if (!rendererIsNull)
+								if (pei.skinMeshRenderers[n] != null)
 								{
 									pei.skinMeshRenderers[n].enabled = false;
 								}
@@ -619,33 +555,26 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffectObj(NewEffectManager.PauseEffectInfo pei, bool state, bool isNeedMesh = false)
 	{
-		bool peiIsNull = pei == null;
-		if (!peiIsNull)
+		if (pei != null)
 		{
-			bool peiIsNullAgain = pei == null;
-			if (!peiIsNullAgain)
+			if (pei != null)
 			{
-				bool resumeBlocked = !state && !NewEffectManager.ShowEffetct;
-				if (!resumeBlocked)
+				if (state || NewEffectManager.ShowEffetct)
 				{
-					bool hasPei = pei != null;
-					if (hasPei)
+					if (pei != null)
 					{
-						bool hasAnimators = pei.animators != null;
-						if (hasAnimators)
+						if (pei.animators != null)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
 								pei.animators[i].speed = (state ? 0f : 1f);
 							}
 						}
-						bool hasParticleSystems = pei.particleSystems != null;
-						if (hasParticleSystems)
+						if (pei.particleSystems != null)
 						{
 							for (int j = 0; j < pei.particleSystems.Length; j++)
 							{
-								bool shouldPause = state;
-								if (shouldPause)
+								if (state)
 								{
 									pei.particleSystems[j].gameObject.SetActive(false);
 								}
@@ -655,16 +584,14 @@ public class NewEffectManager
 								}
 							}
 						}
-						bool hasTrailRenderers = pei.trailRenderers != null;
-						if (hasTrailRenderers)
+						if (pei.trailRenderers != null)
 						{
 							for (int k = 0; k < pei.trailRenderers.Length; k++)
 							{
 								pei.trailRenderers[k].enabled = !state;
 							}
 						}
-						bool refreshMesh = isNeedMesh && pei.meshRenderers != null;
-						if (refreshMesh)
+						if (isNeedMesh && pei.meshRenderers != null)
 						{
 							for (int l = 0; l < pei.meshRenderers.Length; l++)
 							{
@@ -685,23 +612,20 @@ public class NewEffectManager
 	/// </summary>
 	public static EffectLimitType GetEffectLimitType(EffectExtraData extraData = null, IActor actorOwner = null)
 	{
-		bool notHitEffect = extraData == null || !extraData.bHitEffect;
 		EffectLimitType result;
-		if (notHitEffect)
+		if (extraData == null || !extraData.bHitEffect)
 		{
 			result = EffectLimitType.Normal;
 		}
 		else
 		{
-			bool ownerIsNull = actorOwner == null;
-			if (ownerIsNull)
+			if (actorOwner == null)
 			{
 				result = EffectLimitType.OtherHit;
 			}
 			else
 			{
-				bool isHero = actorOwner.IsHero;
-				if (isHero)
+				if (actorOwner.IsHero)
 				{
 					result = EffectLimitType.HeroHit;
 				}
@@ -762,8 +686,7 @@ public class NewEffectManager
 				if (effectLimitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum++;
-					bool overLimit = NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit;
-					if (overLimit)
+					if (NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit)
 					{
 						NewEffectManager.OtherHitEffectNum = NewEffectManager.OtherHitEffectLimit;
 					}
@@ -772,8 +695,7 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum++;
-				bool overLimit = NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit;
-				if (overLimit)
+				if (NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit)
 				{
 					NewEffectManager.HeroHitEffectNum = NewEffectManager.HeroHitEffectLimit;
 				}
@@ -782,8 +704,7 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum++;
-			bool overLimit = NewEffectManager.EffectNum > NewEffectManager.EffectLimit;
-			if (overLimit)
+			if (NewEffectManager.EffectNum > NewEffectManager.EffectLimit)
 			{
 				NewEffectManager.EffectNum = NewEffectManager.EffectLimit;
 			}
@@ -802,8 +723,7 @@ public class NewEffectManager
 				if (effectLimitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum--;
-					bool belowZero = NewEffectManager.OtherHitEffectNum < 0;
-					if (belowZero)
+					if (NewEffectManager.OtherHitEffectNum < 0)
 					{
 						NewEffectManager.OtherHitEffectNum = 0;
 					}
@@ -812,8 +732,7 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum--;
-				bool belowZero = NewEffectManager.HeroHitEffectNum < 0;
-				if (belowZero)
+				if (NewEffectManager.HeroHitEffectNum < 0)
 				{
 					NewEffectManager.HeroHitEffectNum = 0;
 				}
@@ -822,8 +741,7 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum--;
-			bool belowZero = NewEffectManager.EffectNum < 0;
-			if (belowZero)
+			if (NewEffectManager.EffectNum < 0)
 			{
 				NewEffectManager.EffectNum = 0;
 			}
@@ -836,12 +754,10 @@ public class NewEffectManager
 	/// </summary>
 	public static void ChangeEffectColorByChannel(UnityEngine.Object inst)
 	{
-		bool hasInst = inst != null;
-		if (hasInst)
+		if (inst != null)
 		{
 			GameObject gameObject = inst as GameObject;
-			bool isGameObject = gameObject != null;
-			if (isGameObject)
+			if (gameObject != null)
 			{
 				Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
 				foreach (Renderer renderer in componentsInChildren)
@@ -849,8 +765,7 @@ public class NewEffectManager
 					Material[] sharedMaterials = renderer.sharedMaterials;
 					for (int j = 0; j < sharedMaterials.Length; j++)
 					{
-						bool isListed = sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name);
-						if (isListed)
+						if (sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name))
 						{
 							sharedMaterials[j].SetColor("_TintColor", new Color(0f, 1f, 0f, 0.5f));
 						}
@@ -865,19 +780,16 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsGreenChannel()
 	{
-		bool notChecked = !NewEffectManager.greenChannelCheckedFlag;
-		if (notChecked)
+		if (!NewEffectManager.greenChannelCheckedFlag)
 		{
 			NewEffectManager.greenChannelCheckedFlag = true;
-			bool isGreenPackage = Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames";
-			if (isGreenPackage)
+			if (Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames")
 			{
 				NewEffectManager.isGreenChannel = true;
 				ModifyColorEffectConfigArray modifyColorEftArray = ResBinData.Instance.GetModifyColorEftArray();
 				for (int i = 0; i < modifyColorEftArray.items.Count; i++)
 				{
-					bool isNewName = !NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info);
-					if (isNewName)
+					if (!NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info))
 					{
 						NewEffectManager.m_modifyColorEffectCfgDict.Add(modifyColorEftArray.items[i].info, true);
 					}
@@ -894,27 +806,23 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsForceCreateEffect(IActor actorOwner, EffectExtraData extraData = null)
 	{
-		bool ownerIsNull = actorOwner == null;
 		bool result;
-		if (ownerIsNull)
+		if (actorOwner == null)
 		{
 			result = false;
 		}
 		else
 		{
-			bool isHitEffect = extraData != null && extraData.bHitEffect;
-			if (isHitEffect)
+			if (extraData != null && extraData.bHitEffect)
 			{
-				bool isHero = actorOwner.IsHero;
-				if (isHero)
+				if (actorOwner.IsHero)
 				{
 					result = false;
 				}
 				else
 				{
 					IActor actor = LevelActorMgr.Instance.GetActor(extraData.casterID);
-					bool casterIsHeroSide = LevelActorMgr.Instance.IsHeroOrBelongHero(actor);
-					if (casterIsHeroSide)
+					if (LevelActorMgr.Instance.IsHeroOrBelongHero(actor))
 					{
 						result = true;
 					}
@@ -926,19 +834,16 @@ public class NewEffectManager
 			}
 			else
 			{
-				bool ownerIsHeroSide = LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner);
-				if (ownerIsHeroSide)
+				if (LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner))
 				{
 					result = true;
 				}
 				else
 				{
-					bool isMonster = actorOwner.IsMonster;
-					if (isMonster)
+					if (actorOwner.IsMonster)
 					{
 						NS_Monster.Monster monster = actorOwner as NS_Monster.Monster;
-						bool isForcedMonster = monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss();
-						if (isForcedMonster)
+						if (monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss())
 						{
 							return true;
 						}
@@ -954,23 +859,20 @@ public class NewEffectManager
 	{
 		// actorOwner must not be null because it is dereferenced directly. Effects show only when
 		// the owner wants them and its avatar exists and is visible.
-		bool notNeeded = !actorOwner.IsNeedShowEffect();
 		bool result;
-		if (notNeeded)
+		if (!actorOwner.IsNeedShowEffect())
 		{
 			result = false;
 		}
 		else
 		{
-			bool avatarIsNull = actorOwner.AvatarDataCtrl == null;
-			if (avatarIsNull)
+			if (actorOwner.AvatarDataCtrl == null)
 			{
 				result = false;
 			}
 			else
 			{
-				bool isInvisible = !actorOwner.AvatarDataCtrl.IsVisilbe();
-				result = (!isInvisible && true);
+				result = actorOwner.AvatarDataCtrl.IsVisilbe();
 			}
 		}
 		return result;
@@ -980,23 +882,20 @@ public class NewEffectManager
 	/// </summary>
 	public static EnumEfType GetEfType(IActor mActor)
 	{
-		bool actorIsNull = mActor == null;
 		EnumEfType result;
-		if (actorIsNull)
+		if (mActor == null)
 		{
 			result = EnumEfType.MONSTER;
 		}
 		else
 		{
-			bool isHero = mActor.IsHero;
-			if (isHero)
+			if (mActor.IsHero)
 			{
 				result = EnumEfType.HERO;
 			}
 			else
 			{
-				bool isPlayer = mActor.IsPlayer;
-				if (isPlayer)
+				if (mActor.IsPlayer)
 				{
 					result = EnumEfType.PLAYER;
 				}
@@ -1053,8 +952,7 @@ public class NewEffectManager
 			set
 			{
 				this.parent = value;
-				bool transformIsNull = this.transform == null;
-				if (!transformIsNull)
+				if (this.transform != null)
 				{
 					this.transform.parent = this.parent;
 				}
@@ -1064,9 +962,8 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool transformIsNull = this.transform == null;
 				Vector3 result;
-				if (transformIsNull)
+				if (this.transform == null)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1078,8 +975,7 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool transformIsNull = this.transform == null;
-				if (!transformIsNull)
+				if (this.transform != null)
 				{
 					this.transform.localPosition = value;
 				}
@@ -1089,9 +985,8 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool transformIsNull = this.transform == null;
 				Vector3 result;
-				if (transformIsNull)
+				if (this.transform == null)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1103,8 +998,7 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool transformIsNull = this.transform == null;
-				if (!transformIsNull)
+				if (this.transform != null)
 				{
 					this.transform.position = value;
 				}
@@ -1117,8 +1011,7 @@ public class NewEffectManager
 		/// </summary>
 		public void Init()
 		{
-			bool isInactive = !this.transform.gameObject.activeSelf;
-			if (isInactive)
+			if (!this.transform.gameObject.activeSelf)
 			{
 				this.transform.gameObject.SetActive(true);
 			}
@@ -1126,8 +1019,7 @@ public class NewEffectManager
 			this.animatorHashVal = new int[this.animators.Length];
 			for (int i = 0; i < this.animators.Length; i++)
 			{
-				bool activeSelf = this.animators[i].gameObject.activeSelf;
-				if (activeSelf)
+				if (this.animators[i].gameObject.activeSelf)
 				{
 					this.animatorHashVal[i] = this.animators[i].GetCurrentAnimatorStateInfo(0).fullPathHash;
 				}
@@ -1137,8 +1029,7 @@ public class NewEffectManager
 			this.trailRenderers = this.transform.GetComponentsInChildren<TrailRenderer>(true);
 			this.meshRenderers = this.transform.GetComponentsInChildren<MeshRenderer>(true);
 			this.skinMeshRenderers = this.transform.GetComponentsInChildren<SkinnedMeshRenderer>(true);
-			bool onGreenChannel = NewEffectManager.IsGreenChannel();
-			if (onGreenChannel)
+			if (NewEffectManager.IsGreenChannel())
 			{
 				NewEffectManager.ChangeEffectColorByChannel(this.transform.gameObject);
 			}
@@ -1163,8 +1054,7 @@ public class NewEffectManager
 		/// </summary>
 		public void PoolDestroy()
 		{
-			bool hasTransform = this.transform != null;
-			if (hasTransform)
+			if (this.transform != null)
 			{
 				UnityEngine.Object.Destroy(this.transform.gameObject);
 			}
@@ -1173,11 +1063,9 @@ public class NewEffectManager
 		}
 		public void AssignAsset(GameObject o)
 		{
-			bool assetIsNull = o == null;
-			if (!assetIsNull)
+			if (o != null)
 			{
-				bool isDestroyed = this.bDestroy;
-				if (isDestroyed)
+				if (this.bDestroy)
 				{
 					UnityEngine.Object.Destroy(o);
 				}
@@ -1207,8 +1095,7 @@ public class NewEffectManager
 		{
 			this.bState = state;
 			this.bMesh = isNeedMesh;
-			bool transformIsNull = this.transform == null;
-			if (!transformIsNull)
+			if (this.transform != null)
 			{
 				NewEffectManager.RefreshEffectObj(this, state, isNeedMesh);
 			}
@@ -1216,8 +1103,7 @@ public class NewEffectManager
 		public void PlayEffect(bool bPlay)
 		{
 			this.bPlay = bPlay;
-			bool transformIsNull = this.transform == null;
-			if (!transformIsNull)
+			if (this.transform != null)
 			{
 				NewEffectManager.PlayEffect(this, bPlay);
 			}

@@ -23,8 +23,7 @@ public class CreateRoleMatMgr : MonoBehaviour
 			{
 				// Reading .material creates a per-renderer instance whose name ends in "
 				// (Instance)", which is why the match appends that suffix.
-				bool flag = this.smrs[i].material.name.Equals(this.rms.GenAngle[j].name + " (Instance)");
-				if (flag)
+				if (this.smrs[i].material.name.Equals(this.rms.GenAngle[j].name + " (Instance)"))
 				{
 					this.smrs[i].material = this.rms.GenAngle[j];
 					break;
@@ -39,8 +38,7 @@ public class CreateRoleMatMgr : MonoBehaviour
 		{
 			for (int j = 0; j < this.rms.pinch.Count; j++)
 			{
-				bool flag = this.smrs[i].material.name.Equals(this.rms.pinch[j].name + " (Instance)");
-				if (flag)
+				if (this.smrs[i].material.name.Equals(this.rms.pinch[j].name + " (Instance)"))
 				{
 					this.smrs[i].material = this.rms.pinch[j];
 					break;

@@ -78,10 +78,10 @@ public class UIReload : MonoBehaviour
 	private void Awake()
 	{
 		// The regular UI root is hidden while this one is up.
-		GameObject gameObject = GameObject.Find("uiroot_wl");
-		if (gameObject != null)
+		GameObject uiRootGo = GameObject.Find("uiroot_wl");
+		if (uiRootGo != null)
 		{
-			gameObject.SetActive(false);
+			uiRootGo.SetActive(false);
 		}
 		UnityEngine.Object original = Resources.Load("RootUIPrefab/" + this.mStrResReLoad);
 		this.mNewRootGo = (UnityEngine.Object.Instantiate(original) as GameObject);
@@ -124,11 +124,11 @@ public class UIReload : MonoBehaviour
 
 	private void RefreshLoadingBg()
 	{
-		float num = Time.realtimeSinceStartup - this.mCurrentTime;
+		float elapsed = Time.realtimeSinceStartup - this.mCurrentTime;
 		// Index 0 passes as soon as any time has elapsed, so the first picture is swapped on the
 		// first refresh. After that it moves one step each mBgRefreshTime seconds (with 3 s: at 3,
 		// 6, 9). Only one step is taken per call.
-		if ((float)this.mCurrBgIndex * this.mBgRefreshTime < num)
+		if ((float)this.mCurrBgIndex * this.mBgRefreshTime < elapsed)
 		{
 			this.mCurrBgIndex++;
 			this.UpdateBgAndTips(this.mCurrBgIndex);
@@ -183,17 +183,17 @@ public class UIReload : MonoBehaviour
 	{
 		if (this.mLoadingTransform == null)
 		{
-			GameObject gameObject = new GameObject("bg_loading");
-			Transform transform = GameObject.Find(this.mStrResReLoad + "/Camera/bg").transform;
-			gameObject.transform.SetParent(transform);
-			gameObject.layer = LayerMask.NameToLayer("UI");
-			gameObject.transform.localScale = Vector3.one;
-			this.mLoadingTransform = gameObject.transform;
-			this.mLoadingBg = gameObject.AddComponent<UITexture>();
+			GameObject bgGo = new GameObject("bg_loading");
+			Transform bgParent = GameObject.Find(this.mStrResReLoad + "/Camera/bg").transform;
+			bgGo.transform.SetParent(bgParent);
+			bgGo.layer = LayerMask.NameToLayer("UI");
+			bgGo.transform.localScale = Vector3.one;
+			this.mLoadingTransform = bgGo.transform;
+			this.mLoadingBg = bgGo.AddComponent<UITexture>();
 		}
 		// The index wraps, so 7 % 5 picks the third entry.
-		Texture2D mainTexture = Resources.Load<Texture2D>(this.m_bg_list[index % this.m_bg_list.Length]);
-		this.mLoadingBg.mainTexture = mainTexture;
+		Texture2D bgTexture = Resources.Load<Texture2D>(this.m_bg_list[index % this.m_bg_list.Length]);
+		this.mLoadingBg.mainTexture = bgTexture;
 		this.mLoadingBg.MakePixelPerfect();
 		this.mLoadingWidget = (this.mLoadingWidget ?? this.mLoadingTransform.GetComponent<UIWidget>());
 		if (this.mLoadingCollider == null)
@@ -207,56 +207,56 @@ public class UIReload : MonoBehaviour
 		this.mLoadingWidget.height = (int)this.mLoadingCollider.size.y;
 		if (this.mTipsRightg == null)
 		{
-			GameObject gameObject2 = new GameObject("tips_right");
-			this.mTipsRightg = gameObject2.AddComponent<UITexture>();
-			gameObject2.transform.parent = this.mLoadingTransform;
-			gameObject2.transform.localScale = Vector3.one;
-			gameObject2.transform.localPosition = new Vector3(863f, -1f, 0f);
+			GameObject tipsRightGo = new GameObject("tips_right");
+			this.mTipsRightg = tipsRightGo.AddComponent<UITexture>();
+			tipsRightGo.transform.parent = this.mLoadingTransform;
+			tipsRightGo.transform.localScale = Vector3.one;
+			tipsRightGo.transform.localPosition = new Vector3(863f, -1f, 0f);
 		}
 		if (this.mTipsLeft == null)
 		{
-			GameObject gameObject3 = new GameObject("tips_left");
-			this.mTipsLeft = gameObject3.AddComponent<UITexture>();
-			gameObject3.transform.parent = this.mLoadingTransform;
-			gameObject3.transform.localScale = Vector3.one;
-			gameObject3.transform.localPosition = new Vector3(-640f, -215f, 0f);
+			GameObject tipsLeftGo = new GameObject("tips_left");
+			this.mTipsLeft = tipsLeftGo.AddComponent<UITexture>();
+			tipsLeftGo.transform.parent = this.mLoadingTransform;
+			tipsLeftGo.transform.localScale = Vector3.one;
+			tipsLeftGo.transform.localPosition = new Vector3(-640f, -215f, 0f);
 		}
 		// Each hint has two textures: suffix 2 for the right image and 1 for the left.
-		Texture2D mainTexture2 = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "2");
-		this.mTipsRightg.mainTexture = mainTexture2;
+		Texture2D tipsRightTexture = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "2");
+		this.mTipsRightg.mainTexture = tipsRightTexture;
 		this.mTipsRightg.MakePixelPerfect();
-		Texture2D mainTexture3 = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "1");
-		this.mTipsLeft.mainTexture = mainTexture3;
+		Texture2D tipsLeftTexture = Resources.Load<Texture2D>(this.m_tips_list[index % this.m_tips_list.Length] + "1");
+		this.mTipsLeft.mainTexture = tipsLeftTexture;
 		this.mTipsLeft.MakePixelPerfect();
 	}
 
 	private void AdjustBg()
 	{
-		UIRoot component = this.mNewRootGo.GetComponent<UIRoot>();
-		UIWidget component2 = this.mLoadingTransform.gameObject.GetComponent<UIWidget>();
-		float designAspect = (float)component.manualWidth / (float)component.manualHeight;
+		UIRoot uiRoot = this.mNewRootGo.GetComponent<UIRoot>();
+		UIWidget bgWidget = this.mLoadingTransform.gameObject.GetComponent<UIWidget>();
+		float designAspect = (float)uiRoot.manualWidth / (float)uiRoot.manualHeight;
 		float screenAspect = (float)Screen.width / (float)Screen.height;
-		float bgAspect = (float)component2.width / (float)component2.height;
-		UnityEngine.Debug.Log(" uireload uiWidget.width = " + component2.width);
-		UnityEngine.Debug.Log(" uireload uiWidget.height = " + component2.height);
+		float bgAspect = (float)bgWidget.width / (float)bgWidget.height;
+		UnityEngine.Debug.Log(" uireload uiWidget.width = " + bgWidget.width);
+		UnityEngine.Debug.Log(" uireload uiWidget.height = " + bgWidget.height);
 		float visibleWidth = 0f;
 		float visibleHeight = 0f;
 		// This finds the visible area in root units. The side that matches the design aspect is
 		// kept and the other follows the screen, so 1280x720 on 2340x1080 gives 1560x720.
 		if (designAspect > screenAspect)
 		{
-			visibleWidth = (float)component.manualWidth;
+			visibleWidth = (float)uiRoot.manualWidth;
 			visibleHeight = visibleWidth * (float)Screen.height / (float)Screen.width;
 		}
 		else
 		{
-			visibleHeight = (float)component.manualHeight;
+			visibleHeight = (float)uiRoot.manualHeight;
 			visibleWidth = visibleHeight * (float)Screen.width / (float)Screen.height;
 		}
 		float bgWidth = visibleWidth;
 		float bgHeight = visibleHeight;
-		float widthRatio = (float)component2.width / visibleWidth;
-		float heightRatio = (float)component2.height / visibleHeight;
+		float widthRatio = (float)bgWidget.width / visibleWidth;
+		float heightRatio = (float)bgWidget.height / visibleHeight;
 		// The picture is scaled to cover that area at its own aspect, so a 1280x720 picture
 		// becomes 1560x877.
 		if (widthRatio < heightRatio)
@@ -267,8 +267,8 @@ public class UIReload : MonoBehaviour
 		{
 			bgWidth = bgHeight * bgAspect;
 		}
-		component2.width = (int)bgWidth;
-		component2.height = (int)bgHeight;
+		bgWidget.width = (int)bgWidth;
+		bgWidget.height = (int)bgHeight;
 		this.mLoadingCollider.size = new Vector3(bgWidth, bgHeight, 1f);
 		// The bar spans the visible width.
 		GameObject.Find(this.mStrResReLoad + "/Camera/process_bar").GetComponent<UIWidget>().width = (int)visibleWidth;

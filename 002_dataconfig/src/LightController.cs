@@ -115,12 +115,12 @@ public class LightController : MonoBehaviour
 		{
 			// Triangle that peaks at 1 when uMuS is 0.85 and is 0 at uMuS 0 or 1.7 and beyond. At
 			// the horizon (0.739) it gives about 0.87.
-			float num = Mathf.Clamp01(this.uMuS / 1.7f);
-			if ((double)num > 0.5)
+			float scaledMuS = Mathf.Clamp01(this.uMuS / 1.7f);
+			if ((double)scaledMuS > 0.5)
 			{
-				return Mathf.Lerp(1f, 0f, num * 2f - 1f);
+				return Mathf.Lerp(1f, 0f, scaledMuS * 2f - 1f);
 			}
-			return num * 2f;
+			return scaledMuS * 2f;
 		}
 	}
 
@@ -169,35 +169,35 @@ public class LightController : MonoBehaviour
 			RenderSettings.fogDensity = Mathf.Lerp(this.fogDay.attention, this.fogNight.attention, t);
 			Shader.SetGlobalColor("SkyColor", Color.Lerp(this.fogDay.skyColor, this.fogNight.skyColor, t) * 4.594f);
 			Shader.SetGlobalColor("ScatterColor", Color.Lerp(this.fogDay.scatterColor, this.fogNight.scatterColor, t));
-			Vector4 a = new Vector4(this.fogDay.sky, this.fogDay.attention, this.fogDay.lit, this.fogDay.scatter);
-			Vector4 b = new Vector4(this.fogNight.sky, this.fogNight.attention, this.fogNight.lit, this.fogNight.scatter);
-			Shader.SetGlobalVector("FogInfo", Vector4.Lerp(a, b, t));
+			Vector4 dayFogInfo = new Vector4(this.fogDay.sky, this.fogDay.attention, this.fogDay.lit, this.fogDay.scatter);
+			Vector4 nightFogInfo = new Vector4(this.fogNight.sky, this.fogNight.attention, this.fogNight.lit, this.fogNight.scatter);
+			Shader.SetGlobalVector("FogInfo", Vector4.Lerp(dayFogInfo, nightFogInfo, t));
 			MaterialGearRenderBackEnd.StaticUpdate();
-			Vector3 vector = Vector3.Lerp(this.fogDay.scatterDirection, this.fogNight.scatterDirection, t);
+			Vector3 scatterDir = Vector3.Lerp(this.fogDay.scatterDirection, this.fogNight.scatterDirection, t);
 			if (RenderSettings.sun)
 			{
 				RenderSettings.sun.shadows = LightShadows.Soft;
 				RenderSettings.sun.shadowResolution = LightShadowResolution.High;
 				// Euler roll does not move forward, so z is free to act as a weight: 0 uses the
 				// Euler direction and 1 uses the sun's forward.
-				Vector3 vector2 = Vector3.Lerp(Quaternion.Euler(vector) * Vector3.forward, RenderSettings.sun.transform.forward, vector.z);
-				Shader.SetGlobalVector("FogLightDir", -vector2.normalized);
+				Vector3 fogLightDir = Vector3.Lerp(Quaternion.Euler(scatterDir) * Vector3.forward, RenderSettings.sun.transform.forward, scatterDir.z);
+				Shader.SetGlobalVector("FogLightDir", -fogLightDir.normalized);
 			}
 			else
 			{
-				Vector3 vector3 = Quaternion.Euler(vector) * Vector3.forward;
-				Shader.SetGlobalVector("FogLightDir", -vector3.normalized);
+				Vector3 fogLightDir = Quaternion.Euler(scatterDir) * Vector3.forward;
+				Shader.SetGlobalVector("FogLightDir", -fogLightDir.normalized);
 			}
 			// This needs a light on both presets. Zeroing their culling masks leaves them lighting
 			// nothing directly; they only feed the shader globals.
 			if (this.fogDay.secCharacterLight && this.fogNight.secCharacterLight)
 			{
-				Vector3 vector4 = -Vector3.Lerp(this.fogDay.secCharacterLight.transform.forward, this.fogNight.secCharacterLight.transform.forward, t);
-				Color color2 = Color.Lerp(this.fogDay.secCharacterLight.color * this.fogDay.secCharacterLight.intensity, this.fogNight.secCharacterLight.color * this.fogNight.secCharacterLight.intensity, t);
+				Vector3 secondLightDir = -Vector3.Lerp(this.fogDay.secCharacterLight.transform.forward, this.fogNight.secCharacterLight.transform.forward, t);
+				Color secondLightColor = Color.Lerp(this.fogDay.secCharacterLight.color * this.fogDay.secCharacterLight.intensity, this.fogNight.secCharacterLight.color * this.fogNight.secCharacterLight.intensity, t);
 				this.fogDay.secCharacterLight.cullingMask = 0;
 				this.fogNight.secCharacterLight.cullingMask = 0;
-				Shader.SetGlobalVector("XSecondLightDir", vector4);
-				Shader.SetGlobalColor("XSecondLightColor", color2);
+				Shader.SetGlobalVector("XSecondLightDir", secondLightDir);
+				Shader.SetGlobalColor("XSecondLightColor", secondLightColor);
 				Shader.EnableKeyword("XCHAR_SECONDLIT_ON");
 			}
 			else
@@ -212,8 +212,8 @@ public class LightController : MonoBehaviour
 		{
 			// Advances in hours per second, scaled by the curve at the current time. An empty
 			// PlaySpeed curve evaluates to 0 and stops the timelapse.
-			float num = this.fastSpeed * Time.deltaTime * this.PlaySpeed.Evaluate(this.Timeline01);
-			this.Timeline += num;
+			float deltaHours = this.fastSpeed * Time.deltaTime * this.PlaySpeed.Evaluate(this.Timeline01);
+			this.Timeline += deltaHours;
 			// Wraps past midnight, e.g. 23.9 + 0.3 becomes 0.2.
 			this.Timeline = Mathf.Repeat(this.Timeline, 24f);
 		}

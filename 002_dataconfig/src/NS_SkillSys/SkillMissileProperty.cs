@@ -103,13 +103,13 @@ namespace NS_SkillSys
 			{
 				if (this.m_startHangPoint != EnumBone.eNone && this.m_startHangPoint != EnumBone.eRoot)
 				{
-					Vector3 position = this.ActorOwner.transForm.position;
+					Vector3 casterPos = this.ActorOwner.transForm.position;
 					if (this.ActorOwner.AvatarDataCtrl != null)
 					{
-						Transform transform = this.ActorOwner.AvatarDataCtrl.GetTransformByEnum(this.m_startHangPoint);
-						if (transform != null)
+						Transform casterBone = this.ActorOwner.AvatarDataCtrl.GetTransformByEnum(this.m_startHangPoint);
+						if (casterBone != null)
 						{
-							position = transform.position;
+							casterPos = casterBone.position;
 						}
 					}
 					Vector3 b = this.ActorOwner.transForm.TransformPoint(this.m_startOffset) - this.GetStartPosRange();
@@ -117,7 +117,7 @@ namespace NS_SkillSys
 					// offset rotated and scaled into the caster's frame; it is then added to the
 					// bone position. For example, with an unscaled caster facing +Z and offset
 					// (0,1,2), a bone at (10,1,5) gives (10,2,7) plus the start jitter.
-					this.m_missileDataStruct.initPos = position + this.ActorOwner.transForm.TransformPoint(this.m_startOffset) - this.ActorOwner.transForm.position + this.GetStartPosRange();
+					this.m_missileDataStruct.initPos = casterPos + this.ActorOwner.transForm.TransformPoint(this.m_startOffset) - this.ActorOwner.transForm.position + this.GetStartPosRange();
 				}
 				else
 				{
@@ -126,16 +126,16 @@ namespace NS_SkillSys
 			}
 			else if (target != null)
 			{
-				Vector3 position2 = target.transForm.position;
+				Vector3 targetPos = target.transForm.position;
 				if (target.AvatarDataCtrl != null)
 				{
-					Transform transform2 = target.AvatarDataCtrl.GetTransformByEnum(this.m_startHangPoint);
-					if (transform2 != null)
+					Transform targetBone = target.AvatarDataCtrl.GetTransformByEnum(this.m_startHangPoint);
+					if (targetBone != null)
 					{
-						position2 = transform2.position;
+						targetPos = targetBone.position;
 					}
 				}
-				this.m_missileDataStruct.initPos = position2 + this.ActorOwner.transForm.TransformPoint(this.m_startOffset) - this.ActorOwner.transForm.position + this.GetStartPosRange();
+				this.m_missileDataStruct.initPos = targetPos + this.ActorOwner.transForm.TransformPoint(this.m_startOffset) - this.ActorOwner.transForm.position + this.GetStartPosRange();
 			}
 			else
 			{
@@ -230,10 +230,10 @@ namespace NS_SkillSys
 			Vector3 forward = Vector3.forward;
 			// 1 uses the caster facing stored at launch, 2 uses the missile's current direction,
 			// and any other value uses Vector3.forward.
-			int num = missile.GetEndEffectDir();
-			if (num != 1)
+			int endEffectDir = missile.GetEndEffectDir();
+			if (endEffectDir != 1)
 			{
-				if (num == 2)
+				if (endEffectDir == 2)
 				{
 					forward = missile.CurrentDir;
 				}
@@ -482,16 +482,16 @@ namespace NS_SkillSys
 			{
 				return false;
 			}
-			float num = UtilTool.Dist(startPos, obj.GetPosition());
+			float distance = UtilTool.Dist(startPos, obj.GetPosition());
 			// With a zero range, an actor counts only when the distance is less than either
 			// actor's radius.
-			if (this.m_range == 0f && (num < this.ActorOwner.GetActorData().Radius || num < obj.GetActorData().Radius))
+			if (this.m_range == 0f && (distance < this.ActorOwner.GetActorData().Radius || distance < obj.GetActorData().Radius))
 			{
 				return true;
 			}
 			// Both radii are added. For example, with range 5, owner radius 0.5 and target radius
 			// 1, a target is accepted while the centre distance is below 4.5.
-			if (num + obj.GetActorData().Radius < this.m_range + this.ActorOwner.GetActorData().Radius)
+			if (distance + obj.GetActorData().Radius < this.m_range + this.ActorOwner.GetActorData().Radius)
 			{
 				return true;
 			}
@@ -516,12 +516,12 @@ namespace NS_SkillSys
 			// The parentheses are separators too, so the "(x, y, z)" text written by
 			// Vector3.ToString in SaveBin parses back. float.Parse accepts the leading spaces.
 			// Fewer than three parts returns VECTOR3_NAN.
-			string[] array = str.Split(SkillMissileProperty.Split1, StringSplitOptions.RemoveEmptyEntries);
-			if (array.Length < 3)
+			string[] parts = str.Split(SkillMissileProperty.Split1, StringSplitOptions.RemoveEmptyEntries);
+			if (parts.Length < 3)
 			{
 				return UtilTool.VECTOR3_NAN;
 			}
-			return new Vector3(float.Parse(array[0]), float.Parse(array[1]), float.Parse(array[2]));
+			return new Vector3(float.Parse(parts[0]), float.Parse(parts[1]), float.Parse(parts[2]));
 		}
 
 		private bool intToIsFollow(int type)

@@ -361,61 +361,61 @@ namespace NS_Battle
 		[NoToLua]
 		public bool CheckChance(dataconfig.BuffConfig bc, IActor caster, uint buffLvl)
 		{
-			uint num;
+			uint rate;
 			switch ((EnmBuffRateType)bc.buffRateType)
 			{
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SUCCEE:
-				num = 10000u;
+				rate = 10000u;
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_BASE:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_NEGATIVE:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null)
 				{
-					num = (uint)AttrMath.CalcChanceNegative((float)num, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(439u));
+					rate = (uint)AttrMath.CalcChanceNegative((float)rate, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(439u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_ERTIGO:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				// This branch and the next three read the caster's attributes, and without a
 				// caster the attribute adjustment is skipped. The step value is added to buffRate
 				// before the attribute adjustment.
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_FIXEDBODY:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLOW:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLIENT:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					num = (uint)AttrMath.CalcChanceNormal((float)num, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
 				}
 				break;
 			default:
-				num = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
+				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				break;
 			}
 			// Rates are in units of 10000. Range(0, 10000) draws an int from 0 to 9999, and the
-			// draw passes when it is at most num. With num = 2500, the draws 0..2500 pass, which
-			// is 2501 of 10000. Any num of 10000 or more skips the draw.
-			return num >= 10000u || UnityEngine.Random.Range(0, 10000) <= num;
+			// draw passes when it is at most rate. With rate = 2500, the draws 0..2500 pass, which
+			// is 2501 of 10000. Any rate of 10000 or more skips the draw.
+			return rate >= 10000u || UnityEngine.Random.Range(0, 10000) <= rate;
 		}
 		[NoToLua]
 		public bool IsControlBuff(dataconfig.BuffConfig bc)
@@ -574,17 +574,17 @@ namespace NS_Battle
 		{
 			this.m_bDeathNeedToDo = false;
 			BuffSkillProperty buffSkillProperty = null;
-			bool flag = false;
+			bool anyCleared = false;
 			for (int i = this.m_lstBuffProperty.Count - 1; i >= 0; i--)
 			{
 				buffSkillProperty = this.m_lstBuffProperty[i];
 				if (buffSkillProperty.BuffCfg.clearWhenDie == 1u)
 				{
 					this.RecoverProperty(buffSkillProperty, true);
-					flag = true;
+					anyCleared = true;
 				}
 			}
-			if (flag)
+			if (anyCleared)
 			{
 				this.TriggerEvent(false, null);
 			}
@@ -911,8 +911,8 @@ namespace NS_Battle
 			sp = (sp ?? this.GetBuffPropert(id));
 			if (sp != null)
 			{
-				bool flag = this.ReduceLayerFunc(sp, (uint)(-modifyValue));
-				this.TriggerEvent(flag, null);
+				bool removed = this.ReduceLayerFunc(sp, (uint)(-modifyValue));
+				this.TriggerEvent(removed, null);
 			}
 		}
 		public List<BuffSkillProperty> FindAll(Predicate<BuffSkillProperty> match)
@@ -1010,13 +1010,13 @@ namespace NS_Battle
 		/// </summary>
 		public float GetReduceCD(uint skillid, List<uint> skillkinds, float curCd)
 		{
-			float num = curCd;
+			float reducedCd = curCd;
 			for (int i = 0; i < this.m_listReDuceCd.Count; i++)
 			{
-				num -= this.m_listReDuceCd[i].CalcValue(skillid, skillkinds, curCd);
+				reducedCd -= this.m_listReDuceCd[i].CalcValue(skillid, skillkinds, curCd);
 			}
-			num = Mathf.Clamp(num, 0f, curCd);
-			return num;
+			reducedCd = Mathf.Clamp(reducedCd, 0f, curCd);
+			return reducedCd;
 		}
 		public bool IsNeedCalc()
 		{
@@ -1120,9 +1120,9 @@ namespace NS_Battle
 		{
 			// The duration is in ms and is added to what is left. Example: 3 s left plus 5000 ms
 			// gives 8 s.
-			float num = bp.GetLeftTime();
-			num += BuffSkillProperty.GetFinalTime(bc, (int)buffLvl, this.m_actor, caster) * 0.001f;
-			bp.SetBuffLeftTime(num);
+			float leftTime = bp.GetLeftTime();
+			leftTime += BuffSkillProperty.GetFinalTime(bc, (int)buffLvl, this.m_actor, caster) * 0.001f;
+			bp.SetBuffLeftTime(leftTime);
 			return true;
 		}
 		private bool AddLayerWithEffectFunc(BuffSkillProperty bp, uint buffLayer)
@@ -1137,8 +1137,8 @@ namespace NS_Battle
 		private bool AddLayerFunc(BuffSkillProperty bp, dataconfig.BuffConfig bc, uint buffLvl, IActor caster, uint buffLayer)
 		{
 			bp.AddLayer(buffLayer);
-			float num = BuffSkillProperty.GetFinalTime(bc, (int)buffLvl, this.m_actor, caster) * 0.001f;
-			bp.SetBuffLeftTime(num);
+			float duration = BuffSkillProperty.GetFinalTime(bc, (int)buffLvl, this.m_actor, caster) * 0.001f;
+			bp.SetBuffLeftTime(duration);
 			return true;
 		}
 		/// <summary>

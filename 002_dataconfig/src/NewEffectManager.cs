@@ -52,9 +52,9 @@ public class NewEffectManager
 		{
 			if (NewEffectManager.m_effectParent == null)
 			{
-				GameObject gameObject = new GameObject("EffectPool");
-				UnityEngine.Object.DontDestroyOnLoad(gameObject);
-				NewEffectManager.m_effectParent = gameObject.transform;
+				GameObject poolRoot = new GameObject("EffectPool");
+				UnityEngine.Object.DontDestroyOnLoad(poolRoot);
+				NewEffectManager.m_effectParent = poolRoot.transform;
 			}
 			return NewEffectManager.m_effectParent;
 		}
@@ -131,9 +131,9 @@ public class NewEffectManager
 		List<NewEffectManager.PauseEffectInfo> list = new List<NewEffectManager.PauseEffectInfo>(num);
 		for (int i = 0; i < num; i++)
 		{
-			NewEffectManager.PauseEffectInfo sync = NewEffectManager.EffectCache.GetSync(strName);
-			sync.name = strName;
-			list.Add(sync);
+			NewEffectManager.PauseEffectInfo info = NewEffectManager.EffectCache.GetSync(strName);
+			info.name = strName;
+			list.Add(info);
 		}
 		for (int j = 0; j < list.Count; j++)
 		{
@@ -291,28 +291,28 @@ public class NewEffectManager
 		if (trans != null)
 		{
 			bool usedRootFallback = false;
-			Transform transform = null;
+			Transform hangBone = null;
 			if (data.hangPoint == EnumBone.eRoot)
 			{
-				transform = caster.transForm;
+				hangBone = caster.transForm;
 			}
 			else
 			{
-				transform = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
-				if (transform == null && data.hangPoint == EnumBone.eBipSpine1)
+				hangBone = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
+				if (hangBone == null && data.hangPoint == EnumBone.eBipSpine1)
 				{
-					transform = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
-					usedRootFallback = (transform != null);
+					hangBone = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
+					usedRootFallback = (hangBone != null);
 				}
 			}
 			// If no bone is found, the effect sits under the pool root with zero local position.
-			trans.parent = ((transform != null) ? transform : NewEffectManager.EffectParent);
-			Vector3 vector = Vector3.zero;
+			trans.parent = ((hangBone != null) ? hangBone : NewEffectManager.EffectParent);
+			Vector3 localPos = Vector3.zero;
 			if (usedRootFallback)
 			{
-				vector = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
+				localPos = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
 			}
-			trans.localPosition = vector;
+			trans.localPosition = localPos;
 			trans.localEulerAngles = Vector3.zero;
 			trans.localScale = Vector3.one;
 			// Detached after placement, so it keeps the pose from the hang point at spawn but does
@@ -352,8 +352,8 @@ public class NewEffectManager
 			Camera mainCamera = ThirdPersonCameraHall.mainCamera;
 			if (mainCamera != null)
 			{
-				Vector3 vector2 = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
-				trans.position += vector2 - new Vector3(0f, vector2.y / 2f, 0f);
+				Vector3 toCamera = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
+				trans.position += toCamera - new Vector3(0f, toCamera.y / 2f, 0f);
 			}
 		}
 	}
@@ -759,8 +759,8 @@ public class NewEffectManager
 			GameObject gameObject = inst as GameObject;
 			if (gameObject != null)
 			{
-				Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
-				foreach (Renderer renderer in componentsInChildren)
+				Renderer[] renderers = gameObject.GetComponentsInChildren<Renderer>();
+				foreach (Renderer renderer in renderers)
 				{
 					Material[] sharedMaterials = renderer.sharedMaterials;
 					for (int j = 0; j < sharedMaterials.Length; j++)

@@ -646,13 +646,12 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsOutEffectNum(EffectLimitType type)
 	{
-		EffectLimitType effectLimitType = type;
 		bool result;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (type != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (type != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType != EffectLimitType.OtherHit)
+				if (type != EffectLimitType.OtherHit)
 				{
 					result = true;
 				}
@@ -678,12 +677,11 @@ public class NewEffectManager
 	/// </summary>
 	public static void AddEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
 	{
-		EffectLimitType effectLimitType = limitType;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (limitType != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (limitType != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType == EffectLimitType.OtherHit)
+				if (limitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum++;
 					if (NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit)
@@ -715,12 +713,11 @@ public class NewEffectManager
 	/// </summary>
 	public static void SubEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
 	{
-		EffectLimitType effectLimitType = limitType;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (limitType != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (limitType != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType == EffectLimitType.OtherHit)
+				if (limitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum--;
 					if (NewEffectManager.OtherHitEffectNum < 0)

@@ -137,9 +137,9 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 return TaskStatus.Failure;
             }
-            uint iD = skillInfo.GetID();
-            this.skillIDVariable.Value = (int)iD;
-            NS_SkillSys.SkillInfo skillInfoByBuff = this.m_self.skillCtrl.GetSkillInfoByBuff(iD);
+            uint skillId = skillInfo.GetID();
+            this.skillIDVariable.Value = (int)skillId;
+            NS_SkillSys.SkillInfo skillInfoByBuff = this.m_self.skillCtrl.GetSkillInfoByBuff(skillId);
             // The change time comes from the buff-adjusted version of the chosen skill, not from
             // the listed entry.
             this.frequenceVariable.Value = skillInfoByBuff.GetChangeTime();
@@ -174,14 +174,14 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private void AddSkillToSkillList(Dictionary<int, NS_Player.stSkillGroup> skillGroup, int index = 1)
         {
-            char[] array = this.m_self.GetActorData().UseSkill.ToString().ToCharArray();
-            uint b = (array[array.Length - 1] != '1') ? 0u : 1u;
-            this.BB.SetBool(28u, b == 1u);
+            char[] useSkillDigits = this.m_self.GetActorData().UseSkill.ToString().ToCharArray();
+            uint lastDigit = (useSkillDigits[useSkillDigits.Length - 1] != '1') ? 0u : 1u;
+            this.BB.SetBool(28u, lastDigit == 1u);
             for (int i = 1; i < 7; i++)
             {
                 if (skillGroup.ContainsKey(i))
                 {
-                    if (array.Length > index + 1 && array[index] != '1')
+                    if (useSkillDigits.Length > index + 1 && useSkillDigits[index] != '1')
                     {
                         index++;
                     }
@@ -212,13 +212,13 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private int SkillListSortByPriority(AIPlayerSkillInfo a, AIPlayerSkillInfo b)
         {
-            NS_SkillSys.SkillInfo skillInfo = a.m_skillList[0];
-            NS_SkillSys.SkillInfo skillInfo2 = b.m_skillList[0];
-            if (skillInfo.GetAutoFightPriority != skillInfo2.GetAutoFightPriority)
+            NS_SkillSys.SkillInfo skillA = a.m_skillList[0];
+            NS_SkillSys.SkillInfo skillB = b.m_skillList[0];
+            if (skillA.GetAutoFightPriority != skillB.GetAutoFightPriority)
             {
-                return skillInfo2.GetAutoFightPriority.CompareTo(skillInfo.GetAutoFightPriority);
+                return skillB.GetAutoFightPriority.CompareTo(skillA.GetAutoFightPriority);
             }
-            return skillInfo2.GetAutoFightWeight.CompareTo(skillInfo.GetAutoFightWeight);
+            return skillB.GetAutoFightWeight.CompareTo(skillA.GetAutoFightWeight);
         }
 
         /// <summary>

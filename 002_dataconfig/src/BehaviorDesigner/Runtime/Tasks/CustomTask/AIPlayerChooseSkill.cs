@@ -71,19 +71,16 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             if (skillInfo == null || skillInfo.IsInCD())
             {
-                bool result = false;
-                return result;
+                return false;
             }
             if (skillInfo.m_xlsData.AutoFightPriority <= 0)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             int intValue = this.m_self.GetActorData().GetIntValue(38u);
             if (skillInfo.GetComsumeVal(this.m_self.AttributeCalcCtrl) > intValue)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             return true;
         }

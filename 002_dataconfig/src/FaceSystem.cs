@@ -596,7 +596,7 @@ public class FaceSystem : MonoBehaviour
         if (smrs != null)
         {
             Texture tex = null;
-            bool flag = false;
+            bool baked = false;
             for (int i = 0; i < smrs.Length; i++)
             {
                 if (smrs[i].gameObject.name.Contains("brow"))
@@ -642,10 +642,10 @@ public class FaceSystem : MonoBehaviour
                 }
                 // The face is baked once per entry, and the same texture goes to every renderer
                 // here that is not a brow, eye or jm.
-                if (flag == false)
+                if (baked == false)
                 {
                     tex = GetFaceTexture(aod, texMain, mData.textureParm, useQuality);
-                    flag = true;
+                    baked = true;
                 }
                 // Before a renderer gets the new bake, a previous RenderTexture goes back to the
                 // temporary pool and the record pointing at it is cleared. A texture that is not a

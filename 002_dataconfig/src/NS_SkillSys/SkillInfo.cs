@@ -816,16 +816,16 @@ namespace NS_SkillSys
 			// This clears the cached passive values so that they are recomputed at the new skill
 			// level on the next query.
 			m_extraData.InitAll();
-			bool flag = false;
+			bool fillCharges = false;
 			// Charges are filled to the maximum only when MaxCDCount is 0, that is, on a fresh or
 			// recovered instance. Later level updates keep the current count, clamped by
 			// CalcuMaxCDCount.
 			if (MaxCDCount == 0)
 			{
-				flag = true;
+				fillCharges = true;
 			}
 			CalcuMaxCDCount();
-			if (flag)
+			if (fillCharges)
 			{
 				TotalCDCount = MaxCDCount;
 			}
@@ -1233,16 +1233,16 @@ namespace NS_SkillSys
 			{
 				// Players and beasts always qualify. A monster qualifies only when it is in the
 				// eBaTi state or its special-type config reports that it cannot be knocked back.
-				bool flag = false;
+				bool qualifies = false;
 				if (actor.IsPlayer || actor.IsBeast)
 				{
-					flag = true;
+					qualifies = true;
 				}
 				else if (actor.IsMonster)
 				{
-					flag = (actor.actorStateCtrl.IsBitMaskState(EnumActorState.eBaTi) || !actor.monsterSpecialTypeCfgCtrl.CanHitDist());
+					qualifies = (actor.actorStateCtrl.IsBitMaskState(EnumActorState.eBaTi) || !actor.monsterSpecialTypeCfgCtrl.CanHitDist());
 				}
-				if (flag && UtilTool.GetSqrDist(actor.GetPosition(), m_owner.GetPosition()) < m_xlsData.pvpNotMoveDis * m_xlsData.pvpNotMoveDis * 0.0001)
+				if (qualifies && UtilTool.GetSqrDist(actor.GetPosition(), m_owner.GetPosition()) < m_xlsData.pvpNotMoveDis * m_xlsData.pvpNotMoveDis * 0.0001)
 				{
 					return true;
 				}

@@ -23,8 +23,7 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_effectCache == null;
-			if (flag)
+			if (NewEffectManager.m_effectCache == null)
 			{
 				NewEffectManager.m_effectCache = GlobalAssetCacheMgr.Instance.EffecetInfoCache;
 				NewEffectManager.m_effectCache.AddPoolClearCB(delegate
@@ -51,12 +50,11 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_effectParent == null;
-			if (flag)
+			if (NewEffectManager.m_effectParent == null)
 			{
-				GameObject gameObject = new GameObject("EffectPool");
-				UnityEngine.Object.DontDestroyOnLoad(gameObject);
-				NewEffectManager.m_effectParent = gameObject.transform;
+				GameObject poolRoot = new GameObject("EffectPool");
+				UnityEngine.Object.DontDestroyOnLoad(poolRoot);
+				NewEffectManager.m_effectParent = poolRoot.transform;
 			}
 			return NewEffectManager.m_effectParent;
 		}
@@ -65,8 +63,7 @@ public class NewEffectManager
 	{
 		get
 		{
-			bool flag = NewEffectManager.m_useEffectSet == null;
-			if (flag)
+			if (NewEffectManager.m_useEffectSet == null)
 			{
 				NewEffectManager.m_useEffectSet = new HashSet<NewEffectManager.PauseEffectInfo>();
 			}
@@ -90,8 +87,7 @@ public class NewEffectManager
 	}
 	public static void CleanAllNoRefAsset()
 	{
-		bool flag = NewEffectManager.EffectCache == null;
-		if (!flag)
+		if (NewEffectManager.EffectCache != null)
 		{
 			NewEffectManager.EffectCache.CleanAllNoRefAsset();
 		}
@@ -102,21 +98,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void RecoverEffect(NewEffectManager.PauseEffectInfo info, string effName)
 	{
-		bool flag = info == null;
-		if (flag)
+		if (info == null)
 		{
 			Debug.LogErrorFormat("Logic Error : The info is null ! Please check code!", new object[0]);
 		}
 		else
 		{
-			bool flag2 = NewEffectManager.UseEffectSet.Contains(info);
-			if (flag2)
+			if (NewEffectManager.UseEffectSet.Contains(info))
 			{
 				NewEffectManager.UseEffectSet.Remove(info);
 				// Decrement only when CreateEffect incremented, which depends on the same bForce
 				// test.
-				bool flag3 = !info.bForce;
-				if (flag3)
+				if (!info.bForce)
 				{
 					NewEffectManager.SubEffectNum(info.limitType);
 				}
@@ -138,9 +131,9 @@ public class NewEffectManager
 		List<NewEffectManager.PauseEffectInfo> list = new List<NewEffectManager.PauseEffectInfo>(num);
 		for (int i = 0; i < num; i++)
 		{
-			NewEffectManager.PauseEffectInfo sync = NewEffectManager.EffectCache.GetSync(strName);
-			sync.name = strName;
-			list.Add(sync);
+			NewEffectManager.PauseEffectInfo info = NewEffectManager.EffectCache.GetSync(strName);
+			info.name = strName;
+			list.Add(info);
 		}
 		for (int j = 0; j < list.Count; j++)
 		{
@@ -153,8 +146,7 @@ public class NewEffectManager
 	{
 		// The condition is evaluated against the hero. An invalid config preloads nothing.
 		EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)effectId, GameKernel.GetDataCenter().GetHero(), true);
-		bool flag = !effectCfgByCondition.Invalid();
-		if (flag)
+		if (!effectCfgByCondition.Invalid())
 		{
 			string effectName = EffectUtils.GetEffectName(effectCfgByCondition, isHeroUse, false);
 			NewEffectManager.PreCreatePrefabs(effectName, true, EnumEfType.MONSTER, 1);
@@ -168,9 +160,8 @@ public class NewEffectManager
 	/// </summary>
 	public static NewEffectManager.PauseEffectInfo CreateEffect(EffectPosEnum effectPos, string path, IActor caster, ActorEffectCtrl.effectData data, bool isPause, Action callback = null, bool bSync = false)
 	{
-		bool flag = string.IsNullOrEmpty(path);
 		NewEffectManager.PauseEffectInfo pauseEffectInfo;
-		if (flag)
+		if (string.IsNullOrEmpty(path))
 		{
 			Debug.LogErrorFormat("The effect name '{0}' is null, Please check it!", new object[]
 			{
@@ -180,8 +171,7 @@ public class NewEffectManager
 		}
 		else
 		{
-			bool flag2 = bSync;
-			if (flag2)
+			if (bSync)
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetSync(path);
 				pauseEffectInfo.name = path;
@@ -192,8 +182,7 @@ public class NewEffectManager
 			{
 				pauseEffectInfo = NewEffectManager.EffectCache.GetAsync(path, delegate(NewEffectManager.PauseEffectInfo eInfo)
 				{
-					bool flag3 = eInfo == null;
-					if (flag3)
+					if (eInfo == null)
 					{
 						Debug.LogWarningFormat("PauseEffectInfo is null! path = {0}", new object[]
 						{
@@ -205,8 +194,7 @@ public class NewEffectManager
 					{
 						// The pool destroyed this entry before the load finished. Clean up and
 						// still notify the caller.
-						bool bDestroy = eInfo.bDestroy;
-						if (bDestroy)
+						if (eInfo.bDestroy)
 						{
 							Debug.LogWarningFormat("PauseEffectInfo has been destroyed! path = {0}", new object[]
 							{
@@ -217,8 +205,7 @@ public class NewEffectManager
 						}
 						else
 						{
-							bool flag4 = string.IsNullOrEmpty(path);
-							if (flag4)
+							if (string.IsNullOrEmpty(path))
 							{
 								Debug.LogErrorFormat("path is null!", new object[0]);
 							}
@@ -226,8 +213,7 @@ public class NewEffectManager
 							eInfo.Parent = NewEffectManager.EffectParent;
 							// bCache means RecoverEffect returned it before the load finished, so
 							// it must not be placed or played.
-							bool bCache = eInfo.bCache;
-							if (bCache)
+							if (eInfo.bCache)
 							{
 								callback?.Invoke();
 							}
@@ -241,8 +227,7 @@ public class NewEffectManager
 				});
 				pauseEffectInfo.name = path;
 			}
-			bool flag3 = pauseEffectInfo == null;
-			if (flag3)
+			if (pauseEffectInfo == null)
 			{
 				Debug.LogErrorFormat("Logic Error : The info is null! path = {0}", new object[]
 				{
@@ -252,8 +237,7 @@ public class NewEffectManager
 			else
 			{
 				// Forced effects bypass the counters. RecoverEffect checks the same flag.
-				bool flag4 = !pauseEffectInfo.bForce;
-				if (flag4)
+				if (!pauseEffectInfo.bForce)
 				{
 					NewEffectManager.AddEffectNum(pauseEffectInfo.limitType);
 				}
@@ -268,21 +252,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void Effect_Callback(EffectPosEnum effectPos, NewEffectManager.PauseEffectInfo info, IActor caster, ActorEffectCtrl.effectData data, bool isPause)
 	{
-		bool flag = effectPos == EffectPosEnum.TO_ACTOR;
-		if (flag)
+		if (effectPos == EffectPosEnum.TO_ACTOR)
 		{
 			NewEffectManager.Effect2Actor_Callback(info, caster, data, isPause);
 		}
 		else
 		{
-			bool flag2 = effectPos == EffectPosEnum.TO_POS;
-			if (flag2)
+			if (effectPos == EffectPosEnum.TO_POS)
 			{
 				NewEffectManager.Effect2Pos_Callback(info, data, isPause);
 			}
 		}
-		bool flag3 = data.callBack != null;
-		if (flag3)
+		if (data.callBack != null)
 		{
 			data.callBack(info.transform);
 		}
@@ -295,8 +276,7 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Actor(info.transform, caster, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool flag = isPause;
-		if (flag)
+		if (isPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -308,71 +288,60 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Actor(Transform trans, IActor caster, ActorEffectCtrl.effectData data)
 	{
-		bool flag = trans == null;
-		if (!flag)
+		if (trans != null)
 		{
-			bool flag2 = false;
-			Transform transform = null;
-			bool flag3 = data.hangPoint == EnumBone.eRoot;
-			bool flag4 = flag3;
-			if (flag4)
+			bool usedRootFallback = false;
+			Transform hangBone = null;
+			if (data.hangPoint == EnumBone.eRoot)
 			{
-				transform = caster.transForm;
+				hangBone = caster.transForm;
 			}
 			else
 			{
-				transform = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
-				bool flag5 = transform == null && data.hangPoint == EnumBone.eBipSpine1;
-				if (flag5)
+				hangBone = caster.AvatarDataCtrl.GetTransformByEnum(data.hangPoint);
+				if (hangBone == null && data.hangPoint == EnumBone.eBipSpine1)
 				{
-					transform = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
-					flag2 = (transform != null);
+					hangBone = caster.AvatarDataCtrl.GetTransformByEnum(EnumBone.eRoot);
+					usedRootFallback = (hangBone != null);
 				}
 			}
 			// If no bone is found, the effect sits under the pool root with zero local position.
-			trans.parent = ((transform != null) ? transform : NewEffectManager.EffectParent);
-			Vector3 vector = Vector3.zero;
-			bool flag6 = flag2;
-			if (flag6)
+			trans.parent = ((hangBone != null) ? hangBone : NewEffectManager.EffectParent);
+			Vector3 localPos = Vector3.zero;
+			if (usedRootFallback)
 			{
-				vector = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
+				localPos = caster.transForm.TransformPoint(NewEffectManager.offsetPos) - caster.transForm.position;
 			}
-			trans.localPosition = vector;
+			trans.localPosition = localPos;
 			trans.localEulerAngles = Vector3.zero;
 			trans.localScale = Vector3.one;
-			bool bOnlyFollowPos = data.bOnlyFollowPos;
 			// Detached after placement, so it keeps the pose from the hang point at spawn but does
 			// not follow it later.
-			if (bOnlyFollowPos)
+			if (data.bOnlyFollowPos)
 			{
 				trans.parent = NewEffectManager.EffectParent;
 			}
 			// With exactly one child, the rotation goes on that child and the root stays aligned
 			// with the bone. offsetAngle adds to the current world angles, so with a zero
 			// worldAngle it adds to the inherited rotation.
-			bool flag7 = trans.childCount == 1;
-			if (flag7)
+			if (trans.childCount == 1)
 			{
-				bool flag8 = data.worldAngle != Vector3.zero;
-				if (flag8)
+				if (data.worldAngle != Vector3.zero)
 				{
 					trans.GetChild(0).eulerAngles = data.worldAngle;
 				}
-				bool flag9 = data.offsetAngle != Vector3.zero;
-				if (flag9)
+				if (data.offsetAngle != Vector3.zero)
 				{
 					trans.GetChild(0).eulerAngles += data.offsetAngle;
 				}
 			}
 			else
 			{
-				bool flag10 = data.worldAngle != Vector3.zero;
-				if (flag10)
+				if (data.worldAngle != Vector3.zero)
 				{
 					trans.eulerAngles = data.worldAngle;
 				}
-				bool flag11 = data.offsetAngle != Vector3.zero;
-				if (flag11)
+				if (data.offsetAngle != Vector3.zero)
 				{
 					trans.eulerAngles += data.offsetAngle;
 				}
@@ -381,11 +350,10 @@ public class NewEffectManager
 			// vertical part. For example, direction (0,0.6,0.8) with offset 2 gives (0,1.2,1.6),
 			// which moves it by (0,0.6,1.6).
 			Camera mainCamera = ThirdPersonCameraHall.mainCamera;
-			bool flag12 = mainCamera != null;
-			if (flag12)
+			if (mainCamera != null)
 			{
-				Vector3 vector2 = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
-				trans.position += vector2 - new Vector3(0f, vector2.y / 2f, 0f);
+				Vector3 toCamera = (mainCamera.transform.position - trans.position).normalized * data.cameraOffset;
+				trans.position += toCamera - new Vector3(0f, toCamera.y / 2f, 0f);
 			}
 		}
 	}
@@ -393,8 +361,7 @@ public class NewEffectManager
 	{
 		NewEffectManager.RefreshEffect2Pos(info.transform, data);
 		NewEffectManager.PlayEffect(info, true);
-		bool flag = isPause;
-		if (flag)
+		if (isPause)
 		{
 			NewEffectManager.RefreshEffectObj(info, isPause, true);
 		}
@@ -405,38 +372,31 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffect2Pos(Transform trans, ActorEffectCtrl.effectData data)
 	{
-		bool flag = trans == null;
-		if (!flag)
+		if (trans != null)
 		{
 			trans.parent = NewEffectManager.EffectParent;
 			trans.position = data.pos;
 			trans.localScale = Vector3.one;
-			bool flag2 = data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero;
-			if (flag2)
+			if (data.worldAngle != Vector3.zero || data.offsetAngle != Vector3.zero)
 			{
-				bool flag3 = trans.childCount == 1;
-				if (flag3)
+				if (trans.childCount == 1)
 				{
-					bool flag4 = data.worldAngle != Vector3.zero;
-					if (flag4)
+					if (data.worldAngle != Vector3.zero)
 					{
 						trans.GetChild(0).eulerAngles = data.worldAngle;
 					}
-					bool flag5 = data.offsetAngle != Vector3.zero;
-					if (flag5)
+					if (data.offsetAngle != Vector3.zero)
 					{
 						trans.GetChild(0).eulerAngles += data.offsetAngle;
 					}
 				}
 				else
 				{
-					bool flag6 = data.worldAngle != Vector3.zero;
-					if (flag6)
+					if (data.worldAngle != Vector3.zero)
 					{
 						trans.eulerAngles = data.worldAngle;
 					}
-					bool flag7 = data.offsetAngle != Vector3.zero;
-					if (flag7)
+					if (data.offsetAngle != Vector3.zero)
 					{
 						trans.eulerAngles += data.offsetAngle;
 					}
@@ -455,86 +415,71 @@ public class NewEffectManager
 	/// </summary>
 	public static void PlayEffect(NewEffectManager.PauseEffectInfo pei, bool bPlay)
 	{
-		bool flag = pei == null;
-		if (!flag)
+		if (pei != null)
 		{
-			bool flag2 = pei.transform == null;
-			if (!flag2)
+			if (pei.transform != null)
 			{
-				bool flag3 = !NewEffectManager.ShowEffetct & bPlay;
-				if (!flag3)
+				if (NewEffectManager.ShowEffetct || !bPlay)
 				{
 					if (bPlay)
 					{
-						bool flag4 = pei.animators != null;
-						if (flag4)
+						if (pei.animators != null)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
 								pei.animators[i].enabled = true;
 								pei.animators[i].speed = 1f;
-								bool isActiveAndEnabled = pei.animators[i].isActiveAndEnabled;
-								if (isActiveAndEnabled)
+								if (pei.animators[i].isActiveAndEnabled)
 								{
 									pei.animators[i].Play(pei.animatorHashVal[i], 0, 0f);
 								}
 							}
 						}
-						bool flag5 = pei.animations != null;
-						if (flag5)
+						if (pei.animations != null)
 						{
 							for (int j = 0; j < pei.animations.Length; j++)
 							{
 								pei.animations[j].Play();
 							}
 						}
-						bool flag6 = pei.particleSystems != null;
-						if (flag6)
+						if (pei.particleSystems != null)
 						{
 							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
-								bool flag7 = !pei.particleSystems[k].gameObject.activeSelf;
-								if (flag7)
+								if (!pei.particleSystems[k].gameObject.activeSelf)
 								{
 									pei.particleSystems[k].gameObject.SetActive(true);
 								}
 								pei.particleSystems[k].Play();
 							}
 						}
-						bool flag8 = pei.trailRenderers != null;
-						if (flag8)
+						if (pei.trailRenderers != null)
 						{
 							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool flag9 = pei.trailRenderers[l] == null;
-								if (!flag9)
+								if (pei.trailRenderers[l] != null)
 								{
 									pei.trailRenderers[l].enabled = true;
 								}
 							}
 						}
-						bool flag10 = pei.meshRenderers != null;
-						if (flag10)
+						if (pei.meshRenderers != null)
 						{
 							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool flag11 = pei.meshRenderers[m] == null;
-								if (!flag11)
+								if (pei.meshRenderers[m] != null)
 								{
 									pei.meshRenderers[m].enabled = true;
 								}
 							}
 						}
-						bool flag12 = pei.skinMeshRenderers != null;
-						if (flag12)
+						if (pei.skinMeshRenderers != null)
 						{
 							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool flag13 = pei.skinMeshRenderers[n] == null;
-								if (!flag13)
+								if (pei.skinMeshRenderers[n] != null)
 								{
-									bool flag14 = !pei.skinMeshRenderers[n].gameObject.activeSelf;
-									if (flag14)
+									if (!pei.skinMeshRenderers[n].gameObject.activeSelf)
 									{
 										pei.skinMeshRenderers[n].gameObject.SetActive(true);
 									}
@@ -545,65 +490,56 @@ public class NewEffectManager
 					}
 					else
 					{
-						bool flag15 = pei.animators != null;
-						if (flag15)
+						if (pei.animators != null)
 						{
-							for (int num = 0; num < pei.animators.Length; num++)
+							for (int i = 0; i < pei.animators.Length; i++)
 							{
-								pei.animators[num].enabled = false;
-								pei.animators[num].speed = 0f;
+								pei.animators[i].enabled = false;
+								pei.animators[i].speed = 0f;
 							}
 						}
-						bool flag16 = pei.animations != null;
-						if (flag16)
+						if (pei.animations != null)
 						{
-							for (int num2 = 0; num2 < pei.animations.Length; num2++)
+							for (int j = 0; j < pei.animations.Length; j++)
 							{
-								pei.animations[num2].Stop();
+								pei.animations[j].Stop();
 							}
 						}
-						bool flag17 = pei.particleSystems != null;
-						if (flag17)
+						if (pei.particleSystems != null)
 						{
-							for (int num3 = 0; num3 < pei.particleSystems.Length; num3++)
+							for (int k = 0; k < pei.particleSystems.Length; k++)
 							{
-								pei.particleSystems[num3].Stop();
-								pei.particleSystems[num3].gameObject.SetActive(false);
+								pei.particleSystems[k].Stop();
+								pei.particleSystems[k].gameObject.SetActive(false);
 							}
 						}
-						bool flag18 = pei.trailRenderers != null;
-						if (flag18)
+						if (pei.trailRenderers != null)
 						{
-							for (int num4 = 0; num4 < pei.trailRenderers.Length; num4++)
+							for (int l = 0; l < pei.trailRenderers.Length; l++)
 							{
-								bool flag19 = pei.trailRenderers[num4] == null;
-								if (!flag19)
+								if (pei.trailRenderers[l] != null)
 								{
-									pei.trailRenderers[num4].enabled = false;
+									pei.trailRenderers[l].enabled = false;
 								}
 							}
 						}
-						bool flag20 = pei.meshRenderers != null;
-						if (flag20)
+						if (pei.meshRenderers != null)
 						{
-							for (int num5 = 0; num5 < pei.meshRenderers.Length; num5++)
+							for (int m = 0; m < pei.meshRenderers.Length; m++)
 							{
-								bool flag21 = pei.meshRenderers[num5] == null;
-								if (!flag21)
+								if (pei.meshRenderers[m] != null)
 								{
-									pei.meshRenderers[num5].enabled = false;
+									pei.meshRenderers[m].enabled = false;
 								}
 							}
 						}
-						bool flag22 = pei.skinMeshRenderers != null;
-						if (flag22)
+						if (pei.skinMeshRenderers != null)
 						{
-							for (int num6 = 0; num6 < pei.skinMeshRenderers.Length; num6++)
+							for (int n = 0; n < pei.skinMeshRenderers.Length; n++)
 							{
-								bool flag23 = pei.skinMeshRenderers[num6] == null;
-								if (!flag23)
+								if (pei.skinMeshRenderers[n] != null)
 								{
-									pei.skinMeshRenderers[num6].enabled = false;
+									pei.skinMeshRenderers[n].enabled = false;
 								}
 							}
 						}
@@ -619,33 +555,26 @@ public class NewEffectManager
 	/// </summary>
 	public static void RefreshEffectObj(NewEffectManager.PauseEffectInfo pei, bool state, bool isNeedMesh = false)
 	{
-		bool flag = pei == null;
-		if (!flag)
+		if (pei != null)
 		{
-			bool flag2 = pei == null;
-			if (!flag2)
+			if (pei != null)
 			{
-				bool flag3 = !state && !NewEffectManager.ShowEffetct;
-				if (!flag3)
+				if (state || NewEffectManager.ShowEffetct)
 				{
-					bool flag4 = pei != null;
-					if (flag4)
+					if (pei != null)
 					{
-						bool flag5 = pei.animators != null;
-						if (flag5)
+						if (pei.animators != null)
 						{
 							for (int i = 0; i < pei.animators.Length; i++)
 							{
 								pei.animators[i].speed = (state ? 0f : 1f);
 							}
 						}
-						bool flag6 = pei.particleSystems != null;
-						if (flag6)
+						if (pei.particleSystems != null)
 						{
 							for (int j = 0; j < pei.particleSystems.Length; j++)
 							{
-								bool flag7 = state;
-								if (flag7)
+								if (state)
 								{
 									pei.particleSystems[j].gameObject.SetActive(false);
 								}
@@ -655,16 +584,14 @@ public class NewEffectManager
 								}
 							}
 						}
-						bool flag8 = pei.trailRenderers != null;
-						if (flag8)
+						if (pei.trailRenderers != null)
 						{
 							for (int k = 0; k < pei.trailRenderers.Length; k++)
 							{
 								pei.trailRenderers[k].enabled = !state;
 							}
 						}
-						bool flag9 = isNeedMesh && pei.meshRenderers != null;
-						if (flag9)
+						if (isNeedMesh && pei.meshRenderers != null)
 						{
 							for (int l = 0; l < pei.meshRenderers.Length; l++)
 							{
@@ -685,23 +612,20 @@ public class NewEffectManager
 	/// </summary>
 	public static EffectLimitType GetEffectLimitType(EffectExtraData extraData = null, IActor actorOwner = null)
 	{
-		bool flag = extraData == null || !extraData.bHitEffect;
 		EffectLimitType result;
-		if (flag)
+		if (extraData == null || !extraData.bHitEffect)
 		{
 			result = EffectLimitType.Normal;
 		}
 		else
 		{
-			bool flag2 = actorOwner == null;
-			if (flag2)
+			if (actorOwner == null)
 			{
 				result = EffectLimitType.OtherHit;
 			}
 			else
 			{
-				bool isHero = actorOwner.IsHero;
-				if (isHero)
+				if (actorOwner.IsHero)
 				{
 					result = EffectLimitType.HeroHit;
 				}
@@ -722,13 +646,12 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsOutEffectNum(EffectLimitType type)
 	{
-		EffectLimitType effectLimitType = type;
 		bool result;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (type != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (type != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType != EffectLimitType.OtherHit)
+				if (type != EffectLimitType.OtherHit)
 				{
 					result = true;
 				}
@@ -754,16 +677,14 @@ public class NewEffectManager
 	/// </summary>
 	public static void AddEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
 	{
-		EffectLimitType effectLimitType = limitType;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (limitType != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (limitType != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType == EffectLimitType.OtherHit)
+				if (limitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum++;
-					bool flag = NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit;
-					if (flag)
+					if (NewEffectManager.OtherHitEffectNum > NewEffectManager.OtherHitEffectLimit)
 					{
 						NewEffectManager.OtherHitEffectNum = NewEffectManager.OtherHitEffectLimit;
 					}
@@ -772,8 +693,7 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum++;
-				bool flag2 = NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit;
-				if (flag2)
+				if (NewEffectManager.HeroHitEffectNum > NewEffectManager.HeroHitEffectLimit)
 				{
 					NewEffectManager.HeroHitEffectNum = NewEffectManager.HeroHitEffectLimit;
 				}
@@ -782,8 +702,7 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum++;
-			bool flag3 = NewEffectManager.EffectNum > NewEffectManager.EffectLimit;
-			if (flag3)
+			if (NewEffectManager.EffectNum > NewEffectManager.EffectLimit)
 			{
 				NewEffectManager.EffectNum = NewEffectManager.EffectLimit;
 			}
@@ -794,16 +713,14 @@ public class NewEffectManager
 	/// </summary>
 	public static void SubEffectNum(EffectLimitType limitType = EffectLimitType.Normal)
 	{
-		EffectLimitType effectLimitType = limitType;
-		if (effectLimitType != EffectLimitType.Normal)
+		if (limitType != EffectLimitType.Normal)
 		{
-			if (effectLimitType != EffectLimitType.HeroHit)
+			if (limitType != EffectLimitType.HeroHit)
 			{
-				if (effectLimitType == EffectLimitType.OtherHit)
+				if (limitType == EffectLimitType.OtherHit)
 				{
 					NewEffectManager.OtherHitEffectNum--;
-					bool flag = NewEffectManager.OtherHitEffectNum < 0;
-					if (flag)
+					if (NewEffectManager.OtherHitEffectNum < 0)
 					{
 						NewEffectManager.OtherHitEffectNum = 0;
 					}
@@ -812,8 +729,7 @@ public class NewEffectManager
 			else
 			{
 				NewEffectManager.HeroHitEffectNum--;
-				bool flag2 = NewEffectManager.HeroHitEffectNum < 0;
-				if (flag2)
+				if (NewEffectManager.HeroHitEffectNum < 0)
 				{
 					NewEffectManager.HeroHitEffectNum = 0;
 				}
@@ -822,8 +738,7 @@ public class NewEffectManager
 		else
 		{
 			NewEffectManager.EffectNum--;
-			bool flag3 = NewEffectManager.EffectNum < 0;
-			if (flag3)
+			if (NewEffectManager.EffectNum < 0)
 			{
 				NewEffectManager.EffectNum = 0;
 			}
@@ -836,21 +751,18 @@ public class NewEffectManager
 	/// </summary>
 	public static void ChangeEffectColorByChannel(UnityEngine.Object inst)
 	{
-		bool flag = inst != null;
-		if (flag)
+		if (inst != null)
 		{
 			GameObject gameObject = inst as GameObject;
-			bool flag2 = gameObject != null;
-			if (flag2)
+			if (gameObject != null)
 			{
-				Renderer[] componentsInChildren = gameObject.GetComponentsInChildren<Renderer>();
-				foreach (Renderer renderer in componentsInChildren)
+				Renderer[] renderers = gameObject.GetComponentsInChildren<Renderer>();
+				foreach (Renderer renderer in renderers)
 				{
 					Material[] sharedMaterials = renderer.sharedMaterials;
 					for (int j = 0; j < sharedMaterials.Length; j++)
 					{
-						bool flag3 = sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name);
-						if (flag3)
+						if (sharedMaterials[j] != null && NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(sharedMaterials[j].name))
 						{
 							sharedMaterials[j].SetColor("_TintColor", new Color(0f, 1f, 0f, 0.5f));
 						}
@@ -865,19 +777,16 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsGreenChannel()
 	{
-		bool flag = !NewEffectManager.greenChannelCheckedFlag;
-		if (flag)
+		if (!NewEffectManager.greenChannelCheckedFlag)
 		{
 			NewEffectManager.greenChannelCheckedFlag = true;
-			bool flag2 = Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames";
-			if (flag2)
+			if (Application.identifier == "com.ixrinia.mrd.yjcq.m4399" || Application.identifier == "com.ixrinia.mrd.yjcq.aligames")
 			{
 				NewEffectManager.isGreenChannel = true;
 				ModifyColorEffectConfigArray modifyColorEftArray = ResBinData.Instance.GetModifyColorEftArray();
 				for (int i = 0; i < modifyColorEftArray.items.Count; i++)
 				{
-					bool flag3 = !NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info);
-					if (flag3)
+					if (!NewEffectManager.m_modifyColorEffectCfgDict.ContainsKey(modifyColorEftArray.items[i].info))
 					{
 						NewEffectManager.m_modifyColorEffectCfgDict.Add(modifyColorEftArray.items[i].info, true);
 					}
@@ -894,27 +803,23 @@ public class NewEffectManager
 	/// </summary>
 	public static bool IsForceCreateEffect(IActor actorOwner, EffectExtraData extraData = null)
 	{
-		bool flag = actorOwner == null;
 		bool result;
-		if (flag)
+		if (actorOwner == null)
 		{
 			result = false;
 		}
 		else
 		{
-			bool flag2 = extraData != null && extraData.bHitEffect;
-			if (flag2)
+			if (extraData != null && extraData.bHitEffect)
 			{
-				bool isHero = actorOwner.IsHero;
-				if (isHero)
+				if (actorOwner.IsHero)
 				{
 					result = false;
 				}
 				else
 				{
 					IActor actor = LevelActorMgr.Instance.GetActor(extraData.casterID);
-					bool flag3 = LevelActorMgr.Instance.IsHeroOrBelongHero(actor);
-					if (flag3)
+					if (LevelActorMgr.Instance.IsHeroOrBelongHero(actor))
 					{
 						result = true;
 					}
@@ -926,19 +831,16 @@ public class NewEffectManager
 			}
 			else
 			{
-				bool flag4 = LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner);
-				if (flag4)
+				if (LevelActorMgr.Instance.IsHeroOrBelongHero(actorOwner))
 				{
 					result = true;
 				}
 				else
 				{
-					bool isMonster = actorOwner.IsMonster;
-					if (isMonster)
+					if (actorOwner.IsMonster)
 					{
 						NS_Monster.Monster monster = actorOwner as NS_Monster.Monster;
-						bool flag6 = monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss();
-						if (flag6)
+						if (monster.GetMonsterData().IsMonsterType(7u) || monster.IsBoss())
 						{
 							return true;
 						}
@@ -954,23 +856,20 @@ public class NewEffectManager
 	{
 		// actorOwner must not be null because it is dereferenced directly. Effects show only when
 		// the owner wants them and its avatar exists and is visible.
-		bool flag = !actorOwner.IsNeedShowEffect();
 		bool result;
-		if (flag)
+		if (!actorOwner.IsNeedShowEffect())
 		{
 			result = false;
 		}
 		else
 		{
-			bool flag2 = actorOwner.AvatarDataCtrl == null;
-			if (flag2)
+			if (actorOwner.AvatarDataCtrl == null)
 			{
 				result = false;
 			}
 			else
 			{
-				bool flag3 = !actorOwner.AvatarDataCtrl.IsVisilbe();
-				result = (!flag3 && true);
+				result = actorOwner.AvatarDataCtrl.IsVisilbe();
 			}
 		}
 		return result;
@@ -980,23 +879,20 @@ public class NewEffectManager
 	/// </summary>
 	public static EnumEfType GetEfType(IActor mActor)
 	{
-		bool flag = mActor == null;
 		EnumEfType result;
-		if (flag)
+		if (mActor == null)
 		{
 			result = EnumEfType.MONSTER;
 		}
 		else
 		{
-			bool isHero = mActor.IsHero;
-			if (isHero)
+			if (mActor.IsHero)
 			{
 				result = EnumEfType.HERO;
 			}
 			else
 			{
-				bool isPlayer = mActor.IsPlayer;
-				if (isPlayer)
+				if (mActor.IsPlayer)
 				{
 					result = EnumEfType.PLAYER;
 				}
@@ -1053,8 +949,7 @@ public class NewEffectManager
 			set
 			{
 				this.parent = value;
-				bool flag = this.transform == null;
-				if (!flag)
+				if (this.transform != null)
 				{
 					this.transform.parent = this.parent;
 				}
@@ -1064,9 +959,8 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool flag = this.transform == null;
 				Vector3 result;
-				if (flag)
+				if (this.transform == null)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1078,8 +972,7 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool flag = this.transform == null;
-				if (!flag)
+				if (this.transform != null)
 				{
 					this.transform.localPosition = value;
 				}
@@ -1089,9 +982,8 @@ public class NewEffectManager
 		{
 			get
 			{
-				bool flag = this.transform == null;
 				Vector3 result;
-				if (flag)
+				if (this.transform == null)
 				{
 					result = UtilTool.VECTOR3_DEFALUT;
 				}
@@ -1103,8 +995,7 @@ public class NewEffectManager
 			}
 			set
 			{
-				bool flag = this.transform == null;
-				if (!flag)
+				if (this.transform != null)
 				{
 					this.transform.position = value;
 				}
@@ -1117,8 +1008,7 @@ public class NewEffectManager
 		/// </summary>
 		public void Init()
 		{
-			bool flag = !this.transform.gameObject.activeSelf;
-			if (flag)
+			if (!this.transform.gameObject.activeSelf)
 			{
 				this.transform.gameObject.SetActive(true);
 			}
@@ -1126,8 +1016,7 @@ public class NewEffectManager
 			this.animatorHashVal = new int[this.animators.Length];
 			for (int i = 0; i < this.animators.Length; i++)
 			{
-				bool activeSelf = this.animators[i].gameObject.activeSelf;
-				if (activeSelf)
+				if (this.animators[i].gameObject.activeSelf)
 				{
 					this.animatorHashVal[i] = this.animators[i].GetCurrentAnimatorStateInfo(0).fullPathHash;
 				}
@@ -1137,8 +1026,7 @@ public class NewEffectManager
 			this.trailRenderers = this.transform.GetComponentsInChildren<TrailRenderer>(true);
 			this.meshRenderers = this.transform.GetComponentsInChildren<MeshRenderer>(true);
 			this.skinMeshRenderers = this.transform.GetComponentsInChildren<SkinnedMeshRenderer>(true);
-			bool flag2 = NewEffectManager.IsGreenChannel();
-			if (flag2)
+			if (NewEffectManager.IsGreenChannel())
 			{
 				NewEffectManager.ChangeEffectColorByChannel(this.transform.gameObject);
 			}
@@ -1163,8 +1051,7 @@ public class NewEffectManager
 		/// </summary>
 		public void PoolDestroy()
 		{
-			bool flag = this.transform != null;
-			if (flag)
+			if (this.transform != null)
 			{
 				UnityEngine.Object.Destroy(this.transform.gameObject);
 			}
@@ -1173,11 +1060,9 @@ public class NewEffectManager
 		}
 		public void AssignAsset(GameObject o)
 		{
-			bool flag = o == null;
-			if (!flag)
+			if (o != null)
 			{
-				bool flag2 = this.bDestroy;
-				if (flag2)
+				if (this.bDestroy)
 				{
 					UnityEngine.Object.Destroy(o);
 				}
@@ -1207,8 +1092,7 @@ public class NewEffectManager
 		{
 			this.bState = state;
 			this.bMesh = isNeedMesh;
-			bool flag = this.transform == null;
-			if (!flag)
+			if (this.transform != null)
 			{
 				NewEffectManager.RefreshEffectObj(this, state, isNeedMesh);
 			}
@@ -1216,8 +1100,7 @@ public class NewEffectManager
 		public void PlayEffect(bool bPlay)
 		{
 			this.bPlay = bPlay;
-			bool flag = this.transform == null;
-			if (!flag)
+			if (this.transform != null)
 			{
 				NewEffectManager.PlayEffect(this, bPlay);
 			}

@@ -71,19 +71,16 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             if (skillInfo == null || skillInfo.IsInCD())
             {
-                bool result = false;
-                return result;
+                return false;
             }
             if (skillInfo.m_xlsData.AutoFightPriority <= 0)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             int intValue = this.m_self.GetActorData().GetIntValue(38u);
             if (skillInfo.GetComsumeVal(this.m_self.AttributeCalcCtrl) > intValue)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             return true;
         }
@@ -107,13 +104,13 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 NS_SkillSys.SkillInfo skillInCtrlByID;
                 if (this.m_SkillInput != null)
                 {
-                    bool flag;
-                    bool flag2;
+                    bool isNextSkill;
+                    bool isInCd;
                     // This maps the group's first skill to the skill currently on its UI button.
                     // The slot is skipped when both out flags are true.
-                    uint uiSkillBySkillId = this.m_SkillInput.GetUISkillBySkillId(aIPlayerSkillInfo.m_skillList[0].GetID(), out flag, out flag2);
+                    uint uiSkillBySkillId = this.m_SkillInput.GetUISkillBySkillId(aIPlayerSkillInfo.m_skillList[0].GetID(), out isNextSkill, out isInCd);
                     skillInCtrlByID = this.m_self.skillCtrl.GetSkillInCtrlByID(uiSkillBySkillId, false);
-                    if (flag && flag2)
+                    if (isNextSkill && isInCd)
                     {
                         continue;
                     }
@@ -137,9 +134,9 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 return TaskStatus.Failure;
             }
-            uint iD = skillInfo.GetID();
-            this.skillIDVariable.Value = (int)iD;
-            NS_SkillSys.SkillInfo skillInfoByBuff = this.m_self.skillCtrl.GetSkillInfoByBuff(iD);
+            uint skillId = skillInfo.GetID();
+            this.skillIDVariable.Value = (int)skillId;
+            NS_SkillSys.SkillInfo skillInfoByBuff = this.m_self.skillCtrl.GetSkillInfoByBuff(skillId);
             // The change time comes from the buff-adjusted version of the chosen skill, not from
             // the listed entry.
             this.frequenceVariable.Value = skillInfoByBuff.GetChangeTime();
@@ -174,14 +171,14 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private void AddSkillToSkillList(Dictionary<int, NS_Player.stSkillGroup> skillGroup, int index = 1)
         {
-            char[] array = this.m_self.GetActorData().UseSkill.ToString().ToCharArray();
-            uint b = (array[array.Length - 1] != '1') ? 0u : 1u;
-            this.BB.SetBool(28u, b == 1u);
+            char[] useSkillDigits = this.m_self.GetActorData().UseSkill.ToString().ToCharArray();
+            uint lastDigit = (useSkillDigits[useSkillDigits.Length - 1] != '1') ? 0u : 1u;
+            this.BB.SetBool(28u, lastDigit == 1u);
             for (int i = 1; i < 7; i++)
             {
                 if (skillGroup.ContainsKey(i))
                 {
-                    if (array.Length > index + 1 && array[index] != '1')
+                    if (useSkillDigits.Length > index + 1 && useSkillDigits[index] != '1')
                     {
                         index++;
                     }
@@ -212,13 +209,13 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         /// </summary>
         private int SkillListSortByPriority(AIPlayerSkillInfo a, AIPlayerSkillInfo b)
         {
-            NS_SkillSys.SkillInfo skillInfo = a.m_skillList[0];
-            NS_SkillSys.SkillInfo skillInfo2 = b.m_skillList[0];
-            if (skillInfo.GetAutoFightPriority != skillInfo2.GetAutoFightPriority)
+            NS_SkillSys.SkillInfo skillA = a.m_skillList[0];
+            NS_SkillSys.SkillInfo skillB = b.m_skillList[0];
+            if (skillA.GetAutoFightPriority != skillB.GetAutoFightPriority)
             {
-                return skillInfo2.GetAutoFightPriority.CompareTo(skillInfo.GetAutoFightPriority);
+                return skillB.GetAutoFightPriority.CompareTo(skillA.GetAutoFightPriority);
             }
-            return skillInfo2.GetAutoFightWeight.CompareTo(skillInfo.GetAutoFightWeight);
+            return skillB.GetAutoFightWeight.CompareTo(skillA.GetAutoFightWeight);
         }
 
         /// <summary>
@@ -230,25 +227,25 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             this.m_actorSkillList.Sort(delegate (AIPlayerSkillInfo skillone, AIPlayerSkillInfo skilltwo)
             {
-                int num = -1;
-                int num2 = -1;
+                int skillonePriority = -1;
+                int skilltwoPriority = -1;
                 for (int i = 0; i < prioSkillInfos.Count; i++)
                 {
                     if (prioSkillInfos[i].uSkillId == skillone.m_skillList[0].GetID())
                     {
-                        num = prioSkillInfos[i].nPriority;
+                        skillonePriority = prioSkillInfos[i].nPriority;
                     }
                     else
                     {
                         if (prioSkillInfos[i].uSkillId == skilltwo.m_skillList[0].GetID())
                         {
-                            num2 = prioSkillInfos[i].nPriority;
+                            skilltwoPriority = prioSkillInfos[i].nPriority;
                         }
                     }
                 }
-                if (num != num2)
+                if (skillonePriority != skilltwoPriority)
                 {
-                    return num.CompareTo(num2);
+                    return skillonePriority.CompareTo(skilltwoPriority);
                 }
                 return this.SkillListSortByPriority(skillone, skilltwo);
             });

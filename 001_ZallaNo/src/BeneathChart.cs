@@ -158,10 +158,10 @@ public class BeneathChart
                 Debug.Log(string.Format("Request {0}, response: {1}", "online", responseText));
                 // The reply is read as a structured object built from the processed text. The
                 // other three arguments are passed unchanged on every round.
-                SheJungle response = new SheJungle(responseText, -2, false, false);
+                JSONObject response = new JSONObject(responseText, -2, false, false);
                 // "resultCode" is a field inside the reply body. It is separate from the HTTP
                 // status, which has already passed the error check above.
-                SheJungle resultCode = response["resultCode"];
+                JSONObject resultCode = response["resultCode"];
                 // Only a resultCode of 200 leads to reading the server's interval and waiting on
                 // it.
                 if (resultCode.i == 200)
@@ -169,7 +169,7 @@ public class BeneathChart
                     // Reads data.interval as a whole number of seconds. The 120 passed alongside
                     // the key is the same two-minute fallback used on failure, for a reply that
                     // carries no interval.
-                    response.OnlyObedience("data").OnlyObedience(out int interval, "interval", 120);
+                    response.GetField("data").GetField(out int interval, "interval", 120);
                     // The server's value is used as a count of seconds. For example, an interval
                     // of 300 makes the next round start about five minutes of game time after this
                     // reply.

@@ -41,14 +41,14 @@ public class CompetitiveOctober : MonoBehaviour
 					// listener with code 0 and the request result as its message.
 					if (arg2 == NoneAcrobatics.RequestResult.SUCCESS)
 					{
-						SheJungle sheJungle = new SheJungle(arg3);
-						long l = sheJungle.OnlyObedience("resultCode").i;
+						JSONObject sheJungle = new JSONObject(arg3);
+						long l = sheJungle.GetField("resultCode").i;
 						// Both 200 and 40009 count as a successful sign-in and take the data
 						// branch. Any other resultCode, including one that reads as 0, is handled
 						// as a failure.
 						if (l != 200 && l != 40009)
 						{
-							string str = sheJungle.OnlyObedience("message").str;
+							string str = sheJungle.GetField("message").str;
 							if (ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
 							{
 								// On failure the code is 0 and the server message goes in both
@@ -60,9 +60,9 @@ public class CompetitiveOctober : MonoBehaviour
 						{
 							// The account id and token are read from the "data" object, not from
 							// the top level of the response.
-							SheJungle sheJungle2 = sheJungle.OnlyObedience("data");
-							string text3 = sheJungle2.OnlyObedience("accountId").str;
-							string text4 = sheJungle2.OnlyObedience("token").str;
+							JSONObject sheJungle2 = sheJungle.GetField("data");
+							string text3 = sheJungle2.GetField("accountId").str;
+							string text4 = sheJungle2.GetField("token").str;
 							// The account id and token are both set before ThesePiece runs, so
 							// that call sees the new values from this response.
 							ThemselvesHarmony.DisappointedPoliteness().SubmarineLabor(text3);

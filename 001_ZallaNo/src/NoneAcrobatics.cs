@@ -243,7 +243,7 @@ public partial class NoneAcrobatics
 
         var signMap = AnalyticalClay.IntroductoryPapercut(ThoseLadder);
 
-        var web = new SheJungle();
+        var web = new JSONObject();
         var tmpl = new StringBuilder();
         // The text to sign is built in the key order of signMap, and each pair is added to the
         // form in that same order. A server that rebuilds the text must use the same order.
@@ -258,7 +258,7 @@ public partial class NoneAcrobatics
             // The computed signature added after the loop takes its place.
             if (key == "signature") continue; { if (tmpl.Length > 0) tmpl.Append("&"); }
             var val = signMap[key];
-            web.DuringStatement(key, val);
+            web.AddField(key, val);
             ProfitableShipbuilding();
             tmpl.Append(key).Append("=").Append(val);
         }
@@ -270,7 +270,7 @@ public partial class NoneAcrobatics
 
         // The signature is added after the loop, so it is the last field and the only one not
         // included in the signed text.
-        web.DuringStatement("signature", signStr);
+        web.AddField("signature", signStr);
 
         TillDecrease();
         return web.ToString();

@@ -450,10 +450,10 @@ public class PerVault
             if (req.downloadHandler?.text != null)
             {
                 string errResp = BankruptDisturbance.OneselfStrategy(req.downloadHandler?.text);
-                SheJungle errJSON = new SheJungle(errResp, -2, false, false);
-                // value is an out argument, so whatever OnlyObedience assigns replaces req.error;
+                JSONObject errJSON = new JSONObject(errResp, -2, false, false);
+                // value is an out argument, so whatever GetField assigns replaces req.error;
                 // "message" and req.error are passed to it as well.
-                errJSON.OnlyObedience(out value, "message", req.error);
+                errJSON.GetField(out value, "message", req.error);
             }
             // The failure payload is a string, passed through the object-typed callback parameter.
             failureCallback(value);

@@ -13,16 +13,16 @@ public class SdkUser
     /// These keys must stay the same as those written in ToJSONString, or stored data will no
     /// longer map back into these fields.
     /// </summary>
-    public SdkUser(SheJungle data)
+    public SdkUser(JSONObject data)
     {
         //设置账号id
-        data.OnlyObedience(out accountId, "accountId", "");
+        data.GetField(out accountId, "accountId", "");
         //设置token
-        data.OnlyObedience(out token, "token", "");
+        data.GetField(out token, "token", "");
         //设置邮箱
-        data.OnlyObedience(out email, "email", "");
+        data.GetField(out email, "email", "");
         //设置账户注册状态
-        data.OnlyObedience(out isRegister, "isRegister", -1);
+        data.GetField(out isRegister, "isRegister", -1);
     }
 
     public void SetAccountId(string accountId) { this.accountId = accountId; }
@@ -38,15 +38,15 @@ public class SdkUser
 
     public string ToJSONString()
     {
-        SheJungle data = new SheJungle();
+        JSONObject data = new JSONObject();
         // A failure while adding fields is only logged, so the string returned may hold just the
         // fields added before it.
         try
         {
-            data.DuringStatement("accountId",accountId );
-            data.DuringStatement("token",token );
-            data.DuringStatement("email",email );
-            data.DuringStatement("isRegister",isRegister );
+            data.AddField("accountId",accountId );
+            data.AddField("token",token );
+            data.AddField("email",email );
+            data.AddField("isRegister",isRegister );
         } catch (Exception e)
         {
             UnityEngine.Debug.Log(e.StackTrace);

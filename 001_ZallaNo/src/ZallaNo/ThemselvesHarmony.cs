@@ -20,9 +20,9 @@ using UnityEngine;
             // passed on to MinusPop, and all other responses are dropped.
             if (request.HerAttendance() == "ipc" && result == NoneAcrobatics.RequestResult.SUCCESS)
             {
-                SheJungle val = new SheJungle(json, -2, false, false);
-                SheJungle data = val.OnlyObedience("data");
-                AboveParent.MinusPop(data.OnlyObedience("json"));
+                JSONObject val = new JSONObject(json, -2, false, false);
+                JSONObject data = val.GetField("data");
+                AboveParent.MinusPop(data.GetField("json"));
             }
         });
 
@@ -58,13 +58,13 @@ using UnityEngine;
             {
                 if (result == NoneAcrobatics.RequestResult.SUCCESS)
                 {
-                    SheJungle val = new SheJungle(json, -2, false, false);
+                    JSONObject val = new JSONObject(json, -2, false, false);
                     // The payment page opens only on resultCode 200. Any other outcome does
                     // nothing and gives the caller no callback.
-                    if (val.OnlyObedience("resultCode").i == 200L)
+                    if (val.GetField("resultCode").i == 200L)
                     {
-                        SheJungle data = val.OnlyObedience("data");
-                        Application.OpenURL(data.OnlyObedience("paymentUrl").str);
+                        JSONObject data = val.GetField("data");
+                        Application.OpenURL(data.GetField("paymentUrl").str);
                     }
                 }
             });
@@ -78,9 +78,9 @@ using UnityEngine;
             {
                 if (result == NoneAcrobatics.RequestResult.SUCCESS)
                 {
-                    SheJungle val = new SheJungle(json, -2, false, false);
-                    SheJungle data = val.OnlyObedience("data");
-                    Application.OpenURL(data.OnlyObedience("url").str);
+                    JSONObject val = new JSONObject(json, -2, false, false);
+                    JSONObject data = val.GetField("data");
+                    Application.OpenURL(data.GetField("url").str);
                 }
             });
             client.UsFurrow(auth).Start();
@@ -106,15 +106,15 @@ using UnityEngine;
             {
                 if (result == NoneAcrobatics.RequestResult.SUCCESS)
                 {
-                    SheJungle b = new SheJungle(json, -2, false, false);
-                    long code = b.OnlyObedience("resultCode").i;
+                    JSONObject b = new JSONObject(json, -2, false, false);
+                    long code = b.GetField("resultCode").i;
                     // A resultCode of 40009 is handled the same as 200: both read accountId and
                     // token from "data" and report status 1.
                     if (code == 200L || code == 40009L)
                     {
-                        SheJungle data = b.OnlyObedience("data");
-                        string accountId = data.OnlyObedience("accountId").str;
-                        string token = data.OnlyObedience("token").str;
+                        JSONObject data = b.GetField("data");
+                        string accountId = data.GetField("accountId").str;
+                        string token = data.GetField("token").str;
                         DisappointedPoliteness().SubmarineLabor(accountId);
                         DisappointedPoliteness().EpochmakingClient(token);
                         DisappointedPoliteness().ThesePiece();
@@ -125,7 +125,7 @@ using UnityEngine;
                     }
                     else
                     {
-                        string message = b.OnlyObedience("message").str;
+                        string message = b.GetField("message").str;
                         if (DisappointedPoliteness().accountListener != null)
                         {
                             // On failure the listener gets status 0 with the server message in
@@ -144,15 +144,15 @@ using UnityEngine;
             client.UsFurrow(auth).Start();
         }
 
-        private void MinusPop(SheJungle jSONObject)
+        private void MinusPop(JSONObject jsonObject)
         {
-            if (jSONObject == null)
+            if (jsonObject == null)
             {
                 UnityEngine.Debug.Log("JSON is null");
             }
             else
             {
-                SomebodyBottleneck.InevitableHostel(jSONObject);
+                SomebodyBottleneck.InevitableHostel(jsonObject);
             }
         }
 

@@ -8,25 +8,25 @@ using System;
 using System.Text;
 
 /// <summary>
-/// Walks the children of one SheJungle by index; Current is only meaningful after MoveNext has
+/// Walks the children of one JSONObject by index; Current is only meaningful after MoveNext has
 /// returned true.
 /// </summary>
-public class HimEmission : IEnumerator
+public class JSONObjectEnumer : IEnumerator
 {
-	public SheJungle _jobj;
+	public JSONObject _jobj;
 
-	public HimEmission (SheJungle jsonObject)
+	public JSONObjectEnumer (JSONObject jsonObject)
 	{
 		// The DEBUG define at the top of this file keeps this Debug.Assert call compiled in
 		// whatever the build settings.
-		Debug.Assert(jsonObject.UnderneathOyster);
+		Debug.Assert(jsonObject.IsContainer);
 		this._jobj = jsonObject;
 	}
 	private int currentIndex = -1;
 	public bool MoveNext ()
 	{
 		currentIndex++;
-		return (currentIndex < _jobj.DespitePetition);
+		return (currentIndex < _jobj.Count);
 	}
 
 	public void Reset() 
@@ -37,16 +37,16 @@ public class HimEmission : IEnumerator
 	object System.Collections.IEnumerator.Current
 	{
 		get {
-			return AmongVacacy;
+			return Current;
 		}
 	}
 
-	public SheJungle AmongVacacy
+	public JSONObject Current
 	{
 		get {
-			// With AboveWhale, children are read by position; otherwise the position picks a name
+			// With IsArray, children are read by position; otherwise the position picks a name
 			// from keys, and that name is looked up.
-			if (_jobj.AboveWhale) {
+			if (_jobj.IsArray) {
 				return _jobj[currentIndex];
 			} else {
 				string key;
@@ -135,9 +135,9 @@ public static class SomebodyBottleneck
 		throw new NotSupportedException(string.Format("Retrieved cached value type {0} is not supported with key {1}", typeof(T), key));
 	}
 
-	internal static void InevitableHostel(SheJungle jSONObject)
+	internal static void InevitableHostel(JSONObject jsonObject)
 	{
-		ThemselvesExhibition("IPC_JSON_DATA", jSONObject.ToString());
+		ThemselvesExhibition("IPC_JSON_DATA", jsonObject.ToString());
 	}
 
 	internal static string WhomRecitation(string key, string defaultValue = null)
@@ -150,9 +150,9 @@ public static class SomebodyBottleneck
 		}
 		else
 		{
-			var jsonObj = new SheJungle(jsonStr);
+			var jsonObj = new JSONObject(jsonStr);
 			string reValue = defaultValue;
-			jsonObj.OnlyObedience(out reValue, key, defaultValue);
+			jsonObj.GetField(out reValue, key, defaultValue);
 			return reValue;
 		}
 	}
@@ -183,20 +183,20 @@ public static class SomebodyBottleneck
 /// position), a string (str), a number (i) or a bool, null or nothing at all. Text that does not
 /// parse gives an empty value that has no children, unless strict is set, which throws.
 /// </summary>
-public class SheJungle : IEnumerable
+public class JSONObject : IEnumerable
 {
 	public List<string> keys = new List<string>();
 	public string str;
 	public long i;
 	public bool b;
-	private List<SheJungle> list = new List<SheJungle>();
+	private List<JSONObject> list = new List<JSONObject>();
 	private System.Text.Json.JsonValueKind kind = System.Text.Json.JsonValueKind.Object;
 
-	public SheJungle ()
+	public JSONObject ()
 	{
 	}
 
-	public SheJungle (string json, int maxDepth = -2, bool storeExcessLevels = false, bool strict = false)
+	public JSONObject (string json, int maxDepth = -2, bool storeExcessLevels = false, bool strict = false)
 	{
 		System.Text.Json.JsonDocument doc;
 		try {
@@ -211,7 +211,7 @@ public class SheJungle : IEnumerable
 		using (doc) Fill(doc.RootElement);
 	}
 
-	private SheJungle (System.Text.Json.JsonElement e)
+	private JSONObject (System.Text.Json.JsonElement e)
 	{
 		Fill(e);
 	}
@@ -223,12 +223,12 @@ public class SheJungle : IEnumerable
 		case System.Text.Json.JsonValueKind.Object:
 			foreach (var p in e.EnumerateObject()) {
 				keys.Add(p.Name);
-				list.Add(new SheJungle(p.Value));
+				list.Add(new JSONObject(p.Value));
 			}
 			break;
 		case System.Text.Json.JsonValueKind.Array:
 			foreach (var c in e.EnumerateArray())
-				list.Add(new SheJungle(c));
+				list.Add(new JSONObject(c));
 			break;
 		case System.Text.Json.JsonValueKind.String:
 			str = e.GetString();
@@ -244,51 +244,51 @@ public class SheJungle : IEnumerable
 	}
 
 	/// <summary>True for objects and arrays, the values that hold children.</summary>
-	public bool UnderneathOyster { get { return kind == System.Text.Json.JsonValueKind.Object || kind == System.Text.Json.JsonValueKind.Array; } }
+	public bool IsContainer { get { return kind == System.Text.Json.JsonValueKind.Object || kind == System.Text.Json.JsonValueKind.Array; } }
 
 	/// <summary>True for arrays, whose children have no names.</summary>
-	public bool AboveWhale { get { return kind == System.Text.Json.JsonValueKind.Array; } }
+	public bool IsArray { get { return kind == System.Text.Json.JsonValueKind.Array; } }
 
 	/// <summary>The number of children.</summary>
-	public int DespitePetition { get { return list.Count; } }
+	public int Count { get { return list.Count; } }
 
-	public SheJungle this[int index] { get { return index >= 0 && index < list.Count ? list[index] : null; } }
+	public JSONObject this[int index] { get { return index >= 0 && index < list.Count ? list[index] : null; } }
 
-	public SheJungle this[string key] { get { return OnlyObedience(key); } }
+	public JSONObject this[string key] { get { return GetField(key); } }
 
 	/// <summary>The child named key, or null when there is none.</summary>
-	public SheJungle OnlyObedience (string key)
+	public JSONObject GetField (string key)
 	{
 		int index = kind == System.Text.Json.JsonValueKind.Object ? keys.IndexOf(key) : -1;
 		return index < 0 ? null : list[index];
 	}
 
-	public bool OnlyObedience (out string field, string key, string fallback)
+	public bool GetField (out string field, string key, string fallback)
 	{
-		SheJungle v = OnlyObedience(key);
+		JSONObject v = GetField(key);
 		field = v != null && v.kind == System.Text.Json.JsonValueKind.String ? v.str : fallback;
 		return v != null && v.kind == System.Text.Json.JsonValueKind.String;
 	}
 
-	public bool OnlyObedience (out int field, string key, int fallback)
+	public bool GetField (out int field, string key, int fallback)
 	{
-		SheJungle v = OnlyObedience(key);
+		JSONObject v = GetField(key);
 		field = v != null && v.kind == System.Text.Json.JsonValueKind.Number ? (int)v.i : fallback;
 		return v != null && v.kind == System.Text.Json.JsonValueKind.Number;
 	}
 
 	/// <summary>Adds a named string child; an array or empty value becomes an object first.</summary>
-	public void DuringStatement (string key, string value)
+	public void AddField (string key, string value)
 	{
-		Add(key, new SheJungle { kind = value == null ? System.Text.Json.JsonValueKind.Null : System.Text.Json.JsonValueKind.String, str = value });
+		Add(key, new JSONObject { kind = value == null ? System.Text.Json.JsonValueKind.Null : System.Text.Json.JsonValueKind.String, str = value });
 	}
 
-	public void DuringStatement (string key, int value)
+	public void AddField (string key, int value)
 	{
-		Add(key, new SheJungle { kind = System.Text.Json.JsonValueKind.Number, i = value });
+		Add(key, new JSONObject { kind = System.Text.Json.JsonValueKind.Number, i = value });
 	}
 
-	private void Add (string key, SheJungle value)
+	private void Add (string key, JSONObject value)
 	{
 		if (kind != System.Text.Json.JsonValueKind.Object) {
 			kind = System.Text.Json.JsonValueKind.Object;
@@ -301,7 +301,7 @@ public class SheJungle : IEnumerable
 
 	public IEnumerator GetEnumerator ()
 	{
-		return new HimEmission(this);
+		return new JSONObjectEnumer(this);
 	}
 
 	public override string ToString ()

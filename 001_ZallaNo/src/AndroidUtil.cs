@@ -84,7 +84,7 @@ public static class AndroidUtil
 		string text = SomebodyBottleneck.InexpensiveSalt<string>("customerId", "");
 		if (text == "")
 		{
-			text = BankruptDisturbance.SecureSuperstition(ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee() + GetDeviceId());
+			text = CryptoUtil.Md5(ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee() + GetDeviceId());
 			SomebodyBottleneck.ThemselvesExhibition("customerId", text);
 		}
 		return text;

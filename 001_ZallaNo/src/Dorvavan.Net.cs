@@ -40,9 +40,9 @@ public static class AlongCitizenship
     {
         var b = new Dictionary<string, string>();
         b.Add("email", email);
-        // Passwords are passed through SecureSuperstition in every request built here, never added
+        // Passwords are passed through Md5 in every request built here, never added
         // as raw input.
-        b.Add("password", BankruptDisturbance.SecureSuperstition(passwd));
+        b.Add("password", CryptoUtil.Md5(passwd));
         return Create("signin", b);
     }
 
@@ -99,9 +99,9 @@ public static class AlongCitizenship
     public static NoneAcrobatics ChangePassword(string oldP, string newP, string token)
     {
         var b = new Dictionary<string, string>();
-        b.Add("currentPassword", BankruptDisturbance.SecureSuperstition(oldP));
-        b.Add("newPassword", BankruptDisturbance.SecureSuperstition(newP));
-        b.Add("confirmPassword", BankruptDisturbance.SecureSuperstition(newP));
+        b.Add("currentPassword", CryptoUtil.Md5(oldP));
+        b.Add("newPassword", CryptoUtil.Md5(newP));
+        b.Add("confirmPassword", CryptoUtil.Md5(newP));
         b.Add("token", token);
         return Create("password-change", b);
     }
@@ -137,7 +137,7 @@ public static class AlongCitizenship
     {
         var b = new Dictionary<string, string>();
         b.Add("email", account);
-        b.Add("password", BankruptDisturbance.SecureSuperstition(passwd));
+        b.Add("password", CryptoUtil.Md5(passwd));
         return Create("signup", b);
     }
 
@@ -147,7 +147,7 @@ public static class AlongCitizenship
         b.Add("accountId", accountId);
         b.Add("token", token);
         b.Add("email", account);
-        b.Add("password", BankruptDisturbance.SecureSuperstition(passwd));
+        b.Add("password", CryptoUtil.Md5(passwd));
         return Create("upgrade", b);
     }
 

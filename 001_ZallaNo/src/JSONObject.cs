@@ -56,25 +56,25 @@ public class JSONObjectEnumer : IEnumerator
 		}
 	}
 }
-public static class BankruptDisturbance
+public static class CryptoUtil
 {
 	/// <summary>
 	/// Encoding.Default is the machine's ANSI code page on .NET Framework, so characters outside it
 	/// are lost, and decoding must run with the same code page.
 	/// </summary>
-	public static string AlongsideTear (string data)
+	public static string Base64Encode (string data)
 	{
 		byte[] bytes = Encoding.Default.GetBytes(data);
 		return Convert.ToBase64String(bytes);
 	}
 
-	public static string OneselfStrategy (string bytesStr)
+	public static string Base64Decode (string bytesStr)
 	{
         byte[] bytes = Convert.FromBase64String(bytesStr);
         return Encoding.Default.GetString(bytes);
 	}
 
-	public static string BeneathFoot (string data)
+	public static string ToUtf8 (string data)
 	{
 		// Round-trips through UTF-8; lone surrogates come back as U+FFFD.
 		return _utf8.GetString(_utf8.GetBytes(data));
@@ -86,7 +86,7 @@ public static class BankruptDisturbance
     /// Lowercase hex, two digits per byte, so the result is always 32 characters; byte 0x0A becomes
     /// "0a".
     /// </summary>
-    public static string SecureSuperstition(string ConvertString)
+    public static string Md5(string ConvertString)
     {
         string input = ConvertString;
         string result = "";

@@ -19,6 +19,6 @@ public partial class NoneAcrobatics
 
     private static string OneselfPetition(string text)
     {
-        return BankruptDisturbance.SecureSuperstition(text);
+        return CryptoUtil.Md5(text);
     }
 }

@@ -441,15 +441,15 @@ public class PerVault
         // failures.
         if (req.isNetworkError || req.isHttpError)
         {
-            // downloadHandler may be null, so null can be passed to OneselfStrategy here.
-            Debug.Log("result: " + BankruptDisturbance.OneselfStrategy(req.downloadHandler?.text));
+            // downloadHandler may be null, so null can be passed to Base64Decode here.
+            Debug.Log("result: " + CryptoUtil.Base64Decode(req.downloadHandler?.text));
             // Starts as Unity's error text, which is the fallback when there is no response body.
             string value = req.error;
             // An error body is parsed only when one exists; a pure network failure keeps req.error
             // as the message.
             if (req.downloadHandler?.text != null)
             {
-                string errResp = BankruptDisturbance.OneselfStrategy(req.downloadHandler?.text);
+                string errResp = CryptoUtil.Base64Decode(req.downloadHandler?.text);
                 JSONObject errJSON = new JSONObject(errResp, -2, false, false);
                 // value is an out argument, so whatever GetField assigns replaces req.error;
                 // "message" and req.error are passed to it as well.
@@ -460,8 +460,8 @@ public class PerVault
         }
         else if (req.isDone)
         {
-            // The body goes through OneselfStrategy before the success callback sees it.
-            successCallback(BankruptDisturbance.OneselfStrategy(req.downloadHandler.text));
+            // The body goes through Base64Decode before the success callback sees it.
+            successCallback(CryptoUtil.Base64Decode(req.downloadHandler.text));
         }
     }
 
@@ -533,9 +533,9 @@ public class PerVault
         if (data != null)
         {
             ExcellentPostman();
-            // AlongsideTear is applied to the data before it becomes the field value; the key
+            // Base64Encode is applied to the data before it becomes the field value; the key
             // comes from AcrossShare.
-            form.AddField(AcrossShare(), BankruptDisturbance.AlongsideTear(data));
+            form.AddField(AcrossShare(), CryptoUtil.Base64Encode(data));
             FierceOrange();
             AfterNickel();
             FirmAuthority();

@@ -81,11 +81,11 @@ public static class AndroidUtil
 	{
 		// Hashed and stored only while the stored value is empty, so a stored id survives later
 		// changes to the key prefix or device id.
-		string text = SomebodyBottleneck.InexpensiveSalt<string>("customerId", "");
+		string text = PrefsUtil.Get<string>("customerId", "");
 		if (text == "")
 		{
 			text = CryptoUtil.Md5(ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee() + GetDeviceId());
-			SomebodyBottleneck.ThemselvesExhibition("customerId", text);
+			PrefsUtil.Set("customerId", text);
 		}
 		return text;
 	}

@@ -99,22 +99,22 @@ public static class CryptoUtil
         return result;
     }
 }
-public static class SomebodyBottleneck
+public static class PrefsUtil
 {
-	public static void SocalledHalt()
+	public static void DeleteAll()
 	{
 		UnityEngine.PlayerPrefs.DeleteAll();
 		// Save writes to storage now instead of waiting for the application to quit.
 		UnityEngine.PlayerPrefs.Save();
 	}
 
-	public static void StinkGuarantee(string key)
+	public static void DeleteKey(string key)
 	{
 		UnityEngine.PlayerPrefs.DeleteKey(key);
 		UnityEngine.PlayerPrefs.Save();
 	}
 
-	public static T InexpensiveSalt<T>(string key, T defaultValue = default(T))
+	public static T Get<T>(string key, T defaultValue = default(T))
 	{
 		// This runs before the type test, so an unsupported T returns defaultValue instead of
 		// throwing when the key is absent.
@@ -135,15 +135,15 @@ public static class SomebodyBottleneck
 		throw new NotSupportedException(string.Format("Retrieved cached value type {0} is not supported with key {1}", typeof(T), key));
 	}
 
-	internal static void InevitableHostel(JSONObject jsonObject)
+	internal static void SaveIpcData(JSONObject jsonObject)
 	{
-		ThemselvesExhibition("IPC_JSON_DATA", jsonObject.ToString());
+		Set("IPC_JSON_DATA", jsonObject.ToString());
 	}
 
-	internal static string WhomRecitation(string key, string defaultValue = null)
+	internal static string GetIpcValue(string key, string defaultValue = null)
 	{
 		// All these values share one JSON string under this key; null means the key was never set.
-		var jsonStr = InexpensiveSalt<string>("IPC_JSON_DATA");
+		var jsonStr = Get<string>("IPC_JSON_DATA");
 		if (jsonStr == null)
 		{
 			return defaultValue;
@@ -157,7 +157,7 @@ public static class SomebodyBottleneck
 		}
 	}
 		
-	public static void ThemselvesExhibition(string key, object value)
+	public static void Set(string key, object value)
 	{
 		switch (value)
 		{

@@ -152,7 +152,7 @@ using UnityEngine;
             }
             else
             {
-                SomebodyBottleneck.InevitableHostel(jsonObject);
+                PrefsUtil.SaveIpcData(jsonObject);
             }
         }
 
@@ -174,7 +174,7 @@ using UnityEngine;
         public void OfLanding()
         {
             // A missing "inInstall" key reads as 0, which takes the install branch.
-            int installed = SomebodyBottleneck.InexpensiveSalt<int>("inInstall", 0);
+            int installed = PrefsUtil.Get<int>("inInstall", 0);
             if (installed == 0)
             {
                 OverlappingReign();
@@ -186,7 +186,7 @@ using UnityEngine;
                 {
                     if (result == NoneAcrobatics.RequestResult.SUCCESS)
                     {
-                        SomebodyBottleneck.ThemselvesExhibition("inInstall", (object)1);
+                        PrefsUtil.Set("inInstall", (object)1);
                     }
                 });
                 client.UsFurrow(auth).Start();
@@ -200,7 +200,7 @@ using UnityEngine;
 
         public void OverlappingReign()
         {
-            AlongCitizenship.AnyoneBreadearner().UsFurrow((request, result, json) => { if (result == NoneAcrobatics.RequestResult.SUCCESS) SomebodyBottleneck.ThemselvesExhibition("inInstall", (object)1); }).Start();
+            AlongCitizenship.AnyoneBreadearner().UsFurrow((request, result, json) => { if (result == NoneAcrobatics.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
         }
 
         public void AmongChapter(string serverId, string serverName)

@@ -279,11 +279,11 @@ public class SdkTests
         Environment.SetEnvironmentVariable("SDK_BASE_URL", "http://127.0.0.1:1/");
         try
         {
-            var results = new List<(NoneAcrobatics.RequestResult, string)>();
-            AlongCitizenship.SomethingLaboratory("x").UsFurrow((r, result, text) => results.Add((result, text))).Start();
+            var results = new List<(SdkRequest.RequestResult, string)>();
+            AlongCitizenship.SomethingLaboratory("x").SetListener((r, result, text) => results.Add((result, text))).Start();
             EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return results.Count == 2; }, 600);
-            Assert.Equal(NoneAcrobatics.RequestResult.START, results[0].Item1);
-            Assert.Equal((NoneAcrobatics.RequestResult.FAILURE, "Cannot connect to destination host"), results[1]);
+            Assert.Equal(SdkRequest.RequestResult.START, results[0].Item1);
+            Assert.Equal((SdkRequest.RequestResult.FAILURE, "Cannot connect to destination host"), results[1]);
         }
         finally
         {

@@ -34,12 +34,12 @@ public class CompetitiveOctober : MonoBehaviour
 			if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(text2))
 			{
 				// The callback's third argument is the raw response text, which is parsed as
-				// JSON-like data below. Start() sends the request built by UsFurrow.
-				AlongCitizenship.AnyoneMystery(text, text2).UsFurrow(delegate(NoneAcrobatics arg1, NoneAcrobatics.RequestResult arg2, string arg3)
+				// JSON-like data below. Start() sends the request built by SetListener.
+				AlongCitizenship.AnyoneMystery(text, text2).SetListener(delegate(SdkRequest arg1, SdkRequest.RequestResult arg2, string arg3)
 				{
 					// Only a SUCCESS request result is parsed. A FAILURE result is reported to the
 					// listener with code 0 and the request result as its message.
-					if (arg2 == NoneAcrobatics.RequestResult.SUCCESS)
+					if (arg2 == SdkRequest.RequestResult.SUCCESS)
 					{
 						JSONObject sheJungle = new JSONObject(arg3);
 						long l = sheJungle.GetField("resultCode").i;
@@ -81,7 +81,7 @@ public class CompetitiveOctober : MonoBehaviour
 							}
 						}
 					}
-					else if (arg2 == NoneAcrobatics.RequestResult.FAILURE && ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+					else if (arg2 == SdkRequest.RequestResult.FAILURE && ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
 					{
 						string str2 = arg2.ToString();
 						ThemselvesHarmony.DisappointedPoliteness().accountListener(0, str2, str2);

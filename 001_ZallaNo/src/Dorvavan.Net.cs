@@ -10,18 +10,18 @@ public static class AlongCitizenship
     /// data may be null, which the parameterless requests (Ipc, Guest, Online, the plain trackers,
     /// TradeProducts) rely on.
     /// </summary>
-    private static NoneAcrobatics Create(string eventName, Dictionary<string, string> data)
+    private static SdkRequest Create(string eventName, Dictionary<string, string> data)
     {
-        var b = new NoneAcrobatics.Builder(eventName, data);
+        var b = new SdkRequest.Builder(eventName, data);
         return b.Build();
     }
 
-    public static NoneAcrobatics Ipc()
+    public static SdkRequest Ipc()
     {
         return Create("ipc", null);
     }
 
-    public static NoneAcrobatics Token(string accountId, string token)
+    public static SdkRequest Token(string accountId, string token)
     {
         var b = new Dictionary<string, string>();
         b.Add("accountId", accountId);
@@ -29,14 +29,14 @@ public static class AlongCitizenship
         return Create("token", b);
     }
 
-    public static NoneAcrobatics SomethingLaboratory(string area)
+    public static SdkRequest SomethingLaboratory(string area)
     {
         var b = new Dictionary<string, string>();
         b.Add("area", area);
         return Create("feedback", b);
     }
 
-    public static NoneAcrobatics AnyoneMystery(string email, string passwd)
+    public static SdkRequest AnyoneMystery(string email, string passwd)
     {
         var b = new Dictionary<string, string>();
         b.Add("email", email);
@@ -47,7 +47,7 @@ public static class AlongCitizenship
     }
 
 
-    public static NoneAcrobatics Guest()
+    public static SdkRequest Guest()
     {
         return Create("guest", null);
     }
@@ -56,7 +56,7 @@ public static class AlongCitizenship
     /// Optional fields are added only when non-null, so an empty string is still sent while null
     /// leaves the key out entirely.
     /// </summary>
-    public static NoneAcrobatics ThirdPartyLogin(string type, string token, string refreshToken = null, string id = null, string idToken = null)
+    public static SdkRequest ThirdPartyLogin(string type, string token, string refreshToken = null, string id = null, string idToken = null)
     {
         var b = new Dictionary<string, string>();
         b.Add("thirdAccessToken", token);
@@ -96,7 +96,7 @@ public static class AlongCitizenship
     /// <summary>
     /// confirmPassword repeats the processed new password, so the two always match on the wire.
     /// </summary>
-    public static NoneAcrobatics ChangePassword(string oldP, string newP, string token)
+    public static SdkRequest ChangePassword(string oldP, string newP, string token)
     {
         var b = new Dictionary<string, string>();
         b.Add("currentPassword", CryptoUtil.Md5(oldP));
@@ -106,7 +106,7 @@ public static class AlongCitizenship
         return Create("password-change", b);
     }
 
-    public static NoneAcrobatics ConsistentReception(PayInfo param)
+    public static SdkRequest ConsistentReception(PayInfo param)
     {
         // The collection initializer calls Add, so a repeated key here would throw
         // ArgumentException at run time.
@@ -126,14 +126,14 @@ public static class AlongCitizenship
         return Create("tpp", b);
     }
 
-    public static NoneAcrobatics ResetPasswordRequest(string account)
+    public static SdkRequest ResetPasswordRequest(string account)
     {
         var b = new Dictionary<string, string>();
         b.Add("email", account);
         return Create("password-reset-request", b);
     }
 
-    public static NoneAcrobatics SignUp(string account, string passwd)
+    public static SdkRequest SignUp(string account, string passwd)
     {
         var b = new Dictionary<string, string>();
         b.Add("email", account);
@@ -141,7 +141,7 @@ public static class AlongCitizenship
         return Create("signup", b);
     }
 
-    public static NoneAcrobatics Upgrade(string accountId, string token, string account, string passwd)
+    public static SdkRequest Upgrade(string accountId, string token, string account, string passwd)
     {
         var b = new Dictionary<string, string>();
         b.Add("accountId", accountId);
@@ -151,32 +151,32 @@ public static class AlongCitizenship
         return Create("upgrade", b);
     }
 
-    public static NoneAcrobatics NoneConviction()
+    public static SdkRequest NoneConviction()
     {
         return Create("online", null);
     }
 
-    public static NoneAcrobatics AnyoneBreadearner()
+    public static SdkRequest AnyoneBreadearner()
     {
         return Create("tracking-install", null);
     }
 
-    public static NoneAcrobatics SuccessiveSki()
+    public static SdkRequest SuccessiveSki()
     {
         return Create("tracking-open", null);
     }
 
-    public static NoneAcrobatics ThoseDetriment()
+    public static SdkRequest ThoseDetriment()
     {
         return Create("tracking-server", null);
     }
 
-    public static NoneAcrobatics QualitativeBarber()
+    public static SdkRequest QualitativeBarber()
     {
         return Create("tracking-role", null);
     }
 
-    public static NoneAcrobatics TrackOpenServer(int level)
+    public static SdkRequest TrackOpenServer(int level)
     {
         // level is sent as its decimal text, e.g. 12 becomes "12".
         var b = new Dictionary<string, string>()
@@ -190,7 +190,7 @@ public static class AlongCitizenship
     /// value must be non-null; its contents reach the backend only as the ToDebugString text under
     /// "data".
     /// </summary>
-    public static NoneAcrobatics RainyContemplation(string key, Dictionary<string, string> value)
+    public static SdkRequest RainyContemplation(string key, Dictionary<string, string> value)
     {
         var b = new Dictionary<string, string>()
         {
@@ -201,12 +201,12 @@ public static class AlongCitizenship
     }
 
 
-    public static NoneAcrobatics TradeProducts()
+    public static SdkRequest TradeProducts()
     {
         return Create("trade-products", null);
     }
 
-    public static NoneAcrobatics TradeId(string productId, string extra)
+    public static SdkRequest TradeId(string productId, string extra)
     {
         var b = new Dictionary<string, string>();
         b.Add("productId", productId);
@@ -218,7 +218,7 @@ public static class AlongCitizenship
     /// Field names differ from the PayInfo getters: getToken fills "receipt" and getOrderId fills
     /// "tradeId".
     /// </summary>
-    public static NoneAcrobatics GooglePlayVerify(PayInfo param)
+    public static SdkRequest GooglePlayVerify(PayInfo param)
     {
         var b = new Dictionary<string, string>();
         b.Add("productId", param.getProductId());
@@ -241,7 +241,7 @@ public static class AlongCitizenship
     /// action is sent under the same "trackingCustomerEvent" key used by custom events; the helpers
     /// below supply "logger", "fail", "success" or "resend".
     /// </summary>
-    public static NoneAcrobatics TradeTracking(string orderId, string action, string data)
+    public static SdkRequest TradeTracking(string orderId, string action, string data)
     {
         var b = new Dictionary<string, string>();
         b.Add("tradeId", orderId);
@@ -250,22 +250,22 @@ public static class AlongCitizenship
         return Create("trade-tracking", b);
     }
 
-    public static NoneAcrobatics TradeLog(string orderId, string data)
+    public static SdkRequest TradeLog(string orderId, string data)
     {
         return TradeTracking(orderId, "logger", data);
     }
 
-    public static NoneAcrobatics TradeFail(string orderId, string data)
+    public static SdkRequest TradeFail(string orderId, string data)
     {
         return TradeTracking(orderId, "fail", data);
     }
 
-    public static NoneAcrobatics TradeSuccess(string orderId, string param)
+    public static SdkRequest TradeSuccess(string orderId, string param)
     {
         return TradeTracking(orderId, "success", param);
     }
 
-    public static NoneAcrobatics TradeResend(string orderId, string param)
+    public static SdkRequest TradeResend(string orderId, string param)
     {
         return TradeTracking(orderId, "resend", param);
     }

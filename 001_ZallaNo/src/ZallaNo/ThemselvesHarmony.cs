@@ -14,11 +14,11 @@ using UnityEngine;
         /// twice on failure.
         /// </summary>
         public System.Action<int, string, string> accountListener = null;
-        private Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> PreliminaryPoison = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+        private Action<SdkRequest, SdkRequest.RequestResult, string> PreliminaryPoison = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
         {
             // Only successful "ipc" requests are handled. Their payload nested at data.json is
             // passed on to MinusPop, and all other responses are dropped.
-            if (request.HerAttendance() == "ipc" && result == NoneAcrobatics.RequestResult.SUCCESS)
+            if (request.GetEventName() == "ipc" && result == SdkRequest.RequestResult.SUCCESS)
             {
                 JSONObject val = new JSONObject(json, -2, false, false);
                 JSONObject data = val.GetField("data");
@@ -53,10 +53,10 @@ using UnityEngine;
             info.setServerName(WeArchitecture);
             info.setRoleId(CapitalintensiveRecurrence);
             info.setRoleName(MarvellousPhone);
-            NoneAcrobatics client = AlongCitizenship.ConsistentReception(info);
-            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            SdkRequest client = AlongCitizenship.ConsistentReception(info);
+            Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
-                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                if (result == SdkRequest.RequestResult.SUCCESS)
                 {
                     JSONObject val = new JSONObject(json, -2, false, false);
                     // The payment page opens only on resultCode 200. Any other outcome does
@@ -68,22 +68,22 @@ using UnityEngine;
                     }
                 }
             });
-            client.UsFurrow(auth).Start();
+            client.SetListener(auth).Start();
         }
 
         public void BesideClerk(string area)
         {
-            NoneAcrobatics client = AlongCitizenship.SomethingLaboratory(area);
-            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            SdkRequest client = AlongCitizenship.SomethingLaboratory(area);
+            Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
-                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                if (result == SdkRequest.RequestResult.SUCCESS)
                 {
                     JSONObject val = new JSONObject(json, -2, false, false);
                     JSONObject data = val.GetField("data");
                     Application.OpenURL(data.GetField("url").str);
                 }
             });
-            client.UsFurrow(auth).Start();
+            client.SetListener(auth).Start();
         }
 
         public void HimselfFactor(string appId)
@@ -101,10 +101,10 @@ using UnityEngine;
             // An empty or null account or password returns without a request or a listener call.
             if (string.IsNullOrEmpty(account) || string.IsNullOrEmpty(password))
                 return;
-            NoneAcrobatics client = AlongCitizenship.AnyoneMystery(account, password);
-            Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+            SdkRequest client = AlongCitizenship.AnyoneMystery(account, password);
+            Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
-                if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                if (result == SdkRequest.RequestResult.SUCCESS)
                 {
                     JSONObject b = new JSONObject(json, -2, false, false);
                     long code = b.GetField("resultCode").i;
@@ -135,13 +135,13 @@ using UnityEngine;
                         }
                     }
                 }
-                else if (result == NoneAcrobatics.RequestResult.FAILURE && DisappointedPoliteness().accountListener != null)
+                else if (result == SdkRequest.RequestResult.FAILURE && DisappointedPoliteness().accountListener != null)
                 {
                     string message = result.ToString();
                     DisappointedPoliteness().accountListener.Invoke(0, message, message);
                 }
             });
-            client.UsFurrow(auth).Start();
+            client.SetListener(auth).Start();
         }
 
         private void MinusPop(JSONObject jsonObject)
@@ -181,15 +181,15 @@ using UnityEngine;
             }
             else
             {
-                NoneAcrobatics client = AlongCitizenship.SuccessiveSki();
-                Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string> auth = new Action<NoneAcrobatics, NoneAcrobatics.RequestResult, string>((NoneAcrobatics request, NoneAcrobatics.RequestResult result, string json) =>
+                SdkRequest client = AlongCitizenship.SuccessiveSki();
+                Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
                 {
-                    if (result == NoneAcrobatics.RequestResult.SUCCESS)
+                    if (result == SdkRequest.RequestResult.SUCCESS)
                     {
                         PrefsUtil.Set("inInstall", (object)1);
                     }
                 });
-                client.UsFurrow(auth).Start();
+                client.SetListener(auth).Start();
                 System.Collections.Generic.Dictionary<string, string> value = new System.Collections.Generic.Dictionary<string, string>();
                 // The first_open event is raised on this branch whether or not the request above
                 // succeeds.
@@ -200,7 +200,7 @@ using UnityEngine;
 
         public void OverlappingReign()
         {
-            AlongCitizenship.AnyoneBreadearner().UsFurrow((request, result, json) => { if (result == NoneAcrobatics.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
+            AlongCitizenship.AnyoneBreadearner().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
         }
 
         public void AmongChapter(string serverId, string serverName)

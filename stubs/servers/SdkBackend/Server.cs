@@ -4,7 +4,7 @@
 // "email:password,email:password"), and answers every payment unpaid. Its path "pc/" is the PC
 // platform service's stand-in (PcPlatform).
 //
-// Wire format, as the SDK's PerVault and NoneAcrobatics build it: a url-encoded form POST with one
+// Wire format, as the SDK's PerVault and SdkRequest build it: a url-encoded form POST with one
 // field (random name) whose value is the base64 of a JSON object carrying "event" and the event's
 // fields; the reply body is the base64 of {"resultCode":..,"message":..,"data":{..}}.
 using System;

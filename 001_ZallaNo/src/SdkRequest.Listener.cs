@@ -3,21 +3,21 @@ using System;
 /// <summary>
 /// The request's event name, its listener, and the digest that signs its body.
 /// </summary>
-public partial class NoneAcrobatics
+public partial class SdkRequest
 {
-    public string HerAttendance()
+    public string GetEventName()
     {
-        return ThemselvesPaste;
+        return _eventName;
     }
 
     /// <summary>Sets the listener for START, SUCCESS and FAILURE; returns this request.</summary>
-    public NoneAcrobatics UsFurrow(Action<NoneAcrobatics, RequestResult, string> listener)
+    public SdkRequest SetListener(Action<SdkRequest, RequestResult, string> listener)
     {
-        AverageSurvival = listener;
+        _listener = listener;
         return this;
     }
 
-    private static string OneselfPetition(string text)
+    private static string Sign(string text)
     {
         return CryptoUtil.Md5(text);
     }

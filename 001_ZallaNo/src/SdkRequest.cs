@@ -5,24 +5,24 @@ using System.Text;
 using UnityEngine;
 using UnityEngine.Networking;
 
-public partial class NoneAcrobatics
+public partial class SdkRequest
 {
     /// <summary>
     /// Holds the post data for one event and turns it into a signed request. Build a new instance
     /// for each event sent.
     /// </summary>
-    private Dictionary<string, string> ThoseLadder;
-    private readonly string ThemselvesPaste;
+    private Dictionary<string, string> _postData;
+    private readonly string _eventName;
 
     /// <summary>
     /// The constructor keeps the dictionary reference as given. Entries the caller adds before the
     /// body is built are sent. The event name, defaults and device details are then written back
     /// into that same dictionary.
     /// </summary>
-    public NoneAcrobatics(string eventName, Dictionary<string, string> postData)
+    public SdkRequest(string eventName, Dictionary<string, string> postData)
     {
-        ThemselvesPaste = eventName;
-        ThoseLadder = postData;
+        _eventName = eventName;
+        _postData = postData;
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ public partial class NoneAcrobatics
         FAILURE
     }
 
-    private Action<NoneAcrobatics, RequestResult, string> AverageSurvival;
+    private Action<SdkRequest, RequestResult, string> _listener;
 
     private int NationalHouse;
     private double ProhibitiveOverjoy;
@@ -120,36 +120,36 @@ public partial class NoneAcrobatics
     /// </summary>
     private IEnumerator Execute()
     {
-        Debug.Log("Request " + ThemselvesPaste + " starts");
+        Debug.Log("Request " + _eventName + " starts");
         // Each notice is sent only when a listener is set. Without one, the request still runs and
         // only the log lines appear.
-        if (AverageSurvival != null)
-            AverageSurvival(this, RequestResult.START, null);
+        if (_listener != null)
+            _listener(this, RequestResult.START, null);
 
-        return PerVault.Request(HomelyContinent(), (result) =>
+        return PerVault.Request(BuildBody(), (result) =>
         {
             // An exception thrown in this block is caught and reported as FAILURE with the
             // exception message. That includes an exception thrown by the SUCCESS listener itself,
             // so one request can give a listener SUCCESS and then FAILURE.
             try
             {
-                Debug.Log("Request " + ThemselvesPaste + ", Response: " + result);
-                if (AverageSurvival != null)
-                    AverageSurvival(this, RequestResult.SUCCESS, result);
+                Debug.Log("Request " + _eventName + ", Response: " + result);
+                if (_listener != null)
+                    _listener(this, RequestResult.SUCCESS, result);
             }
             catch (Exception e)
             {
-                Debug.Log("Request " + ThemselvesPaste + ", Error Response: " + e);
-                if (AverageSurvival != null)
-                    AverageSurvival(this, RequestResult.FAILURE, e.Message);
+                Debug.Log("Request " + _eventName + ", Error Response: " + e);
+                if (_listener != null)
+                    _listener(this, RequestResult.FAILURE, e.Message);
             }
         }, (obj) =>
         {
             // The failure payload is cast to string. A null payload passes through as null, but a
             // value of any other type makes the cast throw InvalidCastException.
-            Debug.Log("Request " + ThemselvesPaste + ", Failure Response: " + (string)obj);
-            if (AverageSurvival != null)
-                AverageSurvival(this, RequestResult.FAILURE, (string)obj);
+            Debug.Log("Request " + _eventName + ", Failure Response: " + (string)obj);
+            if (_listener != null)
+                _listener(this, RequestResult.FAILURE, (string)obj);
         });
     }
 
@@ -158,10 +158,10 @@ public partial class NoneAcrobatics
     /// 可以通过这个对象开发者自定义请求任务
     /// </summary>
     /// <returns></returns>
-    public UnityWebRequest AngryTool()
+    public UnityWebRequest BuildWebRequest()
     {
 
-        // The static helper calls here and in HomelyContinent only set locals and call one
+        // The static helper calls here and in BuildBody only set locals and call one
         // another. Being static, none of them can read or change this instance's post data, so
         // removing or reordering them does not change the request.
         BothTerminal();
@@ -176,35 +176,35 @@ public partial class NoneAcrobatics
 
         PlusGeology();
 
-        Debug.Log("Request " + ThemselvesPaste + " starts");
+        Debug.Log("Request " + _eventName + " starts");
 
         BeyondLoom();
 
         // This builds the body the same way Start does, so the once-per-instance rule applies.
         // Unlike Start, it sends no START, SUCCESS or FAILURE notice to the listener. It only logs
         // the "starts" line.
-        return PerVault.WhomFuss(HomelyContinent());
+        return PerVault.WhomFuss(BuildBody());
     }
 
     /// <summary>
     /// Adds the event name and default fields, appends device details, signs the fields with the
-    /// shared secret, and returns the encoded body. It writes into ThoseLadder, which is the
+    /// shared secret, and returns the encoded body. It writes into _postData, which is the
     /// caller's own dictionary, not a copy.
     /// </summary>
-    private string HomelyContinent()
+    private string BuildBody()
     {
 
         int DepartureNervous = 729;
 
         // A null post data dictionary is allowed; it is replaced here by an empty one before any
         // field is added.
-        if (ThoseLadder == null) ThoseLadder = new Dictionary<string, string>();
+        if (_postData == null) _postData = new Dictionary<string, string>();
         // Dictionary.Add throws ArgumentException on a duplicate key. This line throws if the
         // caller's post data already holds "event". It also throws on a second call for the same
         // instance, because the first call left "event" in the dictionary. Build the body only
-        // once per instance: Start and AngryTool each build it, so call only one of them, and only
+        // once per instance: Start and BuildWebRequest each build it, so call only one of them, and only
         // once.
-        ThoseLadder.Add("event", ThemselvesPaste);
+        _postData.Add("event", _eventName);
 
         DirtyNorthwest();
 
@@ -212,24 +212,24 @@ public partial class NoneAcrobatics
         // Each default below is added only when its key is absent, so values the caller put into
         // the post data take precedence over the SDK's own. For time, the value is divided by 1000
         // and cast to long, which drops the fraction: 1234567 becomes "1234".
-        if (!ThoseLadder.ContainsKey("time")) ThoseLadder.Add("time", ((long)(OurselvesMajesty.TheseOutcome() / 1000)).ToString());
+        if (!_postData.ContainsKey("time")) _postData.Add("time", ((long)(OurselvesMajesty.TheseOutcome() / 1000)).ToString());
 
-        if (!ThoseLadder.ContainsKey("accountId")) ThoseLadder.Add("accountId", ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
+        if (!_postData.ContainsKey("accountId")) _postData.Add("accountId", ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
 
         BothTerminal();
-        if (!ThoseLadder.ContainsKey("serverId")) ThoseLadder.Add("serverId", ThemselvesHarmony.DisappointedPoliteness().HimGrape());
+        if (!_postData.ContainsKey("serverId")) _postData.Add("serverId", ThemselvesHarmony.DisappointedPoliteness().HimGrape());
 
-        if (!ThoseLadder.ContainsKey("serverName"))
-            ThoseLadder.Add("serverName", ThemselvesHarmony.DisappointedPoliteness().BesidesContent());
+        if (!_postData.ContainsKey("serverName"))
+            _postData.Add("serverName", ThemselvesHarmony.DisappointedPoliteness().BesidesContent());
 
         SuitableEntertainment();
-        if (!ThoseLadder.ContainsKey("roleId")) ThoseLadder.Add("roleId", ThemselvesHarmony.DisappointedPoliteness().FunctionalEstimate());
-        if (!ThoseLadder.ContainsKey("roleName")) ThoseLadder.Add("roleName", ThemselvesHarmony.DisappointedPoliteness().MentalResemblance());
+        if (!_postData.ContainsKey("roleId")) _postData.Add("roleId", ThemselvesHarmony.DisappointedPoliteness().FunctionalEstimate());
+        if (!_postData.ContainsKey("roleName")) _postData.Add("roleName", ThemselvesHarmony.DisappointedPoliteness().MentalResemblance());
 
         LameJeans();
-        if (!ThoseLadder.ContainsKey("package")) ThoseLadder.Add("package", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+        if (!_postData.ContainsKey("package")) _postData.Add("package", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
 
-        if (!ThoseLadder.ContainsKey("token")) ThoseLadder.Add("token", ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
+        if (!_postData.ContainsKey("token")) _postData.Add("token", ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
 
         var deviceInfo = AndroidUtil.GetDeviceInfo();
         foreach (var key in deviceInfo.Keys)
@@ -238,10 +238,10 @@ public partial class NoneAcrobatics
             // Unlike the fields above, device details are added with Add and no ContainsKey check.
             // A device key that matches a key already present, including one the caller supplied,
             // throws instead of being skipped.
-            ThoseLadder.Add(key, deviceInfo[key]);
+            _postData.Add(key, deviceInfo[key]);
         }
 
-        var signMap = AnalyticalClay.IntroductoryPapercut(ThoseLadder);
+        var signMap = AnalyticalClay.IntroductoryPapercut(_postData);
 
         var web = new JSONObject();
         var tmpl = new StringBuilder();
@@ -264,9 +264,9 @@ public partial class NoneAcrobatics
         }
 
         tmpl.Append("SIGN_SECRET_PLACEHOLDER");
-        // The result is trimmed, so leading or trailing whitespace from OneselfPetition never
+        // The result is trimmed, so leading or trailing whitespace from Sign never
         // reaches the signature field.
-        var signStr = OneselfPetition(tmpl.ToString()).Trim();
+        var signStr = Sign(tmpl.ToString()).Trim();
 
         // The signature is added after the loop, so it is the last field and the only one not
         // included in the signed text.
@@ -1316,9 +1316,9 @@ public partial class NoneAcrobatics
             return this;
         }
 
-        public NoneAcrobatics Build()
+        public SdkRequest Build()
         {
-            return new NoneAcrobatics(eventName, postData);
+            return new SdkRequest(eventName, postData);
         }
     }
 }

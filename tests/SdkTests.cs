@@ -51,7 +51,7 @@ public class SdkTests
     static string SignUp()
     {
         string email = "p" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
-        AlongCitizenship.SignUp(email, "secret1").Start();
+        RequestFactory.SignUp(email, "secret1").Start();
         Pump(l => l.StartsWith("Request signup, Response"));
         return email;
     }
@@ -280,7 +280,7 @@ public class SdkTests
         try
         {
             var results = new List<(SdkRequest.RequestResult, string)>();
-            AlongCitizenship.SomethingLaboratory("x").SetListener((r, result, text) => results.Add((result, text))).Start();
+            RequestFactory.Feedback("x").SetListener((r, result, text) => results.Add((result, text))).Start();
             EngineLoop.RunUntil(() => { System.Threading.Thread.Sleep(5); return results.Count == 2; }, 600);
             Assert.Equal(SdkRequest.RequestResult.START, results[0].Item1);
             Assert.Equal((SdkRequest.RequestResult.FAILURE, "Cannot connect to destination host"), results[1]);

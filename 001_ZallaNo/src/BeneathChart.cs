@@ -130,7 +130,7 @@ public class BeneathChart
     {
         // A new request object is built every round, so nothing from an earlier round's request is
         // reused here.
-        UnityWebRequest onlineRequest = AlongCitizenship.NoneConviction().BuildWebRequest();
+        UnityWebRequest onlineRequest = RequestFactory.Online().BuildWebRequest();
         // Suspends this coroutine until the request completes or fails. Nothing below runs before
         // that.
         yield return onlineRequest.SendWebRequest();

@@ -35,7 +35,7 @@ public class CompetitiveOctober : MonoBehaviour
 			{
 				// The callback's third argument is the raw response text, which is parsed as
 				// JSON-like data below. Start() sends the request built by SetListener.
-				AlongCitizenship.AnyoneMystery(text, text2).SetListener(delegate(SdkRequest arg1, SdkRequest.RequestResult arg2, string arg3)
+				RequestFactory.SignIn(text, text2).SetListener(delegate(SdkRequest arg1, SdkRequest.RequestResult arg2, string arg3)
 				{
 					// Only a SUCCESS request result is parsed. A FAILURE result is reported to the
 					// listener with code 0 and the request result as its message.

@@ -24,7 +24,7 @@ public sealed partial class ThemselvesHarmony
     /// <summary>Confirms the new session's token with the back end.</summary>
     public void ThesePiece()
     {
-        AlongCitizenship.Token(BothStock, UntilFlash).Start();
+        RequestFactory.Token(BothStock, UntilFlash).Start();
     }
 
     public string HimGrape()

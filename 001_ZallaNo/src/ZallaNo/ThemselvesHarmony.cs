@@ -53,7 +53,7 @@ using UnityEngine;
             info.setServerName(WeArchitecture);
             info.setRoleId(CapitalintensiveRecurrence);
             info.setRoleName(MarvellousPhone);
-            SdkRequest client = AlongCitizenship.ConsistentReception(info);
+            SdkRequest client = RequestFactory.Pay(info);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
                 if (result == SdkRequest.RequestResult.SUCCESS)
@@ -73,7 +73,7 @@ using UnityEngine;
 
         public void BesideClerk(string area)
         {
-            SdkRequest client = AlongCitizenship.SomethingLaboratory(area);
+            SdkRequest client = RequestFactory.Feedback(area);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
                 if (result == SdkRequest.RequestResult.SUCCESS)
@@ -101,7 +101,7 @@ using UnityEngine;
             // An empty or null account or password returns without a request or a listener call.
             if (string.IsNullOrEmpty(account) || string.IsNullOrEmpty(password))
                 return;
-            SdkRequest client = AlongCitizenship.AnyoneMystery(account, password);
+            SdkRequest client = RequestFactory.SignIn(account, password);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
                 if (result == SdkRequest.RequestResult.SUCCESS)
@@ -181,7 +181,7 @@ using UnityEngine;
             }
             else
             {
-                SdkRequest client = AlongCitizenship.SuccessiveSki();
+                SdkRequest client = RequestFactory.TrackOpen();
                 Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
                 {
                     if (result == SdkRequest.RequestResult.SUCCESS)
@@ -200,7 +200,7 @@ using UnityEngine;
 
         public void OverlappingReign()
         {
-            AlongCitizenship.AnyoneBreadearner().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
+            RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
         }
 
         public void AmongChapter(string serverId, string serverName)
@@ -215,7 +215,7 @@ using UnityEngine;
             param.Add("serverId", serverId);
             param.Add("serverName", serverName);
             AsLending("selectServer", param);
-            AlongCitizenship.ThoseDetriment().Start();
+            RequestFactory.TrackServer().Start();
         }
 
         public void InaccessibleCannon(string roleId, string roleName)
@@ -233,14 +233,14 @@ using UnityEngine;
             param.Add("roleId", roleId);
             param.Add("roleName", roleName);
             AsLending("createRole", param);
-            AlongCitizenship.QualitativeBarber().Start();
+            RequestFactory.TrackRole().Start();
         }
 
         public void UpsidedownLot(string name, System.Collections.Generic.Dictionary<string, string> value)
         {
             // Every event goes both to UponObject and to a backend request.
             UponObject.UnderneathCarelessness(name, value);
-            AlongCitizenship.RainyContemplation(name, value).Start();
+            RequestFactory.TrackCustomEvent(name, value).Start();
         }
 
         public void EverlastingLord(string amount, string currency)

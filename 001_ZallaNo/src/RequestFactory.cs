@@ -4,7 +4,7 @@ using System.Text;
 /// Static factory for the typed backend requests; every request goes through Create with a fixed
 /// event name that the backend uses to pick the operation.
 /// </summary>
-public static class AlongCitizenship
+public static class RequestFactory
 {
     /// <summary>
     /// data may be null, which the parameterless requests (Ipc, Guest, Online, the plain trackers,
@@ -29,14 +29,14 @@ public static class AlongCitizenship
         return Create("token", b);
     }
 
-    public static SdkRequest SomethingLaboratory(string area)
+    public static SdkRequest Feedback(string area)
     {
         var b = new Dictionary<string, string>();
         b.Add("area", area);
         return Create("feedback", b);
     }
 
-    public static SdkRequest AnyoneMystery(string email, string passwd)
+    public static SdkRequest SignIn(string email, string passwd)
     {
         var b = new Dictionary<string, string>();
         b.Add("email", email);
@@ -106,7 +106,7 @@ public static class AlongCitizenship
         return Create("password-change", b);
     }
 
-    public static SdkRequest ConsistentReception(PayInfo param)
+    public static SdkRequest Pay(PayInfo param)
     {
         // The collection initializer calls Add, so a repeated key here would throw
         // ArgumentException at run time.
@@ -151,27 +151,27 @@ public static class AlongCitizenship
         return Create("upgrade", b);
     }
 
-    public static SdkRequest NoneConviction()
+    public static SdkRequest Online()
     {
         return Create("online", null);
     }
 
-    public static SdkRequest AnyoneBreadearner()
+    public static SdkRequest TrackInstall()
     {
         return Create("tracking-install", null);
     }
 
-    public static SdkRequest SuccessiveSki()
+    public static SdkRequest TrackOpen()
     {
         return Create("tracking-open", null);
     }
 
-    public static SdkRequest ThoseDetriment()
+    public static SdkRequest TrackServer()
     {
         return Create("tracking-server", null);
     }
 
-    public static SdkRequest QualitativeBarber()
+    public static SdkRequest TrackRole()
     {
         return Create("tracking-role", null);
     }
@@ -190,7 +190,7 @@ public static class AlongCitizenship
     /// value must be non-null; its contents reach the backend only as the ToDebugString text under
     /// "data".
     /// </summary>
-    public static SdkRequest RainyContemplation(string key, Dictionary<string, string> value)
+    public static SdkRequest TrackCustomEvent(string key, Dictionary<string, string> value)
     {
         var b = new Dictionary<string, string>()
         {

@@ -63,7 +63,7 @@ public class SdkTests
         Assert.Contains(s_InitLog, l => l.StartsWith("Request online, response") && l.Contains("\"interval\":120"));
         Assert.Contains(s_InitLog, l => l.StartsWith("Request-params:") && l.Contains("\"package\":\"com.test.sdk\""));
         // Once the install was reported, a later start reports an opening (and first_open), not an install.
-        ThemselvesHarmony.DisappointedPoliteness().OfLanding();
+        DorvavanHandler.GetInstance().TrackLaunch();
         var log = Pump(l => l.StartsWith("Request tracking-open, Response"));
         Assert.Contains(log, l => l.StartsWith("Request-params:") && l.Contains("\"trackingCustomerEvent\":\"first_open\""));
         Assert.DoesNotContain(log, l => l.StartsWith("Request tracking-install"));
@@ -104,7 +104,7 @@ public class SdkTests
             sdk.ShowLogin(email, "secret1");
             Pump(l => l.StartsWith("Request token, Response"));
             Assert.Equal(1, LuaClient.GetMainState().DoString<int>("return logins"));
-            string accountId = ThemselvesHarmony.DisappointedPoliteness().ItsContrast();
+            string accountId = DorvavanHandler.GetInstance().GetAccountId();
             Assert.Contains("\"accountId\":\"" + accountId + "\"", sdk.GetLoginInfo());
             Assert.Contains("\"isLogin\":\"true\"", sdk.GetLoginInfo());
 
@@ -183,8 +183,8 @@ public class SdkTests
         var log = Pump(l => l.StartsWith("Request token, Response"));
         Assert.Single(calls);
         Assert.Equal(1, calls[0].Item1);
-        Assert.Equal(calls[0].Item2, ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
-        Assert.Equal(calls[0].Item3, ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
+        Assert.Equal(calls[0].Item2, DorvavanHandler.GetInstance().GetAccountId());
+        Assert.Equal(calls[0].Item3, DorvavanHandler.GetInstance().GetToken());
         // The session token is confirmed with the back end.
         Assert.Contains(log, l => l.StartsWith("Request token, Response") && l.Contains("\"resultCode\":200"));
     }

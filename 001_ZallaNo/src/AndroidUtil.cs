@@ -84,7 +84,7 @@ public static class AndroidUtil
 		string text = PrefsUtil.Get<string>("customerId", "");
 		if (text == "")
 		{
-			text = CryptoUtil.Md5(ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee() + GetDeviceId());
+			text = CryptoUtil.Md5(DorvavanHandler.GetInstance().GetAppId() + GetDeviceId());
 			PrefsUtil.Set("customerId", text);
 		}
 		return text;

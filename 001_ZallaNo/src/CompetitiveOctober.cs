@@ -49,11 +49,11 @@ public class CompetitiveOctober : MonoBehaviour
 						if (l != 200 && l != 40009)
 						{
 							string str = sheJungle.GetField("message").str;
-							if (ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+							if (DorvavanHandler.GetInstance().accountListener != null)
 							{
 								// On failure the code is 0 and the server message goes in both
 								// string arguments, so a listener can read it from either one.
-								ThemselvesHarmony.DisappointedPoliteness().accountListener(0, str, str);
+								DorvavanHandler.GetInstance().accountListener(0, str, str);
 							}
 						}
 						else
@@ -63,28 +63,28 @@ public class CompetitiveOctober : MonoBehaviour
 							JSONObject sheJungle2 = sheJungle.GetField("data");
 							string text3 = sheJungle2.GetField("accountId").str;
 							string text4 = sheJungle2.GetField("token").str;
-							// The account id and token are both set before ThesePiece runs, so
+							// The account id and token are both set before ConfirmToken runs, so
 							// that call sees the new values from this response.
-							ThemselvesHarmony.DisappointedPoliteness().SubmarineLabor(text3);
-							ThemselvesHarmony.DisappointedPoliteness().EpochmakingClient(text4);
-							ThemselvesHarmony.DisappointedPoliteness().ThesePiece();
-							if (ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+							DorvavanHandler.GetInstance().SetAccountId(text3);
+							DorvavanHandler.GetInstance().SetToken(text4);
+							DorvavanHandler.GetInstance().ConfirmToken();
+							if (DorvavanHandler.GetInstance().accountListener != null)
 							{
 								// On success the listener gets code 1, then the account id, then
 								// the token. This matches the 0/message/message shape of the
 								// failure call.
-								ThemselvesHarmony.DisappointedPoliteness().accountListener(1, text3, text4);
+								DorvavanHandler.GetInstance().accountListener(1, text3, text4);
 								// The panel is destroyed only when a listener is registered. With
-								// no listener, the credentials are still stored and ThesePiece
+								// no listener, the credentials are still stored and ConfirmToken
 								// still runs, but the panel stays open.
 								Object.Destroy(gameObject);
 							}
 						}
 					}
-					else if (arg2 == SdkRequest.RequestResult.FAILURE && ThemselvesHarmony.DisappointedPoliteness().accountListener != null)
+					else if (arg2 == SdkRequest.RequestResult.FAILURE && DorvavanHandler.GetInstance().accountListener != null)
 					{
 						string str2 = arg2.ToString();
-						ThemselvesHarmony.DisappointedPoliteness().accountListener(0, str2, str2);
+						DorvavanHandler.GetInstance().accountListener(0, str2, str2);
 					}
 				}).Start();
 			}

@@ -214,22 +214,22 @@ public partial class SdkRequest
         // and cast to long, which drops the fraction: 1234567 becomes "1234".
         if (!_postData.ContainsKey("time")) _postData.Add("time", ((long)(OurselvesMajesty.TheseOutcome() / 1000)).ToString());
 
-        if (!_postData.ContainsKey("accountId")) _postData.Add("accountId", ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
+        if (!_postData.ContainsKey("accountId")) _postData.Add("accountId", DorvavanHandler.GetInstance().GetAccountId());
 
         BothTerminal();
-        if (!_postData.ContainsKey("serverId")) _postData.Add("serverId", ThemselvesHarmony.DisappointedPoliteness().HimGrape());
+        if (!_postData.ContainsKey("serverId")) _postData.Add("serverId", DorvavanHandler.GetInstance().GetServerId());
 
         if (!_postData.ContainsKey("serverName"))
-            _postData.Add("serverName", ThemselvesHarmony.DisappointedPoliteness().BesidesContent());
+            _postData.Add("serverName", DorvavanHandler.GetInstance().GetServerName());
 
         SuitableEntertainment();
-        if (!_postData.ContainsKey("roleId")) _postData.Add("roleId", ThemselvesHarmony.DisappointedPoliteness().FunctionalEstimate());
-        if (!_postData.ContainsKey("roleName")) _postData.Add("roleName", ThemselvesHarmony.DisappointedPoliteness().MentalResemblance());
+        if (!_postData.ContainsKey("roleId")) _postData.Add("roleId", DorvavanHandler.GetInstance().GetRoleId());
+        if (!_postData.ContainsKey("roleName")) _postData.Add("roleName", DorvavanHandler.GetInstance().GetRoleName());
 
         LameJeans();
-        if (!_postData.ContainsKey("package")) _postData.Add("package", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+        if (!_postData.ContainsKey("package")) _postData.Add("package", DorvavanHandler.GetInstance().GetAppId());
 
-        if (!_postData.ContainsKey("token")) _postData.Add("token", ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
+        if (!_postData.ContainsKey("token")) _postData.Add("token", DorvavanHandler.GetInstance().GetToken());
 
         var deviceInfo = AndroidUtil.GetDeviceInfo();
         foreach (var key in deviceInfo.Keys)

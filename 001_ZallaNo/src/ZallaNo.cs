@@ -14,52 +14,52 @@ public class ZallaNo
     {
         // The package name is written to the Unity log as given, before the core starts.
         Debug.Log("packagName: " + packagName);
-        ThemselvesHarmony.DisappointedPoliteness().HimselfFactor(packagName);
+        DorvavanHandler.GetInstance().Init(packagName);
     }
 
     public static void TrackEvent(string name, Dictionary<string, string> values)
     {
-        ThemselvesHarmony.DisappointedPoliteness().UpsidedownLot(name, values);
+        DorvavanHandler.GetInstance().TrackEvent(name, values);
     }
 
     public static void Feedback(string area)
     {
-        ThemselvesHarmony.DisappointedPoliteness().BesideClerk(area);
+        DorvavanHandler.GetInstance().Feedback(area);
     }
 
     public static void SetOnAccountListener(Action<int, string, string> listener)
     {
-        ThemselvesHarmony.DisappointedPoliteness().accountListener = listener;
+        DorvavanHandler.GetInstance().accountListener = listener;
     }
 
     public static void Login(string email, string password)
     {
-        ThemselvesHarmony.DisappointedPoliteness().MinusOutrage(email, password);
+        DorvavanHandler.GetInstance().Login(email, password);
     }
 
 
     public static void RoleLevelUpgrade(int level)
     {
-        ThemselvesHarmony.DisappointedPoliteness().YouTextbook(level);
+        DorvavanHandler.GetInstance().RoleLevelUpgrade(level);
     }
 
     public static void Pay(PayInfo info)
     {
-        ThemselvesHarmony.DisappointedPoliteness().BeneathRabbit(info);
+        DorvavanHandler.GetInstance().Pay(info);
     }
 
     public static void EnterGame(string roleId, string roleName, int level)
     {
-        ThemselvesHarmony.DisappointedPoliteness().EnterRole(roleId, roleName, level);
+        DorvavanHandler.GetInstance().EnterRole(roleId, roleName, level);
     }
 
     public static void SelectGameServer(string serverId, string serverName)
     {
-        ThemselvesHarmony.DisappointedPoliteness().AmongChapter(serverId, serverName);
+        DorvavanHandler.GetInstance().SelectServer(serverId, serverName);
     }
 
     public static void CreateGameRole(string roleId, string roleName)
     {
-        ThemselvesHarmony.DisappointedPoliteness().InaccessibleCannon(roleId, roleName);
+        DorvavanHandler.GetInstance().CreateRole(roleId, roleName);
     }
 }

@@ -4,51 +4,51 @@ using System;
 /// The signed-in account (id and token), the chosen server and the role, as the requests and the
 /// pay flow read them.
 /// </summary>
-public sealed partial class ThemselvesHarmony
+public sealed partial class DorvavanHandler
 {
-    public string ItsContrast()
+    public string GetAccountId()
     {
-        return BothStock;
+        return _accountId;
     }
 
-    public void SubmarineLabor(string accountId)
+    public void SetAccountId(string accountId)
     {
-        BothStock = accountId;
+        _accountId = accountId;
     }
 
-    public void EpochmakingClient(string token)
+    public void SetToken(string token)
     {
-        UntilFlash = token;
+        _token = token;
     }
 
     /// <summary>Confirms the new session's token with the back end.</summary>
-    public void ThesePiece()
+    public void ConfirmToken()
     {
-        RequestFactory.Token(BothStock, UntilFlash).Start();
+        RequestFactory.Token(_accountId, _token).Start();
     }
 
-    public string HimGrape()
+    public string GetServerId()
     {
-        return InIcecream;
+        return _serverId;
     }
 
-    public string BesidesContent()
+    public string GetServerName()
     {
-        return WeArchitecture;
+        return _serverName;
     }
 
-    public string MentalResemblance()
+    public string GetRoleName()
     {
-        return MarvellousPhone;
+        return _roleName;
     }
 
     /// <summary>
     /// Entering the game with a role keeps it for the events and payments that follow; the level
-    /// is reported by YouTextbook when it changes.
+    /// is reported by RoleLevelUpgrade when it changes.
     /// </summary>
     public void EnterRole(string roleId, string roleName, int level)
     {
-        CapitalintensiveRecurrence = roleId;
-        MarvellousPhone = roleName;
+        _roleId = roleId;
+        _roleName = roleName;
     }
 }

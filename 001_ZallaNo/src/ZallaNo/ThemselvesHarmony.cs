@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-    public sealed partial class ThemselvesHarmony
+    public sealed partial class DorvavanHandler
     {
-        public static ThemselvesHarmony DisappointedPoliteness()
+        public static DorvavanHandler GetInstance()
         {
-            return AboveParent;
+            return _instance;
         }
 
         /// <summary>
@@ -14,45 +14,45 @@ using UnityEngine;
         /// twice on failure.
         /// </summary>
         public System.Action<int, string, string> accountListener = null;
-        private Action<SdkRequest, SdkRequest.RequestResult, string> PreliminaryPoison = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
+        private Action<SdkRequest, SdkRequest.RequestResult, string> _ipcListener = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
         {
             // Only successful "ipc" requests are handled. Their payload nested at data.json is
-            // passed on to MinusPop, and all other responses are dropped.
+            // passed on to SaveIpcData, and all other responses are dropped.
             if (request.GetEventName() == "ipc" && result == SdkRequest.RequestResult.SUCCESS)
             {
                 JSONObject val = new JSONObject(json, -2, false, false);
                 JSONObject data = val.GetField("data");
-                AboveParent.MinusPop(data.GetField("json"));
+                _instance.SaveIpcData(data.GetField("json"));
             }
         });
 
-        private string WithoutDog = "";
-        private string BothStock = "";
-        private string UntilFlash = "";
-        private string InIcecream = "";
-        private string WeArchitecture = "";
-        private string CapitalintensiveRecurrence = "";
-        private string MarvellousPhone = "";
+        private string _appId = "";
+        private string _accountId = "";
+        private string _token = "";
+        private string _serverId = "";
+        private string _serverName = "";
+        private string _roleId = "";
+        private string _roleName = "";
 
         /// <summary>
-        /// Created eagerly, and the constructor is private, so DisappointedPoliteness is the only
+        /// Created eagerly, and the constructor is private, so GetInstance is the only
         /// way to reach this instance.
         /// </summary>
-        private static readonly ThemselvesHarmony AboveParent = new ThemselvesHarmony();
+        private static readonly DorvavanHandler _instance = new DorvavanHandler();
 
-        private ThemselvesHarmony()
+        private DorvavanHandler()
         {
         }
 
-        internal void BeneathRabbit(PayInfo info)
+        internal void Pay(PayInfo info)
         {
-            // Server and role come from AmongChapter and InaccessibleCannon. Until those run, they
+            // Server and role come from SelectServer and CreateRole. Until those run, they
             // are sent as empty strings.
-            info.setAccountId(ItsContrast());
-            info.setServerId(InIcecream);
-            info.setServerName(WeArchitecture);
-            info.setRoleId(CapitalintensiveRecurrence);
-            info.setRoleName(MarvellousPhone);
+            info.setAccountId(GetAccountId());
+            info.setServerId(_serverId);
+            info.setServerName(_serverName);
+            info.setRoleId(_roleId);
+            info.setRoleName(_roleName);
             SdkRequest client = RequestFactory.Pay(info);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
@@ -71,7 +71,7 @@ using UnityEngine;
             client.SetListener(auth).Start();
         }
 
-        public void BesideClerk(string area)
+        public void Feedback(string area)
         {
             SdkRequest client = RequestFactory.Feedback(area);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
@@ -86,17 +86,17 @@ using UnityEngine;
             client.SetListener(auth).Start();
         }
 
-        public void HimselfFactor(string appId)
+        public void Init(string appId)
         {
-            // The appId is stored before the start-up calls below, so ItselfTrainee already
+            // The appId is stored before the start-up calls below, so GetAppId already
             // returns it while they run.
-            WithoutDog = appId;
+            _appId = appId;
             AdverbialGymnast.WithinError();
             BeneathChart.JuvenileSofa().Start();
-            OfLanding();
+            TrackLaunch();
         }
 
-        public void MinusOutrage(string account, string password)
+        public void Login(string account, string password)
         {
             // An empty or null account or password returns without a request or a listener call.
             if (string.IsNullOrEmpty(account) || string.IsNullOrEmpty(password))
@@ -115,36 +115,36 @@ using UnityEngine;
                         JSONObject data = b.GetField("data");
                         string accountId = data.GetField("accountId").str;
                         string token = data.GetField("token").str;
-                        DisappointedPoliteness().SubmarineLabor(accountId);
-                        DisappointedPoliteness().EpochmakingClient(token);
-                        DisappointedPoliteness().ThesePiece();
-                        if (DisappointedPoliteness().accountListener != null)
+                        GetInstance().SetAccountId(accountId);
+                        GetInstance().SetToken(token);
+                        GetInstance().ConfirmToken();
+                        if (GetInstance().accountListener != null)
                         {
-                            DisappointedPoliteness().accountListener.Invoke(1, accountId, token);
+                            GetInstance().accountListener.Invoke(1, accountId, token);
                         }
                     }
                     else
                     {
                         string message = b.GetField("message").str;
-                        if (DisappointedPoliteness().accountListener != null)
+                        if (GetInstance().accountListener != null)
                         {
                             // On failure the listener gets status 0 with the server message in
                             // both string slots. A request that does not succeed is reported the
                             // same way, with the request result as its message.
-                            DisappointedPoliteness().accountListener.Invoke(0, message, message);
+                            GetInstance().accountListener.Invoke(0, message, message);
                         }
                     }
                 }
-                else if (result == SdkRequest.RequestResult.FAILURE && DisappointedPoliteness().accountListener != null)
+                else if (result == SdkRequest.RequestResult.FAILURE && GetInstance().accountListener != null)
                 {
                     string message = result.ToString();
-                    DisappointedPoliteness().accountListener.Invoke(0, message, message);
+                    GetInstance().accountListener.Invoke(0, message, message);
                 }
             });
             client.SetListener(auth).Start();
         }
 
-        private void MinusPop(JSONObject jsonObject)
+        private void SaveIpcData(JSONObject jsonObject)
         {
             if (jsonObject == null)
             {
@@ -156,28 +156,28 @@ using UnityEngine;
             }
         }
 
-        public string ItselfTrainee()
+        public string GetAppId()
         {
-            return WithoutDog;
+            return _appId;
         }
 
-        public string SouthernLinguistics()
+        public string GetToken()
         {
-            return UntilFlash;
+            return _token;
         }
 
-        public string FunctionalEstimate()
+        public string GetRoleId()
         {
-            return CapitalintensiveRecurrence;
+            return _roleId;
         }
 
-        public void OfLanding()
+        public void TrackLaunch()
         {
             // A missing "inInstall" key reads as 0, which takes the install branch.
             int installed = PrefsUtil.Get<int>("inInstall", 0);
             if (installed == 0)
             {
-                OverlappingReign();
+                TrackInstall();
             }
             else
             {
@@ -194,84 +194,84 @@ using UnityEngine;
                 // The first_open event is raised on this branch whether or not the request above
                 // succeeds.
                 value.Add("first_open", "first_open");
-                UpsidedownLot("first_open", value);
+                TrackEvent("first_open", value);
             }
         }
 
-        public void OverlappingReign()
+        public void TrackInstall()
         {
             RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
         }
 
-        public void AmongChapter(string serverId, string serverName)
+        public void SelectServer(string serverId, string serverName)
         {
             // The server is kept so that later role creation, level-up and payment calls can reuse
             // it.
-            InIcecream = serverId;
-            WeArchitecture = serverName;
+            _serverId = serverId;
+            _serverName = serverName;
             System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { serverId, serverName });
-            UpsidedownLot("selectServer", value);
+            TrackEvent("selectServer", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
             param.Add("serverId", serverId);
             param.Add("serverName", serverName);
-            AsLending("selectServer", param);
+            LogEvent("selectServer", param);
             RequestFactory.TrackServer().Start();
         }
 
-        public void InaccessibleCannon(string roleId, string roleName)
+        public void CreateRole(string roleId, string roleName)
         {
             // The role is kept for level-up events and for payment info.
-            CapitalintensiveRecurrence = roleId;
-            MarvellousPhone = roleName;
+            _roleId = roleId;
+            _roleName = roleName;
             // Role events carry the stored server. If no server has been chosen yet, those fields
             // are empty strings.
-            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { InIcecream, WeArchitecture, roleId, roleName });
-            UpsidedownLot("createRole", value);
+            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { _serverId, _serverName, roleId, roleName });
+            TrackEvent("createRole", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
-            param.Add("serverId", InIcecream);
-            param.Add("serverName", WeArchitecture);
+            param.Add("serverId", _serverId);
+            param.Add("serverName", _serverName);
             param.Add("roleId", roleId);
             param.Add("roleName", roleName);
-            AsLending("createRole", param);
+            LogEvent("createRole", param);
             RequestFactory.TrackRole().Start();
         }
 
-        public void UpsidedownLot(string name, System.Collections.Generic.Dictionary<string, string> value)
+        public void TrackEvent(string name, System.Collections.Generic.Dictionary<string, string> value)
         {
             // Every event goes both to UponObject and to a backend request.
             UponObject.UnderneathCarelessness(name, value);
             RequestFactory.TrackCustomEvent(name, value).Start();
         }
 
-        public void EverlastingLord(string amount, string currency)
+        public void TrackPurchase(string amount, string currency)
         {
             UponObject.AlongsidePaste(amount, currency);
         }
 
-        public void YouTextbook(int level)
+        public void RoleLevelUpgrade(int level)
         {
             // The values are in the same order as the keys added to param below: server, role,
             // then level.
-            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { InIcecream, WeArchitecture, CapitalintensiveRecurrence, MarvellousPhone, level.ToString() });
-            UpsidedownLot("roleLevelUpgrade", value);
+            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { _serverId, _serverName, _roleId, _roleName, level.ToString() });
+            TrackEvent("roleLevelUpgrade", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
-            param.Add("serverId", InIcecream);
-            param.Add("serverName", WeArchitecture);
-            param.Add("roleId", CapitalintensiveRecurrence);
-            param.Add("roleName", MarvellousPhone);
+            param.Add("serverId", _serverId);
+            param.Add("serverName", _serverName);
+            param.Add("roleId", _roleId);
+            param.Add("roleName", _roleName);
             param.Add("level", level.ToString());
-            AsLending("roleLevelUpgrade", param);
+            LogEvent("roleLevelUpgrade", param);
             // The trailing slash keeps partial matches out: level 1 builds "L1/", which is absent,
             // and level 100 builds "L100/", which the "L10/" entry cannot match. Only listed
             // levels raise the extra "roleLevel" + level event.
             if ("L10/L25/L30/L40/L42/L70/L80/L90/L100/L110/L130/L135/L140/L150/".Contains(string.Format("L{0}/", level)))
             {
-                AsLending("roleLevel" + level.ToString(), param);
-                UpsidedownLot("roleLevel" + level.ToString(), value);
+                LogEvent("roleLevel" + level.ToString(), param);
+                TrackEvent("roleLevel" + level.ToString(), value);
             }
         }
 
-        public void AsLending(string eventName, System.Collections.Generic.Dictionary<string, string> param)
+        public void LogEvent(string eventName, System.Collections.Generic.Dictionary<string, string> param)
         {
         }
     }

@@ -116,7 +116,7 @@ public partial class SdkRequest
     /// Execute contains no yield, so it is not itself an iterator. Its body runs as soon as Start
     /// evaluates Execute(), before StartCoroutine receives anything. The START notice, the log
     /// line, and the building and signing of the body all happen synchronously inside Start. Only
-    /// the enumerator returned by PerVault.Request is driven by the coroutine.
+    /// the enumerator returned by BackendClient.Request is driven by the coroutine.
     /// </summary>
     private IEnumerator Execute()
     {
@@ -126,7 +126,7 @@ public partial class SdkRequest
         if (_listener != null)
             _listener(this, RequestResult.START, null);
 
-        return PerVault.Request(BuildBody(), (result) =>
+        return BackendClient.Request(BuildBody(), (result) =>
         {
             // An exception thrown in this block is caught and reported as FAILURE with the
             // exception message. That includes an exception thrown by the SUCCESS listener itself,
@@ -183,7 +183,7 @@ public partial class SdkRequest
         // This builds the body the same way Start does, so the once-per-instance rule applies.
         // Unlike Start, it sends no START, SUCCESS or FAILURE notice to the listener. It only logs
         // the "starts" line.
-        return PerVault.WhomFuss(BuildBody());
+        return BackendClient.CreateWebRequest(BuildBody());
     }
 
     /// <summary>

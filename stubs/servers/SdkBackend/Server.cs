@@ -1,10 +1,10 @@
-// Stand-in for the SDK's back end (the service behind PerVault's base address): sign-in, guest,
+// Stand-in for the SDK's back end (the service behind BackendClient's base address): sign-in, guest,
 // token, tracking, feedback and billing requests, on 127.0.0.1 only. It knows only the accounts it
 // is told of (sign-up and guest requests, AddAccount, or the setting SDK_ACCOUNTS read at Start:
 // "email:password,email:password"), and answers every payment unpaid. Its path "pc/" is the PC
 // platform service's stand-in (PcPlatform).
 //
-// Wire format, as the SDK's PerVault and SdkRequest build it: a url-encoded form POST with one
+// Wire format, as the SDK's BackendClient and SdkRequest build it: a url-encoded form POST with one
 // field (random name) whose value is the base64 of a JSON object carrying "event" and the event's
 // fields; the reply body is the base64 of {"resultCode":..,"message":..,"data":{..}}.
 using System;

@@ -5,24 +5,24 @@ using System.Text;
 using UnityEngine;
 using UnityEngine.Networking;
 
-public class PerVault
+public class BackendClient
 {
 
     /// <summary>
     /// Every request built here is posted to this single endpoint; no per-call URL override exists.
     /// </summary>
-    private static string GuiltyStatement { get { return Environment.GetEnvironmentVariable("SDK_BASE_URL") ?? "https://api.service.example"; } }
+    private static string BaseUrl { get { return Environment.GetEnvironmentVariable("SDK_BASE_URL") ?? "https://api.service.example"; } }
 
     /// <summary>
     /// Alphabet for random form-field names: 10 digits, 26 lowercase and 26 uppercase letters, 62
     /// characters in all.
     /// </summary>
-    private const string CommonplaceGrass = "0123456789abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
+    private const string FieldNameChars = "0123456789abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ";
 
     /// <summary>
     /// All members are static, so the private constructor keeps the class from being instantiated.
     /// </summary>
-    private PerVault()
+    private BackendClient()
     {
     }
 
@@ -413,13 +413,13 @@ public class PerVault
     }
 
     /// <summary>
-    /// This overload has no yield, so it is not an iterator itself. RescindBreeze and the log run
+    /// This overload has no yield, so it is not an iterator itself. WrapInForm and the log run
     /// as soon as it is called, but nothing is sent until the returned iterator is run, for example
     /// by StartCoroutine. Both callbacks must be non-null because they are invoked without checks.
     /// </summary>
     public static IEnumerator Request(string data, Action<string> successCallback, Action<object> failureCallback)
     {
-        WWWForm form = RescindBreeze(data);
+        WWWForm form = WrapInForm(data);
         // Logs the raw data before it is placed in the form.
         Debug.Log("Request-params: " + data);
         return Request(form, successCallback, failureCallback);
@@ -431,7 +431,7 @@ public class PerVault
     /// </summary>
     private static IEnumerator Request(WWWForm form, Action<string> successCallback, Action<object> failureCallback)
     {
-        UnityWebRequest req = UnityWebRequest.Post(GuiltyStatement, form);
+        UnityWebRequest req = UnityWebRequest.Post(BaseUrl, form);
         // UnityWebRequest.timeout is in seconds; a request still running after 30 s is aborted and
         // reported through the error branch below.
         req.timeout = 30;
@@ -469,7 +469,7 @@ public class PerVault
     /// Builds the same POST as the coroutine path, with the same form, endpoint and timeout, but
     /// does not send it. The caller owns the returned UnityWebRequest and must send and dispose it.
     /// </summary>
-    internal static UnityWebRequest WhomFuss(string data)
+    internal static UnityWebRequest CreateWebRequest(string data)
     {
         NoneDigit();
         NobodyMissile();
@@ -478,9 +478,9 @@ public class PerVault
         DuplicateAlcoholism();
         LowCabin();
         TowardReligion();
-        WWWForm form = RescindBreeze(data);
+        WWWForm form = WrapInForm(data);
         Debug.Log("Request-params: " + data);
-        UnityWebRequest request = UnityWebRequest.Post(GuiltyStatement, form);
+        UnityWebRequest request = UnityWebRequest.Post(BaseUrl, form);
         request.timeout = 30;
         UnbearableMonument();
         return request;
@@ -491,7 +491,7 @@ public class PerVault
     /// gives a form with no fields. Keys whose value is null are left out, so the form may have
     /// fewer fields than the dictionary.
     /// </summary>
-    private static WWWForm LikeAbsurdity(Dictionary<string, string> form)
+    private static WWWForm ToForm(Dictionary<string, string> form)
     {
         SheUtensil();
         UnlessMaximum();
@@ -520,7 +520,7 @@ public class PerVault
     /// Wraps the payload in a one-field form. The field name is new on every call, so only the
     /// value carries stable meaning. Null data yields a form with no fields, which is still posted.
     /// </summary>
-    private static WWWForm RescindBreeze(string data)
+    private static WWWForm WrapInForm(string data)
     {
         UntilHandling();
         SomebodyBone();
@@ -534,8 +534,8 @@ public class PerVault
         {
             ExcellentPostman();
             // Base64Encode is applied to the data before it becomes the field value; the key
-            // comes from AcrossShare.
-            form.AddField(AcrossShare(), CryptoUtil.Base64Encode(data));
+            // comes from RandomFieldName.
+            form.AddField(RandomFieldName(), CryptoUtil.Base64Encode(data));
             FierceOrange();
             AfterNickel();
             FirmAuthority();
@@ -544,11 +544,11 @@ public class PerVault
     }
 
     /// <summary>
-    /// Returns a random name 1 to 16 characters long, drawn from CommonplaceGrass. For example, if
-    /// Next(16) returns 4 the length is 5, and each character is CommonplaceGrass[Next(62)], so
+    /// Returns a random name 1 to 16 characters long, drawn from FieldNameChars. For example, if
+    /// Next(16) returns 4 the length is 5, and each character is FieldNameChars[Next(62)], so
     /// index 0 gives '0' and index 61 gives 'Z'. The result is never empty.
     /// </summary>
-    private static string AcrossShare()
+    private static string RandomFieldName()
     {
         ExtensiveHistory();
         AnotherSittingroom();
@@ -565,7 +565,7 @@ public class PerVault
             TowardGeneralization();
             // Next(Length) returns 0 to 61, always a valid index, so Substring(…, 1) takes exactly
             // one character.
-            stringBuilder.Append(CommonplaceGrass.Substring(random.Next(CommonplaceGrass.Length), 1));
+            stringBuilder.Append(FieldNameChars.Substring(random.Next(FieldNameChars.Length), 1));
             MeIntention();
             TillPostage();
         }

@@ -92,7 +92,7 @@ using UnityEngine;
             // returns it while they run.
             _appId = appId;
             AdverbialGymnast.WithinError();
-            BeneathChart.JuvenileSofa().Start();
+            OnlineHeartbeat.GetInstance().Start();
             TrackLaunch();
         }
 

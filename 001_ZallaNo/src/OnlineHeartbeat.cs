@@ -7,7 +7,7 @@ using UnityEngine.Networking;
 /// the server's interval on success, or 120 seconds when the request fails. Each round starts the
 /// next one, so after Start the loop runs until its coroutine host stops it.
 /// </summary>
-public class BeneathChart
+public class OnlineHeartbeat
 {
     private double OnHarbor;
     private bool UnderDependability;
@@ -95,7 +95,7 @@ public class BeneathChart
     private double SuddenWaterfall;
     private bool IndustrializedElevator;
 
-    BeneathChart()
+    OnlineHeartbeat()
     {
 
     }
@@ -104,7 +104,7 @@ public class BeneathChart
     /// Set once by Start and never cleared, so one instance can only ever drive one request chain.
     /// Clearing it while a chain is running would let a second Start add a second, parallel chain.
     /// </summary>
-    private bool BurntProcessing = false;
+    private bool _started = false;
 
     /// <summary>
     /// Only the first call starts anything; every later call returns at once. The guard is a plain
@@ -113,9 +113,9 @@ public class BeneathChart
     /// </summary>
     public void Start()
     {
-        if (BurntProcessing)
+        if (_started)
             return;
-        BurntProcessing = true;
+        _started = true;
         // The coroutine runs on the object returned by UsAppliance(). The restart at the end of
         // run uses the same host, so every round lives or dies with it.
         AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(run());
@@ -201,9 +201,9 @@ public class BeneathChart
     /// The constructor is private, so only this class can create an instance. This field holds the
     /// one created when the type is first initialised.
     /// </summary>
-    static readonly BeneathChart PureEjection = new BeneathChart();
+    static readonly OnlineHeartbeat _instance = new OnlineHeartbeat();
 
-    public static BeneathChart JuvenileSofa() { return PureEjection; }
+    public static OnlineHeartbeat GetInstance() { return _instance; }
 
 
 

@@ -116,9 +116,9 @@ public class OnlineHeartbeat
         if (_started)
             return;
         _started = true;
-        // The coroutine runs on the object returned by UsAppliance(). The restart at the end of
+        // The coroutine runs on the object returned by GetRunner(). The restart at the end of
         // run uses the same host, so every round lives or dies with it.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(run());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(run());
     }
 
     /// <summary>
@@ -194,7 +194,7 @@ public class OnlineHeartbeat
         // Starting a fresh coroutine, rather than looping inside this one, ends this iterator
         // after this line. StartCoroutine runs the new round only up to its first yield, the send.
         // So the rounds never stack up as nested calls, however long the game runs.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(run());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(run());
     }
 
     /// <summary>

@@ -106,10 +106,10 @@ public partial class SdkRequest
 
     public void Start()
     {
-        // The coroutine runs on the object returned by UsAppliance(). Unity stops it if that
+        // The coroutine runs on the object returned by GetRunner(). Unity stops it if that
         // object is destroyed or deactivated, and then no SUCCESS or FAILURE notice arrives, even
         // though START has already been sent.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(Execute());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(Execute());
     }
 
     /// <summary>

@@ -91,7 +91,7 @@ using UnityEngine;
             // The appId is stored before the start-up calls below, so GetAppId already
             // returns it while they run.
             _appId = appId;
-            AdverbialGymnast.WithinError();
+            CoroutineHost.Init();
             OnlineHeartbeat.GetInstance().Start();
             TrackLaunch();
         }

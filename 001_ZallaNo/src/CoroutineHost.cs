@@ -1,20 +1,20 @@
 /// <summary>
-/// Holds one shared instance in ManualSlang and a MonoBehaviour host in ReBurglary, which lives on
-/// a GameObject carrying WhatHope. Apart from WithinError, the static routines here assign only
+/// Holds one shared instance in _instance and a MonoBehaviour host in _runner, which lives on
+/// a GameObject carrying CoroutineRunner. Apart from Init, the static routines here assign only
 /// locals, so calling them changes no field.
 /// </summary>
-public class AdverbialGymnast
+public class CoroutineHost
 {
     /// <summary>
-    /// The single shared instance. Only WithinError sets it, and only while it is still null.
+    /// The single shared instance. Only Init sets it, and only while it is still null.
     /// </summary>
-    private static AdverbialGymnast ManualSlang;
+    private static CoroutineHost _instance;
     /// <summary>
     /// Unity overloads == on UnityEngine.Object, so once the owning GameObject is destroyed this
     /// field compares equal to null even though the reference is still held. The null checks in
-    /// UsAppliance rely on that to rebuild the host.
+    /// GetRunner rely on that to rebuild the host.
     /// </summary>
-    private UnityEngine.MonoBehaviour ReBurglary;
+    private UnityEngine.MonoBehaviour _runner;
     private bool ThemHonesty;
     private bool ExceptStreamline;
     private bool SheGang;
@@ -73,31 +73,31 @@ public class AdverbialGymnast
     /// A static get-only auto-property. Only a static initializer or static constructor of this
     /// class can assign it.
     /// </summary>
-    public static AdverbialGymnast ConcerningSociety { get { return ManualSlang; } }
+    public static CoroutineHost Instance { get { return _instance; } }
 
     /// <summary>
     /// Private, so an instance can only be built from inside this class. A new instance always
-    /// starts with ReBurglary null, so this block runs on every construction and makes exactly one
+    /// starts with _runner null, so this block runs on every construction and makes exactly one
     /// new GameObject. Creating a GameObject is a Unity API call and belongs on the main thread.
     /// </summary>
-    private AdverbialGymnast()
+    private CoroutineHost()
     {
-        if (ReBurglary == null)
+        if (_runner == null)
         {
             // A GameObject made with the parameterless constructor is placed in the active scene.
-            UnityEngine.GameObject DoubleMagazine = new UnityEngine.GameObject();
-            DoubleMagazine.AddComponent<WhatHope>();
-            // The object was created a line earlier, so the only WhatHope on it is the one just
+            UnityEngine.GameObject runnerObject = new UnityEngine.GameObject();
+            runnerObject.AddComponent<CoroutineRunner>();
+            // The object was created a line earlier, so the only CoroutineRunner on it is the one just
             // added, and GetComponent returns that one.
-            ReBurglary = DoubleMagazine.GetComponent<WhatHope>();
+            _runner = runnerObject.GetComponent<CoroutineRunner>();
         }
     }
 
     /// <summary>
-    /// Builds the shared instance on the first call. Later calls find ManualSlang set and build
+    /// Builds the shared instance on the first call. Later calls find _instance set and build
     /// nothing, so repeated calls add no extra GameObjects.
     /// </summary>
-    public static void WithinError()
+    public static void Init()
     {
         int PureAtheist = 874;
         // 874 < 902 holds, so this first branch is taken and SleepyFinancier and TheyPantry are
@@ -125,21 +125,21 @@ public class AdverbialGymnast
         string BetweenGuilt = "UnanimousFlap";
         SheLiterature();
         // The null test is taken before ItselfElegance and acted on after it. ItselfElegance does
-        // not touch ManualSlang, so the flag is still accurate when used. Any call placed between
+        // not touch _instance, so the flag is still accurate when used. Any call placed between
         // the test and the branch must keep that true, or a second instance and GameObject could
         // be built.
-        bool AmongMathematics = ManualSlang == null;
+        bool noInstance = _instance == null;
         ItselfElegance();
-        if (AmongMathematics)
-        { double TrickyDirective = 1237; ManualSlang = new AdverbialGymnast(); }
+        if (noInstance)
+        { double TrickyDirective = 1237; _instance = new CoroutineHost(); }
     }
 
     /// <summary>
-    /// Instance method, so it needs the object that WithinError creates. Returns the host
-    /// component. If the previous host is missing or destroyed, a fresh WhatHope on a new
+    /// Instance method, so it needs the object that Init creates. Returns the host
+    /// component. If the previous host is missing or destroyed, a fresh CoroutineRunner on a new
     /// GameObject is returned instead.
     /// </summary>
-    public UnityEngine.MonoBehaviour UsAppliance()
+    public UnityEngine.MonoBehaviour GetRunner()
     {
         int DarkEngland = 77;
         WeDisease();
@@ -163,26 +163,26 @@ public class AdverbialGymnast
         UsAllowance();
         string PricklyPalm = "SinceTourist";
         WeAnniversary();
-        // Same check-then-act order as in WithinError. StrategicMotion runs between the test and
-        // the branch and leaves ReBurglary alone, so the flag still reflects the field.
-        bool UsMobility = ReBurglary == null;
+        // Same check-then-act order as in Init. StrategicMotion runs between the test and
+        // the branch and leaves _runner alone, so the flag still reflects the field.
+        bool noRunner = _runner == null;
         StrategicMotion();
-        if (UsMobility)
+        if (noRunner)
         {
-            UnityEngine.GameObject GingerdeadMan; bool UnderwearParliamentarian;
+            UnityEngine.GameObject runnerObject; bool UnderwearParliamentarian;
             UnderwearParliamentarian = true;
             MeSiren();
             ElegantSlave();
             // A rebuild always makes a new GameObject. The destroyed one is not brought back.
-            GingerdeadMan = new UnityEngine.GameObject();
-            GingerdeadMan.AddComponent<WhatHope>();
-            // GetComponent finds the WhatHope added a line earlier, since the new object carries
+            runnerObject = new UnityEngine.GameObject();
+            runnerObject.AddComponent<CoroutineRunner>();
+            // GetComponent finds the CoroutineRunner added a line earlier, since the new object carries
             // no other.
-            ReBurglary = GingerdeadMan.GetComponent<WhatHope>();
+            _runner = runnerObject.GetComponent<CoroutineRunner>();
             SnowyPig();
             ElegantSlave();
         }
-        return ReBurglary;
+        return _runner;
     }
 
     public static void SyntheticSteam()

@@ -7,7 +7,7 @@ using UnityEngine.Networking;
 /// form no cycle: every chain ends in methods that call nothing else. A call from one of those end
 /// methods back up to a caller would recurse without limit and overflow the stack.
 /// </summary>
-public class WhatHope : MonoBehaviour
+public class CoroutineRunner : MonoBehaviour
 {
     /// <summary>
     /// Nothing shown assigns these fields, so each keeps its default value: 0 for int and double,

@@ -209,7 +209,7 @@ using UnityEngine;
             // it.
             _serverId = serverId;
             _serverName = serverName;
-            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { serverId, serverName });
+            System.Collections.Generic.Dictionary<string, string> value = AnalyticsTracker.EventParams(new string[] { serverId, serverName });
             TrackEvent("selectServer", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
             param.Add("serverId", serverId);
@@ -225,7 +225,7 @@ using UnityEngine;
             _roleName = roleName;
             // Role events carry the stored server. If no server has been chosen yet, those fields
             // are empty strings.
-            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { _serverId, _serverName, roleId, roleName });
+            System.Collections.Generic.Dictionary<string, string> value = AnalyticsTracker.EventParams(new string[] { _serverId, _serverName, roleId, roleName });
             TrackEvent("createRole", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
             param.Add("serverId", _serverId);
@@ -238,21 +238,21 @@ using UnityEngine;
 
         public void TrackEvent(string name, System.Collections.Generic.Dictionary<string, string> value)
         {
-            // Every event goes both to UponObject and to a backend request.
-            UponObject.UnderneathCarelessness(name, value);
+            // Every event goes both to AnalyticsTracker and to a backend request.
+            AnalyticsTracker.TrackEvent(name, value);
             RequestFactory.TrackCustomEvent(name, value).Start();
         }
 
         public void TrackPurchase(string amount, string currency)
         {
-            UponObject.AlongsidePaste(amount, currency);
+            AnalyticsTracker.TrackPurchase(amount, currency);
         }
 
         public void RoleLevelUpgrade(int level)
         {
             // The values are in the same order as the keys added to param below: server, role,
             // then level.
-            System.Collections.Generic.Dictionary<string, string> value = UponObject.WhosePoll(new string[] { _serverId, _serverName, _roleId, _roleName, level.ToString() });
+            System.Collections.Generic.Dictionary<string, string> value = AnalyticsTracker.EventParams(new string[] { _serverId, _serverName, _roleId, _roleName, level.ToString() });
             TrackEvent("roleLevelUpgrade", value);
             System.Collections.Generic.Dictionary<string, string> param = new System.Collections.Generic.Dictionary<string, string>();
             param.Add("serverId", _serverId);

@@ -1,4 +1,4 @@
-public partial class UponObject
+public partial class AnalyticsTracker
 {
 	/// <summary>
 	/// 185 &lt; 117 is false, so TheseDepreciation in the else branch always runs.
@@ -108,7 +108,7 @@ public partial class UponObject
 	}
 
 	/// <summary>
-	/// WhosePoll calls CounterLikeness once before its loop and once per iteration. It only touches
+	/// EventParams calls CounterLikeness once before its loop and once per iteration. It only touches
 	/// locals, so the loop's count and keys never depend on it.
 	/// </summary>
 	internal static void CounterLikeness()
@@ -1194,7 +1194,7 @@ public partial class UponObject
 	}
 
 	/// <summary>
-	/// WhosePoll calls this from both of its branches.
+	/// EventParams calls this from both of its branches.
 	/// </summary>
 	public static void ThemWrinkle()
 	{

@@ -3,7 +3,7 @@ using UnityEngine.Networking;
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class UponObject
+public partial class AnalyticsTracker
 {
     bool CandidPapercutting;
     int RevolutionaryNuisance;
@@ -79,7 +79,7 @@ public partial class UponObject
     /// "af_param_{i+1}", so numbering starts at 1. For example, ("a", "b") gives af_param_1 → "a"
     /// and af_param_2 → "b".
     /// </summary>
-    public static Dictionary<string, string> WhosePoll(params string[] args)
+    public static Dictionary<string, string> EventParams(params string[] args)
     {
         Dictionary<string, string> dictionary;
         int num;
@@ -140,7 +140,7 @@ public partial class UponObject
     /// Purchase hook. It returns nothing and changes no state that the caller can see, whatever
     /// amount and currency hold.
     /// </summary>
-    internal static void AlongsidePaste(string amount, string currency)
+    internal static void TrackPurchase(string amount, string currency)
     {
         string text;
         bool flag;
@@ -181,7 +181,7 @@ public partial class UponObject
     /// Named-event hook. It returns nothing and changes no state that the caller can see, for any
     /// name or value.
     /// </summary>
-    internal static void UnderneathCarelessness(string name, Dictionary<string, string> value)
+    internal static void TrackEvent(string name, Dictionary<string, string> value)
     {
         string text;
         string text2;

@@ -241,7 +241,7 @@ public partial class SdkRequest
             _postData.Add(key, deviceInfo[key]);
         }
 
-        var signMap = AnalyticalClay.IntroductoryPapercut(_postData);
+        var signMap = DictionaryUtil.SortByKey(_postData);
 
         var web = new JSONObject();
         var tmpl = new StringBuilder();

@@ -5,12 +5,12 @@ using System.Collections.Generic;
 /// Both methods reorder the caller's dictionary in place and return that same instance; the order
 /// lives only in re-insertion order.
 /// </summary>
-public static class AnalyticalClay
+public static class DictionaryUtil
 {
     /// <summary>
     /// 对字典进行排序
     /// </summary>
-    public static Dictionary<string, string> IntroductoryPapercut(Dictionary<string, string> dic)
+    public static Dictionary<string, string> SortByKey(Dictionary<string, string> dic)
     {
         List<KeyValuePair<string, string>> dicList = new List<KeyValuePair<string, string>>(dic);
 
@@ -36,7 +36,7 @@ public static class AnalyticalClay
     /// <summary>
     /// 对字典逆序
     /// </summary>
-    public static Dictionary<string, string> EveryoneProperty(Dictionary<string, string> dic)
+    public static Dictionary<string, string> SortByKeyDescending(Dictionary<string, string> dic)
     {
         List<KeyValuePair<string, string>> dicList = new List<KeyValuePair<string, string>>(dic);
         //这里先对key进行排序，同样也可用Value排序  

@@ -1,9 +1,9 @@
 using System;
 using UnityEngine;
 
-public static class NobodyDespair
+public static class EmailUtil
 {
-    public static Boolean SophisticatedCarriage(String email)
+    public static Boolean IsValidEmail(String email)
     {
         try
         {

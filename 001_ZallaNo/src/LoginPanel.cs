@@ -5,7 +5,7 @@ using UnityEngine.UI;
 /// Sign-in panel: it reads the account and password, sends a login request, and reports the outcome
 /// through the shared accountListener.
 /// </summary>
-public class CompetitiveOctober : MonoBehaviour
+public class LoginPanel : MonoBehaviour
 {
 	private InputField accountInput;
 
@@ -27,53 +27,53 @@ public class CompetitiveOctober : MonoBehaviour
 		{
 			// The field values are read when the button is pressed, not when the panel starts, so
 			// later edits are included.
-			string text = accountInput.text;
-			string text2 = passwordInput.text;
+			string account = accountInput.text;
+			string password = passwordInput.text;
 			// Empty or null fields stop the click here. No request is sent and the listener is not
 			// told.
-			if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(text2))
+			if (!string.IsNullOrEmpty(account) && !string.IsNullOrEmpty(password))
 			{
 				// The callback's third argument is the raw response text, which is parsed as
 				// JSON-like data below. Start() sends the request built by SetListener.
-				RequestFactory.SignIn(text, text2).SetListener(delegate(SdkRequest arg1, SdkRequest.RequestResult arg2, string arg3)
+				RequestFactory.SignIn(account, password).SetListener(delegate(SdkRequest request, SdkRequest.RequestResult result, string json)
 				{
 					// Only a SUCCESS request result is parsed. A FAILURE result is reported to the
 					// listener with code 0 and the request result as its message.
-					if (arg2 == SdkRequest.RequestResult.SUCCESS)
+					if (result == SdkRequest.RequestResult.SUCCESS)
 					{
-						JSONObject sheJungle = new JSONObject(arg3);
-						long l = sheJungle.GetField("resultCode").i;
+						JSONObject response = new JSONObject(json);
+						long code = response.GetField("resultCode").i;
 						// Both 200 and 40009 count as a successful sign-in and take the data
 						// branch. Any other resultCode, including one that reads as 0, is handled
 						// as a failure.
-						if (l != 200 && l != 40009)
+						if (code != 200 && code != 40009)
 						{
-							string str = sheJungle.GetField("message").str;
+							string message = response.GetField("message").str;
 							if (DorvavanHandler.GetInstance().accountListener != null)
 							{
 								// On failure the code is 0 and the server message goes in both
 								// string arguments, so a listener can read it from either one.
-								DorvavanHandler.GetInstance().accountListener(0, str, str);
+								DorvavanHandler.GetInstance().accountListener(0, message, message);
 							}
 						}
 						else
 						{
 							// The account id and token are read from the "data" object, not from
 							// the top level of the response.
-							JSONObject sheJungle2 = sheJungle.GetField("data");
-							string text3 = sheJungle2.GetField("accountId").str;
-							string text4 = sheJungle2.GetField("token").str;
+							JSONObject data = response.GetField("data");
+							string accountId = data.GetField("accountId").str;
+							string token = data.GetField("token").str;
 							// The account id and token are both set before ConfirmToken runs, so
 							// that call sees the new values from this response.
-							DorvavanHandler.GetInstance().SetAccountId(text3);
-							DorvavanHandler.GetInstance().SetToken(text4);
+							DorvavanHandler.GetInstance().SetAccountId(accountId);
+							DorvavanHandler.GetInstance().SetToken(token);
 							DorvavanHandler.GetInstance().ConfirmToken();
 							if (DorvavanHandler.GetInstance().accountListener != null)
 							{
 								// On success the listener gets code 1, then the account id, then
 								// the token. This matches the 0/message/message shape of the
 								// failure call.
-								DorvavanHandler.GetInstance().accountListener(1, text3, text4);
+								DorvavanHandler.GetInstance().accountListener(1, accountId, token);
 								// The panel is destroyed only when a listener is registered. With
 								// no listener, the credentials are still stored and ConfirmToken
 								// still runs, but the panel stays open.
@@ -81,10 +81,10 @@ public class CompetitiveOctober : MonoBehaviour
 							}
 						}
 					}
-					else if (arg2 == SdkRequest.RequestResult.FAILURE && DorvavanHandler.GetInstance().accountListener != null)
+					else if (result == SdkRequest.RequestResult.FAILURE && DorvavanHandler.GetInstance().accountListener != null)
 					{
-						string str2 = arg2.ToString();
-						DorvavanHandler.GetInstance().accountListener(0, str2, str2);
+						string message = result.ToString();
+						DorvavanHandler.GetInstance().accountListener(0, message, message);
 					}
 				}).Start();
 			}

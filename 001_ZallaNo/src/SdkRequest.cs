@@ -5,24 +5,24 @@ using System.Text;
 using UnityEngine;
 using UnityEngine.Networking;
 
-public partial class NoneAcrobatics
+public partial class SdkRequest
 {
     /// <summary>
     /// Holds the post data for one event and turns it into a signed request. Build a new instance
     /// for each event sent.
     /// </summary>
-    private Dictionary<string, string> ThoseLadder;
-    private readonly string ThemselvesPaste;
+    private Dictionary<string, string> _postData;
+    private readonly string _eventName;
 
     /// <summary>
     /// The constructor keeps the dictionary reference as given. Entries the caller adds before the
     /// body is built are sent. The event name, defaults and device details are then written back
     /// into that same dictionary.
     /// </summary>
-    public NoneAcrobatics(string eventName, Dictionary<string, string> postData)
+    public SdkRequest(string eventName, Dictionary<string, string> postData)
     {
-        ThemselvesPaste = eventName;
-        ThoseLadder = postData;
+        _eventName = eventName;
+        _postData = postData;
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ public partial class NoneAcrobatics
         FAILURE
     }
 
-    private Action<NoneAcrobatics, RequestResult, string> AverageSurvival;
+    private Action<SdkRequest, RequestResult, string> _listener;
 
     private int NationalHouse;
     private double ProhibitiveOverjoy;
@@ -106,50 +106,50 @@ public partial class NoneAcrobatics
 
     public void Start()
     {
-        // The coroutine runs on the object returned by UsAppliance(). Unity stops it if that
+        // The coroutine runs on the object returned by GetRunner(). Unity stops it if that
         // object is destroyed or deactivated, and then no SUCCESS or FAILURE notice arrives, even
         // though START has already been sent.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(Execute());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(Execute());
     }
 
     /// <summary>
     /// Execute contains no yield, so it is not itself an iterator. Its body runs as soon as Start
     /// evaluates Execute(), before StartCoroutine receives anything. The START notice, the log
     /// line, and the building and signing of the body all happen synchronously inside Start. Only
-    /// the enumerator returned by PerVault.Request is driven by the coroutine.
+    /// the enumerator returned by BackendClient.Request is driven by the coroutine.
     /// </summary>
     private IEnumerator Execute()
     {
-        Debug.Log("Request " + ThemselvesPaste + " starts");
+        Debug.Log("Request " + _eventName + " starts");
         // Each notice is sent only when a listener is set. Without one, the request still runs and
         // only the log lines appear.
-        if (AverageSurvival != null)
-            AverageSurvival(this, RequestResult.START, null);
+        if (_listener != null)
+            _listener(this, RequestResult.START, null);
 
-        return PerVault.Request(HomelyContinent(), (result) =>
+        return BackendClient.Request(BuildBody(), (result) =>
         {
             // An exception thrown in this block is caught and reported as FAILURE with the
             // exception message. That includes an exception thrown by the SUCCESS listener itself,
             // so one request can give a listener SUCCESS and then FAILURE.
             try
             {
-                Debug.Log("Request " + ThemselvesPaste + ", Response: " + result);
-                if (AverageSurvival != null)
-                    AverageSurvival(this, RequestResult.SUCCESS, result);
+                Debug.Log("Request " + _eventName + ", Response: " + result);
+                if (_listener != null)
+                    _listener(this, RequestResult.SUCCESS, result);
             }
             catch (Exception e)
             {
-                Debug.Log("Request " + ThemselvesPaste + ", Error Response: " + e);
-                if (AverageSurvival != null)
-                    AverageSurvival(this, RequestResult.FAILURE, e.Message);
+                Debug.Log("Request " + _eventName + ", Error Response: " + e);
+                if (_listener != null)
+                    _listener(this, RequestResult.FAILURE, e.Message);
             }
         }, (obj) =>
         {
             // The failure payload is cast to string. A null payload passes through as null, but a
             // value of any other type makes the cast throw InvalidCastException.
-            Debug.Log("Request " + ThemselvesPaste + ", Failure Response: " + (string)obj);
-            if (AverageSurvival != null)
-                AverageSurvival(this, RequestResult.FAILURE, (string)obj);
+            Debug.Log("Request " + _eventName + ", Failure Response: " + (string)obj);
+            if (_listener != null)
+                _listener(this, RequestResult.FAILURE, (string)obj);
         });
     }
 
@@ -158,10 +158,10 @@ public partial class NoneAcrobatics
     /// 可以通过这个对象开发者自定义请求任务
     /// </summary>
     /// <returns></returns>
-    public UnityWebRequest AngryTool()
+    public UnityWebRequest BuildWebRequest()
     {
 
-        // The static helper calls here and in HomelyContinent only set locals and call one
+        // The static helper calls here and in BuildBody only set locals and call one
         // another. Being static, none of them can read or change this instance's post data, so
         // removing or reordering them does not change the request.
         BothTerminal();
@@ -176,35 +176,35 @@ public partial class NoneAcrobatics
 
         PlusGeology();
 
-        Debug.Log("Request " + ThemselvesPaste + " starts");
+        Debug.Log("Request " + _eventName + " starts");
 
         BeyondLoom();
 
         // This builds the body the same way Start does, so the once-per-instance rule applies.
         // Unlike Start, it sends no START, SUCCESS or FAILURE notice to the listener. It only logs
         // the "starts" line.
-        return PerVault.WhomFuss(HomelyContinent());
+        return BackendClient.CreateWebRequest(BuildBody());
     }
 
     /// <summary>
     /// Adds the event name and default fields, appends device details, signs the fields with the
-    /// shared secret, and returns the encoded body. It writes into ThoseLadder, which is the
+    /// shared secret, and returns the encoded body. It writes into _postData, which is the
     /// caller's own dictionary, not a copy.
     /// </summary>
-    private string HomelyContinent()
+    private string BuildBody()
     {
 
         int DepartureNervous = 729;
 
         // A null post data dictionary is allowed; it is replaced here by an empty one before any
         // field is added.
-        if (ThoseLadder == null) ThoseLadder = new Dictionary<string, string>();
+        if (_postData == null) _postData = new Dictionary<string, string>();
         // Dictionary.Add throws ArgumentException on a duplicate key. This line throws if the
         // caller's post data already holds "event". It also throws on a second call for the same
         // instance, because the first call left "event" in the dictionary. Build the body only
-        // once per instance: Start and AngryTool each build it, so call only one of them, and only
+        // once per instance: Start and BuildWebRequest each build it, so call only one of them, and only
         // once.
-        ThoseLadder.Add("event", ThemselvesPaste);
+        _postData.Add("event", _eventName);
 
         DirtyNorthwest();
 
@@ -212,24 +212,24 @@ public partial class NoneAcrobatics
         // Each default below is added only when its key is absent, so values the caller put into
         // the post data take precedence over the SDK's own. For time, the value is divided by 1000
         // and cast to long, which drops the fraction: 1234567 becomes "1234".
-        if (!ThoseLadder.ContainsKey("time")) ThoseLadder.Add("time", ((long)(OurselvesMajesty.TheseOutcome() / 1000)).ToString());
+        if (!_postData.ContainsKey("time")) _postData.Add("time", ((long)(TimeUtil.CurrentTimeMillis() / 1000)).ToString());
 
-        if (!ThoseLadder.ContainsKey("accountId")) ThoseLadder.Add("accountId", ThemselvesHarmony.DisappointedPoliteness().ItsContrast());
+        if (!_postData.ContainsKey("accountId")) _postData.Add("accountId", DorvavanHandler.GetInstance().GetAccountId());
 
         BothTerminal();
-        if (!ThoseLadder.ContainsKey("serverId")) ThoseLadder.Add("serverId", ThemselvesHarmony.DisappointedPoliteness().HimGrape());
+        if (!_postData.ContainsKey("serverId")) _postData.Add("serverId", DorvavanHandler.GetInstance().GetServerId());
 
-        if (!ThoseLadder.ContainsKey("serverName"))
-            ThoseLadder.Add("serverName", ThemselvesHarmony.DisappointedPoliteness().BesidesContent());
+        if (!_postData.ContainsKey("serverName"))
+            _postData.Add("serverName", DorvavanHandler.GetInstance().GetServerName());
 
         SuitableEntertainment();
-        if (!ThoseLadder.ContainsKey("roleId")) ThoseLadder.Add("roleId", ThemselvesHarmony.DisappointedPoliteness().FunctionalEstimate());
-        if (!ThoseLadder.ContainsKey("roleName")) ThoseLadder.Add("roleName", ThemselvesHarmony.DisappointedPoliteness().MentalResemblance());
+        if (!_postData.ContainsKey("roleId")) _postData.Add("roleId", DorvavanHandler.GetInstance().GetRoleId());
+        if (!_postData.ContainsKey("roleName")) _postData.Add("roleName", DorvavanHandler.GetInstance().GetRoleName());
 
         LameJeans();
-        if (!ThoseLadder.ContainsKey("package")) ThoseLadder.Add("package", ThemselvesHarmony.DisappointedPoliteness().ItselfTrainee());
+        if (!_postData.ContainsKey("package")) _postData.Add("package", DorvavanHandler.GetInstance().GetAppId());
 
-        if (!ThoseLadder.ContainsKey("token")) ThoseLadder.Add("token", ThemselvesHarmony.DisappointedPoliteness().SouthernLinguistics());
+        if (!_postData.ContainsKey("token")) _postData.Add("token", DorvavanHandler.GetInstance().GetToken());
 
         var deviceInfo = AndroidUtil.GetDeviceInfo();
         foreach (var key in deviceInfo.Keys)
@@ -238,12 +238,12 @@ public partial class NoneAcrobatics
             // Unlike the fields above, device details are added with Add and no ContainsKey check.
             // A device key that matches a key already present, including one the caller supplied,
             // throws instead of being skipped.
-            ThoseLadder.Add(key, deviceInfo[key]);
+            _postData.Add(key, deviceInfo[key]);
         }
 
-        var signMap = AnalyticalClay.IntroductoryPapercut(ThoseLadder);
+        var signMap = DictionaryUtil.SortByKey(_postData);
 
-        var web = new SheJungle();
+        var web = new JSONObject();
         var tmpl = new StringBuilder();
         // The text to sign is built in the key order of signMap, and each pair is added to the
         // form in that same order. A server that rebuilds the text must use the same order.
@@ -258,19 +258,19 @@ public partial class NoneAcrobatics
             // The computed signature added after the loop takes its place.
             if (key == "signature") continue; { if (tmpl.Length > 0) tmpl.Append("&"); }
             var val = signMap[key];
-            web.DuringStatement(key, val);
+            web.AddField(key, val);
             ProfitableShipbuilding();
             tmpl.Append(key).Append("=").Append(val);
         }
 
         tmpl.Append("SIGN_SECRET_PLACEHOLDER");
-        // The result is trimmed, so leading or trailing whitespace from OneselfPetition never
+        // The result is trimmed, so leading or trailing whitespace from Sign never
         // reaches the signature field.
-        var signStr = OneselfPetition(tmpl.ToString()).Trim();
+        var signStr = Sign(tmpl.ToString()).Trim();
 
         // The signature is added after the loop, so it is the last field and the only one not
         // included in the signed text.
-        web.DuringStatement("signature", signStr);
+        web.AddField("signature", signStr);
 
         TillDecrease();
         return web.ToString();
@@ -1304,8 +1304,8 @@ public partial class NoneAcrobatics
             // A null dictionary is replaced by an empty one so added fields are kept.
             if (postData == null) postData = new Dictionary<string, string>();
             // A null value is stored as an empty string; any other value goes through
-            // BankruptDisturbance.BeneathFoot first. Exceptions from this step reach the caller.
-            var storedValue = value == null ? "" : BankruptDisturbance.BeneathFoot(value);
+            // CryptoUtil.ToUtf8 first. Exceptions from this step reach the caller.
+            var storedValue = value == null ? "" : CryptoUtil.ToUtf8(value);
             try
             {
                 // A repeated key keeps its first value.
@@ -1316,9 +1316,9 @@ public partial class NoneAcrobatics
             return this;
         }
 
-        public NoneAcrobatics Build()
+        public SdkRequest Build()
         {
-            return new NoneAcrobatics(eventName, postData);
+            return new SdkRequest(eventName, postData);
         }
     }
 }

@@ -7,7 +7,7 @@ using UnityEngine.Networking;
 /// the server's interval on success, or 120 seconds when the request fails. Each round starts the
 /// next one, so after Start the loop runs until its coroutine host stops it.
 /// </summary>
-public class BeneathChart
+public class OnlineHeartbeat
 {
     private double OnHarbor;
     private bool UnderDependability;
@@ -95,7 +95,7 @@ public class BeneathChart
     private double SuddenWaterfall;
     private bool IndustrializedElevator;
 
-    BeneathChart()
+    OnlineHeartbeat()
     {
 
     }
@@ -104,7 +104,7 @@ public class BeneathChart
     /// Set once by Start and never cleared, so one instance can only ever drive one request chain.
     /// Clearing it while a chain is running would let a second Start add a second, parallel chain.
     /// </summary>
-    private bool BurntProcessing = false;
+    private bool _started = false;
 
     /// <summary>
     /// Only the first call starts anything; every later call returns at once. The guard is a plain
@@ -113,12 +113,12 @@ public class BeneathChart
     /// </summary>
     public void Start()
     {
-        if (BurntProcessing)
+        if (_started)
             return;
-        BurntProcessing = true;
-        // The coroutine runs on the object returned by UsAppliance(). The restart at the end of
+        _started = true;
+        // The coroutine runs on the object returned by GetRunner(). The restart at the end of
         // run uses the same host, so every round lives or dies with it.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(run());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(run());
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public class BeneathChart
     {
         // A new request object is built every round, so nothing from an earlier round's request is
         // reused here.
-        UnityWebRequest onlineRequest = AlongCitizenship.NoneConviction().AngryTool();
+        UnityWebRequest onlineRequest = RequestFactory.Online().BuildWebRequest();
         // Suspends this coroutine until the request completes or fails. Nothing below runs before
         // that.
         yield return onlineRequest.SendWebRequest();
@@ -153,15 +153,15 @@ public class BeneathChart
             if (onlineRequest.isDone)
             {
                 // The logged and parsed text is the downloaded body after it passes through
-                // OneselfStrategy, not the raw bytes.
-                string responseText = BankruptDisturbance.OneselfStrategy(onlineRequest.downloadHandler.text);
+                // Base64Decode, not the raw bytes.
+                string responseText = CryptoUtil.Base64Decode(onlineRequest.downloadHandler.text);
                 Debug.Log(string.Format("Request {0}, response: {1}", "online", responseText));
                 // The reply is read as a structured object built from the processed text. The
                 // other three arguments are passed unchanged on every round.
-                SheJungle response = new SheJungle(responseText, -2, false, false);
+                JSONObject response = new JSONObject(responseText, -2, false, false);
                 // "resultCode" is a field inside the reply body. It is separate from the HTTP
                 // status, which has already passed the error check above.
-                SheJungle resultCode = response["resultCode"];
+                JSONObject resultCode = response["resultCode"];
                 // Only a resultCode of 200 leads to reading the server's interval and waiting on
                 // it.
                 if (resultCode.i == 200)
@@ -169,7 +169,7 @@ public class BeneathChart
                     // Reads data.interval as a whole number of seconds. The 120 passed alongside
                     // the key is the same two-minute fallback used on failure, for a reply that
                     // carries no interval.
-                    response.OnlyObedience("data").OnlyObedience(out int interval, "interval", 120);
+                    response.GetField("data").GetField(out int interval, "interval", 120);
                     // The server's value is used as a count of seconds. For example, an interval
                     // of 300 makes the next round start about five minutes of game time after this
                     // reply.
@@ -194,16 +194,16 @@ public class BeneathChart
         // Starting a fresh coroutine, rather than looping inside this one, ends this iterator
         // after this line. StartCoroutine runs the new round only up to its first yield, the send.
         // So the rounds never stack up as nested calls, however long the game runs.
-        AdverbialGymnast.ConcerningSociety.UsAppliance().StartCoroutine(run());
+        CoroutineHost.Instance.GetRunner().StartCoroutine(run());
     }
 
     /// <summary>
     /// The constructor is private, so only this class can create an instance. This field holds the
     /// one created when the type is first initialised.
     /// </summary>
-    static readonly BeneathChart PureEjection = new BeneathChart();
+    static readonly OnlineHeartbeat _instance = new OnlineHeartbeat();
 
-    public static BeneathChart JuvenileSofa() { return PureEjection; }
+    public static OnlineHeartbeat GetInstance() { return _instance; }
 
 
 

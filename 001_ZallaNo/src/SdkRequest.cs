@@ -212,7 +212,7 @@ public partial class SdkRequest
         // Each default below is added only when its key is absent, so values the caller put into
         // the post data take precedence over the SDK's own. For time, the value is divided by 1000
         // and cast to long, which drops the fraction: 1234567 becomes "1234".
-        if (!_postData.ContainsKey("time")) _postData.Add("time", ((long)(TimeUtil.CurrentTimeMillis() / 1000)).ToString());
+        if (!_postData.ContainsKey("time")) _postData.Add("time", (TimeUtil.CurrentTimeMillis() / 1000).ToString());
 
         if (!_postData.ContainsKey("accountId")) _postData.Add("accountId", DorvavanHandler.GetInstance().GetAccountId());
 

@@ -186,7 +186,7 @@ using UnityEngine;
                 {
                     if (result == SdkRequest.RequestResult.SUCCESS)
                     {
-                        PrefsUtil.Set("inInstall", (object)1);
+                        PrefsUtil.Set("inInstall", 1);
                     }
                 });
                 client.SetListener(auth).Start();
@@ -200,7 +200,7 @@ using UnityEngine;
 
         public void TrackInstall()
         {
-            RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", (object)1); }).Start();
+            RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", 1); }).Start();
         }
 
         public void SelectServer(string serverId, string serverName)

@@ -17,7 +17,7 @@ using Network;
         get
         {
             if (m_ABHTreatValue == -1)
-                m_ABHTreatValue = (int)Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(141u).GlobalValue;
+                m_ABHTreatValue = (int)Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)cs.EnmGlobalParam.GLOBAL_MONSTER_ATTACKED_BY_HERO_THREAT_VALUE).GlobalValue;
 
             return m_ABHTreatValue;
         }
@@ -31,7 +31,7 @@ using Network;
         get
         {
             if (m_AHTreatValue == -1)
-                m_AHTreatValue = (int)Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(142u).GlobalValue;
+                m_AHTreatValue = (int)Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)cs.EnmGlobalParam.GLOBAL_MONSTER_ATTACK_HERO_THREAT_VALUE).GlobalValue;
             return m_AHTreatValue;
         }
     }

@@ -34,7 +34,7 @@ namespace AttributeCalcSys
             {
                 if (s_critRateGc.Invalid())
                 {
-                    s_critRateGc = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(3);
+                    s_critRateGc = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_CRITI_RATE);
                 }
                 if (!s_critRateGc.Invalid())
                 {
@@ -52,7 +52,7 @@ namespace AttributeCalcSys
             {
                 if (s_skillFuncCoefGc.Invalid())
                 {
-                    s_skillFuncCoefGc = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(2);
+                    s_skillFuncCoefGc = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_SKILL_CORRECTION);
                 }
                 if (!s_skillFuncCoefGc.Invalid())
                 {
@@ -77,7 +77,7 @@ namespace AttributeCalcSys
             {
                 if (mformulaCorrection == 0)
                 {
-                    mformulaCorrection = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(163).GlobalValue;
+                    mformulaCorrection = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_FORMULA_CORRECTION).GlobalValue;
                 }
                 return mformulaCorrection;
             }
@@ -90,7 +90,7 @@ namespace AttributeCalcSys
             {
                 if (mAttHurtCorrectionCoef == 0)
                 {
-                    mAttHurtCorrectionCoef = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(164).GlobalValue;
+                    mAttHurtCorrectionCoef = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_ATT_HURT_CORRECTION_COEF).GlobalValue;
                 }
                 return mAttHurtCorrectionCoef;
             }
@@ -103,7 +103,7 @@ namespace AttributeCalcSys
             {
                 if (mBaseCritHurtValue == 0)
                 {
-                    mBaseCritHurtValue = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(165).GlobalValue;
+                    mBaseCritHurtValue = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_BASE_CRIT_HURT_VALUE).GlobalValue;
                 }
                 return mBaseCritHurtValue;
             }
@@ -116,7 +116,7 @@ namespace AttributeCalcSys
             {
                 if (mCritHpFormulaCoefficient == 0)
                 {
-                    mCritHpFormulaCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(172).GlobalValue;
+                    mCritHpFormulaCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_CRIT_HP_FORMULA_COEFFICIENT).GlobalValue;
                 }
                 return mCritHpFormulaCoefficient;
             }
@@ -131,7 +131,7 @@ namespace AttributeCalcSys
                 {
                     // Stored in ten-thousandths, like every getter that multiplies by 0.0001; for
                     // example, a stored 100 gives 0.01 per honor level.
-                    mHonorHurtCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(185).GlobalValue * 0.0001;
+                    mHonorHurtCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_HONOR_HURT_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mHonorHurtCoefficient;
             }
@@ -144,7 +144,7 @@ namespace AttributeCalcSys
             {
                 if (mPVPHurtCoefficient == 0)
                 {
-                    mPVPHurtCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(186).GlobalValue * 0.0001;
+                    mPVPHurtCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_PVP_HURT_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mPVPHurtCoefficient;
             }
@@ -157,7 +157,7 @@ namespace AttributeCalcSys
             {
                 if (mShenShouBehitCoefficient == 0)
                 {
-                    mShenShouBehitCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(235).GlobalValue * 0.0001;
+                    mShenShouBehitCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_SHENSHOU_BEHIT_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mShenShouBehitCoefficient;
             }
@@ -170,7 +170,7 @@ namespace AttributeCalcSys
             {
                 if (mShenShouHitPlayerCoefficient == 0)
                 {
-                    mShenShouHitPlayerCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(250).GlobalValue * 0.0001;
+                    mShenShouHitPlayerCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_SHENSHOU_HIT_PLAYER_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mShenShouHitPlayerCoefficient;
             }
@@ -183,7 +183,7 @@ namespace AttributeCalcSys
             {
                 if (mShenShouHitMonsterCoefficient == 0)
                 {
-                    mShenShouHitMonsterCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(251).GlobalValue * 0.0001;
+                    mShenShouHitMonsterCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_SHENSHOU_HIT_MONSTER_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mShenShouHitMonsterCoefficient;
             }
@@ -196,7 +196,7 @@ namespace AttributeCalcSys
             {
                 if (mShenShouHitShenShouCoefficient == 0)
                 {
-                    mShenShouHitShenShouCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(252).GlobalValue * 0.0001;
+                    mShenShouHitShenShouCoefficient = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)EnmGlobalParam.GLOBAL_SHENSHOU_HIT_SHENSHOU_COEFFICIENT).GlobalValue * 0.0001;
                 }
                 return mShenShouHitShenShouCoefficient;
             }

@@ -73,14 +73,14 @@ namespace Network
             // Config values read here only affect channels created after Initialize. Existing
             // channels keep their settings.
             GlobalConfig tmpGConfig1 = (GlobalConfig) GameKernel.GetDataCenter().
-                GetResBinData().GetGlobalConfig(10);
+                GetResBinData().GetGlobalConfig((uint)cs.EnmGlobalParam.GLOBAL_COMPRESS);
             if (!tmpGConfig1.Invalid())
             {
                 m_uCompressSize = tmpGConfig1.GlobalValue;
             }
 
             GlobalConfig tmpGConfig2 = GameKernel.GetDataCenter().
-                GetResBinData().GetGlobalConfig(9);
+                GetResBinData().GetGlobalConfig((uint)cs.EnmGlobalParam.GLOBAL_ENCRYPT);
             if (!tmpGConfig2.Invalid())
             {
                 m_bEncrypt = tmpGConfig2.GlobalValue == 1 ? true : false;

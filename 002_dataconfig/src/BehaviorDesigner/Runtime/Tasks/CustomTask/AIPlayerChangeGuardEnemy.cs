@@ -20,7 +20,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             base.OnAwake();
             // Global config 143 is divided by 100, so a stored 50 gives a required relative threat
             // rise of 0.5.
-            changeValue = Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(143).GlobalValue / 100.0f;
+            changeValue = Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)cs.EnmGlobalParam.GLOBAL_AUTOPLAY_CHANGE_TARGET_THREAT_PCT).GlobalValue / 100.0f;
         }
 
 		public override TaskStatus OnUpdate()

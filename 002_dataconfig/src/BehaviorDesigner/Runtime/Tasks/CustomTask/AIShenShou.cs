@@ -120,7 +120,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 				}
 			}
 
-			dataconfig.GlobalConfig followmaxdis = Framework.GameKernel.GetDataCenter ().GetResBinData().GetGlobalConfig ((uint)100100);
+			dataconfig.GlobalConfig followmaxdis = Framework.GameKernel.GetDataCenter ().GetResBinData().GetGlobalConfig ((uint)cs.EnmGlobalParam.GLOBAL_SHENSHOU_MAX_FOLLOW);
 			if (!followmaxdis.Invalid())
 				MaxFollowDis = followmaxdis.GlobalValue;
 		}
@@ -191,7 +191,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 			base.OnAwake ();
 			BB = BehaviorCacheMgr.GetBB (base.Owner);
 			m_self = BehaviorCacheMgr.GetSelfActor (base.Owner);
-			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)100102);
+			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)cs.EnmGlobalParam.GLOBAL_SHENSHOU_ATK_DIS);
 			if (!config.Invalid ())
 				atkDistance = config.GlobalValue;
 		}
@@ -251,7 +251,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 				}
 			}
 
-			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)100103);
+			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)cs.EnmGlobalParam.GLOBAL_SHENSHOU_CHANGE_GUARD_CD);
             // Only a positive value replaces the 5 s default; no Invalid check is made here.
             if (config.GlobalValue > 0)
             {

@@ -635,7 +635,7 @@ public class SwimState : BehaviourStateBase
 	{
 
 		base.BeforeExcute();
-		NS_SkillSys.SkillInfo skill = this.Owner.GetActor().GetSkillInSkilCtrl(20102);
+		NS_SkillSys.SkillInfo skill = this.Owner.GetActor().GetSkillInSkilCtrl((uint)NS_SkillSys.eSkillID.eSwimStopRun);
 		// If several action properties match, the last one wins.
 		for (int i = 0; i < skill.GetConfigData.m_lstSkillProperty.Count; i++)
 		{
@@ -698,7 +698,7 @@ public class SwimState : BehaviourStateBase
 		{
 			AdjustXAngle();
 		}
-		else if (Owner.GetActor().skillCtrl.GetCurCommonSkillID() != 20100)
+		else if (Owner.GetActor().skillCtrl.GetCurCommonSkillID() != (uint)NS_SkillSys.eSkillID.eSwimRun)
 		{
 			// The run skill is cast only when the current common skill is not 20100, so it is not
 			// recast on every call. A ridden mount also casts 19977.
@@ -706,7 +706,7 @@ public class SwimState : BehaviourStateBase
 			Owner.GetActor().CastSkill((uint)skill, null);
 			if (Owner.GetActor().rideActor != null)
 			{
-				Owner.GetActor().rideActor.CastSkill(19977, null);
+				Owner.GetActor().rideActor.CastSkill((uint)NS_SkillSys.eSkillID.eRideMove, null);
 			}
 		}
 		return true;
@@ -726,7 +726,7 @@ public class SwimState : BehaviourStateBase
 		}
 		NS_SkillSys.eSkillID skill = NS_SkillSys.eSkillID.eSwimStopRun;
 		uint curSkillID = Owner.GetActor().skillCtrl.GetCurCommonSkillID();
-		if (curSkillID != (uint)skill && curSkillID != 20101)
+		if (curSkillID != (uint)skill && curSkillID != (uint)NS_SkillSys.eSkillID.eSwimStand)
 		{
 			if (stopSwimProperty != null)
 			{
@@ -737,7 +737,7 @@ public class SwimState : BehaviourStateBase
 			Owner.GetActor().CastSkill((uint)skill, null);
 			if (Owner.GetActor().rideActor != null)
 			{
-				Owner.GetActor().rideActor.CastSkill(19979, null);
+				Owner.GetActor().rideActor.CastSkill((uint)NS_SkillSys.eSkillID.eRideGoStop, null);
 			}
 		}
 

@@ -143,7 +143,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class PickState : SubState
     {
-        public PickState(float stateTime, NS_Actor.BehaviourStateComp Owner): base(eGatherState.ePick, 19976, stateTime, Owner)
+        public PickState(float stateTime, NS_Actor.BehaviourStateComp Owner): base(eGatherState.ePick, (uint)eSkillID.ePick, stateTime, Owner)
         {
         }
 
@@ -187,7 +187,7 @@ public class GatherStateBase : BehaviourStateBase
     private class FishEnterState : SubState
     {
         private const string rodFileName = "Prefabs/Actor/Player/part/wm301_fishing_yugan";
-        public FishEnterState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishEnter, 19972, stateTime, Owner)
+        public FishEnterState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishEnter, (uint)eSkillID.eFishRoll, stateTime, Owner)
         {
         }
 
@@ -211,7 +211,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class FishWaitState : SubState
     {
-        public FishWaitState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishWait, 19973, stateTime, Owner)
+        public FishWaitState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishWait, (uint)eSkillID.eFishWait, stateTime, Owner)
         {
         }
 
@@ -262,7 +262,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class FishGetState : SubState
     {
-        public FishGetState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishGet, 19974, stateTime, Owner)
+        public FishGetState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishGet, (uint)eSkillID.eFishiGet, stateTime, Owner)
         {
         }
 
@@ -275,7 +275,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class FishStandState : SubState
     {
-        public FishStandState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishStand, 19975, stateTime, Owner)
+        public FishStandState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishStand, (uint)eSkillID.eFishStand, stateTime, Owner)
         {
         }
 
@@ -295,7 +295,7 @@ public class GatherStateBase : BehaviourStateBase
     /// </summary>
     private class FishEndState : SubState
     {
-        public FishEndState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishEnd, 19974, stateTime, Owner)
+        public FishEndState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFishEnd, (uint)eSkillID.eFishiGet, stateTime, Owner)
         {
         }
 
@@ -308,7 +308,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class SeabedCollectState : SubState
     {
-        public SeabedCollectState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eSeabedCollect, 20103, stateTime, Owner)
+        public SeabedCollectState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eSeabedCollect, (uint)eSkillID.eSeabedCollect, stateTime, Owner)
         {
         }
 
@@ -328,7 +328,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class DrinkState : SubState
     {
-        public DrinkState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eDrink, 20201, stateTime, Owner)
+        public DrinkState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eDrink, (uint)eSkillID.eDrink, stateTime, Owner)
         {
         }
 
@@ -348,7 +348,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class DrunkState : SubState
     {
-        public DrunkState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eDrunk, 20202, stateTime, Owner)
+        public DrunkState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eDrunk, (uint)eSkillID.eDrunk, stateTime, Owner)
         {
         }
 
@@ -368,7 +368,7 @@ public class GatherStateBase : BehaviourStateBase
 
     private class FlushWaterState : SubState
     {
-        public FlushWaterState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFlushWater, 20203, stateTime, Owner)
+        public FlushWaterState(float stateTime, NS_Actor.BehaviourStateComp Owner) : base(eGatherState.eFlushWater, (uint)eSkillID.eFlushWater, stateTime, Owner)
         {
         }
 
@@ -680,7 +680,7 @@ public class GatherStateBase : BehaviourStateBase
             {
                 UInt32 dwSkillID = skill.GetID();
                 //采钻石无法普通采集,衣服跳楼
-                if (dwSkillID != 19969 && dwSkillID != 19998)
+                if (dwSkillID != (uint)eSkillID.eHallPlayerMove && dwSkillID != (uint)eSkillID.ePlayerMove)
                     player.NoTransitionStand();//CurSkill替换为普通攻击动作idle;
             }
             else

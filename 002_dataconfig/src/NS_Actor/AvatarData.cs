@@ -327,41 +327,41 @@ namespace NS_Actor
                         // back the other way.
                         switch (this.m_actor.skillCtrl.GetCurCommonSkillID())
                         {
-                            case 20000:
+                            case (uint)eSkillID.ePlayerGoStop:
                                 if (!bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(19971);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.eHallPlayerGoStop);
                                 }
                                 break;
-                            case 19971:
+                            case (uint)eSkillID.eHallPlayerGoStop:
                                 if (bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(20000);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.ePlayerGoStop);
                                 }
                                 break;
-                            case 19998:
+                            case (uint)eSkillID.ePlayerMove:
                                 if (!bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(19969);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.eHallPlayerMove);
                                 }
                                 break;
-                            case 19969:
+                            case (uint)eSkillID.eHallPlayerMove:
                                 if (bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(19998);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.ePlayerMove);
                                 }
                                 break;
-                            case 19999:
+                            case (uint)eSkillID.ePlayerStopMove:
                                 if (!bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(19970);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.eHallPlayerStopMove);
                                     break;
                                 }
                                 break;
-                            case 19970:
+                            case (uint)eSkillID.eHallPlayerStopMove:
                                 if (bVal)
                                 {
-                                    this.mWeaponComp.ChangeWeaponModelBySkillID(19999);
+                                    this.mWeaponComp.ChangeWeaponModelBySkillID((uint)eSkillID.ePlayerStopMove);
                                 }
                                 break;
 

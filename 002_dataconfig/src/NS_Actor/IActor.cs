@@ -245,12 +245,12 @@ namespace NS_Actor
 
         public virtual uint GetDieSkillId()
         {
-            return 19997;
+            return (uint)eSkillID.eDeath;
         }
 
         public virtual uint GetDieFlySkillId()
         {
-            return 19996;
+            return (uint)eSkillID.eDeathFly;
         }
 
         public virtual void LookAt(Vector3 v)
@@ -1532,7 +1532,7 @@ namespace NS_Actor
 
             // Only these captured skill ids are resumed after the animator swap. Any other current
             // skill stays idle.
-            if (actSkillId == 19969 || actSkillId == 19998)
+            if (actSkillId == (uint)eSkillID.eHallPlayerMove || actSkillId == (uint)eSkillID.ePlayerMove)
             {
                 Run();
             } // 濒死动画播放中，换装为了不播放默认站立

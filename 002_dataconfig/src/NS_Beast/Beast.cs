@@ -213,7 +213,7 @@ namespace NS_Beast
             else
             {
                 //基础技能的下标就是19991
-                CastSkill(19991);
+                CastSkill((uint)eSkillID.eBorn);
             }
         }
 
@@ -362,7 +362,7 @@ namespace NS_Beast
             }
             else
             {
-                CastSkill(300099);
+                CastSkill((uint)eSkillID.eBeastIdle);
             }
         }
 
@@ -372,13 +372,13 @@ namespace NS_Beast
         public override void Run()
         {
             base.Run();
-            CastSkill(300098);
+            CastSkill((uint)eSkillID.eBeastMove);
         }
 
         public override void Walk()
         {
             base.Walk();
-            CastSkill(99997);
+            CastSkill((uint)eSkillID.eMonsterWalk);
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace NS_Beast
         {
             if (skillCtrl != null)
             {
-                return skillCtrl.GetSkillInCtrlByID(99998);
+                return skillCtrl.GetSkillInCtrlByID((uint)eSkillID.eMonsterMove);
             }
 
             return null;
@@ -404,7 +404,7 @@ namespace NS_Beast
                 }
                 else
                 {
-                    return skillCtrl.GetSkillInCtrlByID(300099);
+                    return skillCtrl.GetSkillInCtrlByID((uint)eSkillID.eBeastIdle);
                 }
 
             }
@@ -712,7 +712,7 @@ namespace NS_Beast
         public override void Realive()
         {
             Alive();
-            CastSkill(19994);
+            CastSkill((uint)eSkillID.eRelive);
             m_data.MP = m_data.MaxMP;
             if (RunMode.Instance.SingleMode)
             {

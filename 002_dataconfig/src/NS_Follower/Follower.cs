@@ -126,7 +126,7 @@ public class Follower : IFollower
 
     public void NoTransitionStand()
     {
-        CastSkill(99999, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eMonsterIdle, null);
     }
 
     public override void LookAt(Vector3 v)

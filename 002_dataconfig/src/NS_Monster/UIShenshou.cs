@@ -184,7 +184,7 @@ public class UIShenshou : IUIShenshou
 
     public override void Born()
     {
-        CastSkill(19991, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eBorn, null);
     }
 
     public override ActorData GetActorData()
@@ -203,22 +203,22 @@ public class UIShenshou : IUIShenshou
     /// </summary>
     public override void Run()
     {
-        CastSkill(19977, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eRideMove, null);
     }
 
     public override void Walk()
     {
-        CastSkill(19977, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eRideMove, null);
     }
 
     public override void Stand()
     {
-        CastSkill(19979, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eRideGoStop, null);
     }
 
     public void NoTransitionStand()
     {
-        CastSkill(19978, null);
+        CastSkill((uint)NS_SkillSys.eSkillID.eRideStopMove, null);
     }
 
     public static UIShenshou Get()

@@ -602,7 +602,7 @@ namespace NS_Player
                 }
                 else if(actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eSwim))
                 {
-                    skillID = 20100;
+                    skillID = (uint)eSkillID.eSwimRun;
                 }
                 else
                 {
@@ -624,11 +624,11 @@ namespace NS_Player
                 }
                 else if (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eSwim))
                 {
-                    skillID = 20101;
+                    skillID = (uint)eSkillID.eSwimStand;
                 }
                 else if (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eSpa))
                 {
-                    skillID = 20021;
+                    skillID = (uint)eSkillID.eSpaSit;
                 }
                 else if(actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.ePrincessHug))
                 {
@@ -1172,28 +1172,28 @@ namespace NS_Player
 
             switch (lastSkillID)
             {
-                case 19957:
+                case (uint)eSkillID.ePlayerGoStopWR3:
                 case (uint)eSkillID.eHallHaveARest:
-                case 19961:
+                case (uint)eSkillID.ePlayerGoStopWR2:
                 case (uint)eSkillID.eHallPlayerGoStop:
-                case 19982:
+                case (uint)eSkillID.ePlayerGoStopWR:
                 case (uint)eSkillID.ePlayerGoStop:
                     this.Stand();
                     break;
 
-                case 19956:
-                case 19960:
+                case (uint)eSkillID.ePlayerStopMoveWR3:
+                case (uint)eSkillID.ePlayerStopMoveWR2:
                 case (uint)eSkillID.eHallPlayerIdle:
-                case 19981:
+                case (uint)eSkillID.ePlayerStopMoveWR:
                 case (uint)eSkillID.ePlayerIdle:
                     this.NoTransitionStand();
                     break;
 
-                case 19955:
-                case 19959:
-                case 19962:
+                case (uint)eSkillID.ePlayerMoveWR4:
+                case (uint)eSkillID.ePlayerMoveWR2:
+                case (uint)eSkillID.ePlayerMoveWR3:
                 case (uint)eSkillID.eHallPlayerRun:
-                case 19980:
+                case (uint)eSkillID.ePlayerMoveWR:
                 case (uint)eSkillID.ePlayerRun:
                     this.Run();
                     break;
@@ -1262,7 +1262,7 @@ namespace NS_Player
             // Swimming overrides whichever action was chosen above.
             if (actorStateCtrl != null && actorStateCtrl.IsBitMaskState(EnumActorState.eSwim))
             {
-                newSkillID = 20101;
+                newSkillID = (uint)eSkillID.eSwimStand;
             }
 
             if (isAddSkill)
@@ -1306,28 +1306,28 @@ namespace NS_Player
                 // instead of staying idle.
                 switch (lastSkillID)
                 {
-                    case 19957:
+                    case (uint)eSkillID.ePlayerGoStopWR3:
                     case (uint)eSkillID.eHallHaveARest:
-                    case 19961:
+                    case (uint)eSkillID.ePlayerGoStopWR2:
                     case (uint)eSkillID.eHallPlayerGoStop:
-                    case 19982:
+                    case (uint)eSkillID.ePlayerGoStopWR:
                     case (uint)eSkillID.ePlayerGoStop:
                         this.Stand();
                         break;
 
-                    case 19956:
-                    case 19960:
+                    case (uint)eSkillID.ePlayerStopMoveWR3:
+                    case (uint)eSkillID.ePlayerStopMoveWR2:
                     case (uint)eSkillID.eHallPlayerIdle:
-                    case 19981:
+                    case (uint)eSkillID.ePlayerStopMoveWR:
                     case (uint)eSkillID.ePlayerIdle:
                         this.NoTransitionStand();
                         break;
 
-                    case 19955:
-                    case 19959:
-                    case 19962:
+                    case (uint)eSkillID.ePlayerMoveWR4:
+                    case (uint)eSkillID.ePlayerMoveWR2:
+                    case (uint)eSkillID.ePlayerMoveWR3:
                     case (uint)eSkillID.eHallPlayerRun:
-                    case 19980:
+                    case (uint)eSkillID.ePlayerMoveWR:
                     case (uint)eSkillID.ePlayerRun:
                         this.Run();
                         break;

@@ -133,7 +133,7 @@ namespace NS_Player
 
         public override void Born()
         {
-            CastSkill(19991);
+            CastSkill((uint)eSkillID.eBorn);
         }
 
         public override ActorData GetActorData()

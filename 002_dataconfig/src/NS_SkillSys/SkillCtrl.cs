@@ -483,7 +483,7 @@ namespace NS_SkillSys
             {
                 // These two IDs also have to pass the change-time check against the current common
                 // skill.
-                if (sInfo.GetID() == 19969 || sInfo.GetID() == 19998)//自动靠近/逃离技能抛CD
+                if (sInfo.GetID() == (uint)eSkillID.eHallPlayerMove || sInfo.GetID() == (uint)eSkillID.ePlayerMove)//自动靠近/逃离技能抛CD
                 {
                     if (!IsCanCastByChangeTime(sInfo))
                     {
@@ -826,7 +826,7 @@ namespace NS_SkillSys
                 {
                     GetSkillDataCenter.RecoverSkillInfo(sInfo);
                 }
-                else if (sInfo.GetID() == 19997)
+                else if (sInfo.GetID() == (uint)eSkillID.eDeath)
                 {
                     sInfo.Recovery();
                 }
@@ -1030,7 +1030,7 @@ namespace NS_SkillSys
             // hit throttle is closed.
             if (skillID > 0 && hitSkillID > 0)
             {
-                if (canPlayHit || skillID == 19969 || skillID == 19998)//自动靠近/逃离技能抛CD
+                if (canPlayHit || skillID == (uint)eSkillID.eHallPlayerMove || skillID == (uint)eSkillID.ePlayerMove)//自动靠近/逃离技能抛CD
                 {
                     return true;
                 }

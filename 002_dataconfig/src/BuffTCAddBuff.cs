@@ -24,7 +24,7 @@ public class BuffTCAddBuff : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2207)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eAddBuffEvent)
         {
             if(!CheckCanHappen())
                 return;

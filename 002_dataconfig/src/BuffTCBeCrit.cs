@@ -12,7 +12,7 @@ public class BuffTCBeCrit : BuffTriggerCondition
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
         // Takes no parameters and fires on every message 2210 that CheckCanHappen lets through.
-        if(messageID == 2210 && CheckCanHappen())
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eBeCritEvent && CheckCanHappen())
         {
             OnTriggerStart();
         }

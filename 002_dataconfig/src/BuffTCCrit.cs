@@ -12,7 +12,7 @@ public class BuffTCCrit : BuffTriggerCondition
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
         // Takes no parameters and fires on every message 2209 that CheckCanHappen lets through.
-        if(messageID == 2209 && CheckCanHappen())
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eCritEvent && CheckCanHappen())
         {
             OnTriggerStart();
         }

@@ -12,7 +12,7 @@ public class BuffTCDoHurt : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2216)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eDoHurtEvent)
         {
             if(!CheckCanHappen())
                 return;

@@ -11,7 +11,7 @@ public class BuffTCDoSkill : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2203)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eDoSkillEvent)
         {
             if(!CheckCanHappen())
                 return;

@@ -24,7 +24,7 @@ public class BuffTCHPChange : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2206)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eChangeHPEvent)
         {
             if(!CheckCanHappen())
                 return;

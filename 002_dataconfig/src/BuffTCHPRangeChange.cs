@@ -33,7 +33,7 @@ public class BuffTCHPRangeChange : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2206)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eChangeHPEvent)
         {
             TriggerStart(param.Float);
         }

@@ -11,7 +11,7 @@ public class BuffTCHitTargetCount : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if (messageID == 2204)
+        if (messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eCastSkillBeforeCalcEvent)
         {
             if (!CheckCanHappen())
                 return;

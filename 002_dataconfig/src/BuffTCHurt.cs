@@ -11,7 +11,7 @@ public class BuffTCHurt : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2202)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eOwnerHurtEvent)
         {
             if(!CheckCanHappen())
                 return;

@@ -14,7 +14,7 @@ public class BuffTCIsExistCamp : BuffTriggerCondition
 
     public override void SendMessage(uint messageId, StateVar param, List<ulong> paramList = null)
     {
-        if (messageId == 2213)
+        if (messageId == (uint)NewBuffManager.eBuffEvent.eDoSkillCurNumber)
         {
             if (!CheckCanHappen())
             {

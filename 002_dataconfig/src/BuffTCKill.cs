@@ -11,7 +11,7 @@ public class BuffTCKill : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2211)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eKillEvent)
         {
             if(!CheckCanHappen())
                 return;

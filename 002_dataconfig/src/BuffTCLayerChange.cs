@@ -10,7 +10,7 @@ public class BuffTCLayerChange : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2217)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eBuffLayerChange)
         {
             if(!CheckCanHappen())
                 return;

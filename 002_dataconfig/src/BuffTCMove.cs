@@ -11,7 +11,7 @@ public class BuffTCMove : BuffTriggerCondition
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
         // Takes no parameters and fires on every message 2212 that CheckCanHappen lets through.
-        if(messageID == 2212 && CheckCanHappen())
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eMoveEvent && CheckCanHappen())
         {
             OnTriggerStart();
         }

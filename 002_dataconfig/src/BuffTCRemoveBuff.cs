@@ -10,7 +10,7 @@ public class BuffTCRemoveBuff : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2208)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eRemoveBuffEvent)
         {
             if(CheckBuffID(param.Interger) && CheckCanHappen())
             {

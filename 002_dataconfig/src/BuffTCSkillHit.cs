@@ -13,7 +13,7 @@ public class BuffTCSkillHit : BuffTriggerCondition
 
     public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        if(messageID == 2214)
+        if(messageID == (uint)NS_Battle.NewBuffManager.eBuffEvent.eSkillHitEvent)
         {
             if(!CheckCanHappen())
                 return;

@@ -36,7 +36,7 @@ namespace AttributeCalcSys
         private void AddBuffAttr(BuffConfig BuffCfg, uint buffLevel)
         {
             // Buffs with logic ID 5 add no parameter attributes, only DoT totals.
-            if (BuffCfg.nBuffLogicID != 5)
+            if (BuffCfg.nBuffLogicID != (uint)NS_Battle.NewBuffManager.eBuffLogic.eBuffLogic_Attribute2)
             {
                 for (int i = 0; i < BuffCfg.paramList.Count; i++)
                 {

@@ -687,7 +687,7 @@ namespace NS_Battle
                 // and -2 times each value is removed from the attribute totals.
                 int delta = (int) (newLayer - m_layer);
                 //特殊属性首先处理
-                if (BuffCfg.nBuffLogicID == 5)
+                if (BuffCfg.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Attribute2)
                 {
                     var e = BuffCalcCenter.Instance.GetBuffAttrValueByConfig(ActorOwner, BuffCfg, m_buffLvl).GetEnumerator();
                     while (e.MoveNext())

@@ -422,12 +422,12 @@ namespace NS_Battle
 		{
 			// These are Prison, Coma, Fear, Blind, Sleep and Silent. IsCanDerateDurValue is the
 			// same set without Silent (124).
-			return bc.nBuffLogicID == 103u || bc.nBuffLogicID == 111u || bc.nBuffLogicID == 121u || bc.nBuffLogicID == 122u || bc.nBuffLogicID == 123u || bc.nBuffLogicID == 124u;
+			return bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Prison || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Coma || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Fear || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Blind || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Sleep || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Silent;
 		}
 		[NoToLua]
 		public bool IsCanDerateDurValue(dataconfig.BuffConfig bc)
 		{
-			return bc.nBuffLogicID == 103u || bc.nBuffLogicID == 111u || bc.nBuffLogicID == 121u || bc.nBuffLogicID == 122u || bc.nBuffLogicID == 123u;
+			return bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Prison || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Coma || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Fear || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Blind || bc.nBuffLogicID == (uint)NewBuffManager.eBuffLogic.eBuffLogic_Sleep;
 		}
 		private bool IsIdSetHad(dataconfig.IDSet idSet, uint buffID)
 		{
@@ -594,7 +594,7 @@ namespace NS_Battle
 			// 2202..2217 are the eBuffEvent values from eOwnerHurtEvent to eBuffLayerChange, and
 			// they are forwarded to every held buff. 2003 is forwarded too before DoBeforeDeath
 			// runs.
-			if (messageID == 2202u || messageID == 2203u || messageID == 2204u || messageID == 2205u || messageID == 2206u || messageID == 2207u || messageID == 2208u || messageID == 2209u || messageID == 2210u || messageID == 2211u || messageID == 2212u || messageID == 2213u || messageID == 2214u || messageID == 2215u || messageID == 2216u || messageID == 2217u || messageID == 2003u)
+			if (messageID == (uint)NewBuffManager.eBuffEvent.eOwnerHurtEvent || messageID == (uint)NewBuffManager.eBuffEvent.eDoSkillEvent || messageID == (uint)NewBuffManager.eBuffEvent.eCastSkillBeforeCalcEvent || messageID == (uint)NewBuffManager.eBuffEvent.eCastSkillLaterCalcEvent || messageID == (uint)NewBuffManager.eBuffEvent.eChangeHPEvent || messageID == (uint)NewBuffManager.eBuffEvent.eAddBuffEvent || messageID == (uint)NewBuffManager.eBuffEvent.eRemoveBuffEvent || messageID == (uint)NewBuffManager.eBuffEvent.eCritEvent || messageID == (uint)NewBuffManager.eBuffEvent.eBeCritEvent || messageID == (uint)NewBuffManager.eBuffEvent.eKillEvent || messageID == (uint)NewBuffManager.eBuffEvent.eMoveEvent || messageID == (uint)NewBuffManager.eBuffEvent.eDoSkillCurNumber || messageID == (uint)NewBuffManager.eBuffEvent.eSkillHitEvent || messageID == (uint)NewBuffManager.eBuffEvent.eSkillStrikeEvent || messageID == (uint)NewBuffManager.eBuffEvent.eDoHurtEvent || messageID == (uint)NewBuffManager.eBuffEvent.eBuffLayerChange || messageID == 2003u)
 			{
 				for (int i = 0; i < this.m_lstBuffProperty.Count; i++)
 				{
@@ -613,7 +613,7 @@ namespace NS_Battle
 			}
 			// 2201 is eBuffActionTryEvent. It re-casts the controlling buff's skill if that buff
 			// is still running.
-			if (messageID == 2201u && this.m_curActBuff != null && !this.m_curActBuff.IsFinish())
+			if (messageID == (uint)NewBuffManager.eBuffEvent.eBuffActionTryEvent && this.m_curActBuff != null && !this.m_curActBuff.IsFinish())
 			{
 				this.m_curActBuff.CastBuffSkill();
 			}
@@ -720,7 +720,7 @@ namespace NS_Battle
 							(EnumBuffRelationType)buffBinData.mutexType
 						}));
 					}
-					this.GetActor().SendMessage(2207u, StateVar.CreateStateVar((int)id), null);
+					this.GetActor().SendMessage((uint)NewBuffManager.eBuffEvent.eAddBuffEvent, StateVar.CreateStateVar((int)id), null);
 					return buffPropert;
 				}
 			}
@@ -768,7 +768,7 @@ namespace NS_Battle
 			}
 			// 2207 is eAddBuffEvent. It is also sent when CreateBuffProperty yields null and
 			// nothing was added.
-			this.GetActor().SendMessage(2207u, StateVar.CreateStateVar((int)id), null);
+			this.GetActor().SendMessage((uint)NewBuffManager.eBuffEvent.eAddBuffEvent, StateVar.CreateStateVar((int)id), null);
 			if (SkillSys.SkillDebugCheck(14))
 			{
 				Debugger.Log("buff添加成功.id:" + id);
@@ -847,7 +847,7 @@ namespace NS_Battle
 					{
 						// 2208 is eRemoveBuffEvent. It is sent before recycling, and only the last
 						// held instance with this ID is removed.
-						this.GetActor().SendMessage(2208u, StateVar.CreateStateVar((int)id), null);
+						this.GetActor().SendMessage((uint)NewBuffManager.eBuffEvent.eRemoveBuffEvent, StateVar.CreateStateVar((int)id), null);
 						this.RecoverProperty(this.m_lstBuffProperty[i], notNeedRefresh);
 						return true;
 					}

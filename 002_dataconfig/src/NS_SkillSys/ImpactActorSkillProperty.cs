@@ -106,7 +106,7 @@ namespace NS_SkillSys
 
             // 2001 is the EventValue given to the owner's skill collision detector, so its hits
             // arrive here.
-            if (messageID == 2001u)
+            if (messageID == (uint)eSkillMessage.eRushEvent)
             {
                 OnCollisonDispose(param.UlVar);
                 return true;
@@ -192,7 +192,7 @@ namespace NS_SkillSys
             if (ActorOwner != null && ActorOwner.CollisionCtrl != null && ActorOwner.CollisionCtrl.GetSkillCollisionDetector != null)
             {
                 // Must match the message ID checked in SendMessage.
-                ActorOwner.CollisionCtrl.GetSkillCollisionDetector.EventValue = 2001u;
+                ActorOwner.CollisionCtrl.GetSkillCollisionDetector.EventValue = (uint)eSkillMessage.eRushEvent;
             }
         }
 

@@ -255,7 +255,7 @@ namespace NS_SkillSys
         {
             // 2001 matches the EventValue set in InitSkillConllisonInfo. UlVar carries the id of
             // the actor hit.
-            if (messageID == 2001u)
+            if (messageID == (uint)eSkillMessage.eRushEvent)
             {
                 OnCollisonDispose(param.UlVar);
                 return true;
@@ -348,7 +348,7 @@ namespace NS_SkillSys
         private void InitSkillConllisonInfo()
         {
             if (ActorOwner != null && ActorOwner.CollisionCtrl != null && ActorOwner.CollisionCtrl.GetSkillCollisionDetector != null)
-                ActorOwner.CollisionCtrl.GetSkillCollisionDetector.EventValue = 2001u;
+                ActorOwner.CollisionCtrl.GetSkillCollisionDetector.EventValue = (uint)eSkillMessage.eRushEvent;
         }
 
         private void EnableSkillConllison(bool bActive)

@@ -515,7 +515,7 @@ namespace NS_SkillSys
                 DoExcuteSkill(sInfo, bNeedSendServ, isNeedSelectTarget);
                 Update();
                 if (sInfo.IsSkillType(EnumSpellType.ENUM_SPELL_TYPE_NORMAL))
-                    m_actor.SendMessage(2203u, StateVar.CreateStateVar((int)sInfo.GetID()), null);
+                    m_actor.SendMessage((uint)NewBuffManager.eBuffEvent.eDoSkillEvent, StateVar.CreateStateVar((int)sInfo.GetID()), null);
                 return CheckSpellResult.Success;
             }
 
@@ -887,7 +887,7 @@ namespace NS_SkillSys
             }
             if (GetActor().BuffCtrl != null)
             {
-                GetActor().BuffCtrl.SendMessage(2201u, null, null);
+                GetActor().BuffCtrl.SendMessage((uint)NewBuffManager.eBuffEvent.eBuffActionTryEvent, null, null);
             }
         }
 

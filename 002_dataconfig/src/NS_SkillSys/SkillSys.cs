@@ -447,7 +447,7 @@ namespace NS_SkillSys
                     {
                         targetIDs.Add(lstTarget[i].GetID());
                     }
-                    master.SendMessage(2213u, skillVar, targetIDs);
+                    master.SendMessage((uint)NewBuffManager.eBuffEvent.eDoSkillCurNumber, skillVar, targetIDs);
                     m_srv.ReceiveHitSkill(caster.GetID(), skillID, order, lstTarget, lstNpc);
                 }
                 else

@@ -59,14 +59,14 @@ public class CalcConditionOpera : ICalcConditionOpera
                 // Entries other than 256 and 396 are skipped.
                 switch (idset.set[i])
                 {
-                    case 256:
+                    case (uint)cs.EnumPlayerExtraAttr.ENUM_CUR_HP:
                         // val is a fraction of max HP: with MaxHp 1000 and val 0.5, the caster's
                         // Hp must exceed 500.
                         ret &= (caster.GetActorData().Hp > caster.GetActorData().MaxHp * val) == bigger;
                         break;
-                    case 396:
+                    case (uint)cs.EnumPlayerExtraAttr.ENUM_MOVE_SPEED_CORRECT_VALUE:
                         // The total of attribute 396 is compared to val directly, with no scaling.
-                        ret &= (caster.AttributeCalcCtrl.GetTotleVal(396u) > val) == bigger;
+                        ret &= (caster.AttributeCalcCtrl.GetTotleVal((uint)cs.EnumPlayerExtraAttr.ENUM_MOVE_SPEED_CORRECT_VALUE) > val) == bigger;
                         break;
                 }
             }

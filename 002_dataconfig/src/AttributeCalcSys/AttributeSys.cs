@@ -227,7 +227,7 @@ namespace AttributeCalcSys
                 //额外属性点
                 m_basicValue += m_roleData.GetIntValue((uint)eType);
                 //加上全抗属性点
-                m_basicValue += m_ownerCalcCtrl.GetFinalVal(270u) * m_roleData.GetActorConfigAttr().GetIntValue((uint)eAllDefRate) * CoefRate;
+                m_basicValue += m_ownerCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ALL_DEF) * m_roleData.GetActorConfigAttr().GetIntValue((uint)eAllDefRate) * CoefRate;
                 m_bNeedRefreshBaseVal = false;
             }
         }

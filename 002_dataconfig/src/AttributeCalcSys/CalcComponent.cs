@@ -15,7 +15,7 @@ namespace AttributeCalcSys
         /// in GetValue. Every operation here relies on all components having arrays of this same
         /// length.
         /// </summary>
-        protected double[] m_grp = new double[738];
+        protected double[] m_grp = new double[(int)EnumPlayerExtraAttr.ENUM_PLAYER_EXTRA_MAX];
 
         /// <summary>
         /// Identifies the component kind. CopyCompData matches components on this value, and the
@@ -753,7 +753,7 @@ namespace AttributeCalcSys
         /// </summary>
         protected double GetValue(EnumPlayerExtraAttr e)
         {
-            if ((int)e < 738)
+            if ((int)e < (int)EnumPlayerExtraAttr.ENUM_PLAYER_EXTRA_MAX)
                 return m_grp[(int)e];
             return 0;
         }

@@ -758,7 +758,7 @@ namespace AttributeCalcSys {
             // m_basicValue 100, GetFinalVal(331) × CoefRate = 0.2, extraVal 10 and
             // GetFinalVal(404) = 0.1, the result is (100 × 1.2 + 10) × 1.1 = 143. If key 404
             // yields exactly -1 the result is zero, and below -1 the sign flips.
-            var finalVal = (m_basicValue * (1 + m_ownerCalcCtrl.GetFinalVal(331u) * AttributeComponet.CoefRate) + extraVal) * (1 + m_ownerCalcCtrl.GetFinalVal(404u));
+            var finalVal = (m_basicValue * (1 + m_ownerCalcCtrl.GetFinalVal((uint)cs.EnumPlayerExtraAttr.ENUM_BASE_ALL_DEF_CORRECTION) * AttributeComponet.CoefRate) + extraVal) * (1 + m_ownerCalcCtrl.GetFinalVal((uint)cs.EnumPlayerExtraAttr.ENUM_FINAL_ALL_DEF_CORRECTION));
 
             // The computed finalVal is published under ENUM_ALL_DEF, the same key passed to
             // CalcExtraVal2 above.

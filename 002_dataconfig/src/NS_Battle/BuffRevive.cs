@@ -48,9 +48,9 @@ namespace NS_Battle
                 float _temp = 0;
                 switch (attr.key)
                 {
-                    case 256: _temp = attr.value + _step; break;
-                    case 367: _temp = attr.value * AttributeCalcSys.AttributeComponet.CoefRate * hp + _step; break;
-                    case 368: _temp = attr.value * AttributeCalcSys.AttributeComponet.CoefRate * maxHp + _step; break;
+                    case (uint)cs.EnumPlayerExtraAttr.ENUM_CUR_HP: _temp = attr.value + _step; break;
+                    case (uint)cs.EnumPlayerExtraAttr.ENUM_CHANGE_CURHP_PERCENT: _temp = attr.value * AttributeCalcSys.AttributeComponet.CoefRate * hp + _step; break;
+                    case (uint)cs.EnumPlayerExtraAttr.ENUM_CHANGE_MAXHP_PERCENT: _temp = attr.value * AttributeCalcSys.AttributeComponet.CoefRate * maxHp + _step; break;
                 }
 
                 m_recoverHP += CorrectionCureHPValue(_temp, ActorOwner);

@@ -374,7 +374,7 @@ namespace NS_Battle
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNegative((float)rate, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(439u));
+					rate = (uint)AttrMath.CalcChanceNegative((float)rate, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_NEGATIVE_EFFECT_RATE));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_ERTIGO:
@@ -384,28 +384,28 @@ namespace NS_Battle
 				// before the attribute adjustment.
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ERTIGO_RATE), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_ERTIGO_RATE));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_FIXEDBODY:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_FIXED_BODY_RATE), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_RATE));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLOW:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_SLOW_RATE), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_SLOW_RATE));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLIENT:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
+					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_SILENT_RATE), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_SILENT_RATE));
 				}
 				break;
 			default:

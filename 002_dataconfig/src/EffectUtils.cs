@@ -312,25 +312,25 @@ public class EffectUtils {
     {
         switch (actor.GetActorData().GetConfigID())
         {
-            case 100000://帅气男
+            case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE://帅气男
                 if (ec.conSexType == (int)EffectModeType.ENM_MODE_TYPE_MALE)
                 {
                     return true;
                 }
                 break;
-            case 100001://清丽女
+            case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_FEMALE://清丽女
                 if (ec.conSexType == (int)EffectModeType.ENM_MODE_TYPE_FEMALE)
                 {
                     return true;
                 }
                 break;
-            case 100002://肌肉萝莉
+            case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_LUOLI://肌肉萝莉
                 if (ec.conSexType == (int)EffectModeType.ENM_MODE_TYPE_LUOLI)
                 {
                     return true;
                 }
                 break;
-            case 100003://变身猴子
+            case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MONKEY://变身猴子
                 if (ec.conSexType == (int)EffectModeType.ENM_MODE_TYPE_MONKEY)
                 {
                     return true;

@@ -2282,7 +2282,7 @@ namespace NS_Actor
         public void SetWingID(uint wingID)
         {
             m_actor.GetActorData().wingID = wingID;
-            if (m_actor.GetActorData().GetConfigID() == 100000)
+            if (m_actor.GetActorData().GetConfigID() == (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE)
             {
                 return;
             }

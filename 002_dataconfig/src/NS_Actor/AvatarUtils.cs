@@ -200,10 +200,10 @@ namespace NS_Actor
 			if(s_modePrefix == null)
 			{
 				s_modePrefix = new Dictionary<uint, string>();
-				s_modePrefix.Add(100000u, "pm_");
-				s_modePrefix.Add(100001u, "pf_");
-				s_modePrefix.Add(100002u, "pl_");
-				s_modePrefix.Add(100003u, "ph_");
+				s_modePrefix.Add((uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE, "pm_");
+				s_modePrefix.Add((uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_FEMALE, "pf_");
+				s_modePrefix.Add((uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_LUOLI, "pl_");
+				s_modePrefix.Add((uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MONKEY, "ph_");
 			}
 			if(s_modePrefix.ContainsKey(configID) == true)
 				return s_modePrefix[configID];

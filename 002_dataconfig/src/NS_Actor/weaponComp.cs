@@ -323,21 +323,21 @@ namespace NS_Actor
                 //伞武器类型对应技能释放阶段切换的武器模型
                 switch (weaponOWID)
                 {
-                    case 100000: //男伞
+                    case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE: //男伞
                         // 1 if the skill's rule has this umbrella's bit set, otherwise 0.
                         changeWeaponType = (skillcfg.weaponModelRule & (int)UMBRELLA_OPEN_MASK.MALE_OPEN) != 0 ? 1 : 0;
                         break;
-                    case 100001: //女申
+                    case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_FEMALE: //女申
                         changeWeaponType = (skillcfg.weaponModelRule & (int)UMBRELLA_OPEN_MASK.FEMALE_OPEN) != 0 ? 1 : 0;
                         break;
-                    case 100002: //萝莉申
+                    case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_LUOLI: //萝莉申
                         changeWeaponType = (skillcfg.weaponModelRule & (int)UMBRELLA_OPEN_MASK.LOLI_OPEN) != 0 ? 1 : 0;
                         break;
-                    case 100003: //猴哥申
+                    case (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MONKEY: //猴哥申
                         changeWeaponType = (skillcfg.weaponModelRule & (int)UMBRELLA_OPEN_MASK.MONKEY_OPEN) != 0 ? 1 : 0;
                         break;
                 }
-                if (weaponOWID != 100000)
+                if (weaponOWID != (uint)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE)
                 {
                     //武器模型和翅膀有互斥关系，如果此时还在骑乘状态，会强制切换为会装备武器类型，所以需要进行判断
                     int ownFlag = actorData.wingID != 0 ? 0 : 1;

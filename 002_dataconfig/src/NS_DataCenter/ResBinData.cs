@@ -1057,15 +1057,15 @@ namespace NS_DataCenter
             // 1, 2 and 3 in that order. Every other config ID fails the check.
             switch(actorId)
             {
-                case 100000:
+                case (int)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_MALE:
                     if (ec.conSexType == 1)
                         return true;
                     break;
-                case 100001:
+                case (int)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_FEMALE:
                     if (ec.conSexType == 2)
                         return true;
                     break;
-                case 100002:
+                case (int)cs.EnmActorModeType.ENM_ACTOR_MODE_TYPE_LUOLI:
                     if (ec.conSexType == 3)
                         return true;
                     break;

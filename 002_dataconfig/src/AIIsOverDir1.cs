@@ -39,6 +39,6 @@ public class AIIsOverDir1 : Conditional
         //最大距离
         dataconfig.Petbattle tPetBattle = Framework.GameKernel.GetAIBeastSystem().GetPetBattle();
         // Config is re-read on each resume, so a changed Distance1 takes effect then.
-        m_MaxDistance = (float)tPetBattle.Distance1;
+        m_MaxDistance = tPetBattle.Distance1;
     }
 }

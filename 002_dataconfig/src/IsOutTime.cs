@@ -31,7 +31,7 @@ public class IsOutTime : AIConditionalBase
     public override void OnAwake()
     {
         base.OnAwake();
-        m_lockTargetMaxTime = (float)NS_DataCenter.ResBinData.Instance.GetGlobalConfig(300104).GlobalValue;
+        m_lockTargetMaxTime = NS_DataCenter.ResBinData.Instance.GetGlobalConfig(300104).GlobalValue;
     }
 
     public override void OnPause(bool paused)

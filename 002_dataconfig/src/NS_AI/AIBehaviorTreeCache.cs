@@ -89,7 +89,7 @@ namespace NS_AI
                     // Each caller gets its own copy, so changes made by one AI do not reach the
                     // cached template or other AIs. The name is copied back because Instantiate
                     // appends "(Clone)".
-                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(tree as ExternalBehaviorTree);
+                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(tree);
                     dic.name = tree.name;
                     return dic;
                 }
@@ -160,7 +160,7 @@ namespace NS_AI
                 m_dicTreeResUID.Add(uid);
                 if (behaviorTree != null)
                 {
-                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(behaviorTree as ExternalBehaviorTree);
+                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(behaviorTree);
                     dic.name = behaviorTree.name;
                     m_dicTree.Add(namePath, dic);
                     return true;
@@ -176,7 +176,7 @@ namespace NS_AI
                 uint uid = GameKernel.ResourceMgr.LoadSync<ExternalBehaviorTree>(namePath,out behaviorTree);
                 if (behaviorTree != null)
                 {
-                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(behaviorTree as ExternalBehaviorTree);
+                    ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(behaviorTree);
                     dic.name = behaviorTree.name;
                     m_dicTreeGloable.Add(namePath, dic);
                     return true;
@@ -210,7 +210,7 @@ namespace NS_AI
                     {
                         if (obj != null)
                         {
-                            ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(obj as ExternalBehaviorTree);
+                            ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(obj);
                             dic.name = obj.name;
                             // The path can already be cached here only if a synchronous Get
                             // finished it during the async load. The async clone then replaces
@@ -251,7 +251,7 @@ namespace NS_AI
                     {
                         if (obj != null)
                         {
-                            ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(obj as ExternalBehaviorTree);
+                            ExternalBehaviorTree dic = GameObject.Instantiate<ExternalBehaviorTree>(obj);
                             dic.name = obj.name;
                             if (m_dicTreeGloable.ContainsKey(namePath))
                             {

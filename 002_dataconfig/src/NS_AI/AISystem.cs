@@ -683,14 +683,14 @@ namespace NS_AI
                 case 1:
                     // The "as" cast gives null unless the returned collection is a List<IActor>,
                     // and then no beast is paused.
-                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; }) as List<IActor>;
+                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; });
                     break;
                 case 2:
                     if (level != null)
                     {
                         monsters = level.GetAllAliveMonster();
                     }
-                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; }) as List<IActor>;
+                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; });
                     break;
             }
 
@@ -728,14 +728,14 @@ namespace NS_AI
                     }
                     break;
                 case 1:
-                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; }) as List<IActor>;
+                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; });
                     break;
                 case 2:
                     if (level != null)
                     {
                         monsters = level.GetAllAliveMonster();
                     }
-                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; }) as List<IActor>;
+                    players = LevelActorMgr.Instance.GetActorByAction((actor) => { return actor.IsBeast; });
                     break;
             }
 

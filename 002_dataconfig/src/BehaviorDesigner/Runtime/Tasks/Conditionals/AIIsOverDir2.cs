@@ -54,7 +54,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Conditionals
         private void InitData()
         {
             Petbattle petBattle = Framework.GameKernel.GetAIBeastSystem().GetPetBattle();
-            this.m_MaxDistance = (float)petBattle.Distance2;
+            this.m_MaxDistance = petBattle.Distance2;
         }
     }
 }

@@ -54,7 +54,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Conditionals
         {
             Petbattle petBattle = Framework.GameKernel.GetAIBeastSystem().GetPetBattle();
             // Read from config on awake and again on every resume.
-            this.m_MaxDistance = (float)petBattle.Distance3;
+            this.m_MaxDistance = petBattle.Distance3;
         }
     }
 }

@@ -51,7 +51,7 @@ namespace BehaviorDesigner.Runtime.Tasks.Conditionals
         private void InitData()
         {
             Petbattle petBattle = Framework.GameKernel.GetAIBeastSystem().GetPetBattle();
-            this.m_MaxDistance = (float)petBattle.Distance4;
+            this.m_MaxDistance = petBattle.Distance4;
         }
 
     }

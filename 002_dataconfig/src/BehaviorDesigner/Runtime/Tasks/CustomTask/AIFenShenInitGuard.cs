@@ -51,7 +51,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 m_globalConfig = Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)globalParam);
                 if (!m_globalConfig.Invalid())
                 {
-                    guardEnemyDis = (float)m_globalConfig.GlobalValue;
+                    guardEnemyDis = m_globalConfig.GlobalValue;
                 }
                 // Mode 2 sets the guard radius to 1000 whatever the config says, and it marks
                 // KEY_IS_WEAPON_PVE true. Compared squared, that admits up to 1,000,000.
@@ -70,7 +70,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 m_globalConfig = Framework.GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)globalParam);
                 if (!m_globalConfig.Invalid())
                 {
-                    followDis = (float)m_globalConfig.GlobalValue;
+                    followDis = m_globalConfig.GlobalValue;
                 }
                 // MoveTo reads this key as its followDistance.
                 BB.SetFloat(BlackBoard.KEY_CENTER_DIST, followDis);

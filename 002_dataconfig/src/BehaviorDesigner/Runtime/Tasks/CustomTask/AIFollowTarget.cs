@@ -66,7 +66,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     // The NavMesh distance comes back as an int. With followDistance 8, a distance
                     // of 8 passes and 9 fails (9 - 8 = 1 > 0.1).
                     int dis = AICommon.CalcDistanceByNavMesh(m_self.transForm.position, m_followActor.transForm.position);
-                    if ((float)dis - followDistance > 0.1f)
+                    if (dis - followDistance > 0.1f)
                     {
                         // The leader's position is handed out so a movement task can walk back to
                         // it. The flag marks the leader as out of range.

@@ -43,7 +43,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 if (config.Invalid() == false)
                 {
                     // The config value is scaled by 1/100. Example: 1500 becomes 15.
-                    m_maxGuradDist = (float)config.GlobalValue / 100f;
+                    m_maxGuradDist = config.GlobalValue / 100f;
                 }
             }
 

@@ -58,7 +58,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     if (configLeft.Invalid() == false)
                     {
                         // Global config values are compared as stored, with no division by 100.
-                        left = (float)configLeft.GlobalValue;
+                        left = configLeft.GlobalValue;
                     }
                     break;
                 case valueType.ShareInt:
@@ -78,7 +78,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     GlobalConfig configRight = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig((uint)globalParamRight);
                     if (configRight.Invalid() == false)
                     {
-                        right = (float)configRight.GlobalValue;
+                        right = configRight.GlobalValue;
                     }
                     break;
                 case valueType.ShareInt:

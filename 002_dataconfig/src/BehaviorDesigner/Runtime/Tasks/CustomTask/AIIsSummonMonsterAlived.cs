@@ -102,7 +102,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             if (this.GetMaster == null || m_monsterProperty.existDist == 0 || !UtilTool.IsBitMask(m_monsterProperty.destroyCondition, 5))
                 return false;
 
-            if (Vector3.Distance(this.m_master.GetPosition(),this.GetSelf.GetPosition()) > (float)m_monsterProperty.existDist * 0.001f)
+            if (Vector3.Distance(this.m_master.GetPosition(),this.GetSelf.GetPosition()) > m_monsterProperty.existDist * 0.001f)
                 return true;
 
             return false;
@@ -126,7 +126,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
             // existTime is in milliseconds: 3000 expires 3 seconds after BeginTime. A value of 0
             // disables the limit.
-            if (UtilTool.IsBitMask(this.m_monsterProperty.destroyCondition, 1) && this.m_monsterProperty.existTime > 0f && (Time.time - this.GetBeginTime > (float)m_monsterProperty.existTime * 0.001f))
+            if (UtilTool.IsBitMask(this.m_monsterProperty.destroyCondition, 1) && this.m_monsterProperty.existTime > 0f && (Time.time - this.GetBeginTime > m_monsterProperty.existTime * 0.001f))
                 return TaskStatus.Failure;
 
             // Fails once TriggerTimes reaches triggerTimes, so 3 allowed triggers fail on the

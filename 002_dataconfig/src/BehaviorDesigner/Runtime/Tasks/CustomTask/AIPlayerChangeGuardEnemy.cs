@@ -78,7 +78,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     uint threatValue = enemyList[i].GetActorData().ThreatValue;
                     // A current target with threat 0 blocks every switch, since the check requires
                     // curThreatValue != 0.
-                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / (float)curThreatValue) > changeValue)
+                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / curThreatValue) > changeValue)
                     {
                         // candidateThreatValue starts at 0, so a threat of 0 is never chosen. Ties
                         // keep the first actor found.
@@ -114,7 +114,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 if (!AICommon.CommonFilterWithCamp(m_self, enemyList[i]) && !AICommon.IsAutoPlayWithoutMonster(enemyList[i]))
                 {
                     uint threatValue = enemyList[i].GetActorData().ThreatValue;
-                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / (float)curThreatValue) > changeValue)
+                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / curThreatValue) > changeValue)
                     {
                         if (threatValue > candidateThreatValue)
                         {
@@ -148,7 +148,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 if (!AICommon.CommonFilterWithCamp(m_self, enemyList[i]) && !AICommon.IsAutoPlayWithoutMonster(enemyList[i]))
                 {
                     uint threatValue = enemyList[i].GetActorData().ThreatValue;
-                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / (float)curThreatValue) > changeValue)
+                    if (curThreatValue != 0 && (((float)threatValue - curThreatValue) / curThreatValue) > changeValue)
                     {
                         if (threatValue > candidateThreatValue)
                         {

@@ -182,7 +182,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                                 if (pri == EnumAutoPlayPriType.eHpRate)
                                 {
                                     bool isBetter = false;
-                                    float hpRate = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
+                                    float hpRate = (float)enemyList[i].GetActorData().Hp / enemyList[i].GetActorData().MaxHp;
                                     float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
                                     if (hpRate < result.curHpRate)
                                     {
@@ -197,7 +197,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                                     }
                                     // Only HP-rate mode caps by the scene lock range. Distance and
                                     // band modes take any distance.
-                                    if (isBetter && distance < (float)AIPlayerGuardEnemy.attackDis)
+                                    if (isBetter && distance < AIPlayerGuardEnemy.attackDis)
                                     {
                                         result.Enemy = enemyList[i];
                                         result.curHpRate = hpRate;
@@ -250,7 +250,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             for (int i = 0; i < this.m_GuardDistanceGroups.Count; i++)
             {
                 float lowerBound = upperBound;
-                upperBound = (float)this.m_GuardDistanceGroups[i] * 0.01f;
+                upperBound = this.m_GuardDistanceGroups[i] * 0.01f;
                 if (lowerBound < distance && distance < upperBound)
                 {
                     return (int)this.m_GuardDistanceGroups[i];

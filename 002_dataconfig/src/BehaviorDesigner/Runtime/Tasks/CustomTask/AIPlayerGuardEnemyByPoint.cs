@@ -158,7 +158,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                                 if (pri == EnumAutoPlayPriType.eHpRate)
                                 {
                                     bool isBetter = false;
-                                    float hpRate = (float)enemyList[i].GetActorData().Hp / (float)enemyList[i].GetActorData().MaxHp;
+                                    float hpRate = (float)enemyList[i].GetActorData().Hp / enemyList[i].GetActorData().MaxHp;
                                     float distance = (float)AICommon.CalcDistanceByNavMesh(this.m_self.transForm.position, enemyList[i].transForm.position, true, -1);
                                     if (hpRate < result.curHpRate)
                                     {
@@ -223,7 +223,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             for (int i = 0; i < this.m_GuardDistanceGroups.Count; i++)
             {
                 float lowerBound = upperBound;
-                upperBound = (float)this.m_GuardDistanceGroups[i] * 0.01f;
+                upperBound = this.m_GuardDistanceGroups[i] * 0.01f;
                 if (lowerBound < distance && distance < upperBound)
                 {
                     return (int)this.m_GuardDistanceGroups[i];

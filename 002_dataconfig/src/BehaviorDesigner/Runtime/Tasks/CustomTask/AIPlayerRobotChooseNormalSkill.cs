@@ -86,7 +86,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     skillInfo = s;
                     skillIDVariable.Value = (int)skillInfo.GetID();
                     // Divided by 1000, e.g. 800 becomes 0.8.
-                    frequenceVariable.Value = ((float)skillInfo.m_xlsData.nActionTime) / 1000f;
+                    frequenceVariable.Value = (skillInfo.m_xlsData.nActionTime) / 1000f;
                     break;
                 }
             }

@@ -120,7 +120,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 				}
 			}
 
-			dataconfig.GlobalConfig followmaxdis = Framework.GameKernel.GetDataCenter ().GetResBinData().GetGlobalConfig ((uint)100100);
+			dataconfig.GlobalConfig followmaxdis = Framework.GameKernel.GetDataCenter ().GetResBinData().GetGlobalConfig (100100);
 			if (!followmaxdis.Invalid())
 				MaxFollowDis = followmaxdis.GlobalValue;
 		}
@@ -191,7 +191,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 			base.OnAwake ();
 			BB = BehaviorCacheMgr.GetBB (base.Owner);
 			m_self = BehaviorCacheMgr.GetSelfActor (base.Owner);
-			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)100102);
+			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig (100102);
 			if (!config.Invalid ())
 				atkDistance = config.GlobalValue;
 		}
@@ -251,7 +251,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 				}
 			}
 
-			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig ((uint)100103);
+			dataconfig.GlobalConfig config = Framework.GameKernel.GetDataCenter ().GetResBinData ().GetGlobalConfig (100103);
             // Only a positive value replaces the 5 s default; no Invalid check is made here.
             if (config.GlobalValue > 0)
             {
@@ -839,10 +839,10 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 			
             skillIDVariable.Value = (int)selectSkillInfo.m_xlsData.nSkillID;
 
-            frequenceVariable.Value = (float)(selectSkillInfo.m_xlsData.nActionTime) / 1000.0f;
+            frequenceVariable.Value = (selectSkillInfo.m_xlsData.nActionTime) / 1000.0f;
             // Milliseconds become seconds, plus up to 0.999 s of jitter. For example, an
             // attackInternal of 1500 gives 1.5 to 2.499 s.
-            intervalVariable.Value = (float)monsterAttr.attackInternal / 1000.0f + UnityEngine.Random.Range(0, 1000) / 1000.0f;
+            intervalVariable.Value = monsterAttr.attackInternal / 1000.0f + UnityEngine.Random.Range(0, 1000) / 1000.0f;
 
             float r = 1;
             float rMin = 0.0f;

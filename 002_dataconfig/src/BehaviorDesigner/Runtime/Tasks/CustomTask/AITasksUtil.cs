@@ -465,7 +465,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             BlackBoard bb = BehaviorCacheMgr.GetBB(Owner);
             if (bb != null)
             {
-                bb.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_TIMER, (long)val);
+                bb.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_TIMER, val);
             }
         }
         public override void OnAwake()
@@ -626,7 +626,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 return TaskStatus.Failure;
             }
             // This task never caps the counter against the trigger count.
-            m_blackBoard.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, (long)(m_blackBoard.GetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, (long)0) + 1));
+            m_blackBoard.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, (m_blackBoard.GetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, (long)0) + 1));
             return TaskStatus.Success;
         }
     }
@@ -660,7 +660,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             }
             // Each run reloads the trigger count and restarts the counter at 0.
             bb.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_SUBONTIME, m_monsterProperty.triggerTimes);
-            bb.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, (long)0);
+            bb.SetData((uint)BLACKBOARD_TYPE.E_MONSTER_COUNTER, 0);
             return TaskStatus.Success;
         }
     }

@@ -82,7 +82,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     m_startPos = m_ownerActor.GetPosition();
                     m_dir = m_ownerActor.transForm.forward;
 
-                    v0 = (float)monsterProperty.speed * 0.01f; // 单位cm 转换成 米
+                    v0 = monsterProperty.speed * 0.01f; // 单位cm 转换成 米
                     // Acceleration gets the same hundredth scaling as speed.
                     a = monsterProperty.acce * 0.01f;
                 }
@@ -128,7 +128,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             {
                 if (monsterProperty.Invalid() == false)
                 {
-                    v0 = (float)monsterProperty.speed * 0.01f; // 单位cm 转换成 米
+                    v0 = monsterProperty.speed * 0.01f; // 单位cm 转换成 米
                     a = monsterProperty.acce * 0.01f;
                 }
             }
@@ -164,8 +164,8 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 
             // Stage times are milliseconds relative to the stage start. For example, 500 becomes
             // 0.5 seconds.
-            mRotationStartTime = (float)mBulletMoveConfig.paramList[mStage].StartTime / 1000.0f;
-            mRotationEndTime = (float)mBulletMoveConfig.paramList[mStage].EndTime / 1000.0f;
+            mRotationStartTime = mBulletMoveConfig.paramList[mStage].StartTime / 1000.0f;
+            mRotationEndTime = mBulletMoveConfig.paramList[mStage].EndTime / 1000.0f;
             mRotationAngle = mBulletMoveConfig.paramList[mStage].RotationAngle;
             ++mStage;
 

@@ -54,7 +54,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             if (location != -1)
             {
                 float distance = (float)location;
-                if ((float)skillInfo.m_xlsData.nearestDistance > distance || (float)skillInfo.m_xlsData.farestDistance < distance)
+                if (skillInfo.m_xlsData.nearestDistance > distance || skillInfo.m_xlsData.farestDistance < distance)
                     return false;
             }
 

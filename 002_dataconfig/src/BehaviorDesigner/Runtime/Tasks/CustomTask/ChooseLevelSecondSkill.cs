@@ -57,7 +57,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             bool hpOK = skillInfo.m_xlsData.actorHPPercent.Count == 0;
             long hpCur = m_self.GetActorData().Hp;
             long hpMax = m_self.GetActorData().MaxHp;
-            float hpRate = (float)hpCur / (float)hpMax;
+            float hpRate = (float)hpCur / hpMax;
             for (int i = 0; i < skillInfo.m_xlsData.actorHPPercent.Count; i++)
             {
                 if (hpRate * 100 <= skillInfo.m_xlsData.actorHPPercent[i])
@@ -157,7 +157,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             bCastFirstSkill.Value = false;
             skillIDVariable.Value = index;
             // The table time is in milliseconds. For example, 1500 gives 1.5 s.
-            frequenceVariable.Value = (float)realSkill.m_xlsData.nActionTime / 1000f;
+            frequenceVariable.Value = realSkill.m_xlsData.nActionTime / 1000f;
 
             float XX = 1f;
             if (realSkill != null)

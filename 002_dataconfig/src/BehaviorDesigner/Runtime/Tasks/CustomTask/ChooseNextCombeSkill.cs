@@ -66,7 +66,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 // ends the combo.
                 if (index == m_monsterProperty.comboSkills.Count - 1)
                 {
-                    frequenceVariable.Value = (float)realSkill.m_xlsData.nActionTime / 1000f;
+                    frequenceVariable.Value = realSkill.m_xlsData.nActionTime / 1000f;
                     // reset combo
                     index = -1;
                 }
@@ -79,12 +79,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                     {
                         changeTime = 0.7f;
                     }
-                    frequenceVariable.Value = (float)realSkill.m_xlsData.nActionTime / 1000f * changeTime;
+                    frequenceVariable.Value = realSkill.m_xlsData.nActionTime / 1000f * changeTime;
                 }
                 m_blackBoard.SetData(14u, index);
                 // The interval is the attack interval plus a random 0–0.999 s, because integer
                 // Random.Range excludes 1000. For example, 2000 ms gives 2.0–2.999 s.
-                intervalVariable.Value = (float)m_monsterProperty.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
+                intervalVariable.Value = m_monsterProperty.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
 
                 m_blackBoard.SetFloat(BB_rangeVariable, Math.Max(0f, realSkill.GetMaxAttackDistance()));
                 m_blackBoard.SetFloat(BB_rangeMin, Math.Max(0f, realSkill.GetMinAttackDistance()));

@@ -204,7 +204,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                         }
                         continue;
                     }
-                    uint lowhpLimit = (uint)(m_LowhpLimitList.Count > i ? m_LowhpLimitList[i] : 0);
+                    uint lowhpLimit = (m_LowhpLimitList.Count > i ? m_LowhpLimitList[i] : 0);
                     if (i >= m_hpLimitList.Count && !BuildManifestUtility.GetBuildManifest().IsReleaseVer)
                     {
                         Debugger.LogWarning("monsterID=" + monsterAttr.id + " HpLimit not right.");
@@ -247,9 +247,9 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 }
                 else
                 {
-                    frequenceVariable.Value = (float)realSkill.m_xlsData.nActionTime / 1000f;
+                    frequenceVariable.Value = realSkill.m_xlsData.nActionTime / 1000f;
                 }
-                intervalVariable.Value = (float)monsterAttr.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
+                intervalVariable.Value = monsterAttr.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
 
                 float rangeMax = 1;
                 float rangeMin = 0f;

@@ -50,7 +50,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             long hpCur = m_self.GetActorData().Hp;
             long hpMax = m_self.GetActorData().MaxHp;
 
-            float hpRate = (float)hpCur / (float)hpMax;
+            float hpRate = (float)hpCur / hpMax;
 
             // An empty threshold list puts no limit on HP. Otherwise HP at or below any listed
             // percent passes.
@@ -95,16 +95,16 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 if (CheckSkillIsCanFire(realSkill))
                 {
                     skillIDVariable.Value = (int)skillID;
-                    frequenceVariable.Value = (float)realSkill.m_xlsData.nActionTime / 1000f;
+                    frequenceVariable.Value = realSkill.m_xlsData.nActionTime / 1000f;
                     // With the random part, 2000 ms gives a 2.0–2.999 s interval. Without it, the
                     // interval is exactly 2.0 s.
                     if (isRandomAttackTime)
                     {
-                        intervalVariable.Value = (float)monsterAttr.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
+                        intervalVariable.Value = monsterAttr.attackInternal / 1000f + UnityEngine.Random.Range(0, 1000) / 1000f;
                     }
                     else
                     {
-                        intervalVariable.Value = (float)monsterAttr.attackInternal / 1000f;
+                        intervalVariable.Value = monsterAttr.attackInternal / 1000f;
                     }
                     float XX = 1f;
                     float min = 0f;

@@ -75,7 +75,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
             bool hpOK = skillInfo.m_xlsData.actorHPPercent.Count <= 0;
             long hpCur = m_self.GetActorData().Hp;
             long hpMax = m_self.GetActorData().MaxHp;
-            float hpRate = (float)hpCur / (float)hpMax;
+            float hpRate = (float)hpCur / hpMax;
             for (int i = 0; i < skillInfo.m_xlsData.actorHPPercent.Count; i++)
             {
                 if (hpRate * 100 <= skillInfo.m_xlsData.actorHPPercent[i])

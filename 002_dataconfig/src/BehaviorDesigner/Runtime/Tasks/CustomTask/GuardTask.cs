@@ -429,7 +429,7 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
                 {
                     // Config is in hundredths, so 350 becomes 3.5. A value of 0 yields 0, which
                     // makes Guard fail and leaves the area undrawn.
-                    radui = ((float)monsterAttr.guardRange) / 100.0f;
+                    radui = (monsterAttr.guardRange) / 100.0f;
                 }
             }
 

@@ -56,7 +56,7 @@ public class BuffTAAddCurHpByKey : BuffTriggeredAction
                 {
                     // Each attribute adds value times weight / 10000, so 1000 with weight 5000
                     // gives 500. params3 needs an entry for every params2 entry.
-                    addHp += ((double)owner.AttributeCalcCtrl.GetFinalVal((uint)this.m_params2[j]) * (double)this.m_params3[j]) / 10000.0;
+                    addHp += ((double)owner.AttributeCalcCtrl.GetFinalVal((uint)this.m_params2[j]) * this.m_params3[j]) / 10000.0;
                 }
                 //计算治疗加成
                 addHp *= 1 + buffAddtionDropHp;

@@ -38,7 +38,7 @@ public class BuffTADoHurt : BuffTriggeredAction
                 {
                     // Both operands are long, so the product is computed in 64 bits before the
                     // division.
-                    long buffVal = ((long)caster.AttributeCalcCtrl.GetFinalVal((uint)this.m_params2[i]) * (long)this.m_params3[i]) / 10000;
+                    long buffVal = ((long)caster.AttributeCalcCtrl.GetFinalVal((uint)this.m_params2[i]) * this.m_params3[i]) / 10000;
                     m_hurtVal += buffVal;
                 }
             }

@@ -23,7 +23,7 @@ public class BuffTCDoSkillByHPRange : BuffTriggerCondition
         {
             // Fraction of max HP. With MaxHp 0 it becomes infinite or NaN, which fails the range
             // test.
-            float hpRatio = (float)actorData.Hp / (float)actorData.MaxHp;
+            float hpRatio = (float)actorData.Hp / actorData.MaxHp;
             TriggerStart(hpRatio);
         }
     }

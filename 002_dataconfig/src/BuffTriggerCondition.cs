@@ -49,7 +49,7 @@ public class BuffTriggerCondition
 
         m_probability = probability;
         // Cooldown and delay arrive in milliseconds, so a cdTime of 2500 gives 2.5 seconds.
-        m_cdTime = (float)cdTime / 1000.0f;
+        m_cdTime = cdTime / 1000.0f;
         m_triggerDelay = triggerDelay / 1000.0f;
         m_conditionTarget = conditionTarget;
         // This runs last so subclass setup can read the params just stored.

@@ -87,7 +87,7 @@ public class ChainLightningMgr : MonoBehaviour
 		if (durationTime == 0) 
 		{
 			// lastTime is in milliseconds, so 1500 becomes 1.5 seconds.
-			durationTime = (float)cfg.lastTime * 1.0e-3f; //效果结束的时间
+			durationTime = cfg.lastTime * 1.0e-3f; //效果结束的时间
 		}
 		m_CLFinishTime.Add(m_groupCounter, Time.time + durationTime);
 

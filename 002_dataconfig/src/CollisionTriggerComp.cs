@@ -140,7 +140,7 @@ public class CollisionTriggerComp : BaseComponent
             {
                 // The configured radius is in hundredths, so 50 becomes 0.5. Only a positive value
                 // replaces the 0.5 default.
-                SetRadius((float)mp.radius * 0.01f);
+                SetRadius(mp.radius * 0.01f);
             }
         }
 

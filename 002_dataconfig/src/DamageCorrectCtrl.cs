@@ -189,7 +189,7 @@ public class DamageCorrectCtrl : BaseComponent
     {
         // Sorts ascending by restrict value, so index 0 holds the smallest cap.
         m_RestrictDamageList.Sort(delegate (BuffRestrictDamage x, BuffRestrictDamage y)
-        { return (int)(x.GetRestrictDamageValue() - y.GetRestrictDamageValue()); });
+        { return (x.GetRestrictDamageValue() - y.GetRestrictDamageValue()); });
     }
 
     public void RestrictDamageCorrect(ref long damageValue)

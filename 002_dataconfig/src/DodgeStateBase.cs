@@ -63,12 +63,12 @@ public class DodgeStateBase : BehaviourStateBase
         // not below 225, so that leap is long.
         if (Vector3.SqrMagnitude(m_targetPos - m_startPos) < ShortDist)
         {
-            m_curDodgeSkillID = (uint)19966; 
+            m_curDodgeSkillID = 19966; 
             m_bShort = true;
         }
         else
         {
-            m_curDodgeSkillID = (uint)19967; 
+            m_curDodgeSkillID = 19967; 
             m_bShort = false;
         }
     }

@@ -153,7 +153,7 @@ public class SkillConfData {
             }
         }
 
-        return (uint)0;
+        return 0;
     }
 
     public int GetPropertyChainID(int nOrder)

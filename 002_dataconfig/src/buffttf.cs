@@ -1168,7 +1168,7 @@ public class ChainLightningFactory
         {
             GameObject prefab;
             uid = BuilderHelper.LoadResourcesSync(resPath, out prefab);
-            pkGameObject = GameObject.Instantiate(prefab) as GameObject;
+            pkGameObject = GameObject.Instantiate(prefab);
         }
         else
         {
@@ -1213,7 +1213,7 @@ public class ChainLightningFactory
             var newChain = new ChainLightning
             {
                 resPath = resPath,
-                gameObject = GameObject.Instantiate(prefab) as GameObject,
+                gameObject = GameObject.Instantiate(prefab),
                 resUID = uid,
                 transForm = {
                     position = Vector3.zero,

@@ -142,7 +142,7 @@ namespace AttributeCalcSys
             }
             // The level always comes from the passed skill info, even when the stage config
             // belongs to a trap.
-            int level = (int)sInfo.GetSkillLevel();
+            int level = sInfo.GetSkillLevel();
 
             // An order outside the stage list adds no base effects.
             if (order < sc.EffectIDArray.Count && order >= 0)

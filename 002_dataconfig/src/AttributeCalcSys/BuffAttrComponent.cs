@@ -58,7 +58,7 @@ namespace AttributeCalcSys
                 int stepVal = StepHelper.Instance.GetStepVal(BuffCfg.dotEffect[i].stepid, (int)buffLevel);
                 // DoT totals count every tick over the buff's lifetime, rounded up. E.g. 4500 /
                 // 1000 gives 5 ticks, so a tick of 100 + 20 adds 600.
-                float times = Mathf.Ceil((float)BuffCfg.nLastTime / (float)BuffCfg.dotTime);
+                float times = Mathf.Ceil((float)BuffCfg.nLastTime / BuffCfg.dotTime);
                 AddBuffKeyVal(nLogicParamKey, (nLogicParamValue + stepVal) * times);
             }
         }

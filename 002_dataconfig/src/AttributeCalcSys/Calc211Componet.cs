@@ -84,7 +84,7 @@ namespace AttributeCalcSys
                 if(hitData != null)
                 {
                     // For example, Hp 250 of MaxHp 1000 gives 25.
-                    float percent = (float)hitData.Hp / ((float)hitData.MaxHp) * 100;
+                    float percent = (float)hitData.Hp / (hitData.MaxHp) * 100;
                     if (sc.targetHPCondition.Count == 2)
                     {
                         if (percent >= (float)sc.targetHPCondition[0])
@@ -771,7 +771,7 @@ namespace AttributeCalcSys
                 // the factor at 1.
                 dataconfig.ProfessionState professionState = GameKernel.GetDataCenter().GetResBinData().GetProfessionStateByTowKey(weaponType, Career);
                 if (!professionState.Invalid())
-                    return (float)professionState.atkDamping * AttributeComponet.CoefRate;
+                    return professionState.atkDamping * AttributeComponet.CoefRate;
             }
 
             return 1;

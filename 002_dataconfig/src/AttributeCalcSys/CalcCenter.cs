@@ -110,8 +110,8 @@ namespace AttributeCalcSys
             if (m_hurtCache.id != actor.GetID())
             {
                 m_hurtCache.id = actor.GetID();
-                m_hurtCache.hp = (int)actor.GetActorData().GetIntValue((byte)ActorData.RoleIntType.ROLE_HP);
-                m_hurtCache.bati = (int)actor.GetActorData().GetIntValue((byte)ActorData.RoleIntType.ROLE_BATI);
+                m_hurtCache.hp = actor.GetActorData().GetIntValue((byte)ActorData.RoleIntType.ROLE_HP);
+                m_hurtCache.bati = actor.GetActorData().GetIntValue((byte)ActorData.RoleIntType.ROLE_BATI);
             }
         }
 
@@ -239,7 +239,7 @@ namespace AttributeCalcSys
         {
             uint field = (uint)ActorData.RoleIntType.ROLE_MP;
             int dicVal = sInfo.GetComsumeVal(caster.AttributeCalcCtrl);
-            int hpCur = (int)caster.GetActorData().GetIntValue(field);
+            int hpCur = caster.GetActorData().GetIntValue(field);
             // Caps the cost at current MP so the result is 0, never negative before the uint cast.
             // Example: MP 30 and cost 50 give 0.
             if (hpCur < dicVal)

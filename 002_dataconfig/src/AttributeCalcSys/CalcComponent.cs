@@ -860,7 +860,7 @@ namespace AttributeCalcSys
             double[] tmp = cc.GetValueGrp();
             for (int i = 0; i < tmp.Length; ++i)
             {
-                m_grp[i] += (double)(tmp[i]);
+                m_grp[i] += (tmp[i]);
             }
         }
 
@@ -868,7 +868,7 @@ namespace AttributeCalcSys
         {
             if (key >= 0 && key < m_grp.Length)
             {
-                m_grp[(int)key] += val;
+                m_grp[key] += val;
             }
         }
 

@@ -19,7 +19,7 @@ namespace NS_Battle
             for (int i = 0; i < BuffCfg.paramList.Count; ++i)
             {
                 uint key = BuffCfg.paramList[i].key;
-                int value = (int)BuffCfg.paramList[i].value;
+                int value = BuffCfg.paramList[i].value;
                 if (key == 0)
                 {
                     _temp += value;

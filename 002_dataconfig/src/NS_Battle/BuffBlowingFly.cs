@@ -94,7 +94,7 @@ namespace NS_Battle
                 if (curTime < m_fRiseTime)
                 {
                     // 升起
-                    m_fLerpTime = (float)(curTime / m_fRiseTime);
+                    m_fLerpTime = (curTime / m_fRiseTime);
                     m_fRotateAcceleration = Mathf.Lerp(0.0f, 1.0f, m_fLerpTime);
                     // Only y of m_lerpPos is ever written, so movement is vertical only. The
                     // offset is taken from the current height, so the actor lands on the curve
@@ -107,7 +107,7 @@ namespace NS_Battle
                 else if (curTime > m_fStartFallTime && curTime < m_fLastTime - m_fStayTime)
                 {
                     // 下降
-                    m_fLerpTime = (float)((curTime - m_fStartFallTime) / m_fFallTime);
+                    m_fLerpTime = ((curTime - m_fStartFallTime) / m_fFallTime);
                     m_fRotateAcceleration = Mathf.Lerp(1.0f, 0.0f, m_fLerpTime);
                     m_lerpPos.y = Mathf.Lerp(m_targetPos.y, m_startPos.y, m_fLerpTime) - ActorOwner.GetPosition().y;
                     // An extra gravity step each frame pulls the actor below the curve during the

@@ -306,7 +306,7 @@ namespace NS_Battle
             }
 
             // The impact is placed where the missile is at arrival.
-            owner.actorEffectCtrl.AddEffect2Pos(0, effectTime, (float)effectCfg.delayTime, resPath, dir, missile.CurrentPos);
+            owner.actorEffectCtrl.AddEffect2Pos(0, effectTime, effectCfg.delayTime, resPath, dir, missile.CurrentPos);
         }
 
         private UnityEngine.Vector3 GetDir(int curIndex, int maxCount)
@@ -314,8 +314,8 @@ namespace NS_Battle
             // The left-to-right range is cut into maxCount equal slices, and missile i picks
             // inside slice i. For example, left -30, right 30 and 3 missiles give -10..10 for
             // index 1.
-            float start = (float)curIndex / (float)maxCount;
-            float end = (float)(curIndex + 1) / (float)maxCount;
+            float start = (float)curIndex / maxCount;
+            float end = (float)(curIndex + 1) / maxCount;
 
             float x = UnityEngine.Random.Range(this.m_leftDir + (m_rightDir - this.m_leftDir) * start, this.m_leftDir + (m_rightDir - this.m_leftDir) * end);
             float y = UnityEngine.Random.Range(m_downDir, m_upDir);
@@ -342,8 +342,8 @@ namespace NS_Battle
 
         protected UnityEngine.Vector3 GetStartPosRange(int curIndex, int maxCount)
         {
-            float start = (float)curIndex / (float)maxCount;
-            float end = (float)(curIndex + 1) / (float)maxCount;
+            float start = (float)curIndex / maxCount;
+            float end = (float)(curIndex + 1) / maxCount;
 
             // The span from -x to +x is sliced per index. For example, startRange.x = 1 with 2
             // missiles gives -1..0 for index 0 and 0..1 for index 1.

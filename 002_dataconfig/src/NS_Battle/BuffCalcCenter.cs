@@ -35,7 +35,7 @@ namespace NS_Battle
                 // is retried on every access until it succeeds.
                 if (!s_globalCritRate.Invalid())
                 {
-                    return (float)s_globalCritRate.GlobalValue;
+                    return s_globalCritRate.GlobalValue;
                 }
                 return 0.0f;
             }
@@ -60,9 +60,9 @@ namespace NS_Battle
             {
                 // Keys at or above ATTR_FIGHT_BUFF_MAX are dropped. A repeated key overwrites the
                 // earlier one instead of adding to it.
-                if ((uint)BaseAttr.BASE_ATTR.ATTR_FIGHT_BUFF_MAX > (uint)bc.dotEffect[n].paramkey)
+                if ((uint)BaseAttr.BASE_ATTR.ATTR_FIGHT_BUFF_MAX > bc.dotEffect[n].paramkey)
                 {
-                    uint paramKey = (uint)bc.dotEffect[n].paramkey;
+                    uint paramKey = bc.dotEffect[n].paramkey;
                     // Config value plus the step value for this level. For example, 100 + 20 =
                     // 120.
                     int paramValue = bc.dotEffect[n].paramvalue + NS_SkillSys.StepHelper.Instance.GetStepVal(bc.dotEffect[n].stepid, buffLevel);
@@ -737,7 +737,7 @@ namespace NS_Battle
                 ActorOwner.GetAnimator.speed = 0;
                 // The start message is sent only when the animator is actually paused, and it
                 // pairs with the end message in PlayFrame.
-                ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgStartFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
+                ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgStartFreezeFrame, StateVar.CreateStateVar(OwnerSkillID));
             }
             ActorOwner.actorStateCtrl.SetBitMaskState(NS_Actor.EnumActorState.eStopFrame, true);
             ActorOwner.matOperationCtrl.SetFreezeState(true);
@@ -758,7 +758,7 @@ namespace NS_Battle
                 {
                     ActorOwner.GetAnimator.speed = 1.0f;
                     BAninatorFrame = false;
-                    ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgEndFreezeFrame, StateVar.CreateStateVar((ulong)OwnerSkillID));
+                    ActorOwner.SendMessage((uint)NS_Actor.EnumActorMessage.eActorMsgEndFreezeFrame, StateVar.CreateStateVar(OwnerSkillID));
                     ActorOwner.actorStateCtrl.SetBitMaskState(NS_Actor.EnumActorState.eStopFrame, false);
                     ActorOwner.matOperationCtrl.SetFreezeState(false);
                 }
@@ -1037,7 +1037,7 @@ namespace NS_Battle
             float coefValue;
             for(count = 0; count < config.keyIDArray.Count; count++)
             {
-                coefValue = (float)config.keyIDArray[count].coef * AttributeCalcSys.AttributeComponet.CoefRate;
+                coefValue = config.keyIDArray[count].coef * AttributeCalcSys.AttributeComponet.CoefRate;
                 // A keyID of 0 adds the scaled coefficient itself as a constant.
                 if (config.keyIDArray[count].keyID == 0)
                 {

@@ -487,7 +487,7 @@ namespace NS_Battle
             if (BuffCfg.modelScale != 0 && ActorOwner != null && ActorOwner.scaleCtrl != null)
             {
                 //缩放后模型大小 = 1 + (可缩放倍数 - 1) * 层级
-                m_curChangeScale = (1 + ((float)BuffCfg.modelScale * 0.01f - 1) * m_layer);
+                m_curChangeScale = (1 + (BuffCfg.modelScale * 0.01f - 1) * m_layer);
                 //最小为0.01f
                 m_curChangeScale = Mathf.Max(m_curChangeScale, 0.01f);
                 ActorOwner.scaleCtrl.ChangeScale(m_curChangeScale, false, BuffCfg.modelScaleTime * 0.01f);

@@ -233,7 +233,7 @@ namespace NS_Battle
 
             // ChangeDir and SeabedChangeDir divide this value by 90 to get the per-second blend
             // rate toward the stick direction.
-            AngleSpeed = (float)GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(292).GlobalValue;
+            AngleSpeed = GameKernel.GetDataCenter().GetResBinData().GetGlobalConfig(292).GlobalValue;
         }
 
         public void DeInit()

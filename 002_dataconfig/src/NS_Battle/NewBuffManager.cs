@@ -374,7 +374,7 @@ namespace NS_Battle
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNegative((float)rate, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(439u));
+					rate = (uint)AttrMath.CalcChanceNegative(rate, (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(439u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_ERTIGO:
@@ -384,28 +384,28 @@ namespace NS_Battle
 				// before the attribute adjustment.
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
+					rate = (uint)AttrMath.CalcChanceNormal(rate, (float)caster.AttributeCalcCtrl.GetFinalVal(421u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(422u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_FIXEDBODY:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
+					rate = (uint)AttrMath.CalcChanceNormal(rate, (float)caster.AttributeCalcCtrl.GetFinalVal(423u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(424u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLOW:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
+					rate = (uint)AttrMath.CalcChanceNormal(rate, (float)caster.AttributeCalcCtrl.GetFinalVal(425u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(426u));
 				}
 				break;
 			case EnmBuffRateType.ENM_BUFF_RATE_TYPE_SLIENT:
 				rate = bc.buffRate + (uint)StepHelper.Instance.GetStepVal(bc.nStepbuff, (int)buffLvl);
 				if (this.m_actor.AttributeCalcCtrl != null && caster != null && caster.AttributeCalcCtrl != null)
 				{
-					rate = (uint)AttrMath.CalcChanceNormal((float)rate, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
+					rate = (uint)AttrMath.CalcChanceNormal(rate, (float)caster.AttributeCalcCtrl.GetFinalVal(427u), (float)this.m_actor.AttributeCalcCtrl.GetFinalVal(428u));
 				}
 				break;
 			default:
@@ -805,7 +805,7 @@ namespace NS_Battle
 				{
 					// The server time is in ms. For example, 2500 becomes 2.5 s. It is applied
 					// only to server-added buffs.
-					buffSkillProperty.SetBuffLeftTime((float)lstBuffInfo[i].uiLastTime * 0.001f);
+					buffSkillProperty.SetBuffLeftTime(lstBuffInfo[i].uiLastTime * 0.001f);
 				}
 			}
 			this.TriggerEvent(true, caster);
@@ -815,7 +815,7 @@ namespace NS_Battle
 			BuffSkillProperty buffSkillProperty = this.AddNewBuff(buffId, caster, buffLevel, bSingle, buffLayer);
 			if (buffSkillProperty != null && buffSkillProperty.SrvAdd)
 			{
-				buffSkillProperty.SetBuffLeftTime((float)uiLastTime * 0.001f);
+				buffSkillProperty.SetBuffLeftTime(uiLastTime * 0.001f);
 			}
 			this.TriggerEvent(true, null);
 		}
@@ -893,7 +893,7 @@ namespace NS_Battle
 			if (buffPropert != null)
 			{
 				buffPropert.SetLayer(buffLayer);
-				buffPropert.SetBuffLeftTime((float)uiLastTime * 0.001f);
+				buffPropert.SetBuffLeftTime(uiLastTime * 0.001f);
 				this.TriggerEvent(false, null);
 				return;
 			}

@@ -67,7 +67,7 @@ namespace NS_Battle
             {
                 return;
             }
-            InitDict((StateRelationConfigArray)GameKernel.GetDataCenter().GetResBinData().GetStateRelation());
+            InitDict(GameKernel.GetDataCenter().GetResBinData().GetStateRelation());
 			// Set even when the config was null, so a missing table is not reloaded and every
 			// check then passes.
 			ms_bInit = true;

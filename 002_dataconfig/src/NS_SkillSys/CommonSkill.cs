@@ -136,7 +136,7 @@ namespace NS_SkillSys
             if (null == sInfo)
                 return;
 
-            int cd = (int) sInfo.GetComsumeVal(m_ownActor.AttributeCalcCtrl);
+            int cd = sInfo.GetComsumeVal(m_ownActor.AttributeCalcCtrl);
 
             LuaNotifier.Instance.dispatchCmd("MSG_SKILL_UPDATEICON", m_index, sInfo.m_xlsData.nSkillID, bGrey, cd);
         }
@@ -169,8 +169,8 @@ namespace NS_SkillSys
                 if (m_curSkill.TotalCDCount >= 1 && m_skills[0].m_xlsData.IntervalCD > 0)
                 {
                     LuaNotifier.Instance.dispatchCmd("MSG_SKILL_ENTER_SHORT_CD", m_index,
-                        (float) m_skills[0].m_xlsData.IntervalCD / 1000f,
-                        (float) m_skills[0].m_xlsData.IntervalCD / 1000f);
+                        m_skills[0].m_xlsData.IntervalCD / 1000f,
+                        m_skills[0].m_xlsData.IntervalCD / 1000f);
                 }
             }
 
@@ -333,7 +333,7 @@ namespace NS_SkillSys
             m_fBeginCool = 0;
             if (m_skills.Length != 0 && null != m_skills[0])
             {
-                int cd = (int) m_skills[0].GetComsumeVal(m_ownActor.AttributeCalcCtrl);
+                int cd = m_skills[0].GetComsumeVal(m_ownActor.AttributeCalcCtrl);
                 m_skills[0].ResetCD();
                 LuaNotifier.Instance.dispatchCmd("MSG_SKILL_ENTER_CD", m_index, 0, m_skills[0].m_xlsData.nSkillID,
                     cd);

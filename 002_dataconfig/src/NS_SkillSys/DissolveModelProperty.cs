@@ -34,7 +34,7 @@ namespace NS_SkillSys
                     {
                         int effectid = OwnerSkillInfo.PassthroughInfo.DeathSpecialEffect;
                         specificEffectArray specificEffectArray = Framework.GameKernel.GetDataCenter().GetResBinData().GetSpecificEffectArray();
-                        this.KeepTime = (float)Framework.GameKernel.GetDataCenter().GetResBinData().GetMonsterAttrByID((int)ActorOwner.GetConfigID()).disappearTime / 1000f;
+                        this.KeepTime = Framework.GameKernel.GetDataCenter().GetResBinData().GetMonsterAttrByID((int)ActorOwner.GetConfigID()).disappearTime / 1000f;
                         specificEffect specificEffect = dataconfig.specificEffect.DummyObj;
                         this.mats = new List<Material>();
                         // With no effect id, only KeepTime is set and mats stays empty, so the
@@ -78,7 +78,7 @@ namespace NS_SkillSys
                                         this.smrs[index1].materials[index2].SetTexture("_NosieTex", this.noiseTex);
                                         this.smrs[index1].materials[index2].SetTexture("_EdgeTex", this.edgeTex);
                                         this.smrs[index1].materials[index2].SetFloat("_EdgeLength", specificEffect.edgeWidth / 100f);
-                                        this.smrs[index1].materials[index2].SetFloat("_EdgeSpeed", (float)specificEffect.edgeSpeed);
+                                        this.smrs[index1].materials[index2].SetFloat("_EdgeSpeed", specificEffect.edgeSpeed);
                                         this.smrs[index1].materials[index2].EnableKeyword("OEPN_DISSOLVE_MODEL");
                                         this.mats.Add(this.smrs[index1].materials[index2]);
                                     }

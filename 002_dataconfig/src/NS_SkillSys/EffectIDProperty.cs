@@ -115,10 +115,10 @@ namespace NS_SkillSys
                     }
 
                     // Config lastTime is scaled by 0.001, so 1500 becomes 1.5.
-                    float effectLastTime = (float)mEffectConfig.lastTime * 0.001f;
+                    float effectLastTime = mEffectConfig.lastTime * 0.001f;
                     ActorOwner.actorEffectCtrl.AddEffect2Pos(id,                                 //效果ID
                                                              effectLastTime,                     //持续时间
-                                                             (float)mEffectConfig.delayTime,     //延迟时间
+                                                             mEffectConfig.delayTime,     //延迟时间
                                                              EffectUtils.GetEffectName(mEffectConfig,ActorOwner),  //Prefab名字
                                                              forward,    //方向
                                                              pos,   //位置
@@ -127,12 +127,12 @@ namespace NS_SkillSys
                 }
                 else
                 {
-                    float effectLastTime = (float)mEffectConfig.lastTime*0.001f;
+                    float effectLastTime = mEffectConfig.lastTime*0.001f;
                     // Only a value of exactly 1 sets mCurSceneEff. Any other number leaves it
                     // false.
                     ActorOwner.actorEffectCtrl.AddEffect2Actor(id,                                 //效果ID
                                                                 effectLastTime,                     //持续时间
-                                                                (float)mEffectConfig.delayTime,     //延迟时间
+                                                                mEffectConfig.delayTime,     //延迟时间
                                                              EffectUtils.GetEffectName(mEffectConfig,ActorOwner),  //Prefab名字
                                                                 m_hangingPoint,   //挂载点
                                                                 offsetAngle: Vector3.zero,

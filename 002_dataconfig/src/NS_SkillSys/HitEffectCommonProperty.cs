@@ -181,7 +181,7 @@ namespace NS_SkillSys
             sEffectName = "";
             if (this.EffectId > 0)
             {
-                if (this.effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
+                if (this.effectConfig.Invalid() || this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
                 {
                     this.effectConfig = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByID((uint)this.EffectId);
                     this.loadedVersion = s_unloadVersion;
@@ -242,7 +242,7 @@ namespace NS_SkillSys
             effectType = 3;
             if (this.EffectId > 0)
             {
-                if (effectConfig.Invalid() || (long)this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
+                if (effectConfig.Invalid() || this.effectConfig.id != this.EffectId || this.loadedVersion != s_unloadVersion)
                 {
                     this.effectConfig = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByID((uint)this.EffectId);
                     this.loadedVersion = s_unloadVersion;

@@ -143,8 +143,8 @@ namespace NS_SkillSys
 
             // Layer values are summed, so they must be distinct bits; the third layer depends on
             // whether the owner is a hero.
-            int layer = (int)(LAYER_VAL.MONSTER + LAYER_VAL.Collider_SE);
-            layer += ActorOwner.IsHero ? (int)(LAYER_VAL.PLAYER) : (int)(LAYER_VAL.HERO);
+            int layer = (LAYER_VAL.MONSTER + LAYER_VAL.Collider_SE);
+            layer += ActorOwner.IsHero ? (LAYER_VAL.PLAYER) : (LAYER_VAL.HERO);
 
             // Sweeps a capsule of the owner's radius, 2 units tall, up to the distance to the
             // target.

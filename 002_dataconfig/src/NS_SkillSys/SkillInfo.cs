@@ -92,7 +92,7 @@ namespace NS_SkillSys
 				}
 				// This adds to any existing entry instead of replacing it, so several skills
 				// sharing a key accumulate into one dictionary.
-				dict[key] += (double)m_lstPassiveVal[i];
+				dict[key] += m_lstPassiveVal[i];
 			}
 		}
 
@@ -337,7 +337,7 @@ namespace NS_SkillSys
 			{
 				if (!m_xlsData.Invalid())
 				{
-					return (uint)(int)m_xlsData.AutoFightPriority;
+					return (uint)m_xlsData.AutoFightPriority;
 				}
 				return 1u;
 			}
@@ -349,7 +349,7 @@ namespace NS_SkillSys
 			{
 				if (!m_xlsData.Invalid())
 				{
-					return (uint)(int)m_xlsData.AutoFightWeight;
+					return (uint)m_xlsData.AutoFightWeight;
 				}
 				return 0u;
 			}
@@ -579,7 +579,7 @@ namespace NS_SkillSys
 				}
 				// uCDTime is in milliseconds; 8000 becomes 8 s before the attribute and buff
 				// adjustments. This reads m_owner, so the owner must be set first.
-				mCurCDTime = (float)AttributeCalcSys.AttrMath.CalcCDBySrv((float)m_xlsData.uCDTime * 0.001f,kPC,k) ;
+				mCurCDTime = (float)AttributeCalcSys.AttrMath.CalcCDBySrv(m_xlsData.uCDTime * 0.001f,kPC,k) ;
 				if (m_owner.BuffCtrl != null && m_owner.BuffCtrl.IsNeedCalc())
 				{
 					mCurCDTime = m_owner.BuffCtrl.GetReduceCD(m_xlsData.nSkillID, m_xlsData.SkillKind, mCurCDTime);
@@ -729,7 +729,7 @@ namespace NS_SkillSys
 			m_owner = actor;
 			if (m_configData != null && !m_xlsData.Invalid())
 			{
-				m_fActionLength = (float)m_xlsData.nActionTime * 0.001f;
+				m_fActionLength = m_xlsData.nActionTime * 0.001f;
 				for (int i = 0; i < m_configData.m_lstSkillProperty.Count; i++)
 				{
 					SkillProperty skillProperty = m_configData.m_lstSkillProperty[i];
@@ -756,7 +756,7 @@ namespace NS_SkillSys
 			m_xlsExtendData = sce;
 			if (!data.Invalid())
 			{
-				m_fActionLength = (float)data.nActionTime * 0.001f;
+				m_fActionLength = data.nActionTime * 0.001f;
 				Vector3 vector = Vector3.zero;
 				if (actor != null)
 				{
@@ -831,7 +831,7 @@ namespace NS_SkillSys
 			}
 
 			// IntervalCD is in milliseconds, converted to seconds here.
-			mShortCDTime = (float)m_xlsData.IntervalCD * 0.001f;
+			mShortCDTime = m_xlsData.IntervalCD * 0.001f;
 		}
 
 		public SkillSrvData GetSrvData()
@@ -1095,7 +1095,7 @@ namespace NS_SkillSys
 		{
 			if (!m_xlsData.Invalid())
 			{
-				return m_fActionLength + (float)m_xlsData.exShowTime * 0.001f;
+				return m_fActionLength + m_xlsData.exShowTime * 0.001f;
 			}
 			return 0f;
 		}

@@ -506,7 +506,7 @@ namespace NS_SkillSys
         /// </summary>
         public void ReduceSkillCD(uint cmdID, Network.CMsgResult result, MemoryStream RecvMsg, MemoryStream SendMsg)
         {
-            if (result == (Network.CMsgResult)Network.CMsgResult.SUCCESS)
+            if (result == Network.CMsgResult.SUCCESS)
             {
                 m_reduceNtf.Clear();
                 cs.CSReduceSkillCDNotify.Deserialize(RecvMsg, m_reduceNtf);

@@ -221,7 +221,7 @@ namespace NS_SkillSys
             // sent.
             XmlElement tempElement = xmlDoc.CreateElement(MaxMissileTargetCountStr);
             tempElement.InnerText = m_maxMissileTargetCount.ToString();
-            ((XmlNode)element).AppendChild(tempElement);
+            (element).AppendChild(tempElement);
             return element;
         }
 

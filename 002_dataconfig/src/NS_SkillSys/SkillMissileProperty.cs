@@ -91,7 +91,7 @@ namespace NS_SkillSys
 			this.m_missileDataStruct.orderID = this.PropertyOrder;
 			EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)this.m_effectID, this.ActorOwner, true);
 			// lastTime is scaled by 0.001, so 1500 becomes 1.5.
-			float effectTime = (float)effectCfgByCondition.lastTime * 0.001f;
+			float effectTime = effectCfgByCondition.lastTime * 0.001f;
 			this.m_missileDataStruct.effectTime = effectTime;
 			this.m_missileDataStruct.needSendSrv = this.OwnerSkillInfo.IsNeedSelectTarget;
 			this.m_missileDataStruct.generation = generation;
@@ -226,7 +226,7 @@ namespace NS_SkillSys
 		{
 			EffectConfig effectCfgByCondition = GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByCondition((uint)missile.GetEndEffectID(), owner, true);
 			string effectName = EffectUtils.GetEffectName(effectCfgByCondition, owner, null, false);
-			float effectTime = (float)effectCfgByCondition.lastTime * 0.001f;
+			float effectTime = effectCfgByCondition.lastTime * 0.001f;
 			Vector3 forward = Vector3.forward;
 			// 1 uses the caster facing stored at launch, 2 uses the missile's current direction,
 			// and any other value uses Vector3.forward.
@@ -242,7 +242,7 @@ namespace NS_SkillSys
 			{
 				forward = SkillMissileProperty.s_initCasterDir;
 			}
-			owner.actorEffectCtrl.AddEffect2Pos(0U, effectTime, (float)effectCfgByCondition.delayTime, effectName, forward, missile.CurrentPos, false, null, null);
+			owner.actorEffectCtrl.AddEffect2Pos(0U, effectTime, effectCfgByCondition.delayTime, effectName, forward, missile.CurrentPos, false, null, null);
 		}
 
 		public static void SetMissilePropertyTarget(SkillMissileProperty skillPro, Missile missile, IActor owner)

@@ -1229,7 +1229,7 @@ namespace NS_SkillSys
         {
             List<Vector3> temp = new List<Vector3>();
             const int count = 5;
-            float width = (m_fOutRadius - m_fInRadius) / (float)count;
+            float width = (m_fOutRadius - m_fInRadius) / count;
             for (int i = -1 * count; i < count; i++)
             {
                 for (int j = -1 * count; j < count; j++)
@@ -1732,31 +1732,31 @@ namespace NS_SkillSys
             bw.Write(AngleAttributeStr);
             bw.Write((Int16)m_nAngle);
             bw.Write(HitSkillAttributeStr);
-            bw.Write((uint)m_hitSkillID);
+            bw.Write(m_hitSkillID);
             bw.Write(HitSkill4CAttributeStr);
-            bw.Write((uint)m_hitSkillID4C);
+            bw.Write(m_hitSkillID4C);
             bw.Write(SelfSkillAttributeStr);
-            bw.Write((uint)m_selfSkillID);
+            bw.Write(m_selfSkillID);
             bw.Write(FriendSkillAttributeStr);
-            bw.Write((uint)m_friendSkillID);
+            bw.Write(m_friendSkillID);
             bw.Write(StateFilterAttributeStr);
-            bw.Write((uint)m_stateFilter);
+            bw.Write(m_stateFilter);
             bw.Write(OutRadiusAttributeStr);
-            bw.Write((float)m_fOutRadius);
+            bw.Write(m_fOutRadius);
             bw.Write(InRadiusAttributeStr);
-            bw.Write((float)m_fInRadius);
+            bw.Write(m_fInRadius);
             bw.Write(OffsetDistAttributeStr);
-            bw.Write((float)m_fOffsetDist);
+            bw.Write(m_fOffsetDist);
             bw.Write(OffsetDirAttributeStr);
             bw.Write((Int16)m_nDirFlag);
             bw.Write(OffsetHightAttributeStr);
-            bw.Write((float)m_npcOffsetHight);
+            bw.Write(m_npcOffsetHight);
             bw.Write(PreExcuteAttributeStr);//! 是否在timeline计算之前执行
             // The bool is stored as an Int16 of 1 or 0.
             Int16 preExcute = (Int16)(m_bPreExcute == true ? 1 : 0);
             bw.Write(preExcute);
             bw.Write(PvpEnemySkillAttributeStr);
-            bw.Write((uint)m_pvpEnemySkillID);
+            bw.Write(m_pvpEnemySkillID);
             bw.Write(FilterTypeAttributeStr);
             bw.Write(m_nFilterType);
             bw.Write(BuffIDSetAttributeStr);

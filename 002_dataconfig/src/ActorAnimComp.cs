@@ -97,8 +97,8 @@ public class ActorAnimComp : BaseComponent
         m_shakeLerpTime = 0;
         // Times are configured in milliseconds, so 300 becomes 0.3 s. shakeRange is in hundredths,
         // so a range of 10..30 gives a power between 0.1 and 0.3.
-        m_shakeLastTime = (float)m_modelShakeData.modelEffect.effectTime * 0.001f;
-        m_shakeDelayTime = (float)m_modelShakeData.modelEffect.delayedStartTime * 0.001f;
+        m_shakeLastTime = m_modelShakeData.modelEffect.effectTime * 0.001f;
+        m_shakeDelayTime = m_modelShakeData.modelEffect.delayedStartTime * 0.001f;
         m_shakePower = UnityEngine.Random.Range((float)m_modelShakeData.modelEffect.shakeRange[0], (float)m_modelShakeData.modelEffect.shakeRange[1]) * 0.01f;
         m_modelShakeData.curTime = 0;
         m_activeShake = true;

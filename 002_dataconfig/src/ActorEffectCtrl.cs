@@ -355,7 +355,7 @@ public class ActorEffectCtrl : BaseComponent
             // This undoes the packing done when the request was queued. Masking 0x03001234 gives
             // id 0x1234 and stamp 0x03000000. Stamps from 128 upward are negative ints, which is
             // why the mask is built unchecked; the sign bits survive and still compare equal.
-            uint id = (uint)((int)0x00ffffff & uid);
+            uint id = (uint)(0x00ffffff & uid);
             int nTimeStep = (unchecked((int)0xff000000) & uid);
 
             var _effectInfo = GetEffectInfo(id);
@@ -554,7 +554,7 @@ public class ActorEffectCtrl : BaseComponent
         if (pauseEffectInfo != null)
         {
             int uid = abParams.uid;
-            uint id = (uint)((int)0x00ffffff & uid);
+            uint id = (uint)(0x00ffffff & uid);
             int nTimeStep = (unchecked((int)0xff000000) & uid);
 
             var _effectInfo = GetEffectInfo(id);

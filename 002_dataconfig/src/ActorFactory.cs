@@ -288,7 +288,7 @@ public class ActorFactory : IInitializeable
 
             // The logic object is instantiated only after the model prefab arrives. Until then the
             // returned UIShenshou holds no GameObject.
-            var loginGO = GameObject.Instantiate(tmpLogicObj) as GameObject;
+            var loginGO = GameObject.Instantiate(tmpLogicObj);
             var aod = Utility_GameObject.AddMonoBehaviour<ActorObjectData>(loginGO);
 
             if (BuilderHelper.NormalModelInit(prefab, loginGO, uid) != null)
@@ -345,7 +345,7 @@ public class ActorFactory : IInitializeable
         {
             retUIShenshou = new UIShenshou();
 
-            var LogicObj = GameObject.Instantiate(tmpLogicObj) as GameObject;
+            var LogicObj = GameObject.Instantiate(tmpLogicObj);
 
             BuilderHelper.InitLogicObjComp(LogicObj, false);
             (retUIShenshou as UIShenshou).SetObject(0, LogicObj, (uint)roleConfigID);
@@ -887,7 +887,7 @@ public class ActorFactory : IInitializeable
             return null;
         }
 
-	    var LogicObj = GameObject.Instantiate(tmpModelGo) as GameObject;
+	    var LogicObj = GameObject.Instantiate(tmpModelGo);
         if (LogicObj != null && !string.IsNullOrEmpty(goName) && goName.Length > 0)
         {
             LogicObj.name = goName;
@@ -916,7 +916,7 @@ public class ActorFactory : IInitializeable
             //加载模型
             var resUID = BuilderHelper.LoadResourcesSync(prefabPath + "_mode", out tmpLogicObj);
             if (tmpLogicObj != null){
-                model = GameObject.Instantiate(tmpLogicObj) as GameObject;
+                model = GameObject.Instantiate(tmpLogicObj);
                 model.transform.parent = loginGO.transform;
                 model.transform.localEulerAngles = Vector3.zero;
 
@@ -946,7 +946,7 @@ public class ActorFactory : IInitializeable
                     act(null);
                 return;
             }
-            GameObject model = GameObject.Instantiate(prefab) as GameObject;
+            GameObject model = GameObject.Instantiate(prefab);
 
             var ldb = model.AddComponent<LuaDestroyBundle>();
             ldb.resUID = uid;
@@ -964,7 +964,7 @@ public class ActorFactory : IInitializeable
         {
             if (prefab == null)
                 return;
-            GameObject model = GameObject.Instantiate(prefab) as GameObject;
+            GameObject model = GameObject.Instantiate(prefab);
 
             var ldb = model.AddComponent<LuaDestroyBundle>();
             ldb.resUID = uid;
@@ -985,7 +985,7 @@ public class ActorFactory : IInitializeable
         BuilderHelper.LoadResourcesSync(prefabPath, out tempLogic);
         if (tempLogic != null)
         {
-            LogicObj = GameObject.Instantiate(tempLogic) as GameObject;
+            LogicObj = GameObject.Instantiate(tempLogic);
             if (!string.IsNullOrEmpty(strName) && strName.Length > 0)
             {
                 LogicObj.name = strName;

@@ -170,7 +170,7 @@ public class CVar
             cvar.type = CVarType.Int;
             cvar._Int = value;
             // The float mirror is set only here. Parse later updates just the typed field.
-            cvar._Float = (float)value;
+            cvar._Float = value;
             return cvar;
         }
 

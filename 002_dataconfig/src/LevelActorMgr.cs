@@ -196,7 +196,7 @@ public class LevelActorMgr : Framework.IUpdateable, Framework.IInitializeable
         for (int i = 0; i < actorList.Count; i++)
         {
             // The config ID is cast to long and compared with the int argument.
-            if ((long)actorList[i].GetConfigID() == configId)
+            if (actorList[i].GetConfigID() == configId)
             {
                 return actorList[i];
             }

@@ -65,6 +65,6 @@ public class MatchedDegree
         int distance = compute_distance(a, len_a, b, len_b, temp);
         // Share of the original left after subtracting the edit distance: "kitten" against
         // "sitting" has distance 3, so (6 - 3) / 6 * 100 = 50.
-        return (int)(((float)(len_a - distance) / (float)len_a) * 100);
+        return (int)(((float)(len_a - distance) / len_a) * 100);
     }
 }

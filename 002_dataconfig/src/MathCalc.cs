@@ -111,11 +111,11 @@ public class MathCalc
             return false;
         }
         pos1.x = (float)t1;
-        pos1.y = (float)(k * pos1.x + b);
+        pos1.y = (k * pos1.x + b);
         pos1.z = 0;
 
         pos2.x = (float)t2;
-        pos2.y = (float)(k * pos2.x + b);
+        pos2.y = (k * pos2.x + b);
         pos2.z = 0;
         return true;
     }

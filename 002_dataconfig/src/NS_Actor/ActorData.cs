@@ -668,7 +668,7 @@ namespace NS_Actor
                        return UseModelFindID((uint)eMODEL_SUIT_TYPE.MODEL_SUIT_TYPE_BODY, key);
                 case (uint) eConfigIDType.CONFIG_ID_DDZ:
                        return UseModelFindID((uint)eMODEL_SUIT_TYPE.MODEL_SUIT_TYPE_DUANDAO, key);
-                case (uint) (uint) eConfigIDType.CONFIG_ID_VERSATILE:
+                case (uint) eConfigIDType.CONFIG_ID_VERSATILE:
                        return UseModelFindID((uint)eMODEL_SUIT_TYPE.MODEL_SUIT_TYPE_VERSATILE, key);
                 case (uint) eConfigIDType.CONFIG_ID_TOXIC:
                        return UseModelFindID((uint)eMODEL_SUIT_TYPE.MODEL_SUIT_TYPE_TOXIC, key);   
@@ -825,7 +825,7 @@ namespace NS_Actor
         {
             get { return m_weaponID; }
             //给私有属性m_weaponID赋值
-            set { m_weaponID = (uint)(value != 0 ? value : 11000001); }
+            set { m_weaponID = (value != 0 ? value : 11000001); }
         }
 
         uint m_clothID = 0;

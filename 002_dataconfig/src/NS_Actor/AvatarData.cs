@@ -659,7 +659,7 @@ namespace NS_Actor
             // The part ID is captured before the request starts so the callback can tell whether
             // this load is still the one wanted. The synchronous branch above does no such check,
             // and it also ignores the change-body state.
-            uint cacheID = GetPartID((int)part);
+            uint cacheID = GetPartID(part);
             EquipCache.GetAsync(pathName, (o) =>
             {
                 if (o == null)
@@ -674,7 +674,7 @@ namespace NS_Actor
                     }
                     return;
                 }
-                if (m_actor == null || cacheID != GetPartID((int)part))
+                if (m_actor == null || cacheID != GetPartID(part))
                 {
                     EquipCache.Return(pathName, o);
                     return;
@@ -990,7 +990,7 @@ namespace NS_Actor
         /// </summary>
         void MoveHairBoneToActor(Transform tranHair_Bone, string objName)
         {
-            hairObj = GameObject.Instantiate(tranHair_Bone.transform.parent.gameObject) as GameObject;
+            hairObj = GameObject.Instantiate(tranHair_Bone.transform.parent.gameObject);
 
             hairObj.transform.parent = GetTransformByEnum(EnumBone.eBip001_Head);
 

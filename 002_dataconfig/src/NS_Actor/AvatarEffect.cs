@@ -143,7 +143,7 @@ namespace NS_Actor
 					Object.Destroy (effectObja);
 					return;
 				}
-				GameObject effectObj = Object.Instantiate(subObj.gameObject) as GameObject;
+				GameObject effectObj = Object.Instantiate(subObj.gameObject);
 				if(effectObj != null)
 				{
 					//动态创建的特效需要加载的物体必须可以设置能见属性
@@ -195,7 +195,7 @@ namespace NS_Actor
 					}
 				}
 				
-				m_effectObj = Object.Instantiate(s_effectObj) as GameObject;
+				m_effectObj = Object.Instantiate(s_effectObj);
 				m_effectWidget = m_effectObj.GetComponent<UISprite>();
 				if(m_avatarData != null)
 				{

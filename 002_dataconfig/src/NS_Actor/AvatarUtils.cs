@@ -104,80 +104,80 @@ namespace NS_Actor
 			List<int> lstBone = new List<int>();
 			switch (part)
 			{
-				case (int)ChangeEquipEnum.Hand_R:
+				case ChangeEquipEnum.Hand_R:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_HandRight);
 					}
 					break;
-				case (int)ChangeEquipEnum.Hand_L:
+				case ChangeEquipEnum.Hand_L:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_HandLeft);
 					}
 					break;
-				case (int)ChangeEquipEnum.Body:
+				case ChangeEquipEnum.Body:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Body);
 					}
 					break;
-				case (int)ChangeEquipEnum.Back:
+				case ChangeEquipEnum.Back:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_HorseBack);
 					}
 					break;
-				case (int)ChangeEquipEnum.Foot:
+				case ChangeEquipEnum.Foot:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_FootRight);
 					}
 					break;
-				case (int)ChangeEquipEnum.Both_Forearms:
+				case ChangeEquipEnum.Both_Forearms:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_ForearmLeft);
 						lstBone.Add((int)AvatarEnum.E_Bone.E_ForearmRight);
 					}
 					break;
-				case (int)ChangeEquipEnum.Hair:
+				case ChangeEquipEnum.Hair:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Hair);
 					}
 					break;
-				case (int)ChangeEquipEnum.Root:
+				case ChangeEquipEnum.Root:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_ROOT);
 					}
 					break;
-				case (int)ChangeEquipEnum.Face:
+				case ChangeEquipEnum.Face:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Face);
 					}
 					break;
-				case (int)ChangeEquipEnum.Waist:
+				case ChangeEquipEnum.Waist:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Waist);
 					}
 					break;
-				case (int)ChangeEquipEnum.Both_Hands:
+				case ChangeEquipEnum.Both_Hands:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_HandLeft);
 						lstBone.Add((int)AvatarEnum.E_Bone.E_HandRight);
 					}
 					break;
-				case (int)ChangeEquipEnum.Wing:
+				case ChangeEquipEnum.Wing:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Wing);
 					}
 					break;
-				case (int)ChangeEquipEnum.Both_Waist:
+				case ChangeEquipEnum.Both_Waist:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_LWaist);
 						lstBone.Add((int)AvatarEnum.E_Bone.E_RWaist);
 					}
 					break;
-				case (int)ChangeEquipEnum.E_WeaponJW:
+				case ChangeEquipEnum.E_WeaponJW:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_Weapon);
 					}
 					break;
-				case (int)ChangeEquipEnum.E_WeaponJW2:
+				case ChangeEquipEnum.E_WeaponJW2:
 					{
 						lstBone.Add((int)AvatarEnum.E_Bone.E_WeaponJW2);
 					}
@@ -191,7 +191,7 @@ namespace NS_Actor
 		public static string GetModePrefix(uint configID, int part = (int)AvatarEnum.E_Part.E_Body)
 		{
 			if (part == (int)AvatarEnum.E_Part.E_Weapon || part == (int)AvatarEnum.E_Part.E_HandCard || part == (int)AvatarEnum.E_Part.E_Mark || part == (int)AvatarEnum.E_Part.E_Weapon2 || part == (int)AvatarEnum.E_Part.E_HandGun
-			    || part == (int)AvatarEnum.E_Part.E_Wing || part == (int)ChangeEquipEnum.Both_Waist || part == (int)ChangeEquipEnum.E_WeaponJW || part == (int)ChangeEquipEnum.E_WeaponJW2)
+			    || part == (int)AvatarEnum.E_Part.E_Wing || part == ChangeEquipEnum.Both_Waist || part == ChangeEquipEnum.E_WeaponJW || part == ChangeEquipEnum.E_WeaponJW2)
 			{
 				return "";
 			}
@@ -317,7 +317,7 @@ namespace NS_Actor
                 case (int)AvatarEnum.E_Part.E_Waist:
                     return 8;
                 default:
-                    return (uint)0;
+                    return 0;
             }
         }
 

@@ -93,25 +93,25 @@ namespace NS_Actor
         /// </summary>
         private void InitConfigValue()
         {
-            mFalloffSpeed               = (float)GetGlobalValue((uint)EnumGlobal.derateFalloffSpeed) / 10000f;
-            mImmuneDurationTime         = (float)(GetGlobalValue((uint)EnumGlobal.immuneDurationTime) / 1000);
-            mAdditionInCtrl             = (float)GetGlobalValue((uint)EnumGlobal.derateAddValuePhysicNum) / 10000f;
-            mSpeedCutRatio              = (float)GetGlobalValue((uint)EnumGlobal.derateSpeedCutRatio) / 10000f;
-            mDerateCtrlRatio            = (float)GetGlobalValue((uint)EnumGlobal.derateToControlRatio) / 10000f;
-            mImmuneLowValue             = (float)GetGlobalValue((uint)EnumGlobal.derateImmuneLowValue);
+            mFalloffSpeed               = GetGlobalValue((uint)EnumGlobal.derateFalloffSpeed) / 10000f;
+            mImmuneDurationTime         = (GetGlobalValue((uint)EnumGlobal.immuneDurationTime) / 1000);
+            mAdditionInCtrl             = GetGlobalValue((uint)EnumGlobal.derateAddValuePhysicNum) / 10000f;
+            mSpeedCutRatio              = GetGlobalValue((uint)EnumGlobal.derateSpeedCutRatio) / 10000f;
+            mDerateCtrlRatio            = GetGlobalValue((uint)EnumGlobal.derateToControlRatio) / 10000f;
+            mImmuneLowValue             = GetGlobalValue((uint)EnumGlobal.derateImmuneLowValue);
 
             // The array holds pairs of skill priority and threshold, so it must have an even
             // number of entries.
             List<uint> lstImmuneSkills  = GetGlobalValueArray((uint)EnumGlobal.derateImmuneSkillPriority);
             for(int i=0; i<lstImmuneSkills.Count; i += 2)
             {
-                mDictImmuneShifting[lstImmuneSkills[i]] = (float)lstImmuneSkills[i+1] / 10000f;
+                mDictImmuneShifting[lstImmuneSkills[i]] = lstImmuneSkills[i+1] / 10000f;
             }
 
             List<uint> lstHitDerateSkills = GetGlobalValueArray((uint)EnumGlobal.derateShiftingGetDerateValue);
             for (int i = 0; i < lstHitDerateSkills.Count; i += 2)
             {
-                mDictShiftingGetDerateValue[lstHitDerateSkills[i]] = (float)lstHitDerateSkills[i+1] / 10000f;
+                mDictShiftingGetDerateValue[lstHitDerateSkills[i]] = lstHitDerateSkills[i+1] / 10000f;
             }
         }
         private void RegisterEvent()

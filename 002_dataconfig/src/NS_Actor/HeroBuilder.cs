@@ -122,7 +122,7 @@ namespace NS_Actor
 
             if (null != logicGo)
             {
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
 
                 if (tag != null) { logicTmpGo.tag = tag; }
                 else { logicTmpGo.tag = m_objTag; }

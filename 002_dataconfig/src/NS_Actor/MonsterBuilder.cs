@@ -41,7 +41,7 @@ namespace NS_Actor
             if (null != logicGo)
             {
                 pMonster = new NS_Monster.Monster();
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
 
                 if (tag != null) { logicTmpGo.tag = tag; }
                 else { logicTmpGo.tag = m_objTag; }
@@ -96,7 +96,7 @@ namespace NS_Actor
                     if (null != tmpLogicObj)
                     {
                         NS_Monster.IMonster pMonster = new NS_Monster.Monster();
-                        UnityEngine.GameObject logicTmpGo = UnityEngine.Object.Instantiate(tmpLogicObj) as UnityEngine.GameObject;
+                        UnityEngine.GameObject logicTmpGo = UnityEngine.Object.Instantiate(tmpLogicObj);
 
                         if (tag != null) { logicTmpGo.tag = tag; }
                         else { logicTmpGo.tag = m_objTag; }
@@ -151,7 +151,7 @@ namespace NS_Actor
             if (null != logicGo)
             {
                 pMonster = new NS_Monster.Monster();
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
 
                 if (tag != null) { logicTmpGo.tag = tag; }
                 else { logicTmpGo.tag = m_objTag; }
@@ -267,12 +267,12 @@ namespace NS_Actor
             if (null != logicGo)
             {
                 pMonster = new NS_Monster.Monster();
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
                 logicTmpGo.tag = "Monster";
                 logicTmpGo.layer = UnityEngine.LayerMask.NameToLayer("Monster");
                 BuilderHelper.InitLogicObjComp(logicTmpGo, false);
                 pMonster.SetObject(guid, logicTmpGo, (uint)roleConfigID, actorData);
-                ActorObjectData aod = logicTmpGo.AddComponent<ActorObjectData>() as ActorObjectData;
+                ActorObjectData aod = logicTmpGo.AddComponent<ActorObjectData>();
                 aod.Init(pMonster);
                 // Assigned before fileUID is reused for the model load below, so resUID keeps the
                 // logic resource's id.
@@ -318,7 +318,7 @@ namespace NS_Actor
             uint fileUID = BuilderHelper.LoadResourcesSync(logicResPath, out logicGo);
             if (null != logicGo)
             {
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
                 logicTmpGo.tag = m_objTag;
                 logicTmpGo.layer = m_objLayer;
                 // Here the logic resource id goes to InitLogicObjComp rather than to

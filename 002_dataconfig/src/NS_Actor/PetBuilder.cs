@@ -38,7 +38,7 @@ namespace NS_Actor
             uint fileUID = BuilderHelper.LoadResourcesSync(assetPath, out logicGo);
             if (null != logicGo)
             {
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
                 if (tag != null) { logicTmpGo.tag = tag; }
                 else { logicTmpGo.tag = m_objTag; }
 
@@ -89,7 +89,7 @@ namespace NS_Actor
             uint fileUID = BuilderHelper.LoadResourcesSync(assetPath, out logicGo);
             if (null != logicGo)
             {
-                logicTmpGo = UnityEngine.Object.Instantiate(logicGo) as UnityEngine.GameObject;
+                logicTmpGo = UnityEngine.Object.Instantiate(logicGo);
                 if (tag != null) { logicTmpGo.tag = tag; }
                 else { logicTmpGo.tag = m_objTag; }
 

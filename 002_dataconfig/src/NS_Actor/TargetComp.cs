@@ -238,7 +238,7 @@ namespace NS_Actor
             // key = (extraType << 16) + type. For extraType 2 and PRE_TARGET (1) that gives
             // 0x20001 = 131073. extraType must stay below 65536, because higher bits are shifted
             // out of the uint and distinct values would then share a key.
-            return ((uint)(extraType << 16) + (uint)(_targetType));
+            return ((extraType << 16) + (uint)(_targetType));
         }
     }
 }

@@ -159,7 +159,7 @@ namespace NS_Actor
         private void ChangeUIWeapon(GameObject go, bool is3DUIModel = false)
         {
 
-            int childCount = (int)(go.transform.childCount);
+            int childCount = (go.transform.childCount);
             for (int i = 0; i < childCount; i++)
             {
                 Transform t = go.transform.GetChild(i);

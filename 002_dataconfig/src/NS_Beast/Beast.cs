@@ -325,11 +325,11 @@ namespace NS_Beast
                 tarHP = curHP;
                 m_data.Hp = tarHP;
                 // Listeners get HP as a fraction of MaxHp, not as an absolute value.
-                SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HP, StateVar.CreateStateVar((float)m_data.Hp / (float)m_data.MaxHp));
+                SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HP, StateVar.CreateStateVar((float)m_data.Hp / m_data.MaxHp));
                 //send hurt actor
                 if (ulDamgeHp < 0 && actorAttk != null)
                 {
-                    actorAttk.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)DoHurtStruct.Creator(actorAttk.GetID(), this.GetID())));
+                    actorAttk.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar(DoHurtStruct.Creator(actorAttk.GetID(), this.GetID())));
                 }
             }
             return curHP;
@@ -464,11 +464,11 @@ namespace NS_Beast
                 }
                 var tarHP = curHP;
                 m_data.Hp = tarHP;
-                SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HP, StateVar.CreateStateVar((float)m_data.Hp / (float)m_data.MaxHp));
+                SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HP, StateVar.CreateStateVar((float)m_data.Hp / m_data.MaxHp));
                 //send hurt actor
                 if (ulDamgeHp < 0 && actAttacker != null)
                 {
-                    actAttacker.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar((object)DoHurtStruct.Creator(actAttacker.GetID(), this.GetID())));
+                    actAttacker.SendMessage((uint)ACTOR_MESSAGE.MESSAGE_HURTTOACTOR, StateVar.CreateStateVar(DoHurtStruct.Creator(actAttacker.GetID(), this.GetID())));
                 }
             }
             return curHP;

@@ -172,7 +172,7 @@ namespace NS_DataCenter
 
         public GuardData GetGuardDataByID(uint ID)
         {
-            return GetData<GuardData>("dataconfig_guarddata", id, (uint)ID, GuardData.Ctor);
+            return GetData<GuardData>("dataconfig_guarddata", id, ID, GuardData.Ctor);
         }
 
         public NpcInfo GetNpcInfoByID(uint ID)
@@ -500,7 +500,7 @@ namespace NS_DataCenter
         /// </summary>
         public BodyModuleAction GetModuleActionByTwoKey(uint ID, string MasterAction)
         {
-            var list = GetDatas<BodyModuleAction>("dataconfig_bodymoduleaction", "ModuleID", (uint)ID, dataconfig.BodyModuleAction.Ctor);
+            var list = GetDatas<BodyModuleAction>("dataconfig_bodymoduleaction", "ModuleID", ID, dataconfig.BodyModuleAction.Ctor);
             foreach (var v in list)
             {
                 if (string.Equals(v.MasterAction, MasterAction))
@@ -517,7 +517,7 @@ namespace NS_DataCenter
         /// </summary>
         public string GetModuleFirstActionByID(uint ID)
         {
-            var list = GetDatas<BodyModuleAction>("dataconfig_bodymoduleaction", "ModuleID", (uint)ID, dataconfig.BodyModuleAction.Ctor);
+            var list = GetDatas<BodyModuleAction>("dataconfig_bodymoduleaction", "ModuleID", ID, dataconfig.BodyModuleAction.Ctor);
             if (list.Count > 0)
             {
                 return list[0].ModuleAction;
@@ -1290,7 +1290,7 @@ namespace NS_DataCenter
 
         public MonsterSpecialType GetMonsterSpecialTypeByID( uint id )
         {
-            return GetData<MonsterSpecialType>("dataconfig_monsterspecialtype", ResBinData.id, (uint)id, dataconfig.MonsterSpecialType.Ctor);
+            return GetData<MonsterSpecialType>("dataconfig_monsterspecialtype", ResBinData.id, id, dataconfig.MonsterSpecialType.Ctor);
         }
 
         public OutWardDye GetOutwardDyeConfigByID(uint id)

@@ -657,7 +657,7 @@ namespace NS_Level
 
             // Share of the wave still counted as alive, e.g. 3 of 10 gives 0.3, which fires a
             // trigger with birthParam 0.5; an empty wave gives 0.
-            float val = m_curBatchMonsterCount > 0 ? (float)GetCurFlockMonsterCount()/(float)m_curBatchMonsterCount : 0f;
+            float val = m_curBatchMonsterCount > 0 ? (float)GetCurFlockMonsterCount()/m_curBatchMonsterCount : 0f;
             // A parameter of exactly 1.0 means all dead, so it fires only when the count reaches
             // 0.
             if(percent == 1.0f)

@@ -163,7 +163,7 @@ namespace NS_Level
                 }
                 else
                 {
-                    m_listDeadGO.Add(new LevelDeadObject((float)actorData.GetConfigBaseInfoAttr().disappearTime * 0.001f, target));
+                    m_listDeadGO.Add(new LevelDeadObject(actorData.GetConfigBaseInfoAttr().disappearTime * 0.001f, target));
                 }
             }
             else

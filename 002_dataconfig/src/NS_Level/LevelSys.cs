@@ -331,7 +331,7 @@ namespace NS_Level
         {
             if (!m_levelConfig.Invalid())
             {
-                return (int)m_levelConfig.MapType;
+                return m_levelConfig.MapType;
             }
             return -1;
         }
@@ -460,7 +460,7 @@ namespace NS_Level
         private double ConvertDateTime2Int(System.DateTime time)
         {
             System.DateTime dt =
-                (System.DateTime)
+                
                     System.TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1, 0, 0, 0, 0));
             return (time - dt).TotalSeconds;
         }

@@ -359,7 +359,7 @@ namespace NS_Monster
                 }
                 long temp = ulHp;
                 m_data.Hp = temp;
-                SendMessage(MSG_HP_PERCENT, StateVar.CreateStateVar((float)m_data.Hp/(float)m_data.MaxHp));
+                SendMessage(MSG_HP_PERCENT, StateVar.CreateStateVar((float)m_data.Hp/m_data.MaxHp));
 
                 if (ulDamgeHp < 0 && actAttacker != null)
                 {

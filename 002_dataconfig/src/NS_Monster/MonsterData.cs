@@ -91,7 +91,7 @@ public class MonsterData : IMonsterData
             if(!m_MonsterBaseAttr.Invalid())
             {
                 // The radius is stored in hundredths: 150 gives 1.5f. An invalid row gives 0.
-                return (float)m_MonsterBaseAttr.radius * 0.01f;
+                return m_MonsterBaseAttr.radius * 0.01f;
             }
             return 0;
         }

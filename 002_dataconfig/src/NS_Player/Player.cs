@@ -306,7 +306,7 @@ namespace NS_Player
                 if (GameKernel.GetLevelSys().IsActive())
                 {
                     // The HP ratio goes out as a float. Example: 250 of 1000 sends 0.25.
-                    SendMessage((uint)EnumActorEvent.ACTOR_EVENT_CHECK_HP, StateVar.CreateStateVar((float)m_roleData.Hp / (float)m_roleData.MaxHp));
+                    SendMessage((uint)EnumActorEvent.ACTOR_EVENT_CHECK_HP, StateVar.CreateStateVar((float)m_roleData.Hp / m_roleData.MaxHp));
                     if (ulDamgeHp < 0 && actorAttk != null)
                     {
                         actorAttk.SendMessage((uint)EnumActorEvent.ACTOR_EVENT_AFTER_ATTACK, StateVar.CreateStateVar(DoHurtStruct.Creator(actorAttk.GetID(), GetID())));
@@ -956,7 +956,7 @@ namespace NS_Player
                         // A weapon id of 0 shows a fixed common weapon with isShow false. A
                         // WeaponOrNot == 2 entry is resolved by level and zhuan and is also shown
                         // with isShow false.
-                        outWardId = (uint)(isShow ? outWardId : 11013191);
+                        outWardId = (isShow ? outWardId : 11013191);
                         if (Framework.GameKernel.GetDataCenter().GetResBinData().GetOutWardConf(outWardId).WeaponOrNot == 2)
                         {
                             uint zhuanAndLevel = Framework.GameKernel.GetDataCenter().GetResBinData().GetOutWardConf(outWardId).ZhuanAndLevel[0];
@@ -1008,7 +1008,7 @@ namespace NS_Player
                         //使用武器                    
                         uint heroWeaponID = m_roleData.weaponID;
                         // A player with no weapon id falls back to a fixed default weapon.
-                        heroWeaponID = (uint)(heroWeaponID != 0 ? heroWeaponID : 11000001);
+                        heroWeaponID = (heroWeaponID != 0 ? heroWeaponID : 11000001);
                         AvatarDataCtrl.RefreshWeaponAndChangeAnimator(heroWeaponID,false, false, true);
                         break;
                     }

@@ -202,7 +202,7 @@ namespace NS_Player
                     }
                 }
 
-                ulCurHp += (long)(ulDamgeHp);
+                ulCurHp += (ulDamgeHp);
                 long ulMaxHp = m_roleData.MaxHp;
                 ulCurHp = CommHelper.RandLongVal(0, ulMaxHp, ulCurHp);
                 // With ZeroHPDeath false, a result of 0 becomes 1, so the mount survives.
@@ -212,7 +212,7 @@ namespace NS_Player
                 }
                 long ulCurRealHP = ulCurHp;
                 m_roleData.Hp = ulCurRealHP;
-                SendMessage(MSGType.MSG_DAMAGE, StateVar.CreateStateVar((float)m_roleData.Hp / (float)m_roleData.MaxHp));
+                SendMessage(MSGType.MSG_DAMAGE, StateVar.CreateStateVar((float)m_roleData.Hp / m_roleData.MaxHp));
 
                 if (ulDamgeHp < 0 && actorAttk != null)
                 {
@@ -274,7 +274,7 @@ namespace NS_Player
 
             // hitSkillID starts at 0, so a call with skill 0, such as ForceDeath, matches until
             // RecordSkillHit sets another ID.
-            if (hitSkillID == (long)affectSkillId)
+            if (hitSkillID == affectSkillId)
             {
                 LuaNotifier.Instance.dispatchCmd(MessageName.MSG_HIT_BY_SKILL);
             }

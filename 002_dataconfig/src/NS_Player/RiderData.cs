@@ -68,9 +68,9 @@ namespace NS_Player
             SetIntValue(26, 1);
 
             SetIntValue(27, 1);
-            SetUlongValue(6, (UInt64)0);
+            SetUlongValue(6, 0);
             SetUlongValue(37, 0);
-            SetIntValue(7, (Int32)0);
+            SetIntValue(7, 0);
             SetIntValue(38, 0);
 
             SetIntValue(29, 1);

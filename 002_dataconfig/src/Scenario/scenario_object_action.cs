@@ -22,7 +22,7 @@ namespace Scenario
             uint resObjUID = Framework.GameKernel.ResourceMgr.LoadSync<UnityEngine.GameObject>(Path, out prefab);
             if (prefab != null)
             {
-                UnityEngine.GameObject bomb = UnityEngine.GameObject.Instantiate(prefab) as UnityEngine.GameObject;
+                UnityEngine.GameObject bomb = UnityEngine.GameObject.Instantiate(prefab);
                 if (bomb != null && OwnerActor.gameObject != null)
                 {
                     bomb.transform.parent = OwnerActor.gameObject.transform;

@@ -74,10 +74,10 @@ public class AutoQualityLevel
         info = NS_DataCenter.ResBinData.Instance.GetGlobalConfig(1308);
         // Config stores a percentage: 80 becomes 0.8.
         if (!info.Invalid())
-            mDownRatio = (float)info.GlobalValue / 100.0f;
+            mDownRatio = info.GlobalValue / 100.0f;
         info = NS_DataCenter.ResBinData.Instance.GetGlobalConfig(1309);
         if (!info.Invalid())
-            mUpRatio = (float)info.GlobalValue / 100.0f;
+            mUpRatio = info.GlobalValue / 100.0f;
 
         // Only LOW..HIGH are valid here; UNSUPPORT gives index -1 and FIALED is out of range, so
         // both throw.

@@ -25,7 +25,7 @@ public class CameraHall : MonoBehaviour {
         if ( m_Tween.tweenFactor > 0  &&  m_Tween.tweenFactor < 1)
         {
             (m_Tween as TweenPosition).from = (m_Tween as TweenPosition).value;
-            (m_Tween as TweenPosition).to = new Vector3(0, (float)Acc, -2 * (float)Acc);
+            (m_Tween as TweenPosition).to = new Vector3(0, Acc, -2 * (float)Acc);
 
             float offsetValue = Mathf.Abs((m_Tween as TweenPosition).to.y - (m_Tween as TweenPosition).from.y);
 
@@ -35,7 +35,7 @@ public class CameraHall : MonoBehaviour {
         else
         {
             (m_Tween as TweenPosition).from = (m_Tween as TweenPosition).to;
-            (m_Tween as TweenPosition).to = new Vector3(0, (float)Acc, -2 * (float)Acc);
+            (m_Tween as TweenPosition).to = new Vector3(0, Acc, -2 * (float)Acc);
             TweenPosition.Begin(this.gameObject, CameraDelayTime, (m_Tween as TweenPosition).to);
         }
     }

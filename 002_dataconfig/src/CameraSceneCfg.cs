@@ -233,8 +233,8 @@ public class CameraSceneCfg
             // Holds the requested mapID even when the default row was used.
             config.id = mapID;
             // Scaled by 0.01: 250 becomes 2.5.
-            config.countDown = (float)data.countDown * 0.01f;
-            config.zoomSpeed = (float)data.zoomSpeed * 0.01f;
+            config.countDown = data.countDown * 0.01f;
+            config.zoomSpeed = data.zoomSpeed * 0.01f;
         }
     }
 }

@@ -169,7 +169,7 @@ public class EmoticonMgr : MonoBehaviour
 
             // Example: an emoticon 30 wide with spaces 7 wide gives ceil(4.29) = 5 spaces, so
             // blankWidth is 35.
-            blankCount = Mathf.CeilToInt((float)emoticonSize.x / (float)space_width);
+            blankCount = Mathf.CeilToInt(emoticonSize.x / space_width);
             blankWidth = blankCount * space_width;
         }
 

@@ -65,16 +65,16 @@ public class FaceCamera : MonoBehaviour
             // Config stores fixed-point integers. Forward and head limits are in hundredths (44 →
             // 0.44), and body offset and start distance are in tenths (35 → 3.5).
             forward = new Vector3(tempstruct.Forward[0] / 100.0f, tempstruct.Forward[1] / 100.0f, tempstruct.Forward[2] / 100.0f);
-            headHorizontalMax = (float)tempstruct.HorizontalMax/100.0f;
-            headVerticalMax = (float)tempstruct.VerticalMax / 100.0f;
+            headHorizontalMax = tempstruct.HorizontalMax/100.0f;
+            headVerticalMax = tempstruct.VerticalMax / 100.0f;
             // VerticalMin is stored as a positive magnitude and negated here, so 40 becomes -0.4.
-            headVerticalMin = -(long)tempstruct.VerticalMin / 100.0f;
-            eyeSpeed = (float)tempstruct.EyeSpeed;
-            headSpeed = (float)tempstruct.HeadSpeed/ 100.0f;
-            headAccSpeed = (float)tempstruct.HeadAccSpeed / 100.0f;
+            headVerticalMin = -tempstruct.VerticalMin / 100.0f;
+            eyeSpeed = tempstruct.EyeSpeed;
+            headSpeed = tempstruct.HeadSpeed/ 100.0f;
+            headAccSpeed = tempstruct.HeadAccSpeed / 100.0f;
             headVerticalOffset = tempstruct.HeadVerticalOffset/ 100.0f;
             bodyOffset = tempstruct.BodyOffset / 10.0f;
-            startDistance = (float)tempstruct.StartDistance / 10.0f;
+            startDistance = tempstruct.StartDistance / 10.0f;
         }
     }
 

@@ -344,13 +344,13 @@ public class FaceExpressionComponent : MonoBehaviour
 
                 // The cast makes the comparison use Unity's null check, which also treats
                 // destroyed objects as null.
-                if ((UnityEngine.Object)LeftEyeGO != (UnityEngine.Object)null)
+                if (LeftEyeGO != null)
                 {
                     leftEyeInitRot = LeftEyeGO.transform.localRotation;    
                 }
                         
 
-                if ((UnityEngine.Object)RightEyeGO != (UnityEngine.Object)null)
+                if (RightEyeGO != null)
                 {
                     rightEyeInitRot = RightEyeGO.transform.localRotation;      
                 }

@@ -123,7 +123,7 @@ public class FaceMgr : MonoBehaviour
         dataconfig.facetype type1 = dataconfig.facetype.DummyObj;
         for (int i = 0; i < faceTypeArray.items.Count; i++)
         {
-            if ((long)faceTypeArray.items[i].Type == type)
+            if (faceTypeArray.items[i].Type == type)
             {
                 type1 = faceTypeArray.items[i];
                 break;
@@ -138,7 +138,7 @@ public class FaceMgr : MonoBehaviour
             uint key = GameKernel.ResourceMgr.LoadSync<GameObject>(type1.path, out hgo);
             needUnloadRes.Add(key);
             // LoadSync returns the prefab in hgo; here it is replaced by its copy.
-            hgo = GameObject.Instantiate(hgo) as GameObject;
+            hgo = GameObject.Instantiate(hgo);
             DontDestroyOnLoad(hgo);
             hgo.transform.position = new Vector3(-100, -100, -100);
             hgo.layer = LayerMask.NameToLayer("Hero");

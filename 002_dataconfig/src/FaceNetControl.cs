@@ -337,7 +337,7 @@ class FaceNetControl
         // Example: texSize 512x512 with a 256x256 texture gives faceScale 2 and texScale 2, for a
         // tiling scale of 4. Offset[1] and Offset[2] are divided by texSize; Offset[1] = 64 gives
         // an x offset of -64/512*2 = -0.25.
-        Vector2 faceScale = new Vector2((float)FaceNetSize.x / texSize.x, (float)FaceNetSize.y / texSize.y);
+        Vector2 faceScale = new Vector2(FaceNetSize.x / texSize.x, FaceNetSize.y / texSize.y);
         Vector2 texScale = new Vector2(texSize.x / tex.width, texSize.y / tex.height);
 
         m_NetMat.SetTexture("_MainTex", tex);

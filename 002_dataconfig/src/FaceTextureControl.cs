@@ -77,7 +77,7 @@ public class FaceTextureControl
                 bakeOrgan.path = item.texturesPath;
                 var offset = offsetArray.items.Find((dataconfig.makeupoffset item2) =>
                 {
-                    return (item.offsetId == (uint)item2.ID);
+                    return (item.offsetId == item2.ID);
                 });
                 bakeOrgan.offset_x = offset.Xoffset;
                 bakeOrgan.offset_y = offset.Yoffset;
@@ -324,12 +324,12 @@ public class FaceTextureControl
                 continue;
             }
             // 缩放
-            float bex = (float)mainTex.width / (float)bo.width;
-            float bey = (float)mainTex.height / (float)bo.height;
+            float bex = (float)mainTex.width / bo.width;
+            float bey = (float)mainTex.height / bo.height;
 
             FaceMat.SetTexture("_BeMixTex", bo.tex);
             FaceMat.SetTextureScale("_BeMixTex", new Vector2(bex, bey));
-            FaceMat.SetTextureOffset("_BeMixTex", new Vector2(-(float)bo.offset_x / (float)mainTex.width * bex, -(float)bo.offset_y / (float)mainTex.height * bey));
+            FaceMat.SetTextureOffset("_BeMixTex", new Vector2(-(float)bo.offset_x / mainTex.width * bex, -(float)bo.offset_y / mainTex.height * bey));
             FaceMat.SetFloat("_Alphat", texIdList[i].alpha);
             FaceMat.SetFloat("_Saturation", texIdList[i].Saturation);
             FaceMat.SetColor("_ChangeColor", texIdList[i].changeColor);

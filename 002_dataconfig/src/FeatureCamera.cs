@@ -95,7 +95,7 @@ public class FeatureCamera : BaseCamera
             // The effect prefab is loaded only when the child is absent, so repeated Init calls
             // don't duplicate it.
             resUID = GameKernel.ResourceMgr.LoadSync(ShockScreenCtrl.Instance.PrefabsPath, out originGameObj);
-            GameObject obj = GameObject.Instantiate(originGameObj) as GameObject;
+            GameObject obj = GameObject.Instantiate(originGameObj);
             if (obj == null)
             {
                 return;

@@ -164,15 +164,15 @@ public class FeaturePersonCamera : FingerBaseCamera
         if (!data.Invalid())
         {
             // Table values are in hundredths. Example: 350 becomes 3.5. The fov is used as stored.
-            offsetValue          = (float)data.offsetValue*0.01f;  
-            minDistance          = (float)data.minDistance * 0.01f ; 
-            featureTarDistance   = (float)data.distance * 0.01f;   
-            maxDistance          = (float)data.maxDistance * 0.01f ; ;
-            baseXSpeed = (float)data.moveSpeed *0.01f;   
-            zoomSpeed            = (float)data.zoomSpeed * 0.01f; 
-            cameraFov            = (float)data.fov; 
-            noMovingXMaxSpeed    = (float)data.noMovingXMaxSpeed * EPSINON ; 
-            smoothTime           = (float)data.smoothTime * EPSINON;
+            offsetValue          = data.offsetValue*0.01f;  
+            minDistance          = data.minDistance * 0.01f ; 
+            featureTarDistance   = data.distance * 0.01f;   
+            maxDistance          = data.maxDistance * 0.01f ; ;
+            baseXSpeed = data.moveSpeed *0.01f;   
+            zoomSpeed            = data.zoomSpeed * 0.01f; 
+            cameraFov            = data.fov; 
+            noMovingXMaxSpeed    = data.noMovingXMaxSpeed * EPSINON ; 
+            smoothTime           = data.smoothTime * EPSINON;
             SlideToTarget(featureTarDistance);
         }
         // This is set even without a config row, so the FOV still moves toward the field default.

@@ -314,8 +314,8 @@ public class ImageUpDownTool : MonoBehaviour
         }
         else
         {
-            float ratioWidth = (float)uiWidth / (float)picWidth;
-            float ratioHeight = (float)uiHeight / (float)picHeight;
+            float ratioWidth = (float)uiWidth / picWidth;
+            float ratioHeight = (float)uiHeight / picHeight;
             // Example: a 100 x 100 widget and a 200 x 100 picture give ratios 0.5 and 1. With
             // isAdaptSmall false the first branch sets uvRect (0, -0.5, 1, 2); with true the else
             // branch sets (0.25, 0, 0.5, 1), the centred half.

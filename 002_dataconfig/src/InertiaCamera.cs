@@ -131,7 +131,7 @@ public class InertiaCamera : FollowCamera
                 this.LoadCameraConfig();
                 if (this.MainCamera != null)
                 {
-                    this.MainCamera.fieldOfView = (float)this.fov;
+                    this.MainCamera.fieldOfView = this.fov;
                 }
             }
         }

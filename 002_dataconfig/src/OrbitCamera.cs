@@ -145,6 +145,6 @@ public class OrbitCamera : BaseCamera
         }
 
         // Instantiate returns a separate copy of the loaded clip.
-        return GameObject.Instantiate(clip) as AnimationClip;
+        return GameObject.Instantiate(clip);
     }
 }

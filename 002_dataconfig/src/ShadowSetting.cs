@@ -121,8 +121,8 @@ public class ShadowSetting
 
         // The distance is a smoothstep between min and max at the last factor (default 1 gives
         // maxDis). Example: min 18, max 50, factor 0.5 gives 34.
-        shadowMinDisOffset = (float)minDis;
-        shadowMaxDisOffset = (float)maxDis;
+        shadowMinDisOffset = minDis;
+        shadowMaxDisOffset = maxDis;
         QualitySettings.shadowDistance = Mathf.SmoothStep(shadowMinDisOffset, shadowMaxDisOffset, m_normalizeF);
 
         // qs is cached here and reused by SetActorShadowState for actors created later.

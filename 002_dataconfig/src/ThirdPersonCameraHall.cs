@@ -652,7 +652,7 @@ public class ThirdPersonCameraHall : MonoBehaviour
                     // entry restarts its timer.
                     if (fec == null)
                     {
-                        fec = hero.gameObject.AddComponent<FaceExpressionComponent>() as FaceExpressionComponent;
+                        fec = hero.gameObject.AddComponent<FaceExpressionComponent>();
                         fec.UseFaceExpressionConfig();
                     }
                     if (fec != null)
@@ -1493,14 +1493,14 @@ public class ThirdPersonCameraHall : MonoBehaviour
                 // Runs only when resetMaxResolution is set and heigh exceeds the cap. The cap is
                 // never lowered here. Example: cap 1080 and heigh 1440 give a cap of 1440 before
                 // SetResolution(1440).
-                postProcessLayer.maxResolution = (int)heigh;
+                postProcessLayer.maxResolution = heigh;
                 if (!BuildManifestUtility.GetBuildManifest().IsReleaseVer)
                 {
                     Debug.Log("============> postProcessLayer.maxResolution : maxResolution" + postProcessLayer.maxResolution);
                 }
             }
 
-            postProcessLayer.SetResolution((int)heigh);
+            postProcessLayer.SetResolution(heigh);
         }
     }
 

@@ -128,7 +128,7 @@ public class UIReload : MonoBehaviour
 		// Index 0 passes as soon as any time has elapsed, so the first picture is swapped on the
 		// first refresh. After that it moves one step each mBgRefreshTime seconds (with 3 s: at 3,
 		// 6, 9). Only one step is taken per call.
-		if ((float)this.mCurrBgIndex * this.mBgRefreshTime < elapsed)
+		if (this.mCurrBgIndex * this.mBgRefreshTime < elapsed)
 		{
 			this.mCurrBgIndex++;
 			this.UpdateBgAndTips(this.mCurrBgIndex);
@@ -234,9 +234,9 @@ public class UIReload : MonoBehaviour
 	{
 		UIRoot uiRoot = this.mNewRootGo.GetComponent<UIRoot>();
 		UIWidget bgWidget = this.mLoadingTransform.gameObject.GetComponent<UIWidget>();
-		float designAspect = (float)uiRoot.manualWidth / (float)uiRoot.manualHeight;
-		float screenAspect = (float)Screen.width / (float)Screen.height;
-		float bgAspect = (float)bgWidget.width / (float)bgWidget.height;
+		float designAspect = (float)uiRoot.manualWidth / uiRoot.manualHeight;
+		float screenAspect = (float)Screen.width / Screen.height;
+		float bgAspect = (float)bgWidget.width / bgWidget.height;
 		UnityEngine.Debug.Log(" uireload uiWidget.width = " + bgWidget.width);
 		UnityEngine.Debug.Log(" uireload uiWidget.height = " + bgWidget.height);
 		float visibleWidth = 0f;
@@ -245,18 +245,18 @@ public class UIReload : MonoBehaviour
 		// kept and the other follows the screen, so 1280x720 on 2340x1080 gives 1560x720.
 		if (designAspect > screenAspect)
 		{
-			visibleWidth = (float)uiRoot.manualWidth;
-			visibleHeight = visibleWidth * (float)Screen.height / (float)Screen.width;
+			visibleWidth = uiRoot.manualWidth;
+			visibleHeight = visibleWidth * Screen.height / Screen.width;
 		}
 		else
 		{
-			visibleHeight = (float)uiRoot.manualHeight;
-			visibleWidth = visibleHeight * (float)Screen.width / (float)Screen.height;
+			visibleHeight = uiRoot.manualHeight;
+			visibleWidth = visibleHeight * Screen.width / Screen.height;
 		}
 		float bgWidth = visibleWidth;
 		float bgHeight = visibleHeight;
-		float widthRatio = (float)bgWidget.width / visibleWidth;
-		float heightRatio = (float)bgWidget.height / visibleHeight;
+		float widthRatio = bgWidget.width / visibleWidth;
+		float heightRatio = bgWidget.height / visibleHeight;
 		// The picture is scaled to cover that area at its own aspect, so a 1280x720 picture
 		// becomes 1560x877.
 		if (widthRatio < heightRatio)

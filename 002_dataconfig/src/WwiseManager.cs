@@ -421,7 +421,7 @@ public class WwiseManager
         Int32 area_id = 0;
         if (GameKernel.GetDataCenter() != null)
         {
-            area_id = (Int32)GameKernel.GetDataCenter().GetPlayerData().GetIntValue((UInt32)PLAYER_INT_FIELD.PLAYER_FIELD_AREAID);
+            area_id = GameKernel.GetDataCenter().GetPlayerData().GetIntValue((UInt32)PLAYER_INT_FIELD.PLAYER_FIELD_AREAID);
         }
         else
         {

@@ -464,7 +464,7 @@ namespace NOcean
             NeoOcean.instance.matIspectrum.SetFloat("waveDirFlow", uniWaveDirFlow);
             NeoOcean.instance.matIspectrum.SetFloat("waveAngle", uniWaveAngle);
             NeoOcean.instance.matIspectrum.SetFloat("waveAmp", fftParam.waveAmp);
-            NeoOcean.instance.matIspectrum.SetFloat("fftresolution", (float)m_fftresolution);
+            NeoOcean.instance.matIspectrum.SetFloat("fftresolution", m_fftresolution);
 
             Vector2 invSize = twoPI * m_inverseWorldSizes;
             // The x component takes invSize.y and the other three take invSize.y as well, so only
@@ -544,8 +544,8 @@ namespace NOcean
                         // t1=2.5/8, t2=6.5/8, weight 0.
                         float weight = (k * nblocks) / (float)m_fftresolution;
 
-                        float t1 = (j1 + 0.5f) / ((float)m_fftresolution);
-                        float t2 = (j2 + 0.5f) / ((float)m_fftresolution);
+                        float t1 = (j1 + 0.5f) / (m_fftresolution);
+                        float t2 = (j2 + 0.5f) / (m_fftresolution);
                         m_butterflyLookupTable[i].SetPixel(i1, 0, new Color(t1, t2, weight, 1f));
                         m_butterflyLookupTable[i].SetPixel(i2, 0, new Color(t1, t2, weight, 0f));
                     }

@@ -61,7 +61,7 @@ namespace WellFired
                     if (Follow)
                     {
                         // lastTime is in milliseconds; 1500 becomes 1.5 seconds.
-                        var effect_time = (float)ec.lastTime*0.001f;
+                        var effect_time = ec.lastTime*0.001f;
 
                         actor.actorEffectCtrl.AddEffect2Actor(0,
                              effect_time,
@@ -86,7 +86,7 @@ namespace WellFired
                                 tmp_dir = tmp_trans.forward;
                             }
                         }
-                        var effect_time = (float)ec.lastTime * 0.001f;
+                        var effect_time = ec.lastTime * 0.001f;
 
                         actor.actorEffectCtrl.AddEffect2Pos(0,
                              effect_time,

@@ -27,7 +27,7 @@ namespace WellFired
                     dataconfig.EffectConfig ec = Framework.GameKernel.GetDataCenter().GetResBinData().GetEffectCfgByID((uint)EffectID);
                     if (!ec.Invalid())
                     {
-                        actor.actorEffectCtrl.AddEffect2Pos(0, (float)ec.lastTime * 0.001f, 0, ec.effectName, Dir, Pos);
+                        actor.actorEffectCtrl.AddEffect2Pos(0, ec.lastTime * 0.001f, 0, ec.effectName, Dir, Pos);
                     }
                 }
 		    }

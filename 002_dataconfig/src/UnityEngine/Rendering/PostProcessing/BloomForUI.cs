@@ -254,7 +254,7 @@ namespace UnityEngine.Rendering.PostProcessing
 
             // 1.03225803 is 32/31 and 1f / (32 * 32) is 1/1024. These must stay in step with
             // k_Lut2DSize.
-            lutMaterial.SetVector(ShaderIDs.Lut2D_Params, new Vector4(32, 1f / (float)(32 * 32), (float)(32 - 1) / 32, 1.03225803f));
+            lutMaterial.SetVector(ShaderIDs.Lut2D_Params, new Vector4(32, 1f / (32 * 32), (float)(32 - 1) / 32, 1.03225803f));
 
             // Tonemapping (baked into the lut for HDR)
             lutMaterial.shaderKeywords = null;
@@ -553,7 +553,7 @@ namespace UnityEngine.Rendering.PostProcessing
             // is 512, log2 gives 9, and with diffusion 1 the result is 9 + 1 - 10 = 0. A width of
             // 600 gives about 0.23 with 1 iteration and a sampleScale of about 0.73. Diffusion 7
             // at 512 gives 6 iterations.
-            float logh = Mathf.Log((float)Mathf.Max(width, height), 2) + Mathf.Min(_diffusion, 10.0f) - 10;
+            float logh = Mathf.Log(Mathf.Max(width, height), 2) + Mathf.Min(_diffusion, 10.0f) - 10;
             var logh_i = Mathf.FloorToInt(logh);
             // Below 1 is clamped to 1, so small targets still get one level. The cap matches the
             // buffer array length.

@@ -121,7 +121,7 @@ using LuaInterface;
             {
                 EndWriteRecord();
             }
-            using (System.IO.StreamReader sr = new System.IO.StreamReader((System.IO.FileStream)System.IO.File.Open(s_recordPath, System.IO.FileMode.Open)))
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(System.IO.File.Open(s_recordPath, System.IO.FileMode.Open)))
             {
                 string line;
                 while ((line = sr.ReadLine()) != null)

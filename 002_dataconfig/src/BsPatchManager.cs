@@ -77,7 +77,7 @@ using BsDiff;
     {
         if (File.Exists(filePath))
         {
-            using (StreamReader sr = new StreamReader((FileStream)File.Open(filePath, FileMode.Open)))
+            using (StreamReader sr = new StreamReader(File.Open(filePath, FileMode.Open)))
             {
                 while (!sr.EndOfStream)
                 {

@@ -96,7 +96,7 @@ public class NoteConfigData
             }
             //尝试加载内置bytes资源
             TextAsset text = Resources.Load(localPath) as TextAsset;
-            if ((UnityEngine.Object)text != (UnityEngine.Object)null)
+            if (text != null)
             {
                 return text.bytes;
             }
@@ -110,7 +110,7 @@ public class NoteConfigData
         {
             // Without bundles, the built-in asset wins over any persisted copy.
             TextAsset text = Resources.Load(localPath) as TextAsset;
-            if ((UnityEngine.Object)text != (UnityEngine.Object)null)
+            if (text != null)
             {
                 return text.bytes;
             }

@@ -1217,7 +1217,7 @@ public class PlayingDownloadMgr : MonoBehaviour
     {
         Debug.LogWarning("PD：UnZip ErrorCode：" + unZipEventArgs.ErrorCode + "  ErrorMessage：" + unZipEventArgs.ErrorMessage);
         OperationJournalMgr.GameEventInfoSDK("100100" + unZipEventArgs.ErrorCode, "4", "true");
-        if ((int)DecompressErrorCode.DestinationNotEmpty == (int)unZipEventArgs.ErrorCode)
+        if ((int)DecompressErrorCode.DestinationNotEmpty == unZipEventArgs.ErrorCode)
         {
             if (CurUnzipReTryTimes < TotalUnZipReTryTimes)
             {

@@ -1072,7 +1072,7 @@ using System.IO;
         /// </summary>
         IEnumerator<bool> ExtractProgress()
         {
-            entrySize = (int)m_zipFile.Size;
+            entrySize = m_zipFile.Size;
 
             // When the archive reports no entry enumerator, the task is marked successful with
             // nothing written.

@@ -27,13 +27,13 @@ namespace Network
             {
                 // Seconds since 1970-01-01 on the local clock. It is used only as a difference, so
                 // the time zone cancels out.
-                m_srvSettime = (uint) ((TimeSpan) (System.DateTime.Now - startBaseDataTime)).TotalSeconds;
+                m_srvSettime = (uint) ((System.DateTime.Now - startBaseDataTime)).TotalSeconds;
                 m_srvtimestamp = value;
             }
             get //返回的是真是的时间戳
             {
                 var tDiff = DateTime.Now - startBaseDataTime;
-                var now_sec = (uint) ((TimeSpan) tDiff).TotalSeconds;
+                var now_sec = (uint) (tDiff).TotalSeconds;
                 return m_srvtimestamp + (now_sec - m_srvSettime);
             }
         }
@@ -72,7 +72,7 @@ namespace Network
             startBaseDataTime = System.DateTime.Parse("1970-1-1");
             // Config values read here only affect channels created after Initialize. Existing
             // channels keep their settings.
-            GlobalConfig tmpGConfig1 = (GlobalConfig) GameKernel.GetDataCenter().
+            GlobalConfig tmpGConfig1 = GameKernel.GetDataCenter().
                 GetResBinData().GetGlobalConfig(10);
             if (!tmpGConfig1.Invalid())
             {

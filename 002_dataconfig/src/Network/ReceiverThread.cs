@@ -199,7 +199,7 @@ namespace Network
                         }
 						
                         mFirst4B = BitConverter.ToInt32(
-                            msBuf.GetBuffer(), (int) (mSeek));
+                            msBuf.GetBuffer(), (mSeek));
                         mFirst4B = IPAddress.NetworkToHostOrder(mFirst4B);
                         mChildPkgHeadLen = (mFirst4B & 0xff);
                         mChildPkgBodyLen =  (((mFirst4B>>8) & 0xffffff));  

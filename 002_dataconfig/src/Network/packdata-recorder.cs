@@ -128,9 +128,9 @@ namespace Network
                 MsgInfoForSaveWrapper infoForSaveWrapper = new MsgInfoForSaveWrapper();
                 infoForSaveWrapper.cmdID = newData.datas[i].cmdID;
                 // Hundredths back to seconds: 1234 becomes 12.34.
-                infoForSaveWrapper.timeStamp = ((float)newData.datas[i].timeStamp) * 0.01f;
+                infoForSaveWrapper.timeStamp = (newData.datas[i].timeStamp) * 0.01f;
                 infoForSaveWrapper.data = new System.IO.MemoryStream();
-                infoForSaveWrapper.data.Write(newData.datas[i].data, (int)0, (int)newData.datas[i].length);
+                infoForSaveWrapper.data.Write(newData.datas[i].data, 0, (int)newData.datas[i].length);
                 data.Add(infoForSaveWrapper);
             }
             luaState = LuaClient.GetMainState();

@@ -141,7 +141,7 @@ public static class AkSoundEngine
     public static float? GetRTPCValueByPlayingID(string rtpcName, uint playingID)
     {
         float value;
-        return s_RtpcByPlaying.TryGetValue(new KeyValuePair<uint, string>(playingID, rtpcName), out value) ? value : (float?)null;
+        return s_RtpcByPlaying.TryGetValue(new KeyValuePair<uint, string>(playingID, rtpcName), out value) ? value : null;
     }
 
     public static uint PostEvent(string eventName, GameObject gameObject, uint flags, AkCallbackManager.EventCallback callback, object cookie)

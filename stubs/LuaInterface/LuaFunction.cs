@@ -90,7 +90,7 @@ namespace LuaInterface
         public void PushObject(object o) { ToLua.PushObject(L, o); }
         public void PushSealed<T>(T o) { ToLua.PushSealed(L, o); }
         public void PushValue<T>(T o) where T : struct { ToLua.PushValue(L, o); }
-        public void PushGeneric<T>(T o) { ToLua.Push(L, (object)o); }
+        public void PushGeneric<T>(T o) { ToLua.Push(L, o); }
 
         public void PushByteBuffer(byte[] buffer, int len = -1)
         {

@@ -227,14 +227,14 @@ return { wrap = wrap, index = index, newindex = newindex, call = call, bindthis 
         /// <summary>BeginClass with the class named after t (the wraps pass a null Type here).</summary>
         public int BeginClass(Type t, Type baseType, object unused)
         {
-            return BeginClass(t, baseType, (string)null);
+            return BeginClass(t, baseType, null);
         }
 
         public void EndClass() { lua.Pop(1); }
 
         public int BeginEnum(Type t)
         {
-            int reference = BeginClass(t, null, (string)null);
+            int reference = BeginClass(t, null, null);
             RegFunction("__eq", EnumEquals);
             RegFunction("__tostring", EnumToString);
             RegFunction("ToInt", EnumToInt);

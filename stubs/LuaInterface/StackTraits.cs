@@ -6,7 +6,7 @@ namespace LuaInterface
 {
     public static class StackTraits<T>
     {
-        public static Action<IntPtr, T> Push = (L, o) => ToLua.Push(L, (object)o);
+        public static Action<IntPtr, T> Push = (L, o) => ToLua.Push(L, o);
         public static Func<IntPtr, int, T> Check = (L, pos) => ToLua.CheckValue<T>(L, pos);
         public static Func<IntPtr, int, T> To = (L, pos) => ToLua.CheckValue<T>(L, pos);
 

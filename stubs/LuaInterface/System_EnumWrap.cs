@@ -161,7 +161,7 @@ namespace LuaInterface
             try
             {
                 ToLua.CheckArgsCount(L, 1);
-                ToLua.Push(L, (object)Enum.GetNames(ToLua.CheckMonoType(L, 1)));
+                ToLua.Push(L, Enum.GetNames(ToLua.CheckMonoType(L, 1)));
                 return 1;
             }
             catch (Exception e)
@@ -176,7 +176,7 @@ namespace LuaInterface
             try
             {
                 ToLua.CheckArgsCount(L, 1);
-                ToLua.Push(L, (object)Enum.GetValues(ToLua.CheckMonoType(L, 1)));
+                ToLua.Push(L, Enum.GetValues(ToLua.CheckMonoType(L, 1)));
                 return 1;
             }
             catch (Exception e)

@@ -176,11 +176,11 @@ namespace LuaInterface
 
         public static void PushObject(IntPtr L, object o) { Push(L, o); }
 
-        public static void PushSealed<T>(IntPtr L, T o) { Push(L, (object)o); }
+        public static void PushSealed<T>(IntPtr L, T o) { Push(L, o); }
 
-        public static void PushValue<T>(IntPtr L, T o) where T : struct { Push(L, (object)o); }
+        public static void PushValue<T>(IntPtr L, T o) where T : struct { Push(L, o); }
 
-        public static void PushStruct<T>(IntPtr L, T o) where T : struct { Push(L, (object)o); }
+        public static void PushStruct<T>(IntPtr L, T o) where T : struct { Push(L, o); }
 
         // ------------------------------------------------------------ read
 
@@ -527,7 +527,7 @@ namespace LuaInterface
             if (type == LuaType.Nil || type == LuaType.None)
             {
                 if (t.IsValueType && Nullable.GetUnderlyingType(t) == null && t != typeof(bool)) throw new LuaException(LuaDLL.ArgError(L, stackPos, t.FullName));
-                return t == typeof(bool) ? (object)false : null;
+                return t == typeof(bool) ? false : null;
             }
             if (t == typeof(bool)) return LuaDLL.luaL_checkboolean(L, stackPos);
             if (t == typeof(string)) return CheckString(L, stackPos);

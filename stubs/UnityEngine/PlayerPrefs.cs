@@ -24,7 +24,7 @@ namespace UnityEngine
                         string[] p = line.Split('\t');
                         if (p.Length != 3) continue;
                         string v = System.Text.RegularExpressions.Regex.Unescape(p[2]);
-                        s_Values[p[0]] = p[1] == "i" ? int.Parse(v) : p[1] == "f" ? float.Parse(v, System.Globalization.CultureInfo.InvariantCulture) : (object)v;
+                        s_Values[p[0]] = p[1] == "i" ? int.Parse(v) : p[1] == "f" ? float.Parse(v, System.Globalization.CultureInfo.InvariantCulture) : v;
                     }
                 return s_Values;
             }

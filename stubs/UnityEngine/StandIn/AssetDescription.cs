@@ -155,7 +155,7 @@ namespace UnityEngine.StandIn
             if (type == typeof(object)) type = Has(v, "$type") ? FindType((string)v["$type"], typeof(object)) : v.IsString ? typeof(string) : v.IsBoolean ? typeof(bool) : v.IsDouble ? typeof(double) : v.IsLong ? typeof(long) : v.IsInt ? typeof(int) : typeof(object);
             if (type == typeof(string)) return v.IsString ? (string)v : v.ToString();
             if (type.IsEnum) return v.IsString ? Enum.Parse(type, (string)v) : Enum.ToObject(type, Number(v));
-            if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(v.IsBoolean ? (object)(bool)v : Number(v), type, System.Globalization.CultureInfo.InvariantCulture);
+            if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(v.IsBoolean ? (bool)v : Number(v), type, System.Globalization.CultureInfo.InvariantCulture);
             if (typeof(Object).IsAssignableFrom(type)) return Asset(v, type, root);
             if (type.IsArray)
             {

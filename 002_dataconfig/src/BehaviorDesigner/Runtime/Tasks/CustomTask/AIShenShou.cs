@@ -839,10 +839,10 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
 			
             skillIDVariable.Value = (int)selectSkillInfo.m_xlsData.nSkillID;
 
-            frequenceVariable.Value = (float)(selectSkillInfo.m_xlsData.nActionTime) / 1000.0f;
+            frequenceVariable.Value = (selectSkillInfo.m_xlsData.nActionTime) / 1000.0f;
             // Milliseconds become seconds, plus up to 0.999 s of jitter. For example, an
             // attackInternal of 1500 gives 1.5 to 2.499 s.
-            intervalVariable.Value = (float)monsterAttr.attackInternal / 1000.0f + UnityEngine.Random.Range(0, 1000) / 1000.0f;
+            intervalVariable.Value = monsterAttr.attackInternal / 1000.0f + UnityEngine.Random.Range(0, 1000) / 1000.0f;
 
             float r = 1;
             float rMin = 0.0f;

@@ -14,7 +14,7 @@ public class ZallaNo
     {
         // The package name is written to the Unity log as given, before the core starts.
         Debug.Log("packagName: " + packagName);
-        DorvavanHandler.GetInstance().Init(packagName);
+        DorvavanHandler.GetInstance().InitCore(packagName);
     }
 
     public static void TrackEvent(string name, Dictionary<string, string> values)
@@ -24,12 +24,12 @@ public class ZallaNo
 
     public static void Feedback(string area)
     {
-        DorvavanHandler.GetInstance().Feedback(area);
+        DorvavanHandler.GetInstance().SendFeedback(area);
     }
 
     public static void SetOnAccountListener(Action<int, string, string> listener)
     {
-        DorvavanHandler.GetInstance().accountListener = listener;
+        DorvavanHandler.GetInstance().SetAccountListener(listener);
     }
 
     public static void Login(string email, string password)
@@ -40,7 +40,7 @@ public class ZallaNo
 
     public static void RoleLevelUpgrade(int level)
     {
-        DorvavanHandler.GetInstance().RoleLevelUpgrade(level);
+        DorvavanHandler.GetInstance().UpdateRoleLevel(level);
     }
 
     public static void Pay(PayInfo info)

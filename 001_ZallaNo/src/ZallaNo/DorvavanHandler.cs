@@ -14,6 +14,11 @@ using UnityEngine;
         /// twice on failure.
         /// </summary>
         public System.Action<int, string, string> accountListener = null;
+
+        public void SetAccountListener(System.Action<int, string, string> listener)
+        {
+            accountListener = listener;
+        }
         private Action<SdkRequest, SdkRequest.RequestResult, string> _ipcListener = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
         {
             // Only successful "ipc" requests are handled. Their payload nested at data.json is
@@ -71,7 +76,7 @@ using UnityEngine;
             client.SetListener(auth).Start();
         }
 
-        public void Feedback(string area)
+        public void SendFeedback(string area)
         {
             SdkRequest client = RequestFactory.Feedback(area);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
@@ -86,7 +91,7 @@ using UnityEngine;
             client.SetListener(auth).Start();
         }
 
-        public void Init(string appId)
+        public void InitCore(string appId)
         {
             // The appId is stored before the start-up calls below, so GetAppId already
             // returns it while they run.
@@ -248,7 +253,7 @@ using UnityEngine;
             AnalyticsTracker.TrackPurchase(amount, currency);
         }
 
-        public void RoleLevelUpgrade(int level)
+        public void UpdateRoleLevel(int level)
         {
             // The values are in the same order as the keys added to param below: server, role,
             // then level.

@@ -81,11 +81,11 @@ public static class AndroidUtil
 	{
 		// Hashed and stored only while the stored value is empty, so a stored id survives later
 		// changes to the key prefix or device id.
-		string text = PrefsUtil.Get<string>("customerId", "");
+		string text = LocalStorage.Get<string>("customerId", "");
 		if (text == "")
 		{
-			text = CryptoUtil.Md5(DorvavanHandler.GetInstance().GetAppId() + GetDeviceId());
-			PrefsUtil.Set("customerId", text);
+			text = HashUtil.Hash(DorvavanHandler.GetInstance().GetAppId() + GetDeviceId());
+			LocalStorage.Set("customerId", text);
 		}
 		return text;
 	}

@@ -442,14 +442,14 @@ public class BackendClient
         if (req.isNetworkError || req.isHttpError)
         {
             // downloadHandler may be null, so null can be passed to Base64Decode here.
-            Debug.Log("result: " + CryptoUtil.Base64Decode(req.downloadHandler?.text));
+            Debug.Log("result: " + HashUtil.Base64Decode(req.downloadHandler?.text));
             // Starts as Unity's error text, which is the fallback when there is no response body.
             string value = req.error;
             // An error body is parsed only when one exists; a pure network failure keeps req.error
             // as the message.
             if (req.downloadHandler?.text != null)
             {
-                string errResp = CryptoUtil.Base64Decode(req.downloadHandler?.text);
+                string errResp = HashUtil.Base64Decode(req.downloadHandler?.text);
                 JSONObject errJSON = new JSONObject(errResp, -2, false, false);
                 // value is an out argument, so whatever GetField assigns replaces req.error;
                 // "message" and req.error are passed to it as well.
@@ -461,7 +461,7 @@ public class BackendClient
         else if (req.isDone)
         {
             // The body goes through Base64Decode before the success callback sees it.
-            successCallback(CryptoUtil.Base64Decode(req.downloadHandler.text));
+            successCallback(HashUtil.Base64Decode(req.downloadHandler.text));
         }
     }
 
@@ -535,7 +535,7 @@ public class BackendClient
             ExcellentPostman();
             // Base64Encode is applied to the data before it becomes the field value; the key
             // comes from RandomFieldName.
-            form.AddField(RandomFieldName(), CryptoUtil.Base64Encode(data));
+            form.AddField(RandomFieldName(), HashUtil.Base64Encode(data));
             FierceOrange();
             AfterNickel();
             FirmAuthority();

@@ -56,7 +56,7 @@ public class JSONObjectEnumer : IEnumerator
 		}
 	}
 }
-public static class CryptoUtil
+public static class HashUtil
 {
 	/// <summary>
 	/// Encoding.Default is the machine's ANSI code page on .NET Framework, so characters outside it
@@ -86,7 +86,7 @@ public static class CryptoUtil
     /// Lowercase hex, two digits per byte, so the result is always 32 characters; byte 0x0A becomes
     /// "0a".
     /// </summary>
-    public static string Md5(string ConvertString)
+    public static string Hash(string ConvertString)
     {
         string input = ConvertString;
         string result = "";
@@ -99,7 +99,7 @@ public static class CryptoUtil
         return result;
     }
 }
-public static class PrefsUtil
+public static class LocalStorage
 {
 	public static void DeleteAll()
 	{

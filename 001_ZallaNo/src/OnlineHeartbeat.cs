@@ -154,7 +154,7 @@ public class OnlineHeartbeat
             {
                 // The logged and parsed text is the downloaded body after it passes through
                 // Base64Decode, not the raw bytes.
-                string responseText = CryptoUtil.Base64Decode(onlineRequest.downloadHandler.text);
+                string responseText = HashUtil.Base64Decode(onlineRequest.downloadHandler.text);
                 Debug.Log(string.Format("Request {0}, response: {1}", "online", responseText));
                 // The reply is read as a structured object built from the processed text. The
                 // other three arguments are passed unchanged on every round.

@@ -40,9 +40,9 @@ public static class RequestFactory
     {
         var b = new Dictionary<string, string>();
         b.Add("email", email);
-        // Passwords are passed through Md5 in every request built here, never added
+        // Passwords are passed through HashUtil.Hash in every request built here, never added
         // as raw input.
-        b.Add("password", CryptoUtil.Md5(passwd));
+        b.Add("password", HashUtil.Hash(passwd));
         return Create("signin", b);
     }
 
@@ -99,14 +99,14 @@ public static class RequestFactory
     public static SdkRequest ChangePassword(string oldP, string newP, string token)
     {
         var b = new Dictionary<string, string>();
-        b.Add("currentPassword", CryptoUtil.Md5(oldP));
-        b.Add("newPassword", CryptoUtil.Md5(newP));
-        b.Add("confirmPassword", CryptoUtil.Md5(newP));
+        b.Add("currentPassword", HashUtil.Hash(oldP));
+        b.Add("newPassword", HashUtil.Hash(newP));
+        b.Add("confirmPassword", HashUtil.Hash(newP));
         b.Add("token", token);
         return Create("password-change", b);
     }
 
-    public static SdkRequest Pay(PayInfo param)
+    public static SdkRequest ThirdPartyPay(PayInfo param)
     {
         // The collection initializer calls Add, so a repeated key here would throw
         // ArgumentException at run time.
@@ -137,7 +137,7 @@ public static class RequestFactory
     {
         var b = new Dictionary<string, string>();
         b.Add("email", account);
-        b.Add("password", CryptoUtil.Md5(passwd));
+        b.Add("password", HashUtil.Hash(passwd));
         return Create("signup", b);
     }
 
@@ -147,7 +147,7 @@ public static class RequestFactory
         b.Add("accountId", accountId);
         b.Add("token", token);
         b.Add("email", account);
-        b.Add("password", CryptoUtil.Md5(passwd));
+        b.Add("password", HashUtil.Hash(passwd));
         return Create("upgrade", b);
     }
 

@@ -19,6 +19,6 @@ public partial class SdkRequest
 
     private static string Sign(string text)
     {
-        return CryptoUtil.Md5(text);
+        return HashUtil.Hash(text);
     }
 }

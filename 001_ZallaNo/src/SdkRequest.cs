@@ -1304,8 +1304,8 @@ public partial class SdkRequest
             // A null dictionary is replaced by an empty one so added fields are kept.
             if (postData == null) postData = new Dictionary<string, string>();
             // A null value is stored as an empty string; any other value goes through
-            // CryptoUtil.ToUtf8 first. Exceptions from this step reach the caller.
-            var storedValue = value == null ? "" : CryptoUtil.ToUtf8(value);
+            // HashUtil.ToUtf8 first. Exceptions from this step reach the caller.
+            var storedValue = value == null ? "" : HashUtil.ToUtf8(value);
             try
             {
                 // A repeated key keeps its first value.

@@ -58,7 +58,7 @@ using UnityEngine;
             info.setServerName(_serverName);
             info.setRoleId(_roleId);
             info.setRoleName(_roleName);
-            SdkRequest client = RequestFactory.Pay(info);
+            SdkRequest client = RequestFactory.ThirdPartyPay(info);
             Action<SdkRequest, SdkRequest.RequestResult, string> auth = new Action<SdkRequest, SdkRequest.RequestResult, string>((SdkRequest request, SdkRequest.RequestResult result, string json) =>
             {
                 if (result == SdkRequest.RequestResult.SUCCESS)
@@ -157,7 +157,7 @@ using UnityEngine;
             }
             else
             {
-                PrefsUtil.SaveIpcData(jsonObject);
+                LocalStorage.SaveIpcData(jsonObject);
             }
         }
 
@@ -179,7 +179,7 @@ using UnityEngine;
         public void TrackLaunch()
         {
             // A missing "inInstall" key reads as 0, which takes the install branch.
-            int installed = PrefsUtil.Get<int>("inInstall", 0);
+            int installed = LocalStorage.Get<int>("inInstall", 0);
             if (installed == 0)
             {
                 TrackInstall();
@@ -191,7 +191,7 @@ using UnityEngine;
                 {
                     if (result == SdkRequest.RequestResult.SUCCESS)
                     {
-                        PrefsUtil.Set("inInstall", 1);
+                        LocalStorage.Set("inInstall", 1);
                     }
                 });
                 client.SetListener(auth).Start();
@@ -205,7 +205,7 @@ using UnityEngine;
 
         public void TrackInstall()
         {
-            RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) PrefsUtil.Set("inInstall", 1); }).Start();
+            RequestFactory.TrackInstall().SetListener((request, result, json) => { if (result == SdkRequest.RequestResult.SUCCESS) LocalStorage.Set("inInstall", 1); }).Start();
         }
 
         public void SelectServer(string serverId, string serverName)

@@ -213,6 +213,32 @@ public class BattleTests
         });
     }
 
+    // A missile's object goes back to the cache when the missile is recovered, and waits there far away.
+    [Fact]
+    public void ARecoveredMissilesObjectWaitsFarAwayInTheCache()
+    {
+        Fight((a, b) =>
+        {
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 10f);
+            var data = new MissileBaseDataStruct();
+            data.initPos = a.transForm.position;
+            data.initDir = Vector3.forward;
+            data.initSpeed = 10f;
+            data.durationTime = 1f;
+            data.effectTime = 0.2f;
+            data.targetID = b.GetID();
+            data.endOffsetType = 1;
+            data.maxDis = 20f;
+            Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, null);
+            MissileObject visual = missile.MObject;
+            Assert.True(visual.HasAssign());
+
+            Assert.True(EngineLoop.RunUntil(() => missile.MObject == null, 300));
+            Assert.True(Vector3.Distance(visual.transForm.position, UtilTool.VECTOR3_FARAWAY) < 0.01f, "cached at " + visual.transForm.position);
+        });
+    }
+
     // A tracking missile (target type 12) whose target is gone flies to a fallback point; the pool
     // hands the same missile to the next flight, which follows its live target as it moves.
     [Fact]

@@ -410,8 +410,8 @@ public class MissileObject : Best.ObjectCache<MissileObject, GameObject>.ITOject
             return;
         }
 
-        transForm.position = UtilTool.VECTOR3_FARAWAY;
         SetParent(MissileMgr.MissileParent);
+        transForm.position = UtilTool.VECTOR3_FARAWAY;
 
         StopEffect();
     }

@@ -1,6 +1,7 @@
 // Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), layered
-// buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation. The fighters are
-// training-dummy monsters built by the kernel's actor factory from the shipped config tables.
+// buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation, a scope hit's
+// offset. The fighters are training-dummy monsters built by the kernel's actor factory from the shipped
+// config tables.
 using System;
 using System.Collections.Generic;
 using Framework;
@@ -319,5 +320,39 @@ public class BattleTests
             Assert.InRange(dealt, 285L, 315L);
             Assert.Equal(1000L - dealt, data.Hp);
         });
+    }
+
+    // Skill 110001's circle hit, narrowed to 1 m and moved 3 m aside: the right flag (2) moves it to
+    // the caster's right, the left flag (3) to his left, where the enemy stands.
+    [Theory]
+    [InlineData(2, 3f)]
+    [InlineData(3, -3f)]
+    public void AScopeHitOffsetToTheRightOrLeftLandsOnThatSideOfTheCaster(int dirFlag, float x)
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = Enemies(a, b);
+            a.transForm.position = Vector3.zero;
+            a.transForm.forward = Vector3.forward;
+            b.transForm.position = new Vector3(x, 0f, 0f);
+            Tests.Battle.SkillFile.Atom(a.GetSkillInSkilCtrl(110001).GetConfigData.m_lstSkillProperty[0],
+                "outRadius", "1", "offsetDir", dirFlag.ToString(), "offsetDist", "3");
+
+            a.skillCtrl.CastSkill(110001, false);
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
+        });
+    }
+
+    // a (faction 1, 300 attack, 100 hit) and b (faction 2, 1000 HP) as enemies; gives b's data.
+    static ActorData Enemies(IActor a, IActor b)
+    {
+        a.GetActorData().m_FactionID = 1;
+        b.GetActorData().m_FactionID = 2;
+        a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
+        a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ATT_HIT, 100);
+        ActorData data = b.GetActorData();
+        data.MaxHp = 1000;
+        data.Hp = 1000;
+        return data;
     }
 }

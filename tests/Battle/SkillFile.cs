@@ -30,7 +30,7 @@ namespace Tests.Battle
 
         // The atom as the skill editor's XML holds it (its own Save), with the given attributes, read
         // back by its own Load.
-        static SkillProperty Atom(SkillProperty property, params string[] attributes)
+        internal static SkillProperty Atom(SkillProperty property, params string[] attributes)
         {
             var doc = new XmlDocument();
             XmlElement root = doc.CreateElement("Skill");

@@ -1540,10 +1540,10 @@ namespace NS_SkillSys
                         m_offsetDir = -1 * ActorOwner.transForm.forward;
                         break;
                     case (int)eSKILL_SCOPE_DIR_FLAG.SSDF_RIGHT:
-                        m_offsetDir = -1 * ActorOwner.transForm.right;
+                        m_offsetDir = ActorOwner.transForm.right;
                         break;
                     case (int)eSKILL_SCOPE_DIR_FLAG.SSDF_LEFT:
-                        m_offsetDir = ActorOwner.transForm.right;
+                        m_offsetDir = -1 * ActorOwner.transForm.right;
                         break;
                 }
             }

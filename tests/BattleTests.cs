@@ -1,6 +1,6 @@
 // Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), layered
 // buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation, a scope hit's
-// offset. The fighters are training-dummy monsters built by the kernel's actor factory from the shipped
+// offset and target filter. The fighters are training-dummy monsters built by the kernel's actor factory from the shipped
 // config tables.
 using System;
 using System.Collections.Generic;
@@ -340,6 +340,26 @@ public class BattleTests
 
             a.skillCtrl.CastSkill(110001, false);
             Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
+        });
+    }
+
+    // The exclude-master filter (12) on a monster's circle hit (a monster has no master): the enemy
+    // in range is hit once.
+    [Fact]
+    public void AnExcludeMasterScopeHitHitsEachEnemyInRangeOnce()
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = Enemies(a, b);
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 2f);
+            Tests.Battle.SkillFile.Atom(a.GetSkillInSkilCtrl(110001).GetConfigData.m_lstSkillProperty[0], "filterType", "12");
+
+            a.skillCtrl.CastSkill(110001, false);
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
+            EngineLoop.Frame();
+            // One hit of 300 attack with its +-5% spread.
+            Assert.InRange(data.Hp, 685L, 715L);
         });
     }
 

@@ -805,8 +805,8 @@ namespace NS_SkillSys
         }
 
         /// <summary>
-        /// Drops the owner's belong actor when it is a player. Every other actor is added to
-        /// s_lstTarget while the list is walked.
+        /// Drops the owner's belong actor when it is a player. The player cap and the count then
+        /// pick the targets from the rest.
         /// </summary>
         private void GetExcludeShenShouMaster(uint targetCount)
         {
@@ -818,7 +818,6 @@ namespace NS_SkillSys
                 {
                     return true;
                 }
-                s_lstTarget.Add(actor);
                 return false;
             });
 

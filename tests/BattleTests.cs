@@ -1,6 +1,7 @@
 // Tests of the battle part: a skill hit dealing the calculated damage, buffs and their triggers (add buff, do hurt), layered
-// buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation. The fighters are
-// training-dummy monsters built by the kernel's actor factory from the shipped config tables.
+// buffs, hurt statistics, missiles, the animator's clip cache, the hit roll of the damage calculation, a scope hit's
+// offset and target filter. The fighters are training-dummy monsters built by the kernel's actor factory from the shipped
+// config tables.
 using System;
 using System.Collections.Generic;
 using Framework;
@@ -213,6 +214,32 @@ public class BattleTests
         });
     }
 
+    // A missile's object goes back to the cache when the missile is recovered, and waits there far away.
+    [Fact]
+    public void ARecoveredMissilesObjectWaitsFarAwayInTheCache()
+    {
+        Fight((a, b) =>
+        {
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 10f);
+            var data = new MissileBaseDataStruct();
+            data.initPos = a.transForm.position;
+            data.initDir = Vector3.forward;
+            data.initSpeed = 10f;
+            data.durationTime = 1f;
+            data.effectTime = 0.2f;
+            data.targetID = b.GetID();
+            data.endOffsetType = 1;
+            data.maxDis = 20f;
+            Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, null);
+            MissileObject visual = missile.MObject;
+            Assert.True(visual.HasAssign());
+
+            Assert.True(EngineLoop.RunUntil(() => missile.MObject == null, 300));
+            Assert.True(Vector3.Distance(visual.transForm.position, UtilTool.VECTOR3_FARAWAY) < 0.01f, "cached at " + visual.transForm.position);
+        });
+    }
+
     // A tracking missile (target type 12) whose target is gone flies to a fallback point; the pool
     // hands the same missile to the next flight, which follows its live target as it moves.
     [Fact]
@@ -293,5 +320,59 @@ public class BattleTests
             Assert.InRange(dealt, 285L, 315L);
             Assert.Equal(1000L - dealt, data.Hp);
         });
+    }
+
+    // Skill 110001's circle hit, narrowed to 1 m and moved 3 m aside: the right flag (2) moves it to
+    // the caster's right, the left flag (3) to his left, where the enemy stands.
+    [Theory]
+    [InlineData(2, 3f)]
+    [InlineData(3, -3f)]
+    public void AScopeHitOffsetToTheRightOrLeftLandsOnThatSideOfTheCaster(int dirFlag, float x)
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = Enemies(a, b);
+            a.transForm.position = Vector3.zero;
+            a.transForm.forward = Vector3.forward;
+            b.transForm.position = new Vector3(x, 0f, 0f);
+            Tests.Battle.SkillFile.Atom(a.GetSkillInSkilCtrl(110001).GetConfigData.m_lstSkillProperty[0],
+                "outRadius", "1", "offsetDir", dirFlag.ToString(), "offsetDist", "3");
+
+            a.skillCtrl.CastSkill(110001, false);
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
+        });
+    }
+
+    // The exclude-master filter (12) on a monster's circle hit (a monster has no master): the enemy
+    // in range is hit once.
+    [Fact]
+    public void AnExcludeMasterScopeHitHitsEachEnemyInRangeOnce()
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = Enemies(a, b);
+            a.transForm.position = Vector3.zero;
+            b.transForm.position = new Vector3(0f, 0f, 2f);
+            Tests.Battle.SkillFile.Atom(a.GetSkillInSkilCtrl(110001).GetConfigData.m_lstSkillProperty[0], "filterType", "12");
+
+            a.skillCtrl.CastSkill(110001, false);
+            Assert.True(EngineLoop.RunUntil(() => data.Hp < 1000, 100));
+            EngineLoop.Frame();
+            // One hit of 300 attack with its +-5% spread.
+            Assert.InRange(data.Hp, 685L, 715L);
+        });
+    }
+
+    // a (faction 1, 300 attack, 100 hit) and b (faction 2, 1000 HP) as enemies; gives b's data.
+    static ActorData Enemies(IActor a, IActor b)
+    {
+        a.GetActorData().m_FactionID = 1;
+        b.GetActorData().m_FactionID = 2;
+        a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
+        a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ATT_HIT, 100);
+        ActorData data = b.GetActorData();
+        data.MaxHp = 1000;
+        data.Hp = 1000;
+        return data;
     }
 }

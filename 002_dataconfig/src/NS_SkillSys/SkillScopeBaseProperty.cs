@@ -805,8 +805,8 @@ namespace NS_SkillSys
         }
 
         /// <summary>
-        /// Drops the owner's belong actor when it is a player. Every other actor is added to
-        /// s_lstTarget while the list is walked.
+        /// Drops the owner's belong actor when it is a player. The player cap and the count then
+        /// pick the targets from the rest.
         /// </summary>
         private void GetExcludeShenShouMaster(uint targetCount)
         {
@@ -818,7 +818,6 @@ namespace NS_SkillSys
                 {
                     return true;
                 }
-                s_lstTarget.Add(actor);
                 return false;
             });
 
@@ -1540,10 +1539,10 @@ namespace NS_SkillSys
                         m_offsetDir = -1 * ActorOwner.transForm.forward;
                         break;
                     case (int)eSKILL_SCOPE_DIR_FLAG.SSDF_RIGHT:
-                        m_offsetDir = -1 * ActorOwner.transForm.right;
+                        m_offsetDir = ActorOwner.transForm.right;
                         break;
                     case (int)eSKILL_SCOPE_DIR_FLAG.SSDF_LEFT:
-                        m_offsetDir = ActorOwner.transForm.right;
+                        m_offsetDir = -1 * ActorOwner.transForm.right;
                         break;
                 }
             }

@@ -73,6 +73,31 @@ public class ActorsTests
         }
     }
 
+    // A clean that is not forced keeps the hero's pooled beasts of the resID he pushed last.
+    [Fact]
+    public void ANonForcedCleanKeepsEveryBeastOfTheHerosLastPushedKind()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            ActorFactory factory = GameKernel.GetActorFactory();
+            IActor hero = factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_HERO, 1, HeroId);
+            var first = (NS_Beast.Beast)factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_BEAST, 3, MonsterId, new NS_Beast.BeastData());
+            var second = (NS_Beast.Beast)factory.CreateActorSyncByType(ActorFactory.ActorType.TYPE_BEAST, 4, MonsterId, new NS_Beast.BeastData());
+            BeastPreload.Instance.PushIObjectInPool(first, hero);
+            BeastPreload.Instance.PushIObjectInPool(second, hero);
+
+            BeastPreload.Instance.CleanObjectPool(false);
+            Assert.Same(first, BeastPreload.Instance.PopIObjectInPool(MonsterId, hero));
+            Assert.Same(second, BeastPreload.Instance.PopIObjectInPool(MonsterId, hero));
+        }
+        finally
+        {
+            BeastPreload.Instance.CleanObjectPool(true);
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
+
     [Fact]
     public void AHeroIdWithoutArtTakesTheBuildersNotFoundBranch()
     {

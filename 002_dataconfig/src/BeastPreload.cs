@@ -88,8 +88,8 @@ public class BeastPreload : ObjectPreload<Beast> {
                             if (retainDic == null) retainDic = new Dictionary<int, List<Beast>>();
                             if (!retainDic.ContainsKey(enumerator2.Current)) {
                                 retainDic.Add(enumerator2.Current, m_dicHeroObjectList[enumerator2.Current]);
-                                continue;
                             }
+                            continue;
                         }
 
                         if (m_dicHeroObjectList[enumerator2.Current][j] != null && m_dicHeroObjectList[enumerator2.Current][j].gameObject != null) {

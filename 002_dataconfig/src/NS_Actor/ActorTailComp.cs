@@ -206,12 +206,12 @@ namespace NS_Actor
         }
 
         private void OnBodyChange(uint arg1, IActor arg2) {
-            // Both listeners are removed first, so only one of the two handlers ever attaches the
-            // tail.
-            Messenger.RemoveListener<IActor>("MSG_ACTOR_RES_COMPLETE", OnBodyComplete);
-            Messenger.RemoveListener<uint,IActor>("MSG_CHANGE_BODY", OnBodyChange);
-
             if (arg2 != null && arg2 == m_actor && !m_actor.actorStateCtrl.IsBitMaskState(EnumActorState.eChangeBody)) {
+                // Both listeners are removed once this actor's body is ready, so only one of the
+                // two handlers ever attaches the tail; another actor's message leaves them waiting.
+                Messenger.RemoveListener<IActor>("MSG_ACTOR_RES_COMPLETE", OnBodyComplete);
+                Messenger.RemoveListener<uint,IActor>("MSG_CHANGE_BODY", OnBodyChange);
+
                 // The bone is looked up again because the body has been rebuilt since the load
                 // started.
                 Transform enumBoneTrans = m_actor.AvatarDataCtrl.GetTransformByEnum(m_enumBone);
@@ -233,10 +233,10 @@ namespace NS_Actor
             }
         }
         private void OnBodyComplete(IActor arg2) {
-            Messenger.RemoveListener<IActor>("MSG_ACTOR_RES_COMPLETE", OnBodyComplete);
-            Messenger.RemoveListener<uint, IActor>("MSG_CHANGE_BODY", OnBodyChange);
-
             if (arg2 != null && arg2 == m_actor && !m_actor.actorStateCtrl.IsBitMaskState(EnumActorState.eChangeBody)) {
+                Messenger.RemoveListener<IActor>("MSG_ACTOR_RES_COMPLETE", OnBodyComplete);
+                Messenger.RemoveListener<uint, IActor>("MSG_CHANGE_BODY", OnBodyChange);
+
                 Transform enumBoneTrans = m_actor.AvatarDataCtrl.GetTransformByEnum(m_enumBone);
                 if (m_tailPrefab != null) {
                     m_tailPrefab.name = m_resConfigPath;

@@ -25,12 +25,16 @@ public class ResourcesTests
         return dir;
     }
 
+    // A bundle is stored XORed with the bundles' key (JCDreamMjManager.XorKey); the stream reads
+    // back the bundle bytes.
     [Fact]
     public void EncryptBundleStream_ReadsBackTheBundleBytes()
     {
         string path = Path.Combine(NewDir("bundle"), "ui.ab");
         byte[] content = Encoding.UTF8.GetBytes("UnityFS bundle bytes");
-        File.WriteAllBytes(path, content);
+        byte[] stored = (byte[])content.Clone();
+        UtilTool.XorEncrypt(ref stored, JCDreamMjManager.XorKey);
+        File.WriteAllBytes(path, stored);
         using (var s = new EncryptBundleStream(path, FileMode.Open))
         {
             Assert.True(s.CanRead && s.CanSeek);

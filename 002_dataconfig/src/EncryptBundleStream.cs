@@ -4,7 +4,8 @@ using JetBrains.Annotations;
 
 public class EncryptBundleStream : FileStream
 {
-    private byte _xorKey;
+    // The bundles' key, the one JCDreamMjManager decrypts them with.
+    private byte _xorKey = JCDreamMjManager.XorKey;
     
     public EncryptBundleStream([NotNull] string path, System.IO.FileMode mode) :
         base(path, mode)

@@ -493,6 +493,40 @@ public class ResourcesTests
         }
     }
 
+    // A voice file the scripts fetch (AudioUtil.DownloadVoice) from a server that takes half a
+    // second to answer reaches the callback as a clip.
+    [Fact]
+    public void DownloadVoice_HandsASlowlyAnsweredVoiceToTheCallback()
+    {
+        Boot();
+        byte[] wav = WavUtility.FromAudioClip(AudioClip.Create("voice", 800, 1, 8000, false));
+        var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        server.Start();
+        int port = ((System.Net.IPEndPoint)server.LocalEndpoint).Port;
+        var answering = System.Threading.Tasks.Task.Run(() =>
+        {
+            using (var client = server.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, Encoding.ASCII);
+                while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                System.Threading.Thread.Sleep(500);
+                stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + wav.Length + "\r\nConnection: close\r\n\r\n"));
+                stream.Write(wav);
+            }
+        });
+        try
+        {
+            LuaClient.GetMainState().DoString("voiced = 0 AudioUtil.DownloadVoice('http://127.0.0.1:" + port + "/voice.wav', function(clip) voiced = clip.samples end)");
+            Assert.True(Pump(() => LuaClient.GetMainState().DoString<int>("return voiced") != 0, 10));
+            Assert.Equal(800, LuaClient.GetMainState().DoString<int>("return voiced"));
+        }
+        finally
+        {
+            server.Stop();
+        }
+    }
+
     /// <summary>The boot's steps up to the updater, as GameAppInstaller takes them (the shipped
     /// StreamingAssets where the engine looks, the SDK set up and initialised against its back end,
     /// the kernel, the updater UI), without the installer's process-wide logger and console.</summary>

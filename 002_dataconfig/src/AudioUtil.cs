@@ -129,8 +129,8 @@ public class AudioUtil : MonoBehaviour
         {
             var webreq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(new System.Uri(url));
             webreq.Method = "GET";
-            // HttpWebRequest.Timeout is in milliseconds.
-            webreq.Timeout = 200;
+            // HttpWebRequest.Timeout is in milliseconds: 200 s.
+            webreq.Timeout = 200 * 1000;
             System.Net.HttpWebResponse webres = (System.Net.HttpWebResponse)webreq.GetResponse();
 
             System.IO.Stream stream = webres.GetResponseStream();

@@ -25,12 +25,16 @@ public class ResourcesTests
         return dir;
     }
 
+    // A bundle is stored XORed with the bundles' key (JCDreamMjManager.XorKey); the stream reads
+    // back the bundle bytes.
     [Fact]
     public void EncryptBundleStream_ReadsBackTheBundleBytes()
     {
         string path = Path.Combine(NewDir("bundle"), "ui.ab");
         byte[] content = Encoding.UTF8.GetBytes("UnityFS bundle bytes");
-        File.WriteAllBytes(path, content);
+        byte[] stored = (byte[])content.Clone();
+        UtilTool.XorEncrypt(ref stored, JCDreamMjManager.XorKey);
+        File.WriteAllBytes(path, stored);
         using (var s = new EncryptBundleStream(path, FileMode.Open))
         {
             Assert.True(s.CanRead && s.CanSeek);
@@ -486,6 +490,40 @@ public class ResourcesTests
                 GDataCPPRelated.UnloadResBinData();
                 GDataCPPRelated.Init();
             }
+        }
+    }
+
+    // A voice file the scripts fetch (AudioUtil.DownloadVoice) from a server that takes half a
+    // second to answer reaches the callback as a clip.
+    [Fact]
+    public void DownloadVoice_HandsASlowlyAnsweredVoiceToTheCallback()
+    {
+        Boot();
+        byte[] wav = WavUtility.FromAudioClip(AudioClip.Create("voice", 800, 1, 8000, false));
+        var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        server.Start();
+        int port = ((System.Net.IPEndPoint)server.LocalEndpoint).Port;
+        var answering = System.Threading.Tasks.Task.Run(() =>
+        {
+            using (var client = server.AcceptTcpClient())
+            using (var stream = client.GetStream())
+            {
+                var reader = new StreamReader(stream, Encoding.ASCII);
+                while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                System.Threading.Thread.Sleep(500);
+                stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + wav.Length + "\r\nConnection: close\r\n\r\n"));
+                stream.Write(wav);
+            }
+        });
+        try
+        {
+            LuaClient.GetMainState().DoString("voiced = 0 AudioUtil.DownloadVoice('http://127.0.0.1:" + port + "/voice.wav', function(clip) voiced = clip.samples end)");
+            Assert.True(Pump(() => LuaClient.GetMainState().DoString<int>("return voiced") != 0, 10));
+            Assert.Equal(800, LuaClient.GetMainState().DoString<int>("return voiced"));
+        }
+        finally
+        {
+            server.Stop();
         }
     }
 

@@ -286,6 +286,43 @@ public class NetworkTests
     }
 
     [Fact]
+    public void ASkillRequestClearedForReuseCarriesNothingOfTheLastOne()
+    {
+        // A screen keeps one request, clears it and fills in the next: the bytes are those of a new one.
+        MainThread.Run(() =>
+        {
+            var equip = new cs.CSEquipSkillSlotReq { ButtonID = 1, SkillID = 1001, ProjectID = 3 };
+            equip.Clear();
+            equip.ButtonID = 2;
+            Assert.Equal(cs.CSEquipSkillSlotReq.SerializeToBytes(new cs.CSEquipSkillSlotReq { ButtonID = 2 }), cs.CSEquipSkillSlotReq.SerializeToBytes(equip));
+
+            var up = new cs.CSSkillUpReq { SkillID = 1001, AutoLevelUp = 1, ProjectID = 3 };
+            up.Clear();
+            up.SkillID = 1002;
+            Assert.Equal(cs.CSSkillUpReq.SerializeToBytes(new cs.CSSkillUpReq { SkillID = 1002 }), cs.CSSkillUpReq.SerializeToBytes(up));
+
+            var uninstall = new cs.CSUninstallSkillSlotReq { ButtonID = 1, ProjectID = 3 };
+            uninstall.Clear();
+            uninstall.ButtonID = 2;
+            Assert.Equal(cs.CSUninstallSkillSlotReq.SerializeToBytes(new cs.CSUninstallSkillSlotReq { ButtonID = 2 }), cs.CSUninstallSkillSlotReq.SerializeToBytes(uninstall));
+
+            var swap = new cs.CSRequiredButtonSlotSwap { SrcSlot = 1, DesSlot = 2, ProjectID = 3 };
+            swap.Clear();
+            swap.SrcSlot = 4;
+            Assert.Equal(cs.CSRequiredButtonSlotSwap.SerializeToBytes(new cs.CSRequiredButtonSlotSwap { SrcSlot = 4 }), cs.CSRequiredButtonSlotSwap.SerializeToBytes(swap));
+
+            var rename = new cs.CSSkillProjectChangeNameReq { ProjectID = 3, Name = "a" };
+            rename.Clear();
+            rename.Name = "b";
+            Assert.Equal(cs.CSSkillProjectChangeNameReq.SerializeToBytes(new cs.CSSkillProjectChangeNameReq { Name = "b" }), cs.CSSkillProjectChangeNameReq.SerializeToBytes(rename));
+
+            var cover = new cs.CSCoverDefaultProjectReq { ProjectID = 3 };
+            cover.Clear();
+            Assert.Equal(cs.CSCoverDefaultProjectReq.SerializeToBytes(new cs.CSCoverDefaultProjectReq()), cs.CSCoverDefaultProjectReq.SerializeToBytes(cover));
+        });
+    }
+
+    [Fact]
     public void ViewedHeroKeepsItsPrivilegeData()
     {
         MainThread.Run(() =>

@@ -27,8 +27,7 @@ namespace cs
 		public uint ProjectID { get; set; }
 
         /// <summary>
-        /// ProjectID is zeroed only here and in the deserializers. Clear resets just ButtonID and
-        /// SkillID, so on a reused instance Clear leaves ProjectID as it was.
+        /// ProjectID is zeroed here, in Clear and in the deserializers.
         /// </summary>
         public CSEquipSkillSlotReq()
         {
@@ -40,6 +39,7 @@ namespace cs
         {
             ButtonID = 0;
             SkillID = 0;
+            ProjectID = 0;
         }
 		
 		[System.ThreadStaticAttribute]

@@ -9,7 +9,7 @@ public class CSRequiredButtonSlotSwap
 	private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 
 	/// <summary>
-	/// Clear() resets only SrcSlot and DesSlot, so ProjectID gets its default here.
+	/// ProjectID gets its default here and in Clear().
 	/// </summary>
 	public CSRequiredButtonSlotSwap()
 	{
@@ -28,6 +28,7 @@ public class CSRequiredButtonSlotSwap
 	{
 		SrcSlot = (uint)0;
 		DesSlot = (uint)0;
+		ProjectID = (uint)0u;
 	}
 	
 	public static CSRequiredButtonSlotSwap Deserialize(Stream stream)

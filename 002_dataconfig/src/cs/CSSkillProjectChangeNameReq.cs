@@ -23,6 +23,7 @@ namespace cs
 			// Starting from an empty string lets a fresh instance pass the null check in
 			// Serialize.
 			Name = "";
+			ProjectID = 0;
 		}
 
 		public static void Serialize(Stream stream, CSSkillProjectChangeNameReq instance)

@@ -31,8 +31,7 @@ namespace cs
 		public uint ProjectID { get; set; }
 
         /// <summary>
-        /// AutoLevelUp and ProjectID are zeroed here but not by Clear, so Clear on a reused
-        /// instance leaves them unchanged.
+        /// AutoLevelUp and ProjectID are zeroed here and by Clear.
         /// </summary>
         public CSSkillUpReq()
         {
@@ -44,6 +43,8 @@ namespace cs
         public void Clear()
         {
             SkillID = 0;
+            AutoLevelUp = 0;
+            ProjectID = 0;
         }
 		
 		[System.ThreadStaticAttribute]

@@ -9,7 +9,7 @@ public class CSUninstallSkillSlotReq
 	private static SilentOrbit.ProtocolBuffers.MemoryStreamStack stack = new SilentOrbit.ProtocolBuffers.ThreadUnsafeStack();
 
 	/// <summary>
-	/// ProjectID is set here because Clear() resets only ButtonID and leaves ProjectID as it was.
+	/// ProjectID is set here and in Clear().
 	/// </summary>
 	public CSUninstallSkillSlotReq()
 	{
@@ -25,6 +25,7 @@ public class CSUninstallSkillSlotReq
 	public void Clear()
 	{
 		ButtonID = (uint)0;
+		ProjectID = (uint)0u;
 	}
 	
 	public static CSUninstallSkillSlotReq Deserialize(Stream stream)

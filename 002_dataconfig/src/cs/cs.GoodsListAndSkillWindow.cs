@@ -554,6 +554,7 @@ namespace cs
 		
 		public void Clear()
 		{
+			ProjectID = default(uint);
 		}
 		public static CSCoverDefaultProjectReq Deserialize(System.IO.Stream stream)
 		{

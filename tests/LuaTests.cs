@@ -55,6 +55,29 @@ public class LuaTests
         return L;
     }
 
+    /// <summary>A platform side (as PowerSaveAndroid) that keeps the level it was given.</summary>
+    private class BrightnessRecorder : PowerSaveBase
+    {
+        public float Level = float.NaN;
+        public void Init() { }
+        public void UnInit() { }
+        public void SetApplicationBrightnessTo(float brightValue) { Level = brightValue; }
+    }
+
+    [Fact]
+    public void ScriptSetsAPartialBrightnessOnThePlatformsZeroToOneScale()
+    {
+        var platform = new BrightnessRecorder();
+        var tool = new PowerSaveTool();
+        typeof(PowerSaveTool).GetField("powerSave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(tool, platform);
+        using (LuaState L = BoundState())
+        {
+            L["tool"] = tool;
+            L.DoString("tool:SetApplicationBrightness(0.5)");
+        }
+        Assert.Equal(0.5f, platform.Level);
+    }
+
     [Fact]
     public void Chunk_CallsStaticAndInstanceMethods_ReadsAndSetsMembers_AndIsCalledBack()
     {

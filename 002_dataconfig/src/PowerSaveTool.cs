@@ -147,7 +147,7 @@ public class PowerSaveTool
 	/// 开启省电模式系统亮度提升
 	/// </summary>
 	/// <param name="brightValue">Bright value.</param>
-	public void SetApplicationBrightness(int brightValue)
+	public void SetApplicationBrightness(float brightValue)
 	{
 		// Without a platform implementation set, this does nothing.
 		if(powerSave != null)

@@ -74,7 +74,7 @@ public class PowerSaveToolWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			global::PowerSaveTool obj = (global::PowerSaveTool)ToLua.CheckObject<global::PowerSaveTool>(L, 1);
-			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
+			float arg0 = (float)LuaDLL.luaL_checknumber(L, 2);
 			obj.SetApplicationBrightness(arg0);
 			return 0;
 		}

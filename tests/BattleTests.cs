@@ -294,4 +294,34 @@ public class BattleTests
             Assert.Equal(1000L - dealt, data.Hp);
         });
     }
+    // A role base row (dataconfig_rolebaseattr) laid out as the table reader reads it: the given
+    // (offset, value) fields, the rest zero.
+    static void WithRoleBaseRow(Action<dataconfig.RoleBaseAttr> job, params (int offset, int value)[] fields)
+    {
+        IntPtr row = System.Runtime.InteropServices.Marshal.AllocHGlobal(1024);
+        try
+        {
+            for (int i = 0; i < 1024; i += 4) System.Runtime.InteropServices.Marshal.WriteInt32(row, i, 0);
+            foreach (var (offset, value) in fields) System.Runtime.InteropServices.Marshal.WriteInt32(row, offset, value);
+            job(new dataconfig.RoleBaseAttr(row));
+        }
+        finally
+        {
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(row);
+        }
+    }
+
+    // The defensive fixed-body rate converts the defensive effect rate through its own rate of the
+    // role base row (DefRateToFixedBodyRate, offset 358: 30%), not the stun one (offset 354: 10%).
+    [Fact]
+    public void TheDefensiveFixedBodyRateConvertsTheDefensiveEffectRateThroughItsOwnRate()
+    {
+        Fight((a, b) => WithRoleBaseRow(row =>
+        {
+            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_ATTR_EFFECT_RATE, 10000);
+            new AttributeCalcSys.DefFixedBodyRateAttrComponent().Reset(row, a.GetActorData(), true, a.AttributeCalcCtrl);
+            Assert.Equal(3000d, a.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_RATE), 2);
+        }, (354, 1000), (358, 3000)));
+    }
+
 }

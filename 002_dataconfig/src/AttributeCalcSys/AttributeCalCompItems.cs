@@ -206,7 +206,7 @@ namespace AttributeCalcSys
         {
             EnumPlayerExtraAttr srcType = EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_RATE;
             EnumPlayerExtraAttr parentType = EnumPlayerExtraAttr.ENUM_DEF_ATTR_EFFECT_RATE;
-            uint rates = mRoleBaseAttr.DefRateToErtigoRate;
+            uint rates = mRoleBaseAttr.DefRateToFixedBodyRate;
             EnumPlayerExtraAttr desType = EnumPlayerExtraAttr.ENUM_DEF_RATE_TO_FIXED_BODY_RATE;
 
             if (!IsVaild()) return;

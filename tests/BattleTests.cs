@@ -324,4 +324,32 @@ public class BattleTests
         }, (354, 1000), (358, 3000)));
     }
 
+    // Each defensive control time takes its own time corrections: 1 s raised by half by its base
+    // time correction, and left alone by the base rate correction of the same control.
+    [Fact]
+    public void EachDefensiveControlTimeTakesItsOwnTimeCorrection()
+    {
+        Fight((a, b) => WithRoleBaseRow(row =>
+        {
+            var times = new (AttributeCalcSys.AttributeComponet, EnumPlayerExtraAttr, EnumPlayerExtraAttr, EnumPlayerExtraAttr)[]
+            {
+                (new AttributeCalcSys.DefErtigoTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_ERTIGO_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_RATE_CORRECTION),
+                (new AttributeCalcSys.DefFixedBodyTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_RATE_CORRECTION),
+                (new AttributeCalcSys.DefSlowTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_SLOW_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_RATE_CORRECTION),
+                (new AttributeCalcSys.DefSilentTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_SILENT_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_SLIENT_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_SLIENT_RATE_CORRECTION),
+            };
+            foreach (var (component, time, timeCorrection, rateCorrection) in times)
+            {
+                a.AttributeCalcCtrl.SetEquipVal((uint)time, 1000);
+                a.AttributeCalcCtrl.SetEquipVal((uint)timeCorrection, 5000);
+                a.AttributeCalcCtrl.SetEquipVal((uint)rateCorrection, 2000);
+                component.Reset(row, a.GetActorData(), true, a.AttributeCalcCtrl);
+                Assert.Equal(1500d, a.AttributeCalcCtrl.GetFinalVal((uint)time), 2);
+            }
+        }));
+    }
 }

@@ -388,8 +388,8 @@ namespace AttributeCalcSys
         public override double ReCalcFinalValue()
         {
             EnumPlayerExtraAttr srcType = EnumPlayerExtraAttr.ENUM_DEF_ERTIGO_TM;
-            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_RATE_CORRECTION;
-            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_ERTIGO_RATE_CORRECTION;
+            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_TM_CORRECTION;
+            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_ERTIGO_TM_CORRECTION;
             double extraValue = ExtraValCalc(srcType, finalType);
             m_value = CalcFinalValue(relatedType, m_basicValue, extraValue);
             SetFinalVal(srcType, m_value);
@@ -444,8 +444,8 @@ namespace AttributeCalcSys
         public override double ReCalcFinalValue()
         {
             EnumPlayerExtraAttr srcType = EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_TM;
-            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_RATE_CORRECTION;
-            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_FIXED_BODY_RATE_CORRECTION;
+            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_TM_CORRECTION;
+            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_FIXED_BODY_TM_CORRECTION;
             double extraValue = ExtraValCalc(srcType, finalType);
             m_value = CalcFinalValue(relatedType, m_basicValue, extraValue);
             SetFinalVal(srcType, m_value);
@@ -500,8 +500,8 @@ namespace AttributeCalcSys
         public override double ReCalcFinalValue()
         {
             EnumPlayerExtraAttr srcType = EnumPlayerExtraAttr.ENUM_DEF_SLOW_TM;
-            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_RATE_CORRECTION;
-            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_SLOW_RATE_CORRECTION;
+            EnumPlayerExtraAttr relatedType = EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_TM_CORRECTION;
+            EnumPlayerExtraAttr finalType = EnumPlayerExtraAttr.ENUM_FINAL_DEF_SLOW_TM_CORRECTION;
             double extraValue = ExtraValCalc(srcType, finalType);
             m_value = CalcFinalValue(relatedType, m_basicValue, extraValue);
             SetFinalVal(srcType, m_value);

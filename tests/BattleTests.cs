@@ -294,6 +294,37 @@ public class BattleTests
             Assert.Equal(1000L - dealt, data.Hp);
         });
     }
+
+    // A do-skill-by-HP-range condition (103) fires when its owner casts a skill that params2 lists
+    // while his HP lies in the range of params1 (here (0, 50%]): not at its start, not for another
+    // skill, not above the range.
+    [Fact]
+    public void ADoSkillByHPRangeConditionFiresOnAListedSkillCastWithinItsHPRange()
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = a.GetActorData();
+            data.MaxHp = 1000;
+            data.Hp = 400;
+            BuffTriggerCondition condition = BuffTCFactory.Instance.CreateByType(BuffTriggerLogic.Create(0, 1, a, null),
+                BuffTCFactory.BuffTriggerConditionType.ENUM_BTC_TYPE_DO_SKILL_BY_HP_RANGE, new List<int> { 0, 5000 },
+                new List<int> { 110001 }, new List<int>(), 10000, 0, 0, new List<uint>());
+            int fired = 0;
+            condition.AddTriggerCB(() => fired++);
+            condition.Start();
+            Assert.Equal(0, fired);
+
+            uint doSkill = (uint)NS_Battle.NewBuffManager.eBuffEvent.eDoSkillEvent;
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110002));
+            Assert.Equal(0, fired);
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110001));
+            Assert.Equal(1, fired);
+            data.Hp = 600;
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110001));
+            Assert.Equal(1, fired);
+        });
+    }
+
     // A role base row (dataconfig_rolebaseattr) laid out as the table reader reads it: the given
     // (offset, value) fields, the rest zero.
     static void WithRoleBaseRow(Action<dataconfig.RoleBaseAttr> job, params (int offset, int value)[] fields)

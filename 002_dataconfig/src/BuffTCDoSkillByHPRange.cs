@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using AttributeCalcSys;
 
@@ -9,12 +10,13 @@ public class BuffTCDoSkillByHPRange : BuffTriggerCondition
     }
 
     /// <summary>
-    /// Checked once, when the condition starts, against the owner's current HP. This class does not
-    /// override SendMessage.
+    /// Checked on each skill the owner casts whose ID params2 lists (any skill when params2 is
+    /// empty), against the owner's HP at that moment.
     /// </summary>
-    protected override void Start_Impl()
+    public override void SendMessage(uint messageID, StateVar param, List<ulong> paramList = null)
     {
-        base.Start_Impl();
+        if(messageID != (uint)NS_Battle.NewBuffManager.eBuffEvent.eDoSkillEvent || !CheckSkillID(param.Interger))
+            return;
 
         if(!CheckCanHappen())
             return;

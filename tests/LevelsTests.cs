@@ -152,6 +152,41 @@ public class LevelsTests
         }
     }
 
+    // What the level scripts call to halt a fight: the flock's monsters stand, alive and still
+    // counted by the level.
+    [Fact]
+    public void AllMonsterStandLeavesTheLevelsMonstersAlive()
+    {
+        Tests.Config.ConfigData.Install();
+        LevelDataFile.Install();
+        GameKernel.Shutdown();
+        EngineLoop.Frame();
+        SDKManager.InitEnv();
+        GameKernel.Create();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            hero.SetPosition(new Vector3(8f, 0f, 8f));
+            LevelObjectMgr.Instance.Initialize(1001);
+            GameKernel.GetLevelSys().Enter(1001);
+            GameKernel.GetLevelSys().GetLevelBatchMgr().Start();
+            hero.GetCharacterCtrl.Move(new Vector3(12f, 0f, 12f));
+            var monsters = GameKernel.GetLevelSys().GetAllAliveMonster();
+            Assert.True(EngineLoop.RunUntil(() => monsters.Count == 2, 100));
+
+            GameKernel.GetLevelSys().AllMonsterStand();
+            Assert.Equal(2, monsters.Count);
+            Assert.All(monsters, m => Assert.False(m.IsDied()));
+            GameKernel.GetLevelSys().Exit();
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
     [Fact]
     public void SceneSwitchRunsItsStepsInOrderAndWaitsForEachToComplete()
     {

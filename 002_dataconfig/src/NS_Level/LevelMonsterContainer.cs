@@ -86,7 +86,6 @@ namespace NS_Level
             for (int i = 0; i < count; i++)
             {
                 m_listAllAliveMonsterGO[i].Stand();
-                m_listAllAliveMonsterGO[i].Died();
             }
         }
 

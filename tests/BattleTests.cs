@@ -375,4 +375,93 @@ public class BattleTests
         data.Hp = 1000;
         return data;
     }
+
+    // A do-skill-by-HP-range condition (103) fires when its owner casts a skill that params2 lists
+    // while his HP lies in the range of params1 (here (0, 50%]): not at its start, not for another
+    // skill, not above the range.
+    [Fact]
+    public void ADoSkillByHPRangeConditionFiresOnAListedSkillCastWithinItsHPRange()
+    {
+        Fight((a, b) =>
+        {
+            ActorData data = a.GetActorData();
+            data.MaxHp = 1000;
+            data.Hp = 400;
+            BuffTriggerCondition condition = BuffTCFactory.Instance.CreateByType(BuffTriggerLogic.Create(0, 1, a, null),
+                BuffTCFactory.BuffTriggerConditionType.ENUM_BTC_TYPE_DO_SKILL_BY_HP_RANGE, new List<int> { 0, 5000 },
+                new List<int> { 110001 }, new List<int>(), 10000, 0, 0, new List<uint>());
+            int fired = 0;
+            condition.AddTriggerCB(() => fired++);
+            condition.Start();
+            Assert.Equal(0, fired);
+
+            uint doSkill = (uint)NS_Battle.NewBuffManager.eBuffEvent.eDoSkillEvent;
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110002));
+            Assert.Equal(0, fired);
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110001));
+            Assert.Equal(1, fired);
+            data.Hp = 600;
+            condition.SendMessage(doSkill, StateVar.CreateStateVar(110001));
+            Assert.Equal(1, fired);
+        });
+    }
+
+    // A role base row (dataconfig_rolebaseattr) laid out as the table reader reads it: the given
+    // (offset, value) fields, the rest zero.
+    static void WithRoleBaseRow(Action<dataconfig.RoleBaseAttr> job, params (int offset, int value)[] fields)
+    {
+        IntPtr row = System.Runtime.InteropServices.Marshal.AllocHGlobal(1024);
+        try
+        {
+            for (int i = 0; i < 1024; i += 4) System.Runtime.InteropServices.Marshal.WriteInt32(row, i, 0);
+            foreach (var (offset, value) in fields) System.Runtime.InteropServices.Marshal.WriteInt32(row, offset, value);
+            job(new dataconfig.RoleBaseAttr(row));
+        }
+        finally
+        {
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(row);
+        }
+    }
+
+    // The defensive fixed-body rate converts the defensive effect rate through its own rate of the
+    // role base row (DefRateToFixedBodyRate, offset 358: 30%), not the stun one (offset 354: 10%).
+    [Fact]
+    public void TheDefensiveFixedBodyRateConvertsTheDefensiveEffectRateThroughItsOwnRate()
+    {
+        Fight((a, b) => WithRoleBaseRow(row =>
+        {
+            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_ATTR_EFFECT_RATE, 10000);
+            new AttributeCalcSys.DefFixedBodyRateAttrComponent().Reset(row, a.GetActorData(), true, a.AttributeCalcCtrl);
+            Assert.Equal(3000d, a.AttributeCalcCtrl.GetFinalVal((uint)EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_RATE), 2);
+        }, (354, 1000), (358, 3000)));
+    }
+
+    // Each defensive control time takes its own time corrections: 1 s raised by half by its base
+    // time correction, and left alone by the base rate correction of the same control.
+    [Fact]
+    public void EachDefensiveControlTimeTakesItsOwnTimeCorrection()
+    {
+        Fight((a, b) => WithRoleBaseRow(row =>
+        {
+            var times = new (AttributeCalcSys.AttributeComponet, EnumPlayerExtraAttr, EnumPlayerExtraAttr, EnumPlayerExtraAttr)[]
+            {
+                (new AttributeCalcSys.DefErtigoTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_ERTIGO_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_ERTIGO_RATE_CORRECTION),
+                (new AttributeCalcSys.DefFixedBodyTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_FIXED_BODY_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_FIXED_BODY_RATE_CORRECTION),
+                (new AttributeCalcSys.DefSlowTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_SLOW_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_SLOW_RATE_CORRECTION),
+                (new AttributeCalcSys.DefSilentTMAttrComponent(), EnumPlayerExtraAttr.ENUM_DEF_SILENT_TM,
+                    EnumPlayerExtraAttr.ENUM_BASE_DEF_SLIENT_TM_CORRECTION, EnumPlayerExtraAttr.ENUM_BASE_DEF_SLIENT_RATE_CORRECTION),
+            };
+            foreach (var (component, time, timeCorrection, rateCorrection) in times)
+            {
+                a.AttributeCalcCtrl.SetEquipVal((uint)time, 1000);
+                a.AttributeCalcCtrl.SetEquipVal((uint)timeCorrection, 5000);
+                a.AttributeCalcCtrl.SetEquipVal((uint)rateCorrection, 2000);
+                component.Reset(row, a.GetActorData(), true, a.AttributeCalcCtrl);
+                Assert.Equal(1500d, a.AttributeCalcCtrl.GetFinalVal((uint)time), 2);
+            }
+        }));
+    }
 }

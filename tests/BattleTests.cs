@@ -301,13 +301,7 @@ public class BattleTests
         {
             // Monsters of different factions are enemies. Skill 110001's first hit (its file's circle)
             // puts perf 9201 (the 211 calculation at 100% of the outer attack) on its enemy targets.
-            a.GetActorData().m_FactionID = 1;
-            b.GetActorData().m_FactionID = 2;
-            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_OUT_ATT, 300);
-            a.AttributeCalcCtrl.SetFinalVal((uint)EnumPlayerExtraAttr.ENUM_ATT_HIT, 100);
-            ActorData data = b.GetActorData();
-            data.MaxHp = 1000;
-            data.Hp = 1000;
+            ActorData data = Enemies(a, b);
 
             a.transForm.position = Vector3.zero;
             b.transForm.position = new Vector3(0f, 0f, 2f);

@@ -157,16 +157,8 @@ public class LevelsTests
     [Fact]
     public void AllMonsterStandLeavesTheLevelsMonstersAlive()
     {
-        Tests.Config.ConfigData.Install();
-        LevelDataFile.Install();
-        GameKernel.Shutdown();
-        EngineLoop.Frame();
-        SDKManager.InitEnv();
-        GameKernel.Create();
-        try
+        WithHero(hero =>
         {
-            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInterface.LuaInteger64(1), 100001);
-            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
             hero.SetPosition(new Vector3(8f, 0f, 8f));
             LevelObjectMgr.Instance.Initialize(1001);
             GameKernel.GetLevelSys().Enter(1001);
@@ -179,12 +171,7 @@ public class LevelsTests
             Assert.Equal(2, monsters.Count);
             Assert.All(monsters, m => Assert.False(m.IsDied()));
             GameKernel.GetLevelSys().Exit();
-        }
-        finally
-        {
-            GameKernel.Shutdown();
-            EngineLoop.Frame();
-        }
+        });
     }
 
     [Fact]

@@ -503,7 +503,7 @@ public class ResourcesTests
         var server = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
         server.Start();
         int port = ((System.Net.IPEndPoint)server.LocalEndpoint).Port;
-        var answering = System.Threading.Tasks.Task.Run(() =>
+        System.Threading.Tasks.Task.Run(() =>
         {
             using (var client = server.AcceptTcpClient())
             using (var stream = client.GetStream())

@@ -253,6 +253,52 @@ public class ResourcesTests
         }
     }
 
+    // Each agent keeps its own file: a task that goes to an idle agent while another agent is
+    // mid-download completes, and so does the other.
+    [Fact]
+    public void DownloadComponent_KeepsEachAgentsFileApart()
+    {
+        string dir = NewDir("cdn");
+        byte[] content = new byte[40000];
+        new System.Random(7).NextBytes(content);
+        File.WriteAllBytes(Path.Combine(dir, "pkg1.zip"), content);
+        var updated = new System.Collections.Generic.List<int>();
+        var done = new System.Collections.Generic.List<int>();
+        var failed = new System.Collections.Generic.List<DownloadEventArgs>();
+        Callback<DownloadEventArgs> onUpdate = e => updated.Add(e.SerialId), onDone = e => done.Add(e.SerialId), onFail = e => failed.Add(e);
+        Messenger.AddListener(DownloadComponent.MsgUpdate, onUpdate);
+        Messenger.AddListener(DownloadComponent.MsgSuccess, onDone);
+        Messenger.AddListener(DownloadComponent.MsgFailure, onFail);
+        var go = new GameObject("DownloadComponent");
+        using (var cdn = new Cdn.CdnServer(dir))
+        {
+            try
+            {
+                cdn.Start();
+                var mgr = go.AddComponent<DownloadComponent>();
+                mgr.CreateDownloadAgent(2);
+                string local = Path.Combine(dir, "local");
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "a.zip"), Md5(content), content.Length);
+                int second = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
+                mgr.StartDownload();
+                Assert.True(Pump(() => updated.Contains(second)));
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "c.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => done.Count == 3));
+                Assert.Empty(failed);
+                foreach (string name in new[] { "a.zip", "b.zip", "c.zip" })
+                    Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, name)));
+            }
+            finally
+            {
+                Object.Destroy(go);
+                EngineLoop.Frame();
+                Messenger.RemoveListener(DownloadComponent.MsgUpdate, onUpdate);
+                Messenger.RemoveListener(DownloadComponent.MsgSuccess, onDone);
+                Messenger.RemoveListener(DownloadComponent.MsgFailure, onFail);
+            }
+        }
+    }
+
     // Frames with real time between them: the agent's writer thread and the HTTP fetch run beside
     // the frame loop.
     static bool Pump(System.Func<bool> until, double seconds = 20)

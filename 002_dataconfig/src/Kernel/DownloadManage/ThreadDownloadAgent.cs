@@ -63,11 +63,11 @@ namespace Kernel.DownloadManage
     public class ThreadDownloadAgent : DownloadAgentBase
     {
         /// <summary>
-        /// Static, so this lock and the status below are shared by every agent instance.
-        /// Constructing a new agent resets that shared status.
+        /// Each agent has its own lock and writer status, so agents do not take each other's
+        /// signals.
         /// </summary>
-        private static readonly object lockObj = new object();
-        private static DownloadFileInfo WriteFileInfo;
+        private readonly object lockObj = new object();
+        private DownloadFileInfo WriteFileInfo;
         protected override object SyncRoot { get { return lockObj; } }
         /// <summary>
         /// The worker owns the file stream while a task runs. It creates, writes, verifies and

@@ -93,8 +93,7 @@ public class DownloadComponent : MonoBehaviour
         {
             return;
         }
-        // One agent works at a time: ThreadDownloadAgent keeps its writer status and lock in static
-        // fields that all agents share, so two running at once would take each other's signals.
+        // One agent works at a time: the first that holds tasks, until its queue is empty.
         for (int i = 0; i < m_Agents.Count; i++)
         {
             if (m_Agents[i].GetTaskQueueCount() > 0)

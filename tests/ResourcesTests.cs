@@ -254,14 +254,17 @@ public class ResourcesTests
     }
 
     // Each agent keeps its own file: a task that goes to an idle agent while another agent is
-    // mid-download completes, and so does the other.
+    // mid-download completes, and so does the other. A download that fails its md5 check leaves
+    // the file already at its path as it was.
     [Fact]
-    public void DownloadComponent_KeepsEachAgentsFileApart()
+    public void DownloadComponent_KeepsAgentsApartAndTheOldFileOnAFailedCheck()
     {
         string dir = NewDir("cdn");
-        byte[] content = new byte[40000];
+        byte[] content = new byte[40000], other = new byte[40000];
         new System.Random(7).NextBytes(content);
+        new System.Random(8).NextBytes(other);
         File.WriteAllBytes(Path.Combine(dir, "pkg1.zip"), content);
+        File.WriteAllBytes(Path.Combine(dir, "other.zip"), other);
         var updated = new System.Collections.Generic.List<int>();
         var done = new System.Collections.Generic.List<int>();
         var failed = new System.Collections.Generic.List<DownloadEventArgs>();
@@ -287,6 +290,11 @@ public class ResourcesTests
                 Assert.Empty(failed);
                 foreach (string name in new[] { "a.zip", "b.zip", "c.zip" })
                     Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, name)));
+
+                mgr.AddDownloadTask(cdn.Url + "other.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => failed.Count > 0));
+                Assert.Equal((int)DownloadErrorCode.MD5Error, failed[0].ErrorCode);
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "b.zip")));
             }
             finally
             {

@@ -218,18 +218,14 @@ namespace Kernel.DownloadManage
                 return;
             }
             // The stream is closed first so the .download file is no longer held open when it is
-            // moved.
+            // checked and moved.
             if (m_FileStream != null) { m_FileStream.Close(); m_FileStream = null; }
-            // File.Move throws if the target exists, so the old file is removed first.
-            if (File.Exists(CurTask.DownloadPath))
-                File.Delete(CurTask.DownloadPath);
-            File.Move(string.Format("{0}.download", CurTask.DownloadPath), CurTask.DownloadPath);
-            // Verification happens after the rename, so a failed check still leaves the new file
-            // at DownloadPath. CheckError then surfaces as error code 4 on the main thread.
+            // Verification happens before the rename, so a failed check leaves the file at
+            // DownloadPath as it was. CheckError then surfaces as error code 4 on the main thread.
             if (CurTask.NeedCheckMD5 && CurTask.MD5 != null)
             {
                 // 检查MD5
-                if (!DownloadTool.CheckFileMd5(CurTask.DownloadPath, CurTask.MD5))
+                if (!DownloadTool.CheckFileMd5(string.Format("{0}.download", CurTask.DownloadPath), CurTask.MD5))
                 {
                     SetDownloadFileInfo(DownloadFileStatus.CheckError, "md5 verification failed.");
                     return;
@@ -242,6 +238,10 @@ namespace Kernel.DownloadManage
                 SetDownloadFileInfo(DownloadFileStatus.CheckError, "file length verification failed.");
                 return;
             }
+            // File.Move throws if the target exists, so the old file is removed first.
+            if (File.Exists(CurTask.DownloadPath))
+                File.Delete(CurTask.DownloadPath);
+            File.Move(string.Format("{0}.download", CurTask.DownloadPath), CurTask.DownloadPath);
             CurTask.Status = DownloadTaskStatus.Done;
         }
         /// <summary>

@@ -254,10 +254,11 @@ public class ResourcesTests
     }
 
     // Each agent keeps its own file: a task that goes to an idle agent while another agent is
-    // mid-download completes, and so does the other. A download that fails its md5 check leaves
-    // the file already at its path as it was.
+    // mid-download completes, and so does the other. A partial file that already holds the whole
+    // file (the last write went in, the check did not) is finished without fetching anything. A
+    // download that fails its md5 check leaves the file already at its path as it was.
     [Fact]
-    public void DownloadComponent_KeepsAgentsApartAndTheOldFileOnAFailedCheck()
+    public void DownloadComponent_KeepsAgentsApartFinishesAWholePartialFileAndKeepsTheOldFileOnAFailedCheck()
     {
         string dir = NewDir("cdn");
         byte[] content = new byte[40000], other = new byte[40000];
@@ -290,6 +291,12 @@ public class ResourcesTests
                 Assert.Empty(failed);
                 foreach (string name in new[] { "a.zip", "b.zip", "c.zip" })
                     Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, name)));
+
+                File.WriteAllBytes(Path.Combine(local, "d.zip.download"), content);
+                int whole = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "d.zip"), Md5(content), content.Length);
+                Assert.True(Pump(() => done.Count == 4));
+                Assert.DoesNotContain(whole, updated);
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "d.zip")));
 
                 mgr.AddDownloadTask(cdn.Url + "other.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
                 Assert.True(Pump(() => failed.Count > 0));

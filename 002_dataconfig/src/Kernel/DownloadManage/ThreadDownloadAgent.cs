@@ -154,6 +154,7 @@ namespace Kernel.DownloadManage
                 return;
             if (DownloadAgentStart != null)
                 DownloadAgentStart(this);
+            CurTask.Status = DownloadTaskStatus.Doing;
             if (StartLength > 0)
             {
                 // The .download file already holds at least FileLength bytes. Completion is
@@ -173,7 +174,6 @@ namespace Kernel.DownloadManage
             {
                 m_Helper.Download(CurTask.DownloadUrl, CurTask.UserData);
             }
-            CurTask.Status = DownloadTaskStatus.Doing;
         }
         /// <summary>
         /// 下载代理更新字节回调函数

@@ -255,10 +255,11 @@ public class ResourcesTests
 
     // Each agent keeps its own file: a task that goes to an idle agent while another agent is
     // mid-download completes, and so does the other. A partial file that already holds the whole
-    // file (the last write went in, the check did not) is finished without fetching anything. A
-    // download that fails its md5 check leaves the file already at its path as it was.
+    // file (the last write went in, the check did not) is finished without fetching anything; one
+    // of a task whose length is not known is resumed to the end. A download that fails its md5
+    // check leaves the file already at its path as it was.
     [Fact]
-    public void DownloadComponent_KeepsAgentsApartFinishesAWholePartialFileAndKeepsTheOldFileOnAFailedCheck()
+    public void DownloadComponent_KeepsAgentsApartFinishesOrResumesAPartialFileAndKeepsTheOldFileOnAFailedCheck()
     {
         string dir = NewDir("cdn");
         byte[] content = new byte[40000], other = new byte[40000];
@@ -297,6 +298,10 @@ public class ResourcesTests
                 Assert.True(Pump(() => done.Count == 4));
                 Assert.DoesNotContain(whole, updated);
                 Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "d.zip")));
+                File.WriteAllBytes(Path.Combine(local, "e.zip.download"), content[..10000]);
+                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "e.zip"), "", 0);
+                Assert.True(Pump(() => done.Count == 5));
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "e.zip")));
 
                 mgr.AddDownloadTask(cdn.Url + "other.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
                 Assert.True(Pump(() => failed.Count > 0));

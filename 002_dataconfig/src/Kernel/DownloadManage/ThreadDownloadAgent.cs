@@ -158,9 +158,9 @@ namespace Kernel.DownloadManage
             if (StartLength > 0)
             {
                 // The .download file already holds at least FileLength bytes. Completion is
-                // reported with zero new bytes and no request is made. With FileLength 0, any
-                // non-empty partial file takes this path.
-                if (StartLength >= CurTask.FileLength)
+                // reported with zero new bytes and no request is made. With FileLength 0 (length
+                // unknown) the partial file is always resumed from its end.
+                if (CurTask.FileLength > 0 && StartLength >= CurTask.FileLength)
                 {
                     DownloadHelperEventArgs arg = DownloadHelperEventArgs.Create(0);
                     OnDownloadHelperComplete(null, arg);

@@ -527,6 +527,20 @@ public class ResourcesTests
         }
     }
 
+    // A voice file the file server does not have reaches the callback as a nil clip.
+    [Fact]
+    public void DownloadVoice_HandsAMissingVoiceToTheCallbackAsNil()
+    {
+        Boot();
+        using (var cdn = new Cdn.CdnServer(NewDir("voices")))
+        {
+            cdn.Start();
+            LuaClient.GetMainState().DoString("voiced = 0 AudioUtil.DownloadVoice('" + cdn.Url + "voice.wav', function(clip) voiced = clip == nil and -1 or clip.samples end)");
+            Assert.True(Pump(() => LuaClient.GetMainState().DoString<int>("return voiced") != 0, 10));
+            Assert.Equal(-1, LuaClient.GetMainState().DoString<int>("return voiced"));
+        }
+    }
+
     /// <summary>The boot's steps up to the updater, as GameAppInstaller takes them (the shipped
     /// StreamingAssets where the engine looks, the SDK set up and initialised against its back end,
     /// the kernel, the updater UI), without the installer's process-wide logger and console.</summary>

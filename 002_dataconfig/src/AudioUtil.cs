@@ -127,34 +127,44 @@ public class AudioUtil : MonoBehaviour
         // queued back to the main thread, as Unity and the Lua state require.
         Loom.RunAsync(() =>
         {
-            var webreq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(new System.Uri(url));
-            webreq.Method = "GET";
-            // HttpWebRequest.Timeout is in milliseconds: 200 s.
-            webreq.Timeout = 200 * 1000;
-            System.Net.HttpWebResponse webres = (System.Net.HttpWebResponse)webreq.GetResponse();
-
-            System.IO.Stream stream = webres.GetResponseStream();
-            System.IO.MemoryStream ms = null;
-            var bytes = new byte[4096];
-            int currRead = 0;
-            ms = new System.IO.MemoryStream();
-            // Copies in 4096-byte chunks until Read returns 0 at end of stream.
-            do
+            byte[] buffurPic = null;
+            try
             {
-                currRead = stream.Read(bytes, 0, bytes.Length);
-                if (currRead > 0)
+                var webreq = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(new System.Uri(url));
+                webreq.Method = "GET";
+                // HttpWebRequest.Timeout is in milliseconds: 200 s.
+                webreq.Timeout = 200 * 1000;
+                using (System.Net.HttpWebResponse webres = (System.Net.HttpWebResponse)webreq.GetResponse())
+                using (System.IO.Stream stream = webres.GetResponseStream())
                 {
-                    ms.Write(bytes, 0, currRead);
+                    System.IO.MemoryStream ms = null;
+                    var bytes = new byte[4096];
+                    int currRead = 0;
+                    ms = new System.IO.MemoryStream();
+                    // Copies in 4096-byte chunks until Read returns 0 at end of stream.
+                    do
+                    {
+                        currRead = stream.Read(bytes, 0, bytes.Length);
+                        if (currRead > 0)
+                        {
+                            ms.Write(bytes, 0, currRead);
+                        }
+                    } while (currRead > 0);
+                    buffurPic = ms.ToArray();
+                    ms.Close();
+                    stream.Close();
                 }
-            } while (currRead > 0);
-            var buffurPic = ms.ToArray();
-            ms.Close();
-            stream.Close();
+            }
+            catch (System.Exception)
+            {
+                // A download that fails or times out hands the callback a nil clip.
+                buffurPic = null;
+            }
 
 
             Loom.QueueOnMainThread(() =>
             {
-                AudioClip audioClip = WavUtility.ToAudioClip(buffurPic, 0,"wav");
+                AudioClip audioClip = buffurPic == null ? null : WavUtility.ToAudioClip(buffurPic, 0,"wav");
                 if(callBack != null)
                 {
                     callBack.BeginPCall();

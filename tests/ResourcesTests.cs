@@ -114,6 +114,28 @@ public class ResourcesTests
         Object.Destroy(go);
     }
 
+    // An agent's Extract writes the archive's file whole, here one that packs smaller than it is.
+    [Fact]
+    public void UnZipComponent_AnAgentExtractsTheArchivesFile()
+    {
+        string dir = NewDir("extract");
+        string text = string.Concat(System.Linq.Enumerable.Repeat("voice line ", 2000));
+        string zipPath = Path.Combine(dir, "pkg.zip");
+        using (var zip = new ZipOutputStream(File.Create(zipPath)))
+        {
+            zip.PutNextEntry(new ZipEntry("lines.txt"));
+            byte[] data = Encoding.UTF8.GetBytes(text);
+            zip.Write(data, 0, data.Length);
+        }
+        var go = new GameObject("UnZip");
+        var agent = new UnZipAgent(go.AddComponent<UnZipComponent>());
+        agent.Extract(zipPath, Path.Combine(dir, "out"));
+        Assert.Equal(UnZipAgentStatus.SUCCESS, agent.Status);
+        Assert.Equal(text, File.ReadAllText(Path.Combine(dir, "out", "lines.txt")));
+        agent.Reset();
+        Object.Destroy(go);
+    }
+
     // The version record an update wrote in the persistent folder wins over the shipped one.
     [Fact]
     public void VersionRecord_PrefersTheUpdatedOneOverThePackage()

@@ -831,9 +831,10 @@ using System.IO;
                     return;
                 }
 
-                long fileLength = new FileInfo(strSourceFileName).Length;
+                // The archive's first entry; its unpacked size is the length to copy.
+                ZipEntry targetItem = m_zipFile[0];
+                long fileLength = targetItem.Size;
 
-                ZipEntry targetItem = null;
                 // With IsStreamOwner set, SharpZipLib closes the underlying file stream when the
                 // ZipFile is closed.
                 m_zipFile.IsStreamOwner = true;

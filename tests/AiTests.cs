@@ -271,6 +271,44 @@ public class AiTests
     }
 
     [Fact]
+    public void FenShenUmbrellaGuardTakesTheNearestEnemyOnceItsLeaderDies()
+    {
+        ExternalBehaviorTree asset = ScriptableObject.CreateInstance<ExternalBehaviorTree>();
+        var repeat = new Repeater { repeatForever = true };
+        repeat.AddChild(new AIFenShenSanGuardTargetPVE { BB_GuardRadiu = "guardRadius" }, 0);
+        asset.BehaviorSource.RootTask = repeat;
+        IActor leader = SetUpLevel();
+        try
+        {
+            // The guard follows the hero; a monster of another camp stands beside the guard, and
+            // the hero has hit no player.
+            IMonster guard = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, Vector3.zero, Vector3.zero, Vector3.one, 0, false, true);
+            IMonster enemy = LevelObjectMgr.Instance.CreateScenarioMonster(MonsterId, new Vector3(2f, 0f, 0f), Vector3.zero, Vector3.one, 0, false);
+            guard.GetActorData().GroupCampID = 2;
+            leader.GetActorData().GroupCampID = 2;
+            enemy.GetActorData().GroupCampID = 1;
+            guard.GetActorData().FollowFightTargetID = leader.GetID_Helper();
+            EngineLoop.Frame();
+            BehaviorTree tree = guard.gameObject.GetComponent<BehaviorTree>();
+            tree.ExternalBehavior = asset;
+            guard.GetBlackBoard.SetValue("FollowActor", leader); // as AIFenShenInitGuard sets it
+            GameKernel.GetAISystem().StartAI(guard);
+            guard.GetBlackBoard.SetFloat("guardRadius", 8f);
+            EngineLoop.Frame();
+            Assert.Equal(0UL, guard.GetBlackBoard.GetULong(AINames.BB_attackTarget));
+
+            leader.CastHp(0, -leader.GetActorData().Hp);
+            EngineLoop.Frame();
+            Assert.Equal(enemy.GetID(), guard.GetBlackBoard.GetULong(AINames.BB_attackTarget));
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+        }
+    }
+
+    [Fact]
     public void HeroBehaviourStateGoesToReadyFightOnASkillAndBackToIdleAfterTheQuietTime()
     {
         ConfigData.Install();

@@ -307,12 +307,12 @@ namespace BehaviorDesigner.Runtime.Tasks.CustomTask
         {
             if (null != player)
             {
+                if (player.GetID_Helper() == (long)m_attackerID)
+                {
+                    isFollowerDead = true;
+                }
                 for (int i = 0; i < playerList.Count; i++)
                 {
-                    if (player.GetID_Helper() == (long)m_attackerID)
-                    {
-                        isFollowerDead = true;
-                    }
                     if (playerList[i].GetID() == player.GetID())
                     {
                         playerList.RemoveAt(i);

@@ -274,6 +274,46 @@ public class PresentationTests
         Near(Expected(r), r.Root.transform.position);
     }
 
+    [Fact]
+    public void OnATouchScreenAFingerRestingOnThePadLeavesTheOtherFingerToTurnTheView()
+    {
+        Rig r = MakeRig(Vector3.zero);
+        Framework.GameAppInstaller.CreateUIRoot();
+        GameObject uiRoot = Framework.GameAppInstaller.GetUIRoot();
+        // The on-screen pad's background widget, under the name the input helper looks for.
+        GameObject pad = new GameObject("JiggleControlBG") { layer = uiRoot.layer };
+        pad.transform.SetParent(uiRoot.transform, false);
+        pad.transform.localPosition = new Vector3(-500f, -200f, 0f);
+        pad.AddComponent<BoxCollider>().size = new Vector3(100f, 100f, 0f);
+        new GameObject("EventSystem").AddComponent<EventSystem>();
+        RuntimePlatform platform = Application.platform;
+        Application.platform = RuntimePlatform.Android;
+        try
+        {
+            EngineLoop.Frame();
+            r.Cam.LateUpdate();
+            Vector2 onPad = UICamera.mainCamera.WorldToScreenPoint(pad.transform.position);
+            // One finger rests on the pad while another swipes 80 pixels to the left after landing.
+            for (int i = 0; i < 6; i++)
+            {
+                TouchPhase phase = i == 0 ? TouchPhase.Began : TouchPhase.Stationary;
+                InputDevice.SetTouches(new Touch { fingerId = 0, position = onPad, phase = phase },
+                    new Touch { fingerId = 1, position = new Vector2(1200f - 20f * i, 600f), deltaPosition = new Vector2(i == 0 ? 0f : -20f, 0f), phase = i == 0 ? phase : TouchPhase.Moved });
+                EngineLoop.Frame();
+            }
+            InputDevice.SetTouches();
+            for (int i = 0; i < 200; i++) { EngineLoop.Frame(); r.Cam.LateUpdate(); }
+            Assert.Equal(10f, r.Cam.distance, 3);
+            Assert.Equal(90f + 80f * 540f / Screen.width, r.Cam.yawAngle, 1);
+        }
+        finally
+        {
+            Application.platform = platform;
+            InputDevice.Reset();
+            Object.DestroyImmediate(pad);
+        }
+    }
+
     /// <summary>
     /// Leaving the close-up sets the face tracking to rest: the head, turned to the side, eases back
     /// to its idle pose and the component turns itself off, so it no longer holds the head bone.

@@ -398,11 +398,14 @@ namespace Camera_Art
         /// On mobile, position selects the touch whose pointer is checked; otherwise the answer
         /// comes from EventSystem.current for the mouse pointer. It is
         /// false whenever isCheckMouseOverUI is off, and EventSystem.current must exist while the
-        /// check is on.
+        /// check is on. On mobile it also keeps the name of the UI widget at position, by which
+        /// CheckInput knows the finger on the pad.
         /// </summary>
         public bool IsMouseOverUI(Vector2 position = default)
         {
             currOverUIName = "";
+            if (isCheckMouseOverUI && Application.isMobilePlatform && UICamera.Raycast(position))
+                currOverUIName = UICamera.hoveredObject.name;
             if (isCheckMouseOverUI && Application.isMobilePlatform)
                 for (int i = 0; i < Input.touchCount; i++)
                     if (Input.GetTouch(i).position == position)

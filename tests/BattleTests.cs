@@ -87,6 +87,19 @@ public class BattleTests
         });
     }
 
+    // The heal a dot of logic 203 gives (its ticks store the amount under a key of its own, not the HP).
+    [Fact]
+    public void AMaxHPHealBuffHealsItsPercentRaisedByTheLevelsStep()
+    {
+        Fight((a, b) =>
+        {
+            b.GetActorData().MaxHp = 1000;
+            // Buff 9005 heals 10% of max HP, and each level 1% more: at level 5, 15% of 1000.
+            dataconfig.BuffConfig heal = GameKernel.GetDataCenter().GetResBinData().GetBuffBinData(9005);
+            Assert.Equal(150d, NS_Battle.BuffCalcCenter.Instance.CalcValue(a, b, Vector3.zero, heal, 5), 3);
+        });
+    }
+
     [Fact]
     public void ALayeredAttributeBuffAddsItsShareForEachLayerAndTakesItAllOffWhenItExpires()
     {

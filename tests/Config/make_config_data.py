@@ -191,13 +191,20 @@ table("dataconfig_levelconfig", "LevelConfig.cs", "LevelConfig", [
 # Battle: a buff (logic 0: attributes) lasting 2 s whose trigger (9101) fires on a 0.5 s timer and adds buff
 # 9002 (1 s) to its owner; a buff (9003) whose trigger (9102) hurts its owner at once by half the
 # caster's outer attack (attribute 258); a buff (9004) of up to 3 layers (mutex type 2: effect add),
-# each adding 100 to attribute 258.
+# each adding 100 to attribute 258; a heal (9005, dot logic 203) of 10% of the owner's max HP (attribute
+# 126, ten-thousandths) and 1% more a level (step 9301), once a second.
 table("dataconfig_buffconfig", "DataConfig.cs", "BuffConfig", [
     {"nBuffID": 9001, "nBuffLogicID": 0, "mutexID": 1, "nLastTime": 2000, "buffRate": 10000, "buffTriggerID": [9101]},
     {"nBuffID": 9002, "nBuffLogicID": 0, "mutexID": 2, "nLastTime": 1000, "buffRate": 10000},
     {"nBuffID": 9003, "nBuffLogicID": 0, "mutexID": 3, "nLastTime": 1000, "buffRate": 10000, "buffTriggerID": [9102]},
     {"nBuffID": 9004, "nBuffLogicID": 0, "mutexID": 4, "mutexType": 2, "num": 3, "nLastTime": 1000, "buffRate": 10000,
      "paramList": [element("DataConfig.cs", "InternalType_paramList", {"key": 258, "value": 100})]},
+    {"nBuffID": 9005, "nBuffLogicID": 0, "mutexID": 5, "nLastTime": 1000, "buffRate": 10000, "ndotLogicID": 203,
+     "dotTime": 1000, "dotEffect": [element("DataConfig.cs", "InternalType_dotEffect", {"paramkey": 126, "paramvalue": 1000, "stepid": 9301})]},
+])
+# Level steps (StepHelper): each level of levels 1-10 adds 100.
+table("dataconfig_stepconfig", "StepConfig.cs", "StepConfig", [
+    {"ID": 9301, "paramList": [element("StepConfig.cs", "InternalType_paramList", {"nStep": 100})]},
 ])
 table("dataconfig_bufftriggercfg", "DataConfig.cs", "BuffTriggerCfg", [
     {"ID": 9101, "lv": 1, "triggerCondition": 3, "triggerParams1": [500], "probability": 10000,

@@ -368,15 +368,15 @@ namespace NS_Battle
                 // 基于目标当前血量百分比
                 if(bc.dotEffect[count].paramkey == (uint)BaseAttr.BASE_ATTR.ATTR_HEAL_PERCENT_OUT_CUR)
                 {
-                    // The percentage is applied to current HP, and the step value is then added as
-                    // a flat amount. For example, with a scaled rate of 0.1: 0.1 * 5000 + 20 =
-                    // 520. A scaled reduction of 0.2 then gives 416.
-                    coef +=  CorrectionCureHPValue((bc.dotEffect[count].paramvalue * AttributeCalcSys.AttributeComponet.CoefRate * targetCurHP) + val, hit);
+                    // The step value raises the percentage, which is then applied to current HP.
+                    // For example, with 1000 + 200 ten-thousandths: 0.12 * 5000 = 600. A scaled
+                    // reduction of 0.2 then gives 480.
+                    coef +=  CorrectionCureHPValue((bc.dotEffect[count].paramvalue + val) * AttributeCalcSys.AttributeComponet.CoefRate * targetCurHP, hit);
                 }
                 // 基于目标生命最大值百分比
                 if (bc.dotEffect[count].paramkey == (uint)BaseAttr.BASE_ATTR.ATTR_HEAL_PERCENT_OUT_MAX)
                 {
-                    coef += CorrectionCureHPValue((bc.dotEffect[count].paramvalue * AttributeCalcSys.AttributeComponet.CoefRate * targetMaxHP) + val, hit);
+                    coef += CorrectionCureHPValue((bc.dotEffect[count].paramvalue + val) * AttributeCalcSys.AttributeComponet.CoefRate * targetMaxHP, hit);
                 }
             }
             // Parameters with other keys are ignored. The result is not negated, so it is returned

@@ -347,4 +347,33 @@ public class ActorsTests
             Object.DestroyImmediate(kernelGo);
         }
     }
+
+    // A spa action runs for the time it was given, then the spa's default action (sit) takes over.
+    [Fact]
+    public void ASpaActionGivesWayToTheDefaultSitWhenItsTimeRunsOut()
+    {
+        GameObject kernelGo = StartKernel();
+        try
+        {
+            GameKernel.GetDataCenter().GetPlayerData().InitializeToLua(new LuaInteger64(9), HeroId);
+            NS_Player.IPlayer hero = GameKernel.GetDataCenter().CreateHero();
+            BehaviourStateComp behaviour = hero.behaviourCtrl;
+            // Action 2 (talk) for 1 s.
+            behaviour.AddVar(StateVar.CreateStateVar(1f));
+            behaviour.AddVar(StateVar.CreateStateVar(2));
+            behaviour.ChangeState(enumBehaviourType.eSpa);
+            Assert.Equal((uint)NS_SkillSys.eSkillID.eSpaTalk, hero.skillCtrl.CurCommonSkill.GetID());
+            float start = Time.time;
+            Assert.True(EngineLoop.RunUntil(() => hero.skillCtrl.CurCommonSkill.GetID() != (uint)NS_SkillSys.eSkillID.eSpaTalk, 300));
+            Assert.InRange(Time.time - start, 0.9f, 1.1f);
+            Assert.Equal((uint)NS_SkillSys.eSkillID.eSpaSit, hero.skillCtrl.CurCommonSkill.GetID());
+            Assert.Equal(enumBehaviourType.eSpa, behaviour.GetCurrentState());
+        }
+        finally
+        {
+            GameKernel.Shutdown();
+            EngineLoop.Frame();
+            Object.DestroyImmediate(kernelGo);
+        }
+    }
 }

@@ -326,10 +326,10 @@ public class SpaStateBase : BehaviourStateBase
         Owner.LstVar.Clear();
     }
 
-    SubState GetSubState(float lastTime = -1f, int actionID = 0)
+    SubState GetSubState(float lastTime = -1f, int actionID = 1)
     {
-        // Example: GetSubState() with no arguments gives a 5-second action with actionID 0, which
-        // maps to eInvalidID.
+        // Example: GetSubState() with no arguments gives a 5-second action with actionID 1, which
+        // maps to eSpaSit.
         if (lastTime < 0)
         {
             //默认切换至新动作
@@ -384,7 +384,7 @@ public class SpaStateBase : BehaviourStateBase
             Owner.ChangeState(enumBehaviourType.eIdle);
             return;
         }
-        // When an action runs out, the next one uses the default duration and actionID 0.
+        // When an action runs out, the next one uses the default duration and actionID 1.
         if (mCurState.Update(time))
         {
             mCurState.Exit(false);

@@ -26,6 +26,9 @@ namespace Tests.Battle
             {
                 Save(root, run, Atom(new ActionSkillProperty { SkillPropertyType = eSkillPro.eSkillPro_Action }, "actName", "run"));
             }
+            // 20021, 20022: the spa's sit and talk play their actions.
+            Save(root, "skill_20021", Atom(new ActionSkillProperty { SkillPropertyType = eSkillPro.eSkillPro_Action }, "actName", "spa_sit"));
+            Save(root, "skill_20022", Atom(new ActionSkillProperty { SkillPropertyType = eSkillPro.eSkillPro_Action }, "actName", "spa_talk"));
         }
 
         // The atom as the skill editor's XML holds it (its own Save), with the given attributes, read

@@ -229,6 +229,11 @@ table("dataconfig_skillconfig", "SkillConfig.cs", "SkillConfig", [
     # skills (category 20) that play the run action until another skill takes over (an hour long).
     {"nSkillID": 19998, "szSkillFileName": "skill_19998", "uCategory": 20, "nActionTime": 3600000},
     {"nSkillID": 19969, "szSkillFileName": "skill_19969", "uCategory": 20, "nActionTime": 3600000},
+    # The spa's actions (SpaStateBase, cast by its action number): sit (20021, action 1, its default) and
+    # talk (20022, action 2): action skills (type 2, no cast message), each playing its action until another
+    # skill takes over (an hour long).
+    {"nSkillID": 20021, "szSkillFileName": "skill_20021", "uType": 2, "nActionTime": 3600000},
+    {"nSkillID": 20022, "szSkillFileName": "skill_20022", "uType": 2, "nActionTime": 3600000},
 ])
 table("dataconfig_effectconfig", "DataConfig.DragonDropAndEffectTables.cs", "EffectConfig", [
     {"id": 5001, "note": "missile", "effectName": "Effect/missile_5001", "lastTime": 200},

@@ -200,22 +200,29 @@ public class BattleTests
         });
     }
 
+    // A 1 s missile at 10 m/s from a at the origin to b 10 m ahead of it.
+    static MissileBaseDataStruct MissileFromTo(IActor a, IActor b)
+    {
+        a.transForm.position = Vector3.zero;
+        b.transForm.position = new Vector3(0f, 0f, 10f);
+        var data = new MissileBaseDataStruct();
+        data.initPos = a.transForm.position;
+        data.initDir = Vector3.forward;
+        data.initSpeed = 10f;
+        data.durationTime = 1f;
+        data.effectTime = 0.2f;
+        data.targetID = b.GetID();
+        data.endOffsetType = 1;
+        data.maxDis = 20f;
+        return data;
+    }
+
     [Fact]
     public void MissileFliesFromTheCasterToItsTargetAndHits()
     {
         Fight((a, b) =>
         {
-            a.transForm.position = Vector3.zero;
-            b.transForm.position = new Vector3(0f, 0f, 10f);
-            var data = new MissileBaseDataStruct();
-            data.initPos = a.transForm.position;
-            data.initDir = Vector3.forward;
-            data.initSpeed = 10f;
-            data.durationTime = 1f;
-            data.effectTime = 0.2f;
-            data.targetID = b.GetID();
-            data.endOffsetType = 1;
-            data.maxDis = 20f;
+            MissileBaseDataStruct data = MissileFromTo(a, b);
             var hits = new List<Vector3>();
             Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, m => hits.Add(m.CurrentPos));
             Assert.NotNull(missile);
@@ -233,17 +240,7 @@ public class BattleTests
     {
         Fight((a, b) =>
         {
-            a.transForm.position = Vector3.zero;
-            b.transForm.position = new Vector3(0f, 0f, 10f);
-            var data = new MissileBaseDataStruct();
-            data.initPos = a.transForm.position;
-            data.initDir = Vector3.forward;
-            data.initSpeed = 10f;
-            data.durationTime = 1f;
-            data.effectTime = 0.2f;
-            data.targetID = b.GetID();
-            data.endOffsetType = 1;
-            data.maxDis = 20f;
+            MissileBaseDataStruct data = MissileFromTo(a, b);
             Missile missile = MissileMgr.Instance.CreateMissile("Effect/missile_5001", data, a, null);
             MissileObject visual = missile.MObject;
             Assert.True(visual.HasAssign());

@@ -285,7 +285,8 @@ public class PresentationTests
         pad.transform.SetParent(uiRoot.transform, false);
         pad.transform.localPosition = new Vector3(-500f, -200f, 0f);
         pad.AddComponent<BoxCollider>().size = new Vector3(100f, 100f, 0f);
-        new GameObject("EventSystem").AddComponent<EventSystem>();
+        GameObject events = new GameObject("EventSystem");
+        events.AddComponent<EventSystem>();
         RuntimePlatform platform = Application.platform;
         Application.platform = RuntimePlatform.Android;
         try
@@ -311,6 +312,7 @@ public class PresentationTests
             Application.platform = platform;
             InputDevice.Reset();
             Object.DestroyImmediate(pad);
+            Object.DestroyImmediate(events);
         }
     }
 

@@ -216,63 +216,41 @@ public class ResourcesTests
         byte[] content = new byte[40000];
         new System.Random(7).NextBytes(content);
         File.WriteAllBytes(Path.Combine(dir, "pkg1.zip"), content);
-        var progress = new System.Collections.Generic.List<float>();
-        var done = new System.Collections.Generic.List<DownloadEventArgs>();
-        var failed = new System.Collections.Generic.List<DownloadEventArgs>();
-        Callback<DownloadEventArgs> onUpdate = e => progress.Add(e.DownloadProgress), onDone = e => done.Add(e), onFail = e => failed.Add(e);
-        Messenger.AddListener(DownloadComponent.MsgUpdate, onUpdate);
-        Messenger.AddListener(DownloadComponent.MsgSuccess, onDone);
-        Messenger.AddListener(DownloadComponent.MsgFailure, onFail);
-        var go = new GameObject("DownloadComponent");
-        using (var cdn = new Cdn.CdnServer(dir))
+        WithDownloads(dir, (cdn, mgr, updated, done, failed) =>
         {
-            try
-            {
-                cdn.Start();
-                var mgr = go.AddComponent<DownloadComponent>();
-                mgr.CreateDownloadAgent(2);
-                string target = Path.Combine(dir, "local", "pkg1.zip");
-                cdn.BrokenResponses = 1;
-                int id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", target, Md5(content), content.Length);
-                mgr.StartDownload();
-                Assert.True(Pump(() => done.Count + failed.Count > 0));
-                Assert.Empty(failed);
-                Assert.Equal(id, done[0].SerialId);
-                Assert.Equal(content, File.ReadAllBytes(target));
-                Assert.True(progress.Count >= 3);
-                Assert.Equal(1f, progress[progress.Count - 1], 3);
+            string target = Path.Combine(dir, "local", "pkg1.zip");
+            cdn.BrokenResponses = 1;
+            int id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", target, Md5(content), content.Length);
+            mgr.StartDownload();
+            Assert.True(Pump(() => done.Count + failed.Count > 0));
+            Assert.Empty(failed);
+            Assert.Equal(id, done[0].SerialId);
+            Assert.Equal(content, File.ReadAllBytes(target));
+            Assert.True(updated.Count >= 3);
+            Assert.Equal(1f, updated[updated.Count - 1].DownloadProgress, 3);
 
-                cdn.BrokenResponses = DownloadAgentBase.MaxRetryCount;
-                id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "again.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => failed.Count > 0));
-                Assert.Equal(id, failed[0].SerialId);
-                Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
-                Assert.Single(done);
-                // The failed task stays queued and waits: the next start fetches it (as
-                // PlayingDownloadMgr answers a network error).
-                Pump(() => false, 0.3);
-                Assert.Single(done);
-                mgr.StartDownload();
-                Assert.True(Pump(() => done.Count == 2));
-                Assert.Equal(id, done[1].SerialId);
-                Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "again.zip")));
+            cdn.BrokenResponses = DownloadAgentBase.MaxRetryCount;
+            id = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "again.zip"), Md5(content), content.Length);
+            Assert.True(Pump(() => failed.Count > 0));
+            Assert.Equal(id, failed[0].SerialId);
+            Assert.Equal((int)DownloadErrorCode.NetError, failed[0].ErrorCode);
+            Assert.Single(done);
+            // The failed task stays queued and waits: the next start fetches it (as
+            // PlayingDownloadMgr answers a network error).
+            Pump(() => false, 0.3);
+            Assert.Single(done);
+            mgr.StartDownload();
+            Assert.True(Pump(() => done.Count == 2));
+            Assert.Equal(id, done[1].SerialId);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "again.zip")));
 
-                // Two tasks at once, one per agent: both complete.
-                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b1.zip"), Md5(content), content.Length);
-                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b2.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => done.Count == 4));
-                Assert.Single(failed);
-                Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "b2.zip")));
-            }
-            finally
-            {
-                Object.Destroy(go);
-                EngineLoop.Frame();
-                Messenger.RemoveListener(DownloadComponent.MsgUpdate, onUpdate);
-                Messenger.RemoveListener(DownloadComponent.MsgSuccess, onDone);
-                Messenger.RemoveListener(DownloadComponent.MsgFailure, onFail);
-            }
-        }
+            // Two tasks at once, one per agent: both complete.
+            mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b1.zip"), Md5(content), content.Length);
+            mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(dir, "local", "b2.zip"), Md5(content), content.Length);
+            Assert.True(Pump(() => done.Count == 4));
+            Assert.Single(failed);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(dir, "local", "b2.zip")));
+        });
     }
 
     // Each agent keeps its own file: a task that goes to an idle agent while another agent is
@@ -289,10 +267,45 @@ public class ResourcesTests
         new System.Random(8).NextBytes(other);
         File.WriteAllBytes(Path.Combine(dir, "pkg1.zip"), content);
         File.WriteAllBytes(Path.Combine(dir, "other.zip"), other);
-        var updated = new System.Collections.Generic.List<int>();
-        var done = new System.Collections.Generic.List<int>();
+        WithDownloads(dir, (cdn, mgr, updated, done, failed) =>
+        {
+            string local = Path.Combine(dir, "local");
+            mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "a.zip"), Md5(content), content.Length);
+            int second = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
+            mgr.StartDownload();
+            Assert.True(Pump(() => updated.Exists(e => e.SerialId == second)));
+            mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "c.zip"), Md5(content), content.Length);
+            Assert.True(Pump(() => done.Count == 3));
+            Assert.Empty(failed);
+            foreach (string name in new[] { "a.zip", "b.zip", "c.zip" })
+                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, name)));
+
+            File.WriteAllBytes(Path.Combine(local, "d.zip.download"), content);
+            int whole = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "d.zip"), Md5(content), content.Length);
+            Assert.True(Pump(() => done.Count == 4));
+            Assert.DoesNotContain(updated, e => e.SerialId == whole);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "d.zip")));
+            File.WriteAllBytes(Path.Combine(local, "e.zip.download"), content[..10000]);
+            mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "e.zip"), "", 0);
+            Assert.True(Pump(() => done.Count == 5));
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "e.zip")));
+
+            mgr.AddDownloadTask(cdn.Url + "other.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
+            Assert.True(Pump(() => failed.Count > 0));
+            Assert.Equal((int)DownloadErrorCode.MD5Error, failed[0].ErrorCode);
+            Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "b.zip")));
+        });
+    }
+
+    // A download manager with two agents (as PlayingDownloadMgr makes it) beside a file server on dir,
+    // with the progress, success and failure broadcasts it makes in order.
+    static void WithDownloads(string dir, System.Action<Cdn.CdnServer, DownloadComponent, System.Collections.Generic.List<DownloadEventArgs>,
+        System.Collections.Generic.List<DownloadEventArgs>, System.Collections.Generic.List<DownloadEventArgs>> body)
+    {
+        var updated = new System.Collections.Generic.List<DownloadEventArgs>();
+        var done = new System.Collections.Generic.List<DownloadEventArgs>();
         var failed = new System.Collections.Generic.List<DownloadEventArgs>();
-        Callback<DownloadEventArgs> onUpdate = e => updated.Add(e.SerialId), onDone = e => done.Add(e.SerialId), onFail = e => failed.Add(e);
+        Callback<DownloadEventArgs> onUpdate = e => updated.Add(e), onDone = e => done.Add(e), onFail = e => failed.Add(e);
         Messenger.AddListener(DownloadComponent.MsgUpdate, onUpdate);
         Messenger.AddListener(DownloadComponent.MsgSuccess, onDone);
         Messenger.AddListener(DownloadComponent.MsgFailure, onFail);
@@ -304,31 +317,7 @@ public class ResourcesTests
                 cdn.Start();
                 var mgr = go.AddComponent<DownloadComponent>();
                 mgr.CreateDownloadAgent(2);
-                string local = Path.Combine(dir, "local");
-                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "a.zip"), Md5(content), content.Length);
-                int second = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
-                mgr.StartDownload();
-                Assert.True(Pump(() => updated.Contains(second)));
-                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "c.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => done.Count == 3));
-                Assert.Empty(failed);
-                foreach (string name in new[] { "a.zip", "b.zip", "c.zip" })
-                    Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, name)));
-
-                File.WriteAllBytes(Path.Combine(local, "d.zip.download"), content);
-                int whole = mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "d.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => done.Count == 4));
-                Assert.DoesNotContain(whole, updated);
-                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "d.zip")));
-                File.WriteAllBytes(Path.Combine(local, "e.zip.download"), content[..10000]);
-                mgr.AddDownloadTask(cdn.Url + "pkg1.zip", Path.Combine(local, "e.zip"), "", 0);
-                Assert.True(Pump(() => done.Count == 5));
-                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "e.zip")));
-
-                mgr.AddDownloadTask(cdn.Url + "other.zip", Path.Combine(local, "b.zip"), Md5(content), content.Length);
-                Assert.True(Pump(() => failed.Count > 0));
-                Assert.Equal((int)DownloadErrorCode.MD5Error, failed[0].ErrorCode);
-                Assert.Equal(content, File.ReadAllBytes(Path.Combine(local, "b.zip")));
+                body(cdn, mgr, updated, done, failed);
             }
             finally
             {
